@@ -1,0 +1,533 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace ObnoRia
+{
+    public partial class FrmCalc : Form
+    {
+        private void button22_Click(object sender, EventArgs e)
+        {
+            if (s_company7.SelectedValue == null)
+            {
+                return;
+            }
+            LoadingForm loadingForm = new LoadingForm();
+            loadingForm.Show();
+            loadingForm.Refresh();
+
+            DBCONN dBCONN = new DBCONN();
+            dBCONN.Open();
+            string text = "  select [dbo].[FN_CONDTE](a.f_order_dte) as k_order_dte  ";
+            text += "  ,a.f_kisa_nm as k_kisa_nm ";
+            text += "  ,a.F_CUST_COMPNM as k_CUST_COMPNM ";
+            text += "  ,a.F_CUST_DEPT as k_CUST_DEPT ";
+            text += "  ,a.f_cust_prs as k_cust_prs ";
+            text += "  ,a.F_CUST_ADDRDONGNM1 as k_CUST_ADDRDONGNM1 ";
+            text += "  ,a.F_CUST_ADDRDONGNM2 as k_CUST_ADDRDONGNM2 ";
+            text += "  ,a.F_ORDER_TOTFEE as k_ORDER_TOTFEE ";
+            text += "  ,a.F_ORDER_RATE as k_ORDER_RATE ";
+            text += "  from n_order a with(nolock) ";
+            text += "  join n_kisa b with(nolock) on a.f_kisa_seq = b.f_seq ";
+            text = text + "  where a.f_order_dte between '" + kdte1.Value.ToString("yyyyMMdd") + "' and '" + kdte2.Value.ToString("yyyyMMdd") + "' and a.f_status = '16' ";
+            if (s_company7.SelectedValue.ToString() != "")
+            {
+                text = text + " and a.F_BRAN_CD = '" + s_company7.SelectedValue.ToString() + "'";
+            }
+            else
+            {
+                if (frmlogin.global.v_bran_gb == "02")
+                {
+                    text = text + " and a.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + frmlogin.global.o_bran_cd + "')";
+                }
+                if (frmlogin.global.v_bran_gb == "03")
+                {
+                    text = text + " and a.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "')";
+                }
+                if (frmlogin.global.v_BRAN_CALLGB == "1")
+                {
+                    text = text + " and a.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "')";
+                }
+            }
+            if (textBox1.Text != "")
+            {
+                string kisaText = textBox1.Text.Replace("'", "''");
+                text = text + " and (b.f_kisa_nm like '%" + kisaText + "%' or b.f_kisa_bun like '%" + kisaText + "%' )";
+            }
+            if (k_etc4_b.SelectedValue.ToString() != "")
+            {
+                text = text + " and a.F_ETC2 = '" + k_etc4_b.SelectedValue.ToString() + "'";
+            }
+            if (k_etc4.SelectedValue.ToString() != "")
+            {
+                text = text + " and a.F_ETC4 = '" + k_etc4.SelectedValue.ToString() + "'";
+            }
+            text += "  order by a.f_order_dte asc";
+            DataSet dataSet = dBCONN.GetDataSet(text);
+            dataGridView13.DataSource = dataSet.Tables[0];
+            double num = 0.0;
+            double num2 = 0.0;
+            if (dataSet.Tables[0].Rows.Count > 0)
+            {
+                for (int i = 0; i < dataGridView13.Rows.Count; i++)
+                {
+                    num += Convert.ToDouble(dataGridView13.Rows[i].Cells["k_ORDER_TOTFEE"].Value.ToString());
+                    num2 += Convert.ToDouble(dataGridView13.Rows[i].Cells["k_ORDER_RATE"].Value.ToString());
+                }
+                textBox5.Text = string.Format("{0:#,###}", num);
+                textBox4.Text = string.Format("{0:#,###}", num2);
+            }
+            dBCONN.Close();
+            if (loadingForm != null)
+            {
+                loadingForm.Close();
+                loadingForm.Dispose();
+                loadingForm = null;
+            }
+        }
+
+        private void s_company7_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == '\r')
+            {
+                for (int i = 0; i < s_company7.Items.Count; i++)
+                {
+                    string text = s_company7.Items[i].ToString();
+                    string value = s_company7.Text;
+                    if (text.IndexOf(value) != -1)
+                    {
+                        s_company7.DropDownStyle = ComboBoxStyle.DropDownList;
+                        s_company7.SelectedIndex = i;
+                        return;
+                    }
+                }
+            }
+        }
+
+        private void s_company7_MouseDown(object sender, MouseEventArgs e)
+        {
+            if ((e.Button & MouseButtons.Right) == MouseButtons.Right)
+            {
+                s_company7.SelectedIndex = 0;
+            }
+        }
+
+        private void button15_Click(object sender, EventArgs e)
+        {
+            if (s_company7.DropDownStyle == ComboBoxStyle.DropDownList)
+            {
+                s_company7.DropDownStyle = ComboBoxStyle.Simple;
+                s_company7.Focus();
+            }
+            else
+            {
+                s_company7.DropDownStyle = ComboBoxStyle.DropDownList;
+            }
+        }
+
+        private void button21_Click(object sender, EventArgs e)
+        {
+            LoadingForm loadingForm = new LoadingForm();
+            loadingForm.Show();
+            loadingForm.Refresh();
+
+            ExportExcelKisa(is_excel: true);
+
+            if (loadingForm != null)
+            {
+                loadingForm.Close();
+                loadingForm.Dispose();
+                loadingForm = null;
+            }
+        }
+
+        private void textBox1_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == '\r')
+            {
+                button22_Click(null, null);
+            }
+        }
+
+        private void imgCalendar1c_Click(object sender, EventArgs e)
+        {
+            imgCalendar1c.ContextMenu.Show(imgCalendar1c, new Point(10, 20));
+        }
+
+        private void s_month1c_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            chg_dte("9");
+        }
+
+        private void button18_Click(object sender, EventArgs e)
+        {
+            if (s_company1c.DropDownStyle == ComboBoxStyle.DropDownList)
+            {
+                s_company1c.DropDownStyle = ComboBoxStyle.Simple;
+                s_company1c.Focus();
+            }
+            else
+            {
+                s_company1c.DropDownStyle = ComboBoxStyle.DropDownList;
+            }
+        }
+
+        private void s_company1c_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == '\r')
+            {
+                for (int i = 0; i < s_company1c.Items.Count; i++)
+                {
+                    string text = s_company1c.Items[i].ToString();
+                    string value = s_company1c.Text;
+                    if (text.IndexOf(value) != -1)
+                    {
+                        s_company1c.DropDownStyle = ComboBoxStyle.DropDownList;
+                        s_company1c.SelectedIndex = i;
+                        return;
+                    }
+                }
+            }
+        }
+
+        private void s_company1c_MouseDown(object sender, MouseEventArgs e)
+        {
+            if ((e.Button & MouseButtons.Right) == MouseButtons.Right)
+            {
+                s_company1c.SelectedIndex = 0;
+            }
+        }
+
+        private void button25_Click(object sender, EventArgs e)
+        {
+            txtamtk.Text = "0";
+            txtamt1.Text = "0";
+            txtamt2.Text = "0";
+            dataview1_cmdInq1c();
+        }
+
+        private void dataview1_cmdInq1c()
+        {
+            DBCONN dBCONN = new DBCONN();
+            dBCONN.Open();
+            string text = "";
+            text = " select a.F_BRAN_CD as F_BRAN_CDc,a.F_SEQ as s1, a.F_CUST_COMPNM as s2 ";
+            text += " ,a.F_CUST_ADDRDONGNM as s3, isnull(a.F_CUST_AMT1,0) as s4,[dbo].[FN_HANDPH](a.F_CUST_HPNO) as s5 ";
+            text += " from n_customer a with(nolock) ";
+            text = text + "  where a.F_CUST_CLASS = '4' and a.F_CUST_COMPNM like '%'+ '" + textBox2.Text.Replace("'", "''") + "' + '%' ";
+            if (frmlogin.global.v_BRAN_CALLGB == "1")
+            {
+                if (s_company1c.SelectedValue.ToString() == "")
+                {
+                    text = text + " and a.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "')";
+                }
+                else
+                {
+                    text = text + " and a.F_BRAN_CD = '" + s_company1c.SelectedValue.ToString() + "'";
+                }
+            }
+
+            if (frmlogin.global.v_BRAN_CALLGB == "2")
+            {
+                if (s_company1c.SelectedValue.ToString() != "")
+                {
+                    text = text + "    and a.f_bran_cd = '" + s_company1c.SelectedValue.ToString() + "'  ";
+                }
+                else
+                {
+                    if (frmlogin.global.v_bran_gb == "03")
+                    {
+                        text = text + " and a.f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + frmlogin.global.o_bran_cd + "')";
+                    }
+                    if (frmlogin.global.v_bran_gb == "02")
+                    {
+                        text = text + " and a.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + frmlogin.global.o_bran_cd + "')";
+                    }
+                    if (frmlogin.global.v_bran_gb == "04" || frmlogin.global.v_bran_gb == "05")
+                    {
+                        text = text + " and a.F_BRAN_CD = '" + frmlogin.global.o_bran_cd + "'";
+                    }
+                    if (frmlogin.global.v_bran_gb == "01")
+                    {
+                        text = text + " and a.f_bran_cd in (select f_bran_cd from N_COMPANY  where F_COMP_GBN  = '" + frmlogin.global.v_F_COMP_GBN + "')";
+                    }
+                }
+            }
+            text += " order by a.F_CUST_COMPNO asc";
+            DataSet dataSet = dBCONN.GetDataSet(text);
+            dataGridView15.DataSource = dataSet.Tables[0];
+            double num = 0.0;
+            if (dataSet.Tables[0].Rows.Count > 0)
+            {
+                for (int i = 0; i < dataSet.Tables[0].Rows.Count; i++)
+                {
+                    num += (double)Convert.ToInt32(dataSet.Tables[0].Rows[i]["s4"].ToString());
+                }
+                txtamtkc.Text = string.Format("{0:#,###}", num);
+                dataGridView15.Focus();
+            }
+            dBCONN.Close();
+        }
+
+        private void dataGridView15_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (dataGridView15.Rows.Count == 0)
+            {
+                return;
+            }
+            else
+            {
+                amtinq1();
+            }
+        }
+
+        private void amtinq1()
+        {
+            DBCONN dBCONN = new DBCONN();
+            dBCONN.Open();
+            string text = dataGridView15.CurrentRow.Cells["s1"].Value.ToString();
+            string text2 = "";
+            text2 = " select a.gbn as gbn1c,a.F_BRAN_CD as F_BRAN_CD1c,a.F_BRAN_COMPNM as f_bran_nm1c,a.f_dte as f_dte1c ,a.f_order_dte as f_order_dte1c,a.f_day_seq as f_day_seqc1 ,a.f_cust_compnm as f_cust_compnm1c ";
+            text2 += " ,a.f_cust_prs as f_cust_prs1c,a.f_cust_addr1 as f_cust_addrdongnm1c,a.f_cust_addr2 as f_cust_addrdongnm2c,a.F_KISA_FEE as F_KISA_FEE1c,a.f_order_rate as f_order_rate1c    ";
+            text2 += " ,a.inamt as inamt1c,a.outamt as outamt1c,a.aa11,a.F_ORDER_TFEE as F_ORDER_TFEE1c,a.addamt as addamt1c,a.F_ETC4 as F_ETC4_1c  ,a.F_ETC2 as F_ETC2_1c,a.F_ETC1 as F_ETC1_1c ";
+            text2 += " ,a.f_kisanm as f_kisanmc,a.bigo as bigo1c,a.F_BRAN_CDNM as F_BRAN_CDNM1c,a.K_BRAN_CDNM as K_BRAN_CDNM1c,a.F_ORDER_GBN as F_ORDER_GBN1c,a.kisaseq as kisaseqc ";
+            text2 += " from     ";
+            text2 += " (select 5 as gbn,    b.f_seq as F_BRAN_CD   ,b.f_cust_compnm as F_BRAN_COMPNM   ,convert(datetime,dateadd(hour,29,[dbo].[FN_CONDTE](a.F_CAC_DTE)))  as f_order_dte,''  as f_dte  ,'0' as f_day_seq       ";
+            text2 += "   ,'' as f_cust_compnm    ,'' as f_cust_prs    ,'' as f_cust_addr1    ,'전일적립금' as f_cust_addr2    ,'0' as F_KISA_FEE    ,'0' as f_order_rate     ";
+            text2 += " ,'0' as inamt    ,'0' as  outamt  ,'0' as aa11  ,'0' as F_ORDER_TFEE    ,a.F_BRAN_AMT as addamt    ,'' as   F_ETC4    ,'' as  F_ETC2    ,'' as  F_ETC1    ,'' as f_kisanm     ";
+            text2 += " ,'' as bigo    ,'' as  F_BRAN_CDNM    ,'' as  K_BRAN_CDNM    ,'' as  F_ORDER_GBN    ,'' as  kisaseq     ";
+            text2 += " from n_customer_acc a with(nolock)     ";
+            text2 += " join n_customer b with(nolock)  on a.f_seq = b.f_seq     ";
+            text2 = text2 + " where  a.F_CAC_DTE between dateadd(dd,-1, '" + T_REGDTEKc.Value.ToString("yyyyMMdd") + "') and dateadd(dd,-1, '" + T_REGDTEK1c.Value.ToString("yyyyMMdd") + "')   ";
+            text2 = text2 + " and a.f_seq = '" + text + "'";
+            text2 += " union all    ";
+            text2 += " select 4 as gbn    ,b.f_seq as F_BRAN_CD   ,b.f_cust_compnm as F_BRAN_COMPNM   ,a.f_reg_dte  as f_order_dte    ,[dbo].[FN_CONDTE](c.F_ORDER_DTE)   as f_dte ,c.f_day_seq     ";
+            text2 += " ,c.f_cust_compnm as f_cust_compnm    ,c.f_cust_prs as f_cust_prs    ,c.f_cust_addrdongnm1 as f_cust_addr1    ,c.f_cust_addr2 as f_cust_addr2     ";
+            text2 += " ,isnull(c.F_KISA_FEE,0) as F_KISA_FEE    ,isnull(c.f_order_rate,0) as f_order_rate    ,0  as inamt    ,case when a.R_SALE_METHOD = '1'  then a.F_ORDER_TFEE else 0 end as  outamt     ";
+            text2 += " ,isnull([dbo].[FN_f_vatamt](c.f_seq),0)  as  aa11 ,c.F_ORDER_TFEE    ,0 as addamt      ";
+            text2 += " ,[dbo].[FN_CODENM]('008',c.F_ETC4) as   F_ETC4    ,[dbo].[FN_CODENM]('024',c.F_ETC2) as  F_ETC2    ,[dbo].[FN_CODENM]('023',c.F_ETC1) as  F_ETC1     ";
+            text2 += " ,d.f_kisa_nm+'-'+d.f_kisa_bun as f_kisanm    ,'배달대행비'+' ('+[dbo].[FN_CONDTE](c.f_order_dte)+')' as  bigo    ,[dbo].[FN_BRANNM](c.F_BRAN_CD) as  F_BRAN_CDNM     ";
+            text2 += " ,[dbo].[FN_BRANNM](d.F_BRAN_CD) as  K_BRAN_CDNM    ,[dbo].[FN_CODENM]('009',c.F_ORDER_GBN)  as  F_ORDER_GBN    ,d.f_seq as  kisaseq     ";
+            text2 += " from n_order1 a with(nolock)     ";
+            text2 = text2 + " join n_order c with(nolock)  on c.f_seq = a.f_seq and c.f_customer_seq = '" + text + "' ";
+            text2 += " join n_customer b with(nolock)  on c.f_customer_seq = b.f_seq     ";
+            text2 += " join n_kisa d with(nolock) on c.f_kisa_seq = d.f_seq     ";
+            text2 = text2 + " where  a.f_order_dte between  '" + T_REGDTEKc.Value.ToString("yyyyMMdd") + "' and  '" + T_REGDTEK1c.Value.ToString("yyyyMMdd") + "'  and c.f_status = '16' and a.f_gbn = 'Y'   and a.f_reg_dte > dateadd(hh,5,'" + T_REGDTEKc.Value.ToString("yyyyMMdd") + "') ";
+            text2 += " union all    ";
+            text2 += " select 3 as gbn    ,b.f_seq as F_BRAN_CD   ,b.f_cust_compnm as F_BRAN_COMPNM   ,a.f_reg_dte  as f_order_dte    ,[dbo].[FN_CONDTE](c.F_ORDER_DTE)   as f_dte ,c.f_day_seq     ";
+            text2 += " ,c.f_cust_compnm as f_cust_compnm    ,c.f_cust_prs as f_cust_prs    ,c.f_cust_addrdongnm1 as f_cust_addr1    ,c.f_cust_addr2 as f_cust_addr2     ";
+            text2 += " ,isnull(c.F_KISA_FEE,0) as F_KISA_FEE    ,isnull(c.f_order_rate,0) as f_order_rate    ,case when a.R_SALE_METHOD = '1'  then a.F_ORDER_TFEE else 0 end  as inamt    ,0 as  outamt   ";
+            text2 += " , isnull([dbo].[FN_f_vatamt](c.f_seq),0)  as  aa11     ";
+            text2 += "  ,c.F_ORDER_TFEE    ,0 as addamt     ";
+            text2 += " ,[dbo].[FN_CODENM]('008',c.F_ETC4) as   F_ETC4    ,[dbo].[FN_CODENM]('024',c.F_ETC2) as  F_ETC2    ,[dbo].[FN_CODENM]('023',c.F_ETC1) as  F_ETC1     ";
+            text2 += " ,d.f_kisa_nm+'-'+d.f_kisa_bun as f_kisanm    ,'배달대행비 취소'+' ('+[dbo].[FN_CONDTE](c.f_order_dte)+')' as  bigo    ,[dbo].[FN_BRANNM](c.F_BRAN_CD) as  F_BRAN_CDNM     ";
+            text2 += " ,[dbo].[FN_BRANNM](d.F_BRAN_CD) as  K_BRAN_CDNM    ,[dbo].[FN_CODENM]('009',c.F_ORDER_GBN)  as  F_ORDER_GBN    ,d.f_seq as  kisaseq     ";
+            text2 += " from n_order1 a with(nolock)     ";
+            text2 = text2 + " join n_order c with(nolock)  on c.f_seq = a.f_seq and c.f_customer_seq = '" + text + "' and a.f_order_dte = c.f_order_dte ";
+            text2 += " join n_customer b with(nolock)  on c.f_customer_seq = b.f_seq      ";
+            text2 += " join n_kisa d with(nolock) on c.f_kisa_seq = d.f_seq     ";
+            text2 = text2 + " where  a.f_order_dte between  '" + T_REGDTEKc.Value.ToString("yyyyMMdd") + "' and  '" + T_REGDTEK1c.Value.ToString("yyyyMMdd") + "'  and c.f_status = '16' and a.f_gbn = 'C'  and a.f_reg_dte > dateadd(hh,5,'" + T_REGDTEKc.Value.ToString("yyyyMMdd") + "') ";
+            text2 += " union all    ";
+            text2 += " select 2 as gbn    ,b.f_seq as F_BRAN_CD   ,b.f_cust_compnm as F_BRAN_COMPNM   ,a.f_reg_dte  as f_order_dte    ,''  as f_dte    ,'' as f_cust_compnm  ,'0' as f_day_seq    ";
+            text2 += " ,'' as f_cust_prs    ,'' as f_cust_addr1    ,'' as f_cust_addr2    ,'0' as F_KISA_FEE    ,'0' as f_order_rate  ";
+            text2 += " ,case when a.f_amt > 0 then a.f_amt else 0 end    as inamt  ";
+            text2 += " ,case when a.f_amt > 0 then 0 else a.f_amt*-1 end as outamt ";
+            text2 += " ,isnull([dbo].[FN_f_vatamt](c.f_seq),0)  as   aa11     ";
+            text2 += " ,'0' as F_ORDER_TFEE    ,0 as addamt    ,'' as   F_ETC4    ,'' as  F_ETC2    ,'' as  F_ETC1    ,'' as f_kisanm     ";
+            text2 += " ,case when a.f_amt > 0 then '적립금입금 ('+[dbo].[FN_CONDTE](a.f_regdte)+') ' + a.F_BIGO else '적립금출금 ('+[dbo].[FN_CONDTE](a.f_regdte)+') ' + a.F_BIGO end as  bigo    ,'' as  F_BRAN_CDNM    ,'' as  K_BRAN_CDNM    ,'' as  F_ORDER_GBN    ,'' as  kisaseq     ";
+            text2 += " from N_ALLOWANCE a with(nolock)    join n_customer b with(nolock)  on a.f_seq = b.f_seq ";
+            text2 += " left join n_order c with(nolock)   on a.f_seq = c.f_seq  ";
+            text2 = text2 + " where a.f_delvgbn = 'Y' and a.f_regdte between  '" + T_REGDTEKc.Value.ToString("yyyyMMdd") + "' and  '" + T_REGDTEK1c.Value.ToString("yyyyMMdd") + "' ";
+            text2 = text2 + " and a.f_seq = '" + text + "' and a.F_GBN='2'  and a.f_reg_dte > dateadd(hh,5,'" + T_REGDTEKc.Value.ToString("yyyyMMdd") + "')  ";
+            text2 += " and  substring(a.F_BIGO,0,6) != '부가세과금' ";
+            text2 += " union all    ";
+            text2 += " select 1 as gbn    ,b.f_seq as F_BRAN_CD   ,b.f_cust_compnm as F_BRAN_COMPNM   ,a.f_reg_dte  as f_order_dte    ,[dbo].[FN_CONDTE](a.f_order_dte)   as f_dte ,'0' as f_day_seq     ";
+            text2 += " ,'' as f_cust_compnm    ,'' as f_cust_prs    ,'' as f_cust_addr1    ,''  as f_cust_addr2    ,'0' as F_KISA_FEE   ";
+            text2 += " ,a.F_ORDER_RATE as f_order_rate    ";
+            text2 += " ,0 as inamt     ";
+            text2 += " , a.F_ORDER_RATE  as outamt  ,'0' as aa11   ";
+            text2 += " ,'0' as F_ORDER_TFEE    ,0 as addamt    ,'' as F_ETC4    ,'' as  F_ETC2    ,'' as  F_ETC1    ,'' as f_kisanm     ";
+            text2 += " ,a.f_bigo+' ('+[dbo].[FN_CONDTE](a.f_order_dte)+')' as  bigo    ,'' as  F_BRAN_CDNM    ,'' as  K_BRAN_CDNM    ,'' as  F_ORDER_GBN    ,'' as  kisaseq     ";
+            text2 += " from N_BRAN_AMTHIS a with(nolock)    join n_customer b with(nolock)  on a.o_seq = b.f_seq     ";
+            text2 = text2 + " where  a.f_order_dte  between  '" + T_REGDTEKc.Value.ToString("yyyyMMdd") + "' and  '" + T_REGDTEK1c.Value.ToString("yyyyMMdd") + "' and a.f_etc4 = 'x' and b.f_seq = '" + text + "' and a.f_reg_dte > dateadd(hh,5,'" + T_REGDTEKc.Value.ToString("yyyyMMdd") + "') ";
+            text2 += " union all    ";
+            text2 += " select 0 as gbn    ,'' as F_BRAN_CD   ,'' as F_BRAN_COMPNM   ,'2100-01-01'   as f_order_dte    ,dateadd(hour,29,[dbo].[FN_CONDTE]('21000101')) as f_dte ,'0' as f_day_seq     ";
+            text2 += " ,'' as f_cust_compnm    ,'' as f_cust_prs    ,'' as f_cust_addr1    ,''  as f_cust_addr2    ,'0' as F_KISA_FEE   ";
+            text2 += " ,'0' as f_order_rate    ";
+            text2 += " ,0 as inamt     ";
+            text2 += " , 0  as outamt  ,'0' as aa11   ";
+            text2 += " ,'0' as F_ORDER_TFEE    ,0 as addamt    ,'' as F_ETC4    ,'' as  F_ETC2    ,'' as  F_ETC1    ,'' as f_kisanm     ";
+            text2 += " ,'' as  bigo    ,'' as  F_BRAN_CDNM    ,'' as  K_BRAN_CDNM    ,'' as  F_ORDER_GBN    ,'' as  kisaseq    ) a  ";
+            text2 += " order by a.f_order_dte asc,a.gbn desc  ";
+            DataSet dataSet = dBCONN.GetDataSet(text2);
+            dataGridView14.DataSource = dataSet.Tables[0];
+            double num = 0.0;
+            double num2 = 0.0;
+            double num3 = 0.0;
+            double num4 = 0.0;
+            double num5 = 0.0;
+            double num6 = 0.0;
+            if (dataSet.Tables[0].Rows.Count > 0)
+            {
+                for (int i = 0; i < dataGridView14.Rows.Count; i++)
+                {
+                    num += Convert.ToDouble(dataGridView14.Rows[i].Cells["F_KISA_FEE1c"].Value.ToString());
+                    num2 += Convert.ToDouble(dataGridView14.Rows[i].Cells["inamt1c"].Value.ToString());
+                    num3 += Convert.ToDouble(dataGridView14.Rows[i].Cells["outamt1c"].Value.ToString());
+                    num4 += Convert.ToDouble(dataGridView14.Rows[i].Cells["addamt1c"].Value.ToString());
+                    num5 += Convert.ToDouble(dataGridView14.Rows[i].Cells["aa11"].Value.ToString());
+                    Convert.ToDouble(dataGridView14.Rows[i].Cells["aa11"].Value.ToString());
+                    if (dataSet.Tables[0].Rows[i]["gbn1c"].ToString() == "5")
+                    {
+                        for (int j = 0; j < dataGridView14.ColumnCount; j++)
+                        {
+                            dataGridView14[j, i].Style.BackColor = Color.LemonChiffon;
+                        }
+                        num6 = Convert.ToDouble(dataGridView14.Rows[i].Cells["addamt1c"].Value.ToString());
+                    }
+                    else
+                    {
+                        num6 -= Convert.ToDouble(dataGridView14.Rows[i].Cells["outamt1c"].Value.ToString());
+                        num6 += Convert.ToDouble(dataGridView14.Rows[i].Cells["inamt1c"].Value.ToString());
+                        num6 -= Convert.ToDouble(dataGridView14.Rows[i].Cells["aa11"].Value.ToString());
+                        dataGridView14.Rows[i].Cells["addamt1c"].Value = num6.ToString();
+                    }
+                }
+                int num7 = dataGridView14.RowCount - 1;
+                dataGridView14.Rows[num7].Cells["f_dte1c"].Value = "";
+                dataGridView14.Rows[num7].Cells["f_order_dte1c"].Value = "";
+                dataGridView14.Rows[num7].Cells["bigo1c"].Value = "";
+                dataGridView14.Rows[num7].Cells["aa11"].Value = num5;
+                dataGridView14.Rows[num7].Cells["inamt1c"].Value = num2;
+                dataGridView14.Rows[num7].Cells["outamt1c"].Value = num3;
+                dataGridView14.Rows[num7].Cells["addamt1c"].Value = num6;
+                dataGridView14.Rows[num7].Cells["F_KISA_FEE1c"].Value = num;
+                for (int k = 0; k < dataGridView14.ColumnCount; k++)
+                {
+                    dataGridView14[k, num7].Style.BackColor = Color.FromArgb(213, 213, 213);
+                }
+                txtamt2c.Text = string.Format("{0:#,###}", num);
+                txtamt3c.Text = string.Format("{0:#,###}", num2);
+                txtamt4c.Text = string.Format("{0:#,###}", num3);
+                txtamt5c.Text = string.Format("{0:#,###}", num6);
+            }
+            dBCONN.Close();
+        }
+        private void textBox2_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode.ToString() == "Return")
+            {
+                button25_Click(null, null);
+            }
+        }
+
+        private void button24_Click(object sender, EventArgs e)
+        {
+            ExportExceldatagrid(is_excel: true);
+        }
+
+        private void imgCalendar8_Click(object sender, EventArgs e)
+        {
+            imgCalendar8.ContextMenu.Show(imgCalendar8, new Point(10, 20));
+        }
+
+        private void imgCalendar9_Click(object sender, EventArgs e)
+        {
+            imgCalendar9.ContextMenu.Show(imgCalendar9, new Point(10, 20));
+        }
+
+        private void s_month8_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            chg_dte("10");
+        }
+
+        private void s_month9_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            chg_dte("11");
+        }
+
+        private void button23_Click(object sender, EventArgs e)
+        {
+            if (s_company8.DropDownStyle == ComboBoxStyle.DropDownList)
+            {
+                s_company8.DropDownStyle = ComboBoxStyle.Simple;
+                s_company8.Focus();
+            }
+            else
+            {
+                s_company8.DropDownStyle = ComboBoxStyle.DropDownList;
+            }
+        }
+
+        private void button29_Click(object sender, EventArgs e)
+        {
+            if (s_company9.DropDownStyle == ComboBoxStyle.DropDownList)
+            {
+                s_company9.DropDownStyle = ComboBoxStyle.Simple;
+                s_company9.Focus();
+            }
+            else
+            {
+                s_company9.DropDownStyle = ComboBoxStyle.DropDownList;
+            }
+        }
+
+        private void s_company8_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == '\r')
+            {
+                for (int i = 0; i < s_company8.Items.Count; i++)
+                {
+                    string text = s_company8.Items[i].ToString();
+                    string value = s_company8.Text;
+                    if (text.IndexOf(value) != -1)
+                    {
+                        s_company8.DropDownStyle = ComboBoxStyle.DropDownList;
+                        s_company8.SelectedIndex = i;
+                        return;
+                    }
+                }
+            }
+        }
+
+        private void s_company8_MouseDown(object sender, MouseEventArgs e)
+        {
+            if ((e.Button & MouseButtons.Right) == MouseButtons.Right)
+            {
+                s_company8.SelectedIndex = 0;
+            }
+        }
+
+        private void s_company9_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == '\r')
+            {
+                for (int i = 0; i < s_company9.Items.Count; i++)
+                {
+                    string text = s_company9.Items[i].ToString();
+                    string value = s_company9.Text;
+                    if (text.IndexOf(value) != -1)
+                    {
+                        s_company9.DropDownStyle = ComboBoxStyle.DropDownList;
+                        s_company9.SelectedIndex = i;
+                        return;
+                    }
+                }
+            }
+        }
+
+        private void s_company9_MouseDown(object sender, MouseEventArgs e)
+        {
+            if ((e.Button & MouseButtons.Right) == MouseButtons.Right)
+            {
+                s_company9.SelectedIndex = 0;
+            }
+        }
+
+        private void button28_Click(object sender, EventArgs e)
+        {
+            dayininq();
+        }
+    }
+}

@@ -1,0 +1,717 @@
+namespace ObnoRia
+{
+    using System;
+    using System.Data;
+    using System.Windows.Forms;
+
+    public partial class FrmCustomer : Form
+    {
+        private static string SqlText(string value)
+        {
+            return value == null ? "" : value.Replace("'", "''");
+        }
+
+        private void TR_HAL_NHT_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (((!char.IsDigit(e.KeyChar) && (e.KeyChar != Convert.ToChar(Keys.Back))) && (e.KeyChar != Convert.ToChar("."))))
+            {
+                e.Handled = true;
+            }
+        }
+
+        private void TR_HAL_W_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (((!char.IsDigit(e.KeyChar) && (e.KeyChar != Convert.ToChar(Keys.Back))) && (e.KeyChar != Convert.ToChar("."))))
+            {
+                e.Handled = true;
+            }
+        }
+
+        private void TR_HAL_R_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (((!char.IsDigit(e.KeyChar) && (e.KeyChar != Convert.ToChar(Keys.Back))) && (e.KeyChar != Convert.ToChar("."))))
+            {
+                e.Handled = true;
+            }
+        }
+
+        private void TR_HAL_U_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (((!char.IsDigit(e.KeyChar) && (e.KeyChar != Convert.ToChar(Keys.Back))) && (e.KeyChar != Convert.ToChar("."))))
+            {
+                e.Handled = true;
+            }
+        }
+
+        private void button29_Click(object sender, EventArgs e)
+        {
+            if (DialogResult.OK == MessageBox.Show("전체 상점에 업무시간을 적용하시겠습니까", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
+            {
+                string sqlstr = "";
+                DBCONN dbconn = new DBCONN();
+                dbconn.Open();
+                sqlstr = " update N_CUSTOMER set  ";
+                sqlstr += "    R_OPEN_TIMEF = '" + SqlText(this.TR_OPEN_TIMEF.Text.Replace(":", "")) + "'";
+                sqlstr += "    ,R_OPEN_TIMEE = '" + SqlText(this.TR_OPEN_TIMEE.Text.Replace(":", "")) + "'";
+                sqlstr += "    ,R_OPEN_TIMEF1 = '" + SqlText(this.TR_OPEN_TIMEF1.Text.Replace(":", "")) + "'";
+                sqlstr += "    ,R_OPEN_TIMEE1 = '" + SqlText(this.TR_OPEN_TIMEE1.Text.Replace(":", "")) + "'";
+                sqlstr += " where F_BRAN_CD in (select '" + frmlogin.@global.o_bran_cd + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.@global.o_bran_cd + "')";
+                if (sqlstr != "")
+                {
+                    dbconn.ExecuteSQL(sqlstr);
+                }
+                dbconn.Close();
+            }
+        }
+
+        private void button32_Click(object sender, EventArgs e)
+        {
+            this.panel30.Visible = false;
+        }
+
+        private void button30_Click(object sender, EventArgs e)
+        {
+            if (frmlogin.@global.v_F_AMTMODYN == "N")
+            {
+                return;
+            }
+            if (this.T_SEQ.Text == "")
+            {
+                MessageBox.Show("고객을 선택하세요");
+            }
+            else
+            {
+                this.panel30.Visible = true;
+                this.T_AMT1.Text = "0";
+                this.T_AMT1.Focus();
+            }
+        }
+
+        private void button31_Click(object sender, EventArgs e)
+        {
+            string str3;
+            string key;
+            string str12;
+            if (this.dataGridView1.RowCount >= 1)
+            {
+                if (this.T_SEQ.Text == "")
+                {
+                    MessageBox.Show("고객을 선택하세요");
+                    return;
+                }
+                str3 = "0";
+                key = SqlText(this.T_SEQ.Text);
+                string str13 = this.T_AMT1.Text.Replace(",", "");
+                string str11 = SqlText(this.T_BIGO1.Text) + "회사입금 (" + frmlogin.@global.v_recv_id + ":" + frmlogin.@global.v_recv_nm + ")";
+                string str14 = "(" + frmlogin.@global.v_recv_id + ":" + frmlogin.@global.v_recv_nm + ")";
+                string str15 = this.dataGridView1.CurrentRow.Cells["F_BRAN_CD"].Value.ToString();
+                string str16 = "0";
+                string str17 = "0";
+                string str18 = str13;
+                string str19 = this.dataGridView1.CurrentRow.Cells["VAT_YN"].Value.ToString();
+                string str20 = this.dataGridView1.CurrentRow.Cells["F_CUST_CLASS"].Value.ToString();
+                if ((frmlogin.@global.v_F_STOREAMTYN == "N") && (Convert.ToDouble(str13) < 0.0))
+                {
+                    MessageBox.Show("마이너스는 사용할 수 없습니다");
+                    this.T_AMT1.Focus();
+                }
+                else
+                {
+                    if (str20 == "4")
+                    {
+                        if (str19 == "1")
+                        {
+                            str16 = Convert.ToString((double) (Convert.ToDouble(str13) - Math.Round((double) (Convert.ToDouble(str13) / 1.1))));
+                            if (((frmlogin.@global.v_bran_cd == "57667") || (frmlogin.@global.v_bran_cd == "86982")) || (((frmlogin.@global.v_bran_cd == "80387") || (frmlogin.@global.v_bran_cd == "80702")) || (frmlogin.@global.v_bran_cd == "98278")))
+                            {
+                                str17 = "0";
+                            }
+                            else
+                            {
+                                str17 = "300";
+                            }
+                            if (Convert.ToDouble(str13) < 0.0)
+                            {
+                                str16 = "0";
+                                str17 = "0";
+                            }
+                            str18 = Convert.ToString((double) ((Convert.ToDouble(str13) - Convert.ToDouble(str16)) - Convert.ToDouble(str17)));
+                        }
+                        else
+                        {
+                            str16 = "0";
+                            if (((frmlogin.@global.v_bran_cd == "57667") || (frmlogin.@global.v_bran_cd == "86982")) || (((frmlogin.@global.v_bran_cd == "80387") || (frmlogin.@global.v_bran_cd == "80702")) || (frmlogin.@global.v_bran_cd == "98278")))
+                            {
+                                str17 = "0";
+                            }
+                            else
+                            {
+                                str17 = "0";
+                            }
+                            if (Convert.ToDouble(str13) < 0.0)
+                            {
+                                str16 = "0";
+                                str17 = "0";
+                            }
+                            str18 = Convert.ToString((double) (Convert.ToDouble(str13) - Convert.ToDouble(str17)));
+                        }
+                    }
+                    DBCONN dbconn = new DBCONN();
+                    dbconn.Open();
+                    double num = 0.0;
+                    double num3 = 0.0;
+                    if ((frmlogin.@global.v_KISA_AMTYN == "N") && (Convert.ToDouble(str13) < 0.0))
+                    {
+                        str12 = " select F_CUST_AMT1 as R_CUST_AMT from N_CUSTOMER with(nolock)";
+                        str12 = str12 + " where F_SEQ = '" + key + "' ";
+                        DataSet set = dbconn.GetDataSet(str12);
+                        if (set.Tables[0].Rows.Count > 0)
+                        {
+                            num3 = Convert.ToDouble(set.Tables[0].Rows[0]["R_CUST_AMT"].ToString());
+                        }
+                        if ((num3 + Convert.ToDouble(str13)) < 0.0)
+                        {
+                            MessageBox.Show("고객 적립금잔액이 부족합니다 잔액이 0원 이상 가능합니다");
+                            dbconn.Close();
+                            return;
+                        }
+                    }
+                    if (frmlogin.@global.v_KISA_AMTYN == "N")
+                    {
+                        str12 = " select isnull(F_BRAN_AMT,0) as F_BRAN_AMT  from N_COMPANY with(nolock)";
+                        str12 = str12 + "  where F_BRAN_CD = '" + str15 + "'";
+                        DataSet set2 = dbconn.GetDataSet(str12);
+                        if (set2.Tables[0].Rows.Count > 0)
+                        {
+                            num = Convert.ToDouble(set2.Tables[0].Rows[0]["F_BRAN_AMT"].ToString());
+                        }
+                        if ((frmlogin.@global.v_bran_gb != "02") || (frmlogin.@global.v_F_B_CHK == "1"))
+                        {
+                            if (((frmlogin.@global.o_bran_cd != "00001") && (frmlogin.@global.o_bran_cd != "00002")) && ((frmlogin.@global.o_bran_cd != "00003") && (frmlogin.@global.o_bran_cd != "00004")))
+                            {
+                                str12 = " select isnull(F_SAVE_COMPAMT,0) as F_SAVE_COMPAMT  from N_COMPANY_MANAGE with(nolock)";
+                                str12 = str12 + "  where F_BRAN_CD = '" + str15 + "'";
+                                DataSet set3 = dbconn.GetDataSet(str12);
+                                if (set3.Tables[0].Rows.Count > 0)
+                                {
+                                    str3 = set3.Tables[0].Rows[0]["F_SAVE_COMPAMT"].ToString();
+                                }
+                                if (str3 == "0")
+                                {
+                                    if ((num - Convert.ToDouble(str13)) < 0.0)
+                                    {
+                                        MessageBox.Show("회원사 적립금잔액이 부족합니다 잔액이 0원 이상 가능합니다");
+                                        dbconn.Close();
+                                        return;
+                                    }
+                                }
+                                else if ((num - Convert.ToDouble(str13)) < Convert.ToDouble(frmlogin.@global.v_SAVE_COMPAMT))
+                                {
+                                    MessageBox.Show("회원사 적립금잔액이 부족합니다 잔액이 " + frmlogin.@global.v_SAVE_COMPAMT + "원 이상 가능합니다");
+                                    dbconn.Close();
+                                    return;
+                                }
+                            }
+                        }
+                    }
+                    string str = this.T_CUST_AMT1.Text.Replace(",", "");
+                    if (str == "")
+                    {
+                        str = "0";
+                    }
+                    str = Convert.ToString((double) (Convert.ToDouble(str) + Convert.ToDouble(str18)));
+                    str12 = " insert into N_ALLOWANCE (F_GBN,F_SEQ,F_AMT,F_BIGO,F_REGDTE,f_delvgbn,F_VAT,F_FEE,F_SAMT,F_CURAMT,F_RECVSEQ,F_RECVNM) values";
+                    str12 = str12 + " ('2','" + key + "','" + str13 + "','" + str11 + "',convert(varchar,getdate(),112),'Y','" + str16 + "','" + str17 + "','" + str18 + "','" + str + "','" + frmlogin.@global.v_recv_seq + "','" + frmlogin.@global.v_recv_nm + "')";
+                    str12 = str12 + " update N_CUSTOMER set F_CUST_AMT1 = isnull(F_CUST_AMT1,0) + '" + str18 + "'";
+                    str12 = str12 + " where F_SEQ = '" + key + "'";
+                    dbconn.ExecuteSQL(str12);
+                    if (Convert.ToDouble(str13) > 0.0)
+                    {
+                        if (((frmlogin.@global.v_KISA_AMTYN == "N") && (frmlogin.@global.o_bran_cd != "00001")) && ((frmlogin.@global.o_bran_cd != "00002") && (frmlogin.@global.o_bran_cd != "00003")) && (frmlogin.@global.o_bran_cd != "00004"))
+                        {
+                            str12 = " insert into N_ALLOWANCE (F_GBN,F_SEQ,F_AMT,F_BIGO,F_REGDTE,F_RECVSEQ,F_RECVNM) values";
+                            str12 = str12 + " ('3','" + str15 + "'," + str13 + "*-1,'" + SqlText(this.T_CUST_COMPNM.Text) + "'+' 회사적립금차감'+'" + str14 + "',convert(varchar,getdate(),112),'" + frmlogin.@global.v_recv_seq + "','" + frmlogin.@global.v_recv_nm + "')";
+                            str12 = str12 + " update N_COMPANY set F_BRAN_AMT = isnull(F_BRAN_AMT,0) - '" + str13 + "'";
+                            str12 = str12 + " where F_BRAN_CD = '" + str15 + "'";
+                            dbconn.ExecuteSQL(str12);
+                        }
+                    }
+                    else if (((frmlogin.@global.v_KISA_AMTYN == "N") && (frmlogin.@global.o_bran_cd != "00001")) && ((frmlogin.@global.o_bran_cd != "00002") && (frmlogin.@global.o_bran_cd != "00003")) && (frmlogin.@global.o_bran_cd != "00004"))
+                    {
+                        str12 = " insert into N_ALLOWANCE (F_GBN,F_SEQ,F_AMT,F_BIGO,F_REGDTE,F_RECVSEQ,F_RECVNM) values";
+                        str12 = str12 + " ('3','" + str15 + "'," + str13 + "*-1,'" + SqlText(this.T_CUST_COMPNM.Text) + "'+' 회사적립금입금'+'" + str14 + "',convert(varchar,getdate(),112),'" + frmlogin.@global.v_recv_seq + "','" + frmlogin.@global.v_recv_nm + "')";
+                        str12 = str12 + " update N_COMPANY set F_BRAN_AMT = isnull(F_BRAN_AMT,0) - '" + str13 + "'";
+                        str12 = str12 + " where F_BRAN_CD = '" + str15 + "'";
+                        dbconn.ExecuteSQL(str12);
+                    }
+                    str12 = " select F_CUST_AMT1 as R_CUST_AMT from N_CUSTOMER with(nolock)";
+                    str12 = str12 + " where F_SEQ = '" + key + "' ";
+                    DataSet set4 = dbconn.GetDataSet(str12);
+                    if (set4.Tables[0].Rows.Count > 0)
+                    {
+                        int index = Convert.ToInt32(this.dataGridView1.CurrentRow.Index.ToString());
+                        this.dataGridView1.Rows[index].Cells["R_CUST_AMT"].Value = string.Format("{0:#,###}", Convert.ToInt32(set4.Tables[0].Rows[0]["R_CUST_AMT"].ToString()));
+                    }
+                    dbconn.Close();
+                    MessageBox.Show("저장되었습니다");
+                    this.dataGridView1_CellClick(null, null);
+                }
+            }
+        }
+
+        private void button33_Click(object sender, EventArgs e)
+        {
+            if (DialogResult.OK == MessageBox.Show("전체 상점에 심야시간을 적용하시겠습니까", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
+            {
+                string sqlstr = "";
+                DBCONN dbconn = new DBCONN();
+                dbconn.Open();
+                sqlstr = " update N_CUSTOMER set  ";
+                sqlstr += "    R_NHT1_TIMEF = '" + SqlText(this.TR_NHT1_TIMEF.Text.Replace(":", "")) + "'";
+                sqlstr += "    ,R_NHT1_TIMEE = '" + SqlText(this.TR_NHT1_TIMEE.Text.Replace(":", "")) + "'";
+                sqlstr += " where F_BRAN_CD in (select '" + frmlogin.@global.o_bran_cd + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.@global.o_bran_cd + "')";
+                if (sqlstr != "")
+                {
+                    dbconn.ExecuteSQL(sqlstr);
+                }
+                dbconn.Close();
+            }
+        }
+
+        private void button34_Click(object sender, EventArgs e)
+        {
+            if (DialogResult.OK == MessageBox.Show("전체 상점에 요금여부를 적용하시겠습니까", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
+            {
+                string sqlstr = "";
+                DBCONN dbconn = new DBCONN();
+                dbconn.Open();
+                string str2 = Convert.ToString((int) (this.TR_FEE_YN.SelectedIndex + 1));
+                sqlstr = " update N_CUSTOMER set  ";
+                sqlstr += "    R_FEE_YN = '" + str2 + "'";
+                sqlstr += "    ,R_BASIC_AMT = '" + SqlText(this.TR_BASIC_AMT.Text.Replace(",", "")) + "'";
+                sqlstr += "    ,R_BASIC_DISTANCE = '" + SqlText(this.TR_BASIC_DISTANCE.Text.Replace(",", "")) + "'";
+                sqlstr += "    ,R_ADD_METER = '" + SqlText(this.TR_ADD_METER.Text.Replace(",", "")) + "'";
+                sqlstr += "    ,R_ADD_AMT = '" + SqlText(this.TR_ADD_AMT.Text.Replace(",", "")) + "'";
+                sqlstr += " where F_BRAN_CD in (select '" + frmlogin.@global.o_bran_cd + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.@global.o_bran_cd + "')";
+                if (sqlstr != "")
+                {
+                    dbconn.ExecuteSQL(sqlstr);
+                }
+                dbconn.Close();
+            }
+        }
+
+        private void button35_Click(object sender, EventArgs e)
+        {
+            DBCONN dbconn = new DBCONN();
+            dbconn.Open();
+            string sqlstr = " update N_CUSTOMER set F_CUST_CARGB = '" + SqlText(this.T_CUST_CARGB.SelectedValue.ToString()) + "' ";
+            sqlstr += " where f_bran_cd = '" + SqlText(this.s_company.SelectedValue.ToString()) + "'";
+            dbconn.ExecuteSQL(sqlstr);
+            dbconn.Close();
+            MessageBox.Show("저장되었습니다");
+        }
+
+        private void button36_Click(object sender, EventArgs e)
+        {
+            if (this.T_SEQ.Text == "")
+            {
+                MessageBox.Show("고객을 선택하세요");
+            }
+            else
+            {
+                int currentRowIndex = this.dataGridView1.CurrentCellAddress.Y;
+                if (this.dataGridView1.Rows[currentRowIndex].Cells["CUST_ORDER_YN"].Value.ToString() == "Y")
+                {
+                    MessageBox.Show("오더에 등록된 고객입니다");
+                }
+                else if (DialogResult.OK == MessageBox.Show("고객을 삭제하시겠습니까?", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
+                {
+                    string str = this.T_SEQ.Text;
+                    DBCONN dbconn = new DBCONN();
+                    dbconn.Open();
+                    string sqlstr = " delete N_CUSTOMER ";
+                    sqlstr += " where F_SEQ = '" + SqlText(str) + "'";
+                    dbconn.ExecuteSQL(sqlstr);
+                    MessageBox.Show("삭제되었습니다");
+                    this.dataGridView1.Rows.RemoveAt(currentRowIndex);
+                }
+            }
+        }
+
+        private void button37_Click(object sender, EventArgs e)
+        {
+            if (DialogResult.OK == MessageBox.Show("전체 상점에 할증적용하시겠습니까", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
+            {
+                string str = "";
+                string str5 = "";
+                string str2 = "";
+                string str4 = "";
+                if (this.C_HAL_SNOW.Checked)
+                {
+                    str = "";
+                    str5 = "";
+                    str2 = "1";
+                    if (this.R_DELV1.Checked)
+                    {
+                        str5 = "1";
+                    }
+                    else
+                    {
+                        str5 = "2";
+                    }
+                    DBCONN dbconn = new DBCONN();
+                    dbconn.Open();
+                    str = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
+                    str = str + "    ,R_HAL_RAIN = '" + SqlText(this.TR_HAL_RAIN.Text.Replace(",", "")) + "'";
+                    str = str + "    ,R_HAL_SNOW = '" + str2 + "'";
+                    str = str + "    ,R_HAL_RSGBN = '" + str5 + "'";
+                    str = str + "    ,F_INPUTDTE = getdate() ";
+                    str = str + " where F_BRAN_CD in (select '" + frmlogin.@global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.@global.o_bran_cd + "')";
+                    if (str != "")
+                    {
+                        dbconn.ExecuteSQL(str);
+                    }
+                    dbconn.Close();
+                }
+                else
+                {
+                    str4 = "";
+                    string str6 = "";
+                    string str3 = "";
+                    if (this.R_DELV1.Checked)
+                    {
+                        str6 = "1";
+                    }
+                    else
+                    {
+                        str6 = "2";
+                    }
+                    DBCONN dbconn2 = new DBCONN();
+                    dbconn2.Open();
+                    str4 = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
+                    str4 = str4 + "    ,R_HAL_RAIN = '" + SqlText(this.TR_HAL_RAIN.Text.Replace(",", "")) + "'";
+                    str4 = str4 + "    ,R_HAL_SNOW = '" + str3 + "'";
+                    str4 = str4 + "    ,R_HAL_RSGBN = '" + str6 + "'";
+                    str4 = str4 + "    ,F_INPUTDTE = getdate() ";
+                    str4 = str4 + " where F_BRAN_CD in (select '" + frmlogin.@global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.@global.o_bran_cd + "')";
+                    if (str4 != "")
+                    {
+                        dbconn2.ExecuteSQL(str4);
+                    }
+                    dbconn2.Close();
+                }
+            }
+        }
+
+        private void button38_Click(object sender, EventArgs e)
+        {
+            if (DialogResult.OK == MessageBox.Show("전체 상점에 할증적용하시겠습니까", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
+            {
+                string str = "";
+                string str5 = "";
+                string str2 = "";
+                string str4 = "";
+                if (this.C_HAL_H.Checked)
+                {
+                    str = "";
+                    str5 = "";
+                    str2 = "1";
+                    if (this.radioButton2.Checked)
+                    {
+                        str5 = "1";
+                    }
+                    else
+                    {
+                        str5 = "2";
+                    }
+                    DBCONN dbconn = new DBCONN();
+                    dbconn.Open();
+                    str = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
+                    str = str + "    ,R_HAL_K = '" + SqlText(this.TR_HAL_K.Text.Replace(",", "")) + "'";
+                    str = str + "    ,R_HAL_H = '" + str2 + "'";
+                    str = str + "    ,R_HAL_KHGBN = '" + str5 + "'";
+                    str = str + "    ,F_INPUTDTE = getdate() ";
+                    str = str + " where F_BRAN_CD in (select '" + frmlogin.@global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.@global.o_bran_cd + "')";
+                    if (str != "")
+                    {
+                        dbconn.ExecuteSQL(str);
+                    }
+                    dbconn.Close();
+                }
+                else
+                {
+                    str4 = "";
+                    string str6 = "";
+                    string str3 = "";
+                    if (this.radioButton2.Checked)
+                    {
+                        str6 = "1";
+                    }
+                    else
+                    {
+                        str6 = "2";
+                    }
+                    DBCONN dbconn2 = new DBCONN();
+                    dbconn2.Open();
+                    str4 = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
+                    str4 = str4 + "    ,R_HAL_K = '" + SqlText(this.TR_HAL_K.Text.Replace(",", "")) + "'";
+                    str4 = str4 + "    ,R_HAL_H = '" + str3 + "'";
+                    str4 = str4 + "    ,R_HAL_KHGBN = '" + str6 + "'";
+                    str4 = str4 + "    ,F_INPUTDTE = getdate() ";
+                    str4 = str4 + " where F_BRAN_CD in (select '" + frmlogin.@global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.@global.o_bran_cd + "')";
+                    if (str4 != "")
+                    {
+                        dbconn2.ExecuteSQL(str4);
+                    }
+                    dbconn2.Close();
+                }
+            }
+        }
+
+        private void button39_Click(object sender, EventArgs e)
+        {
+            if (DialogResult.OK == MessageBox.Show("전체 상점에 할증적용하시겠습니까", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
+            {
+                string str = "";
+                string str5 = "";
+                string str2 = "";
+                string str4 = "";
+                if (this.C_HAL_NHT.Checked)
+                {
+                    str = "";
+                    str5 = "";
+                    str2 = "1";
+                    if (this.radioButton6.Checked)
+                    {
+                        str5 = "1";
+                    }
+                    else
+                    {
+                        str5 = "2";
+                    }
+                    DBCONN dbconn = new DBCONN();
+                    dbconn.Open();
+                    str = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
+                    str = str + "    ,R_HAL_KONG = '" + SqlText(this.TR_HAL_KONG.Text.Replace(",", "")) + "'";
+                    str = str + "    ,R_HAL_NHT = '" + str2 + "'";
+                    str = str + "    ,R_HAL_KNGBN = '" + str5 + "'";
+                    str = str + "    ,F_INPUTDTE = getdate() ";
+                    str = str + " where F_BRAN_CD in (select '" + frmlogin.@global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.@global.o_bran_cd + "')";
+                    if (str != "")
+                    {
+                        dbconn.ExecuteSQL(str);
+                    }
+                    dbconn.Close();
+                }
+                else
+                {
+                    str4 = "";
+                    string str6 = "";
+                    string str3 = "";
+                    if (this.radioButton6.Checked)
+                    {
+                        str6 = "1";
+                    }
+                    else
+                    {
+                        str6 = "2";
+                    }
+                    DBCONN dbconn2 = new DBCONN();
+                    dbconn2.Open();
+                    str4 = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
+                    str4 = str4 + "    ,R_HAL_KONG = '" + SqlText(this.TR_HAL_KONG.Text.Replace(",", "")) + "'";
+                    str4 = str4 + "    ,R_HAL_NHT = '" + str3 + "'";
+                    str4 = str4 + "    ,R_HAL_KNGBN = '" + str6 + "'";
+                    str4 = str4 + " where F_BRAN_CD in (select '" + frmlogin.@global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.@global.o_bran_cd + "')";
+                    if (str4 != "")
+                    {
+                        dbconn2.ExecuteSQL(str4);
+                    }
+                    dbconn2.Close();
+                }
+            }
+        }
+
+        private void TR_CONTRACT_CTD_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void T_CUST_BIGO_DoubleClick(object sender, EventArgs e)
+        {
+            if (this.T_CUST_BIGO.Height == 0x15)
+            {
+                this.T_CUST_BIGO.Top = this.T_CUST_ADDR_DETAIL.Top;
+                this.T_CUST_BIGO.Height = 80;
+                this.T_CUST_BIGO.BringToFront();
+            }
+            else
+            {
+                this.T_CUST_BIGO.Top = this.label34.Top;
+                this.T_CUST_BIGO.Height = 0x15;
+                this.T_CUST_BIGO.SendToBack();
+            }
+        }
+
+        private void T_CUST_MEMO_DoubleClick(object sender, EventArgs e)
+        {
+            if (this.T_CUST_MEMO.Height == 0x15)
+            {
+                this.T_CUST_MEMO.Top = this.T_CUST_ADDR_DETAIL.Top;
+                this.T_CUST_MEMO.Height = 0x69;
+                this.T_CUST_MEMO.BringToFront();
+            }
+            else
+            {
+                this.T_CUST_MEMO.Top = this.label38.Top;
+                this.T_CUST_MEMO.Height = 0x15;
+                this.T_CUST_MEMO.SendToBack();
+            }
+        }
+
+        private void button41_Click(object sender, EventArgs e)
+        {
+            if (this.T_SEQ.Text == "")
+            {
+                MessageBox.Show("상점을 선택하세요");
+            }
+            else if (this.t_contract_cnt.Text == "")
+            {
+                MessageBox.Show("계약콜수를 입력하세요");
+                this.t_contract_cnt.Focus();
+            }
+            else if (this.t_mon_amt.Text == "")
+            {
+                MessageBox.Show("월회비를 입력하세요");
+                this.t_mon_amt.Focus();
+            }
+            else
+            {
+                string sqlstr = "";
+                DBCONN dbconn = new DBCONN();
+                dbconn.Open();
+                sqlstr = " insert into N_STORE_CONTRACTCNT (f_seq,f_contract_cnt,f_mon_amt )  VALUES ";
+                sqlstr = sqlstr + " ( '" + SqlText(this.T_SEQ.Text) + "','" + SqlText(this.t_contract_cnt.Text.Replace(",", "")) + "','" + SqlText(this.t_mon_amt.Text.Replace(",", "")) + "')";
+                if (sqlstr != "")
+                {
+                    dbconn.ExecuteSQL(sqlstr);
+                }
+                dbconn.Close();
+                if (sqlstr != "")
+                {
+                    this.dataview1_contract();
+                }
+            }
+        }
+
+        private void button40_Click(object sender, EventArgs e)
+        {
+            if (this.T_SEQ.Text == "")
+            {
+                MessageBox.Show("상점을 선택하세요");
+            }
+            else if (this.t_contract_cnt.Text == "")
+            {
+                MessageBox.Show("계약콜수를 입력하세요");
+                this.t_contract_cnt.Focus();
+            }
+            else if (this.t_mon_amt.Text == "")
+            {
+                MessageBox.Show("월회비를 입력하세요");
+                this.t_mon_amt.Focus();
+            }
+            else
+            {
+                string sqlstr = "";
+                DBCONN dbconn = new DBCONN();
+                dbconn.Open();
+                sqlstr = " DELETE N_STORE_CONTRACTCNT WHERE F_SEQ = '" + SqlText(this.T_SEQ.Text) + "' AND f_contract_cnt = '" + SqlText(this.t_contract_cnt.Text.Replace(",", "")) + "' AND f_mon_amt = '" + SqlText(this.t_mon_amt.Text.Replace(",", "")) + "' ";
+                if (sqlstr != "")
+                {
+                    dbconn.ExecuteSQL(sqlstr);
+                }
+                dbconn.Close();
+                if (sqlstr != "")
+                {
+                    this.dataview1_contract();
+                }
+            }
+        }
+
+        private void dataGridView11_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            string str = this.dataGridView11.CurrentRow.Cells["f_contract_cnt"].Value.ToString();
+            string str2 = this.dataGridView11.CurrentRow.Cells["f_mon_amt"].Value.ToString();
+            this.t_contract_cnt.Text = str;
+            this.t_mon_amt.Text = str2;
+            this.TR_CONTRACT_CALLCNT.Text = str;
+            this.TR_MON_FEE.Text = str2;
+        }
+
+        private void button42_Click(object sender, EventArgs e)
+        {
+            if (this.button42.Text == "지도보기")
+            {
+                if (this.T_CUST_ADDR1.Text != "")
+                {
+                    this.webBrowser1.Visible = true;
+                    this.webBrowser1.BringToFront();
+                    string str2 = "37.555244";
+                    string str = "126.970882";
+                    string str3 = "";
+                    string str4 = "3";
+                    string s = "";
+                    s = this.T_CUST_ADDR1.Text;
+                    this.webBrowser1.Navigate("http://meltavex.example/gmap/gmapdelv.php", "", System.Text.Encoding.UTF8.GetBytes("address=" + s + "&strperson=" + str3 + "&position=" + str4 + "&s_lat=" + str2 + "&s_lng=" + str), "Content-Type: application/x-www-form-urlencoded");
+                    this.button42.Text = "지도닫기";
+                }
+            }
+            else
+            {
+                this.webBrowser1.Visible = false;
+                this.webBrowser1.SendToBack();
+                this.button42.Text = "지도보기";
+            }
+        }
+
+        private void dataGridView12_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (this.dataGridView12.RowCount >= 1)
+            {
+                string str = this.dataGridView12.CurrentRow.Cells["c_dong_name"].Value.ToString();
+                string str2 = this.dataGridView12.CurrentRow.Cells["c_addr"].Value.ToString();
+                string str3 = this.dataGridView12.CurrentRow.Cells["f_amt"].Value.ToString();
+                this.t_dong.Text = str;
+                this.t_build.Text = str2;
+                this.t_amt3.Text = str3;
+            }
+        }
+
+        private void button44_Click(object sender, EventArgs e)
+        {
+            if (this.dataGridView12.RowCount >= 1)
+            {
+                if (this.t_amt3.Text.Replace(",", "") != "")
+                {
+                    string str = this.dataGridView12.CurrentRow.Cells["c_bunho"].Value.ToString();
+                    string str2 = this.dataGridView12.CurrentRow.Cells["c_bun"].Value.ToString();
+                    string sqlstr = "";
+                    DBCONN19 dbconn = new DBCONN19();
+                    dbconn.Open();
+                    sqlstr = " update N_DELV_DONGDETAILCUST set   f_amt = '" + SqlText(this.t_amt3.Text.Replace(",", "")) + "', f_addr = '" + SqlText(this.t_build.Text) + "',f_reg_dte = getdate()";
+                    sqlstr = sqlstr + "  where f_bunho = '" + str + "' and f_bun = '" + str2 + "' and f_custseq = '" + SqlText(this.T_SEQ.Text) + "'";
+                    if (sqlstr != "")
+                    {
+                        dbconn.ExecuteSQL(sqlstr);
+                    }
+                    dbconn.Close();
+                    if (sqlstr != "")
+                    {
+                        MessageBox.Show("수정되었습니다");
+                        this.dataview55_one();
+                    }
+                }
+            }
+        }
+    }
+}
