@@ -9,8 +9,6 @@ namespace ObnoRia
 {
     partial class DBCONN
     {
-        string source = "Data Source=203.0.113.10;Initial Catalog=DELV;USER ID=sa;PASSWORD=<password>";
-
         /// <summary>
         /// Sends one reserved order to pr_order_procrsv. Every value, including amounts, distances
         /// and coordinates, travels as VarChar text. The connection must already be open, because

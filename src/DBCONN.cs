@@ -10,14 +10,14 @@ namespace ObnoRia
     /// Wraps a single SqlConnection shared by every method. Callers open it, run any number of
     /// commands, then close it.
     /// </summary>
-    class DBCONN
+    partial class DBCONN
     {
         private SqlConnection conn;
         /// <summary>
-        /// Every Open uses this fixed string. It sets no pooling options, so SqlClient's default
-        /// pooling applies.
+        /// Every Open uses the "DBCONN" connection string of the program's config file. It sets no
+        /// pooling options, so SqlClient's default pooling applies.
         /// </summary>
-        private String source = "server=203.0.113.10;UID=app_user;PWD=<password>;DATABASE=delivery_db";
+        private String source = System.Configuration.ConfigurationManager.ConnectionStrings["DBCONN"].ConnectionString;
         public void Open()
         {
             // Each call builds a new SqlConnection and overwrites the field. A connection from an
@@ -66,10 +66,11 @@ namespace ObnoRia
         /// was already open, it stays open. Each result set of the query becomes its own table in
         /// the DataSet: Table, Table1, and so on.
         /// </summary>
-        public DataSet GetDataSet(String sql)
+        public DataSet GetDataSet(String sql, params SqlParameter[] parameters)
         {
             SqlDataAdapter adapter = new SqlDataAdapter();
             adapter.SelectCommand = new SqlCommand(sql, conn);
+            adapter.SelectCommand.Parameters.AddRange(parameters);
             DataSet ds = new DataSet();
             adapter.Fill(ds);
 
@@ -81,7 +82,7 @@ namespace ObnoRia
         /// Every argument is sent as VarChar text, including fees, rates, distances and
         /// coordinates, and no number is parsed on this side. Open must have been called first. The
         /// order number produced by the procedure is handed back only through
-        /// frmlogin.globals.G_ORDER_SEQ, not as a return value.
+        /// Common.order_global.G_ORDER_SEQ, not as a return value.
         /// </summary>
         public void RegisterOrderN(
             string F_SEQ,
@@ -511,7 +512,7 @@ namespace ObnoRia
             // Value is DBNull.Value when the procedure leaves @F_SUCCCESS NULL, and the string
             // cast then throws InvalidCastException after the procedure has already done its work.
             // Each call replaces the order number left by the previous one.
-            frmlogin.globals.G_ORDER_SEQ = (string)cmd.Parameters["@F_SUCCCESS"].Value;
+            Common.order_global.G_ORDER_SEQ = (string)cmd.Parameters["@F_SUCCCESS"].Value;
         }
 
         public void RegisterUser(string txtseq, string txtname, string txttelno, string txthpno, string txtpostno1, string txtaddr1, string txtpostno2, string txtaddr2, string txtbigo, string rdogbn, string f_status)

@@ -12,7 +12,7 @@ namespace ObnoRia
 		//DB연결 Class
 		private class DBCONN1 
 		{
-			string source = "Data Source=203.0.113.10,1433;Initial Catalog=QUICKN;USER ID=sa;PASSWORD=<DB_PASSWORD>";
+			string source = System.Configuration.ConfigurationManager.ConnectionStrings["DBCONN"].ConnectionString;
   
 			private SqlConnection conn;
   
