@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using System.Timers;
 using System.Management;
-using ObnoRia.Common;
+using static ObnoRia.Common;
 
 #endregion
 
@@ -475,7 +475,7 @@ namespace ObnoRia
         private void FrmAmt_Shown(object sender, EventArgs e)
         {
             // ##### 수입/지출 월 #####
-            switch (Common.frmlogin.global.v_mm)
+            switch (frmlogin.global.v_mm)
             {
                 case "01":
                     s_month.SelectedIndex = 0;
@@ -644,7 +644,7 @@ namespace ObnoRia
             // branch and its call-linked branches, "2" picks a scope by v_bran_gb. Any other value
             // leaves sql holding only the two code queries, so ds.Tables[0] becomes the 016 code
             // list and the branch combos fill with codes.
-            if (Common.frmlogin.global.v_BRAN_CALLGB == "1")    // 콜지사일 경우 본사회계만 전체 출력나머진 지사만 셀렉트되어 나옴.
+            if (frmlogin.global.v_BRAN_CALLGB == "1")    // 콜지사일 경우 본사회계만 전체 출력나머진 지사만 셀렉트되어 나옴.
             {
                 // The '' row is dated 19000101 so that "order by 3" keeps it first; with v_bran_gb
                 // "01"/"02"/"03" the loader below also adds a "" key, and Dictionary.Add throws on
@@ -653,12 +653,12 @@ namespace ObnoRia
                 sql += " union all";
                 sql += " Select F_BRAN_CD\t,F_BRAN_COMPNM,F_REGDTE";
                 sql += " from N_COMPANY with(nolock) ";
-                sql += " where F_BRAN_CD = '" + Common.frmlogin.global.o_bran_cd + "'";
+                sql += " where F_BRAN_CD = '" + frmlogin.global.o_bran_cd + "'";
                 sql += " union all";
                 sql += " Select a.F_BRAN_BDCD as F_BRAN_CD\t,b.f_bran_compnm,b.F_REGDTE";
                 sql += " from N_COMPANY_CALL a with(nolock) ";
                 sql += " join  N_COMPANY b with(nolock) on a.F_BRAN_BDCD = b.f_bran_cd ";
-                sql += " where a.F_BRAN_DPCD = '" + Common.frmlogin.global.o_bran_cd + "' ";
+                sql += " where a.F_BRAN_DPCD = '" + frmlogin.global.o_bran_cd + "' ";
                 // "order by 3" sorts by the third column, F_REGDTE, so branches appear oldest
                 // first; the column order in every SELECT branch must stay code, name, date.
                 sql += " order by 3 asc";
@@ -666,34 +666,34 @@ namespace ObnoRia
             // For partners, "01" sees every branch of the same F_COMP_GBN, "03" its own branch
             // plus N_COMPANY_DP children, "02" its own plus N_COMPANY_GP members, "04"/"05" only
             // itself. Other codes add no branch query and shift the tables the same way as above.
-            if (Common.frmlogin.global.v_BRAN_CALLGB == "2")  // 파트너일경우 E이상은 전체 D또는 C는 지사것만 보인다.
+            if (frmlogin.global.v_BRAN_CALLGB == "2")  // 파트너일경우 E이상은 전체 D또는 C는 지사것만 보인다.
             {
-                if (Common.frmlogin.global.v_bran_gb == "01")
+                if (frmlogin.global.v_bran_gb == "01")
                 {
                     sql += " Select F_BRAN_CD\t,F_BRAN_COMPNM,F_REGDTE";
                     sql += " from N_COMPANY with(nolock) ";
-                    sql += " where F_COMP_GBN  = '" + Common.frmlogin.global.v_F_COMP_GBN + "' ";
+                    sql += " where F_COMP_GBN  = '" + frmlogin.global.v_F_COMP_GBN + "' ";
                     sql += " order by 3 asc";
                 }
-                if (Common.frmlogin.global.v_bran_gb == "03")
+                if (frmlogin.global.v_bran_gb == "03")
                 {
                     sql += " Select F_BRAN_CD\t,F_BRAN_COMPNM,F_REGDTE";
                     sql += " from N_COMPANY with(nolock) ";
-                    sql += " where F_BRAN_CD = '" + Common.frmlogin.global.o_bran_cd + "' or f_bran_cd in (select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + Common.frmlogin.global.o_bran_cd + "')";
+                    sql += " where F_BRAN_CD = '" + frmlogin.global.o_bran_cd + "' or f_bran_cd in (select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + frmlogin.global.o_bran_cd + "')";
                     sql += " order by 3 asc";
                 }
-                if (Common.frmlogin.global.v_bran_gb == "02")
+                if (frmlogin.global.v_bran_gb == "02")
                 {
                     sql += " Select F_BRAN_CD\t,F_BRAN_COMPNM,F_REGDTE";
                     sql += " from N_COMPANY with(nolock) ";
-                    sql += " where f_bran_cd in (select '" + Common.frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + Common.frmlogin.global.o_bran_cd + "')";
+                    sql += " where f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + frmlogin.global.o_bran_cd + "')";
                     sql += " order by 3 asc";
                 }
-                if (Common.frmlogin.global.v_bran_gb == "04" || Common.frmlogin.global.v_bran_gb == "05")
+                if (frmlogin.global.v_bran_gb == "04" || frmlogin.global.v_bran_gb == "05")
                 {
                     sql += " Select F_BRAN_CD\t,F_BRAN_COMPNM,F_REGDTE";
                     sql += " from N_COMPANY with(nolock) ";
-                    sql += " where F_BRAN_CD = '" + Common.frmlogin.global.o_bran_cd + "'";
+                    sql += " where F_BRAN_CD = '" + frmlogin.global.o_bran_cd + "'";
                     sql += " order by 3 asc";
                 }
             }
@@ -717,7 +717,7 @@ namespace ObnoRia
             {
                 // Only the wider scopes "01"/"02"/"03" get the blank "전체" entry; a branch code
                 // returned twice by the query makes Add throw.
-                if (Common.frmlogin.global.v_bran_gb == "01" || Common.frmlogin.global.v_bran_gb == "02" || Common.frmlogin.global.v_bran_gb == "03")
+                if (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03")
                 {
                     dic.Add("", "전체");
                 }
@@ -747,7 +747,7 @@ namespace ObnoRia
                 // Index 1 is the first real branch after the "전체" entry, so these roles open
                 // filtered to one branch; the others have no "전체" entry and index 0 is their own
                 // branch.
-                if (Common.frmlogin.global.v_bran_gb == "01" || Common.frmlogin.global.v_bran_gb == "02" || Common.frmlogin.global.v_bran_gb == "03")
+                if (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03")
                 {
                     s_company.SelectedIndex = 1;
                     s_company1.SelectedIndex = 1;

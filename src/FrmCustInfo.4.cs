@@ -3,7 +3,7 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using LGUBASEOPENAPILib;
-using Common;
+using static ObnoRia.Common;
  
 //고객정보
 namespace ObnoRia
@@ -759,7 +759,7 @@ namespace ObnoRia
         /// </summary>
         private void cmdMap1_Click(object sender, EventArgs e)
         {
-            Common.Common cm = new Common.Common();
+            Common cm = new Common();
             Common.order_global.G_MAP_ADDRDONG = this.T_CUST_ADDR.Text;
             FrmMap frmMap = new FrmMap() { mCust_seq = this.T_SEQ.Text, m_ADDR = this.T_CUST_ADDR.Text };
             frmMap.Show(this);

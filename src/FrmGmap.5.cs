@@ -7,7 +7,7 @@ using System.Security.Permissions;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.Net.Sockets;
-using Common;
+using static ObnoRia.Common;
 using AxLGUBASEOPENAPILib;
 
 namespace ObnoRia

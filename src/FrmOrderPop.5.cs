@@ -8,7 +8,7 @@ using System.Security.Permissions;
 using System.Management;
 using System.Net.NetworkInformation;
 using AxLGUBASEOPENAPILib;
-using Common;
+using static ObnoRia.Common;
 using Microsoft.Win32;
 using NaverAPI;
 using ObnoRia.controls;
@@ -517,7 +517,7 @@ namespace ObnoRia
                 return;
             }
 
-            Common.Common l_com = new Common.Common();
+            Common l_com = new Common();
             
             // "#,###" prints zero as an empty string, so these boxes can come back empty from an
             // earlier pass. They are set to "0" before being read.

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Drawing.Printing;
 using DAL;
-using Common;
+using static ObnoRia.Common;
 using System.Runtime.InteropServices.ComTypes;
 using System.Drawing.Imaging;
 using System.Security.Cryptography;

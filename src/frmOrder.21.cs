@@ -1,5 +1,5 @@
 using System;
-using Common;
+using static ObnoRia.Common;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;

@@ -1,4 +1,4 @@
-using Common;
+using static ObnoRia.Common;
 using System;
 using System.Collections.Generic;
 using System.Data;
