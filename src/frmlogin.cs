@@ -60,7 +60,8 @@ namespace ObnoRia
             dbconn.Open();
             try
             {
-                DataTable recv = dbconn.GetDataSet("select F_SEQ, F_BRAN_CD, F_RECV_ID, F_RECV_NM, F_RECV_JOBTYPE from n_recv where F_RECV_ID = @id and F_RECV_PWD = @pwd",
+                DataTable recv = dbconn.GetDataSet("select F_SEQ, F_BRAN_CD, F_RECV_ID, F_RECV_NM, F_RECV_JOBTYPE, F_CARGB, [dbo].FN_CODENM('024', F_CARGB) as F_CARGBNM"
+                    + ", F_STARTEND, F_ORDERGBN, F_AMTMODYN, F_MEMOYN, F_KISAAMT_YN, F_STOREAMT_YN from n_recv where F_RECV_ID = @id and F_RECV_PWD = @pwd",
                     new SqlParameter("@id", id), new SqlParameter("@pwd", pwd)).Tables[0];
                 if (recv.Rows.Count == 0)
                 {
@@ -71,6 +72,14 @@ namespace ObnoRia
                 global.v_recv_id = r["F_RECV_ID"].ToString();
                 global.v_recv_nm = r["F_RECV_NM"].ToString();
                 global.v_RECV_JOBTYPE = r["F_RECV_JOBTYPE"].ToString();
+                global.v_cargb = r["F_CARGB"].ToString();
+                global.v_cargbnm = r["F_CARGBNM"].ToString();
+                global.v_startend = r["F_STARTEND"].ToString();
+                global.v_ORDERGBN = r["F_ORDERGBN"].ToString();
+                global.v_F_AMTMODYN = r["F_AMTMODYN"].ToString();
+                global.v_MEMOYN = r["F_MEMOYN"].ToString();
+                global.v_F_KISAAMT_YN = r["F_KISAAMT_YN"].ToString();
+                global.v_F_STOREAMT_YN = r["F_STOREAMT_YN"].ToString();
                 global.o_bran_cd = r["F_BRAN_CD"].ToString();
                 global.v_bran_cd = global.o_bran_cd;
 
@@ -78,8 +87,12 @@ namespace ObnoRia
                 DataTable comp = dbconn.GetDataSet("select a.*, isnull(b.f_SUBWAY_FEE, 0) as f_SUBWAY_FEE, isnull(b.f_AUTO_FEE, 0) as f_AUTO_FEE, isnull(b.f_DAMAS_FEE, 0) as f_DAMAS_FEE"
                     + ", isnull(b.f_VAN_FEE, 0) as f_VAN_FEE, isnull(b.f_STON_FEE, 0) as f_STON_FEE, isnull(b.f_LTON_FEE, 0) as f_LTON_FEE, isnull(b.f_QUICK_FEE, 0) as f_QUICK_FEE"
                     + ", isnull(b.F_FOOD_FEE, 0) as F_FOOD_FEE, isnull(b.F_DEPART_FEE, 0) as F_DEPART_FEE, isnull(b.F_DAERI_FEE, 0) as F_DAERI_FEE, isnull(b.F_HANG_FEE, 0) as F_HANG_FEE"
-                    + ", [dbo].FN_CALLCENTERCD(a.F_BRAN_CD) as F_CALLCENTERCD1, [dbo].FN_CODENM('024', a.F_CARGB) as F_CARGBNM"
-                    + " from N_COMPANY a left outer join N_COMPANY_BRANFEE b on b.F_BRAN_CD = a.F_BRAN_CD where a.F_BRAN_CD = @bran", bran).Tables[0];
+                    + ", m.F_ADDR_GBN, m.F_SAVE_COMPAMT, m.F_SAVE_KISAAMT, m.F_KISA_AMTYN, m.F_ADDFEE_YN, m.F_LATYN, m.F_STORE_MAPVIEW, m.F_METER"
+                    + ", isnull(f.F_ORDER_FEE, '0') as F_ORDER_FEE, [dbo].FN_CALLCENTERCD(a.F_BRAN_CD) as F_CALLCENTERCD1"
+                    + ", (select min(F_AREA_CD) from n_area_code where F_BRAN_CD = a.F_BRAN_CD) as F_AREA_CD"
+                    + " from N_COMPANY a left outer join N_COMPANY_BRANFEE b on b.F_BRAN_CD = a.F_BRAN_CD"
+                    + " left outer join N_COMPANY_MANAGE m on m.F_BRAN_CD = a.F_BRAN_CD"
+                    + " left outer join N_COMPANY_FEE f on f.F_BRAN_CD = a.F_BRAN_CD where a.F_BRAN_CD = @bran", bran).Tables[0];
                 DataRow c = comp.Rows[0];
                 global.o_bran_nm = c["F_BRAN_COMPNM"].ToString();
                 global.v_bran_nm = global.o_bran_nm;
@@ -99,22 +112,14 @@ namespace ObnoRia
                 global.v_SAVE_COMPAMT = c["F_SAVE_COMPAMT"].ToString();
                 global.v_order_fee = c["F_ORDER_FEE"].ToString();
                 global.v_F_B_CHK = c["F_B_CHK"].ToString();
-                global.v_F_AMTMODYN = c["F_AMTMODYN"].ToString();
                 global.v_AMT_MODYN = c["F_AMT_MODYN"].ToString();
                 global.v_KISA_AMTYN = c["F_KISA_AMTYN"].ToString();
-                global.v_F_KISAAMT_YN = c["F_KISAAMT_YN"].ToString();
                 global.v_F_SAVE_KISAAMT = c["F_SAVE_KISAAMT"].ToString();
-                global.v_F_STOREAMT_YN = c["F_STOREAMT_YN"].ToString();
                 global.v_F_STOREAMTYN = c["F_STOREAMTYN"].ToString();
                 global.v_F_ADDFEE_YN = c["F_ADDFEE_YN"].ToString();
                 global.v_F_LATYN = c["F_LATYN"].ToString();
                 global.v_STORE_MAPVIEW = c["F_STORE_MAPVIEW"].ToString();
-                global.v_MEMOYN = c["F_MEMOYN"].ToString();
                 global.v_METER = c["F_METER"].ToString();
-                global.v_ORDERGBN = c["F_ORDERGBN"].ToString();
-                global.v_startend = c["F_STARTEND"].ToString();
-                global.v_cargb = c["F_CARGB"].ToString();
-                global.v_cargbnm = c["F_CARGBNM"].ToString();
                 global.v_SUBWAY_FEE = c["f_SUBWAY_FEE"].ToString();
                 global.v_AUTO_FEE = c["f_AUTO_FEE"].ToString();
                 global.v_DAMAS_FEE = c["f_DAMAS_FEE"].ToString();

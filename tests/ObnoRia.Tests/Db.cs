@@ -41,10 +41,16 @@ namespace ObnoRia.Tests
             string line;
             while ((line = standIn.StandardOutput.ReadLine()) != null && !line.Contains("listening")) { }
             if (line == null) throw new Exception("the SQL Server stand-in did not start");
-            standIn.OutputDataReceived += (s, e) => { };
-            standIn.BeginOutputReadLine();
-
-            Assert.True(new frmlogin().Login(SeedId, SeedPwd), "the seed operator could not log in");
+            new System.Threading.Thread(() => standIn.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
+            try
+            {
+                Assert.True(new frmlogin().Login(SeedId, SeedPwd), "the seed operator could not log in");
+            }
+            catch
+            {
+                Dispose();
+                throw;
+            }
         }
 
         /// <summary>Runs a query through the program's own DBCONN.</summary>
