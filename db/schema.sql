@@ -22,6 +22,7 @@ create table n_bank (
 
 create table n_company (
     f_bran_cd varchar,
+    f_area_cd varchar,
     f_bran_gb varchar,
     f_bran_compgb varchar,
     f_comp_gbn varchar,
@@ -551,7 +552,7 @@ create table n_company_smsm (
 
 create table n_companyamt_out (
     f_bran_cd varchar,
-    f_reg_dte timestamp default now(),
+    f_reg_dte timestamp(3) default now(),
     f_amt numeric(18,0),
     f_bigo varchar,
     f_yn varchar,
@@ -569,14 +570,14 @@ create table n_kisaamt_out (
     f_amt numeric(18,0),
     bigo varchar,
     f_bigo varchar,
-    f_reg_dte timestamp default now(),
+    f_reg_dte timestamp(3) default now(),
     f_yn varchar
 );
 
 create table n_mileout (
     f_seq varchar,
     f_amt numeric(18,0),
-    f_reg_dte timestamp default now(),
+    f_reg_dte timestamp(3) default now(),
     f_yn varchar,
     f_bigo varchar
 );

@@ -100,7 +100,7 @@ namespace ObnoRia
                 }
                 for (int intLoop = 0; intLoop < ds.Tables[0].Rows.Count; intLoop++)
                 {
-                    comboSource.Add(ds.Tables[0].Rows[intLoop]["F_BRAN_CD"].ToString(), ds.Tables[0].Rows[intLoop]["F_BRAN_COMPNM"].ToString());
+                    comboSource[ds.Tables[0].Rows[intLoop]["F_BRAN_CD"].ToString()] = ds.Tables[0].Rows[intLoop]["F_BRAN_COMPNM"].ToString();
                 }
 
                 s_company.DataSource = new BindingSource(comboSource, null);

@@ -8,10 +8,6 @@ namespace ObnoRia
 {
     public partial class FrmAcc : Form
     {
-        public System.Windows.Forms.ComboBox s_company;
-        private System.Windows.Forms.TextBox s_comp_nm;
-        public System.Windows.Forms.ComboBox s_company1;
-
         /// <summary>
         /// Lists finished orders (status '16') for the customer on the current row of
         /// dataGridView1, within the date range and the user's branch scope. It fills dataGridView4
@@ -337,7 +333,7 @@ namespace ObnoRia
             SqlCmd = SqlCmd + "    join N_KISA b with(nolock) on a.f_kisa_seq = b.F_SEQ ";
 
 
-            SqlCmd = SqlCmd + "    where a.f_cac_dte between '" + T_REGDTE.Value.ToString("yyyyMMdd") + "' and '" + T_REGDTE1.Value.ToString("yyyyMMdd") + "'";
+            SqlCmd = SqlCmd + "    where a.f_cac_dte between '" + T_REGDTEK.Value.ToString("yyyyMMdd") + "' and '" + T_REGDTEK1.Value.ToString("yyyyMMdd") + "'";
 
 
             // With branch call management on ("1"), an empty selection means the own branch plus
@@ -386,10 +382,10 @@ namespace ObnoRia
 
             }
 
-            if (s_comp_nm.Text != "")
+            if (s_kisa_nm.Text != "")
             {
                 // Quotes are doubled, but any % or _ the user types still acts as a LIKE wildcard.
-                SqlCmd = SqlCmd + " and a.F_CUST_COMPNM like '%'+'" + s_comp_nm.Text.Replace("'", "''") + "' + '%'";
+                SqlCmd = SqlCmd + " and b.f_kisa_nm like '%'+'" + s_kisa_nm.Text.Replace("'", "''") + "' + '%'";
             }
                 
 

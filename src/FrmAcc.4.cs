@@ -237,9 +237,8 @@ namespace ObnoRia
         {
             dataGridView3.Rows.Clear();
 
-            txtamt1.Text = "0";
-            txttotamt1.Text = "0";
-            txtfee1.Text = "0";
+            txttotamt2.Text = "0";
+            txtfee2.Text = "0";
             dataGridView3_cmdInq1();
 
         }

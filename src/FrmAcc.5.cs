@@ -7,8 +7,8 @@ namespace ObnoRia
 	public partial class FrmAcc : Form
 	{
         /// <summary>
-        /// Fills the request-count label for the chosen date range and company. Only row 0 of the
-        /// result is read, and with no rows the label keeps its old text.
+        /// Fills the request-count label for the chosen date range and company: row 0 is today's
+        /// count, row 1 the range total; with no rows the label keeps its old text.
         /// </summary>
         private void dataviewtot()
         {
@@ -31,7 +31,7 @@ namespace ObnoRia
                         button6.Text = "당일요청건수: " + ds.Tables[0].Rows[i]["cnt"].ToString();
                     }
 
-                    if (i == 0)
+                    if (i == 1)
                     {
                         button6.Text += "        총요청건수: " + ds.Tables[0].Rows[i]["cnt"].ToString();
                     }

@@ -300,9 +300,8 @@ namespace ObnoRia
 				}
 				for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
 				{
-					// Dictionary keys must be unique. Add throws on a repeated branch code, and
-					// the empty key added above counts as one.
-					BRAN_CD.Add(ds.Tables[0].Rows[i]["F_BRAN_CD"].ToString(), ds.Tables[0].Rows[i]["F_BRAN_COMPNM"].ToString());
+					// A repeated branch code (or the empty key added above) keeps one entry.
+					BRAN_CD[ds.Tables[0].Rows[i]["F_BRAN_CD"].ToString()] = ds.Tables[0].Rows[i]["F_BRAN_COMPNM"].ToString();
 				}
 				s_company.DataSource = new BindingSource(BRAN_CD, null);
 				s_company.DisplayMember = "Value";

@@ -168,7 +168,7 @@ namespace ObnoRia
 			strQuery += "  ,'' as  K_BRAN_CDNM ";
 			strQuery += "  ,'' as  F_ORDER_GBN ";
 			strQuery += "  from N_KISAAMT_OUT a with(nolock) ";
-			strQuery += "  where  a.f_reg_dte between  '" + T_REGDTEK.Value.ToString("yyyyMMdd") + "' and  '" + T_REGDTEK1.Value.ToString("yyyyMMdd") + "'";
+			strQuery += "  where  a.f_reg_dte between  '" + T_REGDTEK.Value.ToString("yyyyMMdd") + "' and  dateadd(dd,1,'" + T_REGDTEK1.Value.ToString("yyyyMMdd") + "')";
 			strQuery += "    and a.F_SEQ = '" + kisa_seq + "' ";
 
 			strQuery += " union all ";
@@ -318,7 +318,8 @@ namespace ObnoRia
 		private void cmdInq2_Click(object sender, System.EventArgs e)
 		{
 			dataGridView3.Rows.Clear();
-			txtamt1.Text		= "0";
+			txttotamt2.Text		= "0";
+			txtfee2.Text		= "0";
 			dataGridView3_cmdInq1();
 		}
 

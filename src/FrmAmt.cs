@@ -647,8 +647,7 @@ namespace ObnoRia
             if (frmlogin.global.v_BRAN_CALLGB == "1")    // 콜지사일 경우 본사회계만 전체 출력나머진 지사만 셀렉트되어 나옴.
             {
                 // The '' row is dated 19000101 so that "order by 3" keeps it first; with v_bran_gb
-                // "01"/"02"/"03" the loader below also adds a "" key, and Dictionary.Add throws on
-                // that duplicate.
+                // "01"/"02"/"03" the loader below also puts a "" key, and the row overwrites it.
                 sql += " Select '' as F_BRAN_CD\t,'전체' as F_BRAN_COMPNM,'19000101' as F_REGDTE";
                 sql += " union all";
                 sql += " Select F_BRAN_CD\t,F_BRAN_COMPNM,F_REGDTE";
@@ -716,14 +715,14 @@ namespace ObnoRia
             if (ds.Tables[0].Rows.Count > 0)
             {
                 // Only the wider scopes "01"/"02"/"03" get the blank "전체" entry; a branch code
-                // returned twice by the query makes Add throw.
+                // returned twice by the query keeps one entry.
                 if (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03")
                 {
                     dic.Add("", "전체");
                 }
                 for (int idx = 0; idx < ds.Tables[0].Rows.Count; idx++)
                 {
-                    dic.Add(ds.Tables[0].Rows[idx]["F_BRAN_CD"].ToString(), ds.Tables[0].Rows[idx]["F_BRAN_COMPNM"].ToString());
+                    dic[ds.Tables[0].Rows[idx]["F_BRAN_CD"].ToString()] = ds.Tables[0].Rows[idx]["F_BRAN_COMPNM"].ToString();
                 }
 
                 // Each combo gets its own BindingSource over the same dictionary so their current

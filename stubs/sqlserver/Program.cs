@@ -136,7 +136,20 @@ class Session
         reader.Start();
         try
         {
-            foreach (var m in queue.GetConsumingEnumerable()) Handle(m);
+            foreach (var m in queue.GetConsumingEnumerable())
+            {
+                try { Handle(m); }
+                catch (Exception e) when (e is not IOException && e is not SocketException)
+                {
+                    Program.Log("request failed: " + e);
+                    try { pg?.Dispose(); } catch { }
+                    pg = null; inTx = false;
+                    var w = new TokenWriter();
+                    w.Message(Tds.TokError, 50000, 16, "stand-in: " + e.Message);
+                    w.Done(Tds.TokDone, Tds.DoneError, 0, 0);
+                    tds.Send(Tds.Reply, w.ToArray());
+                }
+            }
         }
         catch (Exception e) { if (Program.Verbose) Program.Log("session ended: " + e.Message); }
         finally
@@ -310,10 +323,24 @@ class Session
         if (string.IsNullOrWhiteSpace(sql)) return;
         List<NpgsqlParameter> ps = null;
         if (prms != null && prms.Count > 0) sql = BindParams(sql, prms, out ps);
-        using var cmd = Cmd(sql);
-        if (ps != null) foreach (var p in ps) cmd.Parameters.Add(p);
         if (Program.Verbose) Program.Log("pg: " + sql);
-        using var r = cmd.ExecuteReader();
+        NpgsqlDataReader r;
+        using (var cmd = Cmd(sql))
+        {
+            if (ps != null) foreach (var p in ps) cmd.Parameters.Add(p);
+            try { r = cmd.ExecuteReader(); }
+            catch (PostgresException e) when (e.SqlState == "42804" && e.MessageText.StartsWith("UNION types") && !inTx)
+            {
+                // T-SQL converts a UNION column's text to the number/date type of the other arms
+                string fixedSql = Rewrite.FixUnionTypes(sql, Describe);
+                if (fixedSql == Rewrite.Render(Rewrite.Tokenize(sql))) throw;
+                if (Program.Verbose) Program.Log("pg (union types): " + fixedSql);
+                using var cmd2 = Cmd(fixedSql);
+                if (ps != null) foreach (var p in ps) cmd2.Parameters.Add(p.Clone());
+                r = cmd2.ExecuteReader();
+            }
+        }
+        using var _r = r;
         bool rows = false;
         do
         {
@@ -329,6 +356,20 @@ class Session
             int ra = r.RecordsAffected;
             w.Done(Tds.TokDone, (ushort)(Tds.DoneMore | (ra >= 0 ? Tds.DoneCount : 0)), 0, Math.Max(ra, 0));
         }
+    }
+
+    /// <summary>Column types of a query, or null when PostgreSQL cannot describe it alone.</summary>
+    string[] Describe(string sql)
+    {
+        try
+        {
+            using var c = Cmd("SELECT * FROM (" + sql + ") q LIMIT 0");
+            using var r = c.ExecuteReader(System.Data.CommandBehavior.SchemaOnly);
+            var types = Enumerable.Range(0, r.FieldCount).Select(r.GetDataTypeName).ToArray();
+            if (Program.Verbose) Program.Log("describe: " + sql + " => " + string.Join(", ", types));
+            return types;
+        }
+        catch (Exception e) { if (Program.Verbose) Program.Log("describe failed: " + sql + ": " + e.Message); return null; }
     }
 
     /// <summary>Replaces @name parameters (sp_executesql) by $n positional Npgsql parameters.</summary>

@@ -649,6 +649,98 @@ static class Rewrite
         return t;
     }
 
+    /// <summary>Select-list items of the SELECT at sel (paren depth dd), up to end: (start, exprEnd, itemEnd).</summary>
+    static List<(int a, int e, int b)> SelectItems(List<Tok> t, int[] d, int sel, int end, int dd)
+    {
+        var res = new List<(int, int, int)>();
+        int a = NextSig(t, sel);
+        if (At(t, a, "distinct") || At(t, a, "all")) a = NextSig(t, a);
+        int stop = a;
+        while (stop < end && !(d[stop] == dd && (t[stop].Is("from") || t[stop].Is("into") || t[stop].Is("where")))) stop++;
+        int st = a;
+        for (int j = a; j <= stop; j++)
+        {
+            if (j < stop && !(d[j] == dd && t[j].IsOp(","))) continue;
+            int b = j; while (b > st && !t[b - 1].Sig) b--;
+            int e = b;
+            int last = PrevSig(t, b), prev = PrevSig(t, last);
+            if (last > st && t[last].IsName && !(prev >= 0 && t[prev].IsOp(".")))
+            {
+                if (At(t, prev, "as")) e = prev;
+                else if (prev >= st && (t[prev].T != TT.Op || t[prev].IsOp(")"))) e = last;
+            }
+            while (e > st && !t[e - 1].Sig) e--;
+            int s0 = st; while (s0 < e && !t[s0].Sig) s0++;
+            res.Add((s0, e, b));
+            st = j + 1;
+        }
+        return res;
+    }
+
+    static readonly HashSet<string> NumTypes = new() { "integer", "bigint", "smallint", "numeric", "double precision", "real" };
+    static readonly HashSet<string> TextTypes = new() { "text", "character varying", "character", "unknown" };
+
+    /// <summary>After PostgreSQL refused a UNION whose arms mix text with numbers (or dates) in one
+    /// column: T-SQL converts the text to the other type, so the text items of that column are
+    /// wrapped in tsql_num(...) / tsql_dt(...). describe(sql) gives the column types of one arm.</summary>
+    public static string FixUnionTypes(string pgSql, Func<string, string[]> describe)
+    {
+        var t = Tokenize(pgSql);
+        var d = Depths(t);
+        var wraps = new List<(int a, int e, string fn)>();
+        var levels = new HashSet<int>();
+        for (int u = 0; u < t.Count; u++)
+        {
+            if (!IsSetOp(t[u])) continue;
+            int dd = d[u], L0 = 0, R = t.Count;
+            for (int j = u - 1; j >= 0; j--) if (t[j].IsOp("(") && d[j] == dd - 1) { L0 = j + 1; R = Match(t, j); break; }
+            if (!levels.Add(L0)) continue;
+            // arms: ranges between set operators at depth dd; the last one stops at ORDER BY
+            var bounds = new List<int> { L0 };
+            for (int j = L0; j < R; j++) if (d[j] == dd && IsSetOp(t[j])) bounds.Add(j);
+            bounds.Add(R);
+            var arms = new List<(int sel, int end)>();
+            for (int k = 0; k + 1 < bounds.Count; k++)
+            {
+                int from = bounds[k], to = bounds[k + 1], sel = -1;
+                for (int j = from; j < to; j++) if (d[j] == dd && t[j].Is("select")) { sel = j; break; }
+                if (sel < 0) { arms.Clear(); break; }
+                for (int j = sel; j < to; j++) if (d[j] == dd && t[j].Is("order") && At(t, NextSig(t, j), "by")) { to = j; break; }
+                arms.Add((sel, to));
+            }
+            if (arms.Count < 2) continue;
+            var items = arms.Select(a => SelectItems(t, d, a.sel, a.end, dd)).ToList();
+            var types = arms.Select(a => describe(Render(t.GetRange(a.sel, a.end - a.sel)))?.Select(x => x.Split('(')[0].Trim()).ToArray()).ToList();
+            if (types.Any(x => x == null)) continue;
+            int cols = items.Min(x => x.Count);
+            for (int c = 0; c < cols; c++)
+            {
+                bool num = false, dt = false;
+                for (int k = 0; k < arms.Count; k++)
+                {
+                    if (c >= types[k].Length) continue;
+                    num |= NumTypes.Contains(types[k][c]);
+                    dt |= types[k][c].StartsWith("timestamp") || types[k][c] == "date";
+                }
+                if (num == dt) continue;
+                for (int k = 0; k < arms.Count; k++)
+                {
+                    var (a, e, _) = items[k][c];
+                    bool literal = e - a == 1 && t[a].T == TT.Str && t[a].S != "''" || (e - a == 1 && t[a].T == TT.Str && dt);
+                    if (c < types[k].Length && TextTypes.Contains(types[k][c]) && !literal && e > a)
+                        wraps.Add((a, e, num ? "tsql_num" : "tsql_dt"));
+                }
+            }
+        }
+        foreach (var (a, e, fn) in wraps.OrderByDescending(x => x.a))
+        {
+            t.Insert(e, Op(")"));
+            t.Insert(a, Op("("));
+            t.Insert(a, Id(fn));
+        }
+        return Render(t);
+    }
+
     /// <summary>An expression's tokens as a comparable key (lower case, no spaces); optionally
     /// without table qualifiers.</summary>
     static string Key(List<Tok> sig, bool noQualifier)

@@ -26,5 +26,15 @@ namespace ObnoRia.Tests
             Assert.False(new frmlogin().Login(Db.SeedId, "wrong"));
             Assert.False(new frmlogin().Login("nobody' or '1'='1", "x' or '1'='1"));
         }
+
+        [Fact]
+        public void MenuOpensScreensAsMdiChildren()
+        {
+            SUBPRJ main = new SUBPRJ();
+            Assert.NotEmpty(main.menuStrip.Items);
+            main.menuStrip.Items[0].PerformClick();
+            Assert.Single(main.MdiChildren);
+            main.Close();
+        }
     }
 }
