@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Starts the program: PostgreSQL with a fresh database from db/ when none is loaded, the SQL Server
-# stand-in on 127.0.0.1:1433, then ObnoRia.exe under Mono on the current X display.
+# stand-in on 127.0.0.1:1433, then ObnoRia.exe under Mono (Korean locale) on the current X display.
 set -euo pipefail
 cd "$(dirname "$0")"
 db/create.sh --if-missing
@@ -10,4 +10,4 @@ if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
   until grep -q listening /tmp/obnoria-sqlserver.log; do sleep 0.5; done
 fi
 dotnet build src/ObnoRia.csproj -c Release -v q
-MONO_IOMAP=all exec mono src/bin/Release/net48/ObnoRia.exe
+LANG=ko_KR.UTF-8 MONO_IOMAP=all exec mono src/bin/Release/net48/ObnoRia.exe

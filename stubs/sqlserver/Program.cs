@@ -18,6 +18,9 @@
 //   function with INOUT parameters cannot also RETURNS TABLE: use the refcursor form).
 // * Several result sets (or result sets plus OUTPUT parameters): RETURNS SETOF refcursor, or OUT/INOUT
 //   parameters of type refcursor; each cursor the function opens and returns is one result set, in order.
+// * More than 100 parameters (PostgreSQL's limit): the function takes one parameter `p jsonb` holding every
+//   argument by name ({"f_seq": "..."}; read with p->>'f_seq'); OUTPUT values are columns of its one row
+//   (OUT f_succcess text), as for any function.
 // * No rows and no OUTPUT parameters: RETURNS void. The RETURN_VALUE status is always 0.
 // * An error: RAISE EXCEPTION '...'; the message reaches SqlException.Message.
 // -----------------------------------------------------------------------------------------------------
@@ -545,7 +548,17 @@ class Session
         var sb = new StringBuilder("SELECT * FROM \"" + fn.Replace("\"", "\"\"") + "\"(");
         var ps = new List<NpgsqlParameter>();
         int n = 0, positional = 0;
-        foreach (var a in args)
+        // PostgreSQL functions take at most 100 arguments: a procedure with more is a function of one
+        // jsonb parameter named p, which gets every named argument as {"name": "value"}.
+        bool packed = inputs.Count == 1 && inputs[0] == "p" && args.All(a => a.Name != null);
+        if (packed)
+        {
+            var obj = new System.Text.Json.Nodes.JsonObject();
+            foreach (var a in args) obj[a.Name.TrimStart('@').ToLowerInvariant()] = Program.ToText(a.Value);
+            ps.Add(new NpgsqlParameter { NpgsqlDbType = NpgsqlDbType.Jsonb, Value = obj.ToJsonString() });
+            sb.Append("$1");
+        }
+        foreach (var a in packed ? new List<ProcArg>() : args)
         {
             string key = a.Name?.TrimStart('@').ToLowerInvariant();
             if (key != null && !inputs.Contains(key))
