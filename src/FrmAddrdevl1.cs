@@ -1229,7 +1229,7 @@ namespace ObnoRia
             string d_lat = "";
             string d_lng = "";
             
-            string c_addrcd = this.S_SIDO.SelectedValue.ToString();
+            string c_addrcd = this.S_SIDO.Text;
             
             string amt1 = "0";
             string amt2 = "0";
@@ -1320,7 +1320,7 @@ namespace ObnoRia
             
             string building;
 
-            string c_addrcd = this.S_SIDO.SelectedValue.ToString();
+            string c_addrcd = this.S_SIDO.Text;
             
             string amt1 = "0";
             string amt2 = "0";
@@ -3324,7 +3324,7 @@ namespace ObnoRia
             this.button19.Name = "button19";
             this.button19.Size = new Size(93, 20);
             this.button19.TabIndex = 276;
-            this.button19.Text = "지도요금저장";
+            this.button19.Text = "블럭별요금저장";
             this.button19.UseVisualStyleBackColor = false;
             this.button19.Click += new EventHandler(this.button19_Click);
             // 
@@ -3347,7 +3347,7 @@ namespace ObnoRia
             this.button21.Name = "button21";
             this.button21.Size = new Size(191, 23);
             this.button21.TabIndex = 278;
-            this.button21.Text = "블럭별요금저장";
+            this.button21.Text = "지도요금저장";
             this.button21.UseVisualStyleBackColor = false;
             this.button21.Visible = false;
             this.button21.Click += new EventHandler(this.button21_Click);

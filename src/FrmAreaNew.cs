@@ -136,7 +136,7 @@ namespace ObnoRia
                 if (Convert.ToBoolean(this.dataGridarea1.Rows[row.Index].Cells[0].Value))
                 {
                     str2 = this.dataGridarea1.Rows[row.Index].Cells[1].Value.ToString();
-                    str = str + " delete N_COMPANY_AREA where  F_ADDR_CODE = '" + SqlText(str2) + "' ";
+                    str = str + " delete N_COMPANY_AREA where f_bran_cd = '" + SqlText(this.p_Brancd) + "' and F_ADDR_CODE = '" + SqlText(str2) + "' ";
                 }
             }
             // All deletes go in one batch, which runs only if at least one row was ticked.
@@ -183,9 +183,13 @@ namespace ObnoRia
                         str = str + " ('" + SqlText(this.p_Brancd) + "','" + SqlText(str2) + "','" + str3.Replace("'", "") + "')";
                     }
                 }
-                dbconn.ExecuteSQL(str);
+                if (str != "")
+                {
+                    dbconn.ExecuteSQL(str);
+                }
                 dbconn.Close();
-                this.dataview();
+                this.dataGridarea_view();
+                this.dataarea_sigu();
                 MessageBox.Show("저장되었습니다");
             }
         }

@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Net.Sockets;
 using System.Net.Mime;
-using Socket;
 using System.Drawing.Imaging;
 using System.Management;
 using System.Net.NetworkInformation;

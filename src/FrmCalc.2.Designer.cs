@@ -220,10 +220,5 @@ namespace ObnoRia
             }
             amtinq20();
         }
-
-        private static string SqlText(string value)
-        {
-            return value == null ? "" : value.Replace("'", "''");
-        }
     }
 }

@@ -898,7 +898,7 @@ namespace ObnoRia
             this.s_month.Name = "s_month";
             this.s_month.Size = new System.Drawing.Size(54, 20);
             this.s_month.TabIndex = 211;
-            this.s_month.SelectedIndexChanged += new System.EventHandler(this.s_month2_SelectedIndexChanged);
+            this.s_month.SelectedIndexChanged += new System.EventHandler(this.s_month_SelectedIndexChanged);
             // 
             // T_REGDTE1
             // 

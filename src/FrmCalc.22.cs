@@ -7,8 +7,6 @@ using Microsoft.Win32;
 using System.Management;
 using System.Net.Sockets;
 using System.Timers;
-using AsyncSocketSample;
-using AxLGUBASEOPENAPILib;
 
 
 

@@ -128,9 +128,8 @@ namespace ObnoRia
                 {
 
                     // For these branch types an empty key meaning "all" is put first, ahead of the
-                    // rows from the query. Dictionary keys must be unique, so a second "" key
-                    // would throw ArgumentException.
-                    if (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03")
+                    // rows from the query, unless the call-centre query already yields that row.
+                    if (frmlogin.global.v_BRAN_CALLGB != "1" && (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03"))
                     {
                         opt1.Add("", "전체");
                     }

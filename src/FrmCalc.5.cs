@@ -454,14 +454,5 @@ namespace ObnoRia
             dataview5();
         }
 
-        /// <summary>
-        /// Doubles single quotes for text placed inside '...' literals, so a'b becomes a''b. Null
-        /// passes through as null.
-        /// </summary>
-        private static string EscapeSqlText(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
-
     }
     }

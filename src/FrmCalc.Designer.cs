@@ -4,11 +4,6 @@ namespace ObnoRia
 {
     partial class FrmCalc
     {
-        private static string SqlText(string value)
-        {
-            return value == null ? "" : value.Replace("'", "''");
-        }
-
         private void dataview11_1()
         {
             LoadingForm f = new LoadingForm();

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Net.Sockets;
 using System.Data;
 using System.Data.SqlClient;
-using AxLGUBASEOPENAPILib;
 using System.Management;
 using System.Xml.Serialization;
 

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace ObnoRia
 {
-    public class FrmCustPop : Form
+    public partial class FrmCustPop : Form
     {
         public FrmCustPop()
         {

@@ -976,14 +976,5 @@ namespace ObnoRia
 			}
 		}
 
-		/// <summary>
-		/// Doubles each single quote so a value can sit inside a '...' SQL literal; null becomes an
-		/// empty string. Every statement on this screen is built by concatenating values through
-		/// this helper, so any new value placed into SQL text must pass through it as well.
-		/// </summary>
-		private static string EscapeSql(string value)
-		{
-			return value == null ? "" : value.Replace("'", "''");
-		}
 	}
 }

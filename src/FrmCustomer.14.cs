@@ -6,11 +6,6 @@ namespace ObnoRia
 
     public partial class FrmCustomer : Form
     {
-        private static string SqlText(string value)
-        {
-            return value == null ? "" : value.Replace("'", "''");
-        }
-
         private void TR_HAL_NHT_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (((!char.IsDigit(e.KeyChar) && (e.KeyChar != Convert.ToChar(Keys.Back))) && (e.KeyChar != Convert.ToChar("."))))

@@ -405,14 +405,5 @@ namespace ObnoRia
             dataview13();
         }
 
-        /// <summary>
-        /// Doubles each single quote so a value stays inside its '...' literal in the built SQL;
-        /// for example O'Neil becomes O''Neil. A null value becomes an empty string.
-        /// </summary>
-        private static string SqlText(string value)
-        {
-            return value == null ? "" : value.Replace("'", "''");
-        }
-
     }
 }

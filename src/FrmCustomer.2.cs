@@ -298,12 +298,11 @@ namespace ObnoRia
                     
                     
                 }
-                // If a listed branch code is repeated in the result, for example because the same
-                // code comes from both the unioned self row and the child table, Add throws
-                // ArgumentException and the form fails to load.
+                // A branch code listed twice (the SQL's own ''/'전체' row, or the same code from
+                // the unioned self row and the child table) keeps one entry.
                 for (int i = 0; i < result.Tables[12].Rows.Count; i++)
                 {
-                    a.Add(result.Tables[12].Rows[i]["F_BRAN_CD"].ToString(), result.Tables[12].Rows[i]["F_BRAN_COMPNM"].ToString());
+                    a[result.Tables[12].Rows[i]["F_BRAN_CD"].ToString()] = result.Tables[12].Rows[i]["F_BRAN_COMPNM"].ToString();
                 }
 
                 s_company.DataSource = new BindingSource(a, null);

@@ -6,7 +6,6 @@ using System.Net.Sockets;
 
 namespace ObnoRia
 {
-    [System.Runtime.InteropServices.ComVisible(true)]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.Demand, Name="FullTrust")]
     public partial class FrmCustomer : Form
     {

@@ -401,7 +401,7 @@ namespace ObnoRia
                     v_addr = v_addr.Replace("익산시 ", "");
                     v_addr = v_addr.Replace("군산시 ", "");
                     dataGridView2.Rows[cnt].Cells["f_addr"].Value = v_addr;
-                    dataGridView2.Rows[cnt].Cells["F_KISA_CARGBNM"].Value = Fn_condenm("024", dscheck1.Tables[0].Rows[i]["F_KISA_CARGB"].ToString()).Substring(0,1);
+                    dataGridView2.Rows[cnt].Cells["F_KISA_CARGBNM"].Value = (Fn_condenm("024", dscheck1.Tables[0].Rows[i]["F_KISA_CARGB"].ToString()) + " ").Substring(0,1);
                     dataGridView2.Rows[cnt].Cells["f_kisa_seq"].Value = dscheck1.Tables[0].Rows[i]["f_kisa_seq"].ToString();
                     dataGridView2.Rows[cnt].Cells["F_BRANNM"].Value = dscheck1.Tables[0].Rows[i]["F_BRANNM"].ToString();
                     dataGridView2.Rows[cnt].Cells["f_telno"].Value = dscheck1.Tables[0].Rows[i]["f_telno"].ToString();

@@ -618,7 +618,7 @@ namespace ObnoRia
             T_CUST_ADDRDONG1.Text = "";
             t_fare.Text = "0";
 
-            this.MyInvokeScript4("hideMarkers1", new object[] { T_CUST_ADDR.Text });
+            this.MyInvokeScript4("hideMarkers1", new object[] { T_CUST_ADDR1.Text });
         }
         private object MyInvokeScript4(string name, params object[] args)
         {

@@ -992,10 +992,9 @@ namespace ObnoRia
             // but the vehicle list below is still bound.
             if (ds.Tables[0].Rows.Count > 0)
             {
-                // Only bran_gb 01, 02 and 03 get an empty-key entry meaning every branch. The key
-                // must not already appear in the query result, because Dictionary.Add throws on a
-                // duplicate key.
-                if (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03")
+                // Only bran_gb 01, 02 and 03 get an empty-key entry meaning every branch; call
+                // group 1 already has it from the query.
+                if ((frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03") && frmlogin.global.v_BRAN_CALLGB != "1")
                 {
                     comboSource2.Add("", "전체");
                 }

@@ -206,6 +206,7 @@ namespace ObnoRia
             button3.TabIndex = 193;
             button3.Text = "엑셀";
             button3.UseVisualStyleBackColor = false;
+            button3.Click += new System.EventHandler(this.button3_Click);
 
             cmdInq1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
 

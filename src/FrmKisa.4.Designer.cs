@@ -7,7 +7,6 @@ using System.Windows.Forms;
 namespace ObnoRia
 {
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.Demand, Name = "FullTrust")]
-    [System.Runtime.InteropServices.ComVisible(true)]
     public partial class FrmKisa : Form
     {
         private void InitializeComponentPart7()

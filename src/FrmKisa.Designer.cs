@@ -694,7 +694,7 @@ namespace ObnoRia
             this.textBox2.Name = "textBox2";
             this.textBox2.Size = new System.Drawing.Size(147, 21);
             this.textBox2.TabIndex = 300;
-            this.textBox2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.textBox2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // button16
             // 

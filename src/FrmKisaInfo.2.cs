@@ -96,8 +96,7 @@ namespace ObnoRia
                         this.Status_chg(item, "07");
                     }
                     break;
-                // The menu text is 배송 while the prompt reads 직권배송; both lead to code 08.
-                case "배송":
+                case "직권배송":
                     if (DialogResult.OK == MessageBox.Show("직권배송으로 하시겠습니까?", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
                     {
                         this.Status_chg(item, "08");
@@ -460,8 +459,8 @@ namespace ObnoRia
             if (companyTable.Rows.Count > 0)
             {
                 // The 전체 entry with an empty key is added only for head offices and only when
-                // branch rows exist.
-                if (isHeadOffice)
+                // branch rows exist; call group "1" already has it from the SQL.
+                if (isHeadOffice && frmlogin.global.v_BRAN_CALLGB != "1")
                 {
                     companies.Add("", "전체");
                 }

@@ -66,7 +66,7 @@ namespace ObnoRia
             strSql += "  ,a.F_CUST_ADDR2 ";
             strSql += "  ,a.F_CUST_YAKDO2 ";
             strSql += "  ,[dbo].[FN_CODENM]('019',A.F_ORDER_TONGB) as F_ORDER_TONGBNM ";
-            strSql += "  ,[dbo].[FN_CODENM]('018',A.F_ORDER_FEETYPE) as F_ORDER_DELVNM ";
+            strSql += "  ,[dbo].[FN_CODENM]('020',A.F_ORDER_DELV) as F_ORDER_DELVNM ";
             strSql += "  ,[dbo].[FN_CODENM]('018',A.F_ORDER_FEETYPE) as F_ORDER_FEETYPENM ";
             strSql += "  ,a.F_ORDER_FEE ";
             strSql += "  ,a.F_KISA_FEE ";

@@ -199,9 +199,8 @@ namespace ObnoRia
             sSQL += " )  ";
             dbcon.ExecuteSQL(sSQL);
             dbcon.Close();
-            // The reload reads the row for the logged-in branch, not sbran. After saving under
-            // another company, the screen shows the login branch's rates.
-            this.dataview2();
+            // The reload reads the row of the branch just saved (s_company, else the login branch).
+            this.dataview4();
             MessageBox.Show("저장되었습니다");
         }
         #endregion

@@ -16,13 +16,13 @@ namespace ObnoRia
         {
 
 
-            if (Convert.ToInt16(T_GP_SECOND2.Text) < 3)
+            if (Convert.ToInt16(T_GP_SECOND2.Text) < Convert.ToInt16(T_GP_SECOND1.Text))
             {
                 MessageBox.Show("1그룹보다 초가 길어야됩니다");
                 return;
             }
 
-            if (Convert.ToInt16(T_GP_SECOND3.Text) < 3)
+            if (Convert.ToInt16(T_GP_SECOND3.Text) < Convert.ToInt16(T_GP_SECOND1.Text))
             {
                 MessageBox.Show("1그룹보다 초가 길어야됩니다");
                 return;

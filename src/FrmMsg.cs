@@ -586,8 +586,8 @@ namespace ObnoRia
             if (dataSet.Tables[1].Rows.Count > 0)
             {
                 // For ranks 01 to 03, an empty key labelled 전체 is added before the branches.
-                // Choosing it gives "" as the selected value.
-                if (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03")
+                // Choosing it gives "" as the selected value. Call type "1" already has it from the SQL.
+                if (frmlogin.global.v_BRAN_CALLGB != "1" && (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03"))
                 {
                     dictionary.Add("", "전체");
                 }

@@ -9,7 +9,6 @@ using System.Resources;
 
 namespace ObnoRia
 {
-    [ComVisibleAttribute(true)]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.Demand, Name = "FullTrust")]
     public partial class FrmOrderPop : Form
     {

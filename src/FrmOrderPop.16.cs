@@ -12,15 +12,6 @@ namespace ObnoRia
     public partial class FrmOrderPop : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Single quotes are doubled so the value can sit inside a quoted SQL literal, for example
-        /// a'b becomes a''b. Null becomes an empty string.
-        /// </summary>
-        private static string EscapeSqlLiteral(string value)
-        {
-            return value == null ? "" : value.Replace("'", "''");
-        }
-
-        /// <summary>
         /// The form is checked, then driver, company and shop balances, then the order is saved
         /// through RegisterOrderRsv. A failed check returns before anything is written, though the
         /// destination name box may already have changed.
@@ -160,6 +151,10 @@ namespace ObnoRia
             if (cmddelv4d.BackColor == System.Drawing.Color.Yellow)
             {
                 v_limo = "5";
+            }
+            if (cmddelv4e.BackColor == System.Drawing.Color.Yellow)
+            {
+                v_limo = "6";
             }
 
             if (T_ORDER_RSVCHK.Checked)

@@ -9,7 +9,6 @@ using ObnoRia;
 
 namespace ObnoRia
 {
-    [ComVisible(true)]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.Demand, Name = "FullTrust")]
     public partial class FrmOrderPop : Form
     {

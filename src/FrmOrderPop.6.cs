@@ -655,14 +655,5 @@ namespace ObnoRia
             }
         }
 
-        /// <summary>
-        /// Doubles single quotes so the value can sit inside a T-SQL string literal. Null is
-        /// returned as is. Only quotes change, so %, _ and [ typed by staff keep their LIKE
-        /// meaning.
-        /// </summary>
-        private static string EscapeSqlLiteral(string value)
-        {
-            return value == null ? value : value.Replace("'", "''");
-        }
 	}
 }

@@ -343,6 +343,10 @@ namespace ObnoRia
             {
                 v_delv4 = "5";
             }
+            if (cmddelv4e.BackColor == Color.Yellow)
+            {
+                v_delv4 = "6";
+            }
             if (T_ORDER_RSVCHK.Checked)
             {
                 // With a reservation, the reservation time is inserted after each 예약 in the
@@ -570,12 +574,13 @@ namespace ObnoRia
 
 
 
-            // Assigning a rider raises a "00" gbn to "01".
+            // Assigning a rider raises a "00" gbn, and the saved status, to "01".
             if (v_kisa != "")
             {
                 if (gbn == "00")
                 {
                     gbn = "01";
+                    if (v_status == "00") v_status = gbn;
                 }
                 if (v_rate == "")
                 {

@@ -172,9 +172,8 @@ namespace ObnoRia
                     {
                         this.v_rate = Convert.ToDouble(this.v1_FOOD_FEE);
                     }
-                    // This checks driver class "02", not "19", so the driver override applies to
-                    // food orders only when the driver's class is "02".
-                    if (this.p_KISA_CARGB == "02" && this.p_KISA_JFEE != "0" && this.p_KISA_JFEE != "0.00")
+                    // A driver of class "19" with a nonzero rate p_KISA_JFEE overrides it.
+                    if (this.p_KISA_CARGB == "19" && this.p_KISA_JFEE != "0" && this.p_KISA_JFEE != "0.00")
                     {
                         this.v_rate = Convert.ToDouble(this.p_KISA_JFEE);
                     }

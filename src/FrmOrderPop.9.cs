@@ -651,7 +651,7 @@ namespace ObnoRia
                                 this.cmddelv4e.BackColor = System.Drawing.Color.White;
                             }
 
-                            if (frmCust.p_PAY_GBN == "3")
+                            if (frmCust.p_PAY_GBN == "5")
                             {
                                 this.cmddelv4.BackColor = System.Drawing.Color.White;
                                 this.cmddelv4a.BackColor = System.Drawing.Color.White;
@@ -661,7 +661,7 @@ namespace ObnoRia
                                 this.cmddelv4e.BackColor = System.Drawing.Color.White;
                             }
 
-                            if (frmCust.p_PAY_GBN == "4")
+                            if (frmCust.p_PAY_GBN == "3")
                             {
                                 this.cmddelv4.BackColor = System.Drawing.Color.White;
                                 this.cmddelv4a.BackColor = System.Drawing.Color.White;
@@ -670,7 +670,7 @@ namespace ObnoRia
                                 this.cmddelv4d.BackColor = System.Drawing.Color.White;
                                 this.cmddelv4e.BackColor = System.Drawing.Color.White;
                             }
-                            if (frmCust.p_PAY_GBN == "5")
+                            if (frmCust.p_PAY_GBN == "4")
                             {
                                 this.cmddelv4.BackColor = System.Drawing.Color.White;
                                 this.cmddelv4a.BackColor = System.Drawing.Color.White;
@@ -767,7 +767,7 @@ namespace ObnoRia
                             T_CUST_ADDRDONGNM_O1.Text = frm.p_CUST_ADDRDONGNM1.Trim();
 
                             // Same pay-type mapping as the FrmCustInfo path: "1" cmddelv4, "2"
-                            // cmddelv4a, "3" cmddelv4d, "4" cmddelv4b, "5" cmddelv4c, "6"
+                            // cmddelv4a, "3" cmddelv4b, "4" cmddelv4c, "5" cmddelv4d, "6"
                             // cmddelv4e.
                             if (frm.p_PAY_GBN == "1")
                             {
@@ -788,7 +788,7 @@ namespace ObnoRia
                                 this.cmddelv4e.BackColor = System.Drawing.Color.White;
                             }
 
-                            if (frm.p_PAY_GBN == "3")
+                            if (frm.p_PAY_GBN == "5")
                             {
                                 this.cmddelv4.BackColor = System.Drawing.Color.White;
                                 this.cmddelv4a.BackColor = System.Drawing.Color.White;
@@ -798,7 +798,7 @@ namespace ObnoRia
                                 this.cmddelv4e.BackColor = System.Drawing.Color.White;
                             }
 
-                            if (frm.p_PAY_GBN == "4")
+                            if (frm.p_PAY_GBN == "3")
                             {
                                 this.cmddelv4.BackColor = System.Drawing.Color.White;
                                 this.cmddelv4a.BackColor = System.Drawing.Color.White;
@@ -807,7 +807,7 @@ namespace ObnoRia
                                 this.cmddelv4d.BackColor = System.Drawing.Color.White;
                                 this.cmddelv4e.BackColor = System.Drawing.Color.White;
                             }
-                            if (frm.p_PAY_GBN == "5")
+                            if (frm.p_PAY_GBN == "4")
                             {
                                 this.cmddelv4.BackColor = System.Drawing.Color.White;
                                 this.cmddelv4a.BackColor = System.Drawing.Color.White;

@@ -427,18 +427,6 @@ namespace ObnoRia
             DBCON1.Close();
         }
 
-        /// <summary>
-        /// Doubles single quotes so the text can sit inside a quoted SQL literal. For example,
-        /// O'Neil becomes O''Neil. A null input is returned unchanged.
-        /// </summary>
-        private static string SqlText(string value)
-        {
-            if (value == null)
-            {
-                return value;
-            }
-            return value.Replace("'", "''");
-        }
 
     }
 

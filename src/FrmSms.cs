@@ -437,8 +437,8 @@ namespace ObnoRia
             {
                 // For these branch kinds an empty key means "전체". dataview reads an empty
                 // SelectedValue as "no single branch", and widens the filter to the login branch
-                // and its linked branches.
-                if (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03")
+                // and its linked branches. Call type "1" already has the '' 전체 row from the SQL.
+                if (frmlogin.global.v_BRAN_CALLGB != "1" && (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03"))
                 { 
                     GubunDic.Add("", "전체");
                 }
@@ -811,6 +811,7 @@ namespace ObnoRia
                         sSql = sSql + " where a.f_bran_cd = '" + SqlText(frmlogin.global.o_bran_cd) + "'";
                     }
                     DataSet DS_n_sms_jan = db.GetDataSet(sSql);
+                    hidden_text = "";
 
                     if (DS_n_sms_jan.Tables[0].Rows.Count > 0)
                     {
@@ -836,9 +837,8 @@ namespace ObnoRia
                         if (S_GBN.Text == "기사" || S_GBN.Text == "고객")
                         {
                             sSql = sSql + " INSERT INTO n_msg_his (F_REG_DTE,F_BRAN_CD,F_CUSTOMER_SEQ,F_KISA_SEQ,F_MSG,F_STATUS)  ";
-                            // F_MSG stores the branch name (compnm), not the message text, and
-                            // F_CUSTOMER_SEQ is left empty.
-                            sSql = sSql + " values (convert(varchar,getdate(),112),'" + SqlText(f_bran_cd) + "','','" + SqlText(f_kisa_seq) + "','" + SqlText(compnm) + "','')  ";
+                            // F_MSG stores the message text, and F_CUSTOMER_SEQ is left empty.
+                            sSql = sSql + " values (convert(varchar,getdate(),112),'" + SqlText(f_bran_cd) + "','','" + SqlText(f_kisa_seq) + "','" + SqlText(T_msg.Text) + "','')  ";
                         }
 
                         if (S_GBN.Text == "기사" || S_GBN.Text == "고객")

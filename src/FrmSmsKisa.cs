@@ -178,8 +178,9 @@ namespace ObnoRia
             {
                 
                 // Dictionary.Add throws ArgumentException on a repeated key. Every branch code
-                // from the query and the "" 전체 key must therefore be distinct.
-                if (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03")
+                // from the query and the "" 전체 key must therefore be distinct; call type "1"
+                // already has the '' 전체 row from the query.
+                if (frmlogin.global.v_BRAN_CALLGB != "1" && (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03"))
                 {
                     lstTable.Add("", "전체");
                 }
@@ -206,11 +207,11 @@ namespace ObnoRia
             this.T_KISA.Text = this.p_kisanm;
             this.T_HPNO.Text = this.p_hpno;
             this.T_BBUN.Text = this.p_telno;
-            this.T_COMP.Text = this.p_comp;
             this.T_msg.Text = this.p_Text;
 
             this.dataview();
             this.dataviewcomp();
+            this.T_COMP.Text = this.p_comp;
 
             // Setting Checked in code does not raise Click, so notice mode calls rdokong_Click
             // directly below.
@@ -379,6 +380,7 @@ namespace ObnoRia
                 strSQL = strSQL + " where a.f_bran_cd = '" + SqlText(T_COMP.SelectedValue) + "'";
             }
             DataSet ds = con.GetDataSet(strSQL);
+            strSQL = "";
             if (ds.Tables[0].Rows.Count > 0)
             {
                 // The balance is compared as text, so only a value that prints exactly as "0"
@@ -398,10 +400,9 @@ namespace ObnoRia
                 // Style 112 yields an eight-digit yyyymmdd string.
                 strSQL = strSQL + " values (convert(varchar,getdate(),112),'" + SqlText(T_COMP.SelectedValue) + "','','" + SqlText(p_kisaseq) + "','" + SqlText(this.T_msg.Text) + "','')  ";
 
-                // The unit is charged to p_BRAN_CD as passed in by the caller, not to the branch
-                // picked in T_COMP.
+                // The unit is charged to the branch whose balance was checked above.
                 strSQL += " update n_company set f_sms_jan = f_sms_jan - 1 ";
-                strSQL = strSQL + " where f_bran_cd = '" + SqlText(p_BRAN_CD) + "'";
+                strSQL = strSQL + " where f_bran_cd = '" + SqlText(this.T_COMP.SelectedValue.ToString() == "" ? frmlogin.global.o_bran_cd : this.T_COMP.SelectedValue) + "'";
 
             }
             if(strSQL != "")

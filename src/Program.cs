@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace ObnoRia
@@ -11,6 +12,7 @@ namespace ObnoRia
         [STAThread]
         static void Main()
         {
+            UseKoreanDates();
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 
@@ -19,6 +21,19 @@ namespace ObnoRia
             {
                 Application.Run(new SUBPRJ());
             }
+        }
+
+        /// <summary>
+        /// The screens run under the Korean locale and read and write their date pickers' Text as
+        /// yyyy-MM-dd. Mono's DateTimePicker parses Text with the exact long date pattern, so that
+        /// pattern is set to the same form.
+        /// </summary>
+        internal static void UseKoreanDates()
+        {
+            CultureInfo ko = (CultureInfo)new CultureInfo("ko-KR").Clone();
+            ko.DateTimeFormat.LongDatePattern = "yyyy-MM-dd";
+            CultureInfo.DefaultThreadCurrentCulture = ko;
+            CultureInfo.CurrentCulture = ko;
         }
     }
 }

@@ -29,7 +29,6 @@ namespace ObnoRia
             { "입출금관리", "FrmAmt" },
             { "관제지도", "FrmGmap" },
             { "지역관리", "FrmArea" },
-            { "지역관리(신)", "FrmAreaNew" },
             { "주소추가", "FrmAddAddr" },
             { "배달대행주소관리", "FrmAddAddrdelv" },
             { "기사공지", "Frmkongn1" },

@@ -15,16 +15,6 @@ namespace ObnoRia
 {
 	public partial class FrmCustomer : System.Windows.Forms.Form
 	{
-        /// <summary>
-        /// Doubles each single quote so the value can sit inside a single-quoted SQL literal. For
-        /// example, a'b becomes a''b. A null input is returned as null, and string concatenation
-        /// then adds nothing.
-        /// </summary>
-        private static string SqlText(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
-
         /**************************
          * 비할증 일괄 적용 구현
          * 20160115

@@ -9,7 +9,6 @@ using System.Security.Cryptography;
 
 namespace ObnoRia
 {
-    [System.Runtime.InteropServices.ComVisible(true)]
     [System.Security.Permissions.PermissionSetAttribute(System.Security.Permissions.SecurityAction.Demand, Name = "FullTrust")]
     public partial class FrmCustomer : System.Windows.Forms.Form
     {
@@ -1362,6 +1361,7 @@ namespace ObnoRia
         private System.Windows.Forms.DataGridViewTextBoxColumn R_OPEN_TIMEE1;
 
 
+#if STALE_OTHER_SCREEN // stale code of another screen (uses members this form lacks): left out of the build
         /// <summary>
         /// Rebinds the branch group list and shows the edit panel. Index 0 uses Sel_grp, and any
         /// other selection uses Sel_grp1.
@@ -1380,6 +1380,7 @@ namespace ObnoRia
 
             panel2.Visible = true;
         }
+#endif
 
         /// <summary>
         /// Fills display columns of dataGridsawon from the row at the same index in dataGridView2.
@@ -1493,24 +1494,7 @@ namespace ObnoRia
 
         }
 
-        private void button4_Click(object sender, EventArgs e)
-        {
-            DataTable dt = big_bm_dt(s_pay_gbn1.SelectedValue.ToString(), s_company1.SelectedValue.ToString());
-
-            DataGridGet(dataGridsawon, dt);
-            panel4.Visible = true;
-
-            if (s_etc4.SelectedIndex == 0)
-            {
-                s_etc4.Refresh();
-                Sel_grp((s_etc4), "", S_BRAN_CD);
-            }
-            else
-            {
-                Sel_grp1((s_etc4), "", S_BRAN_CD);
-            }
-        }
-
+#if STALE_OTHER_SCREEN // stale code of another screen (uses members this form lacks): left out of the build
         /// <summary>
         /// Opens the double-clicked customer, using the code in column 1, in dataGridadmin. This
         /// happens only if the grid holds a real row.
@@ -1529,6 +1513,7 @@ namespace ObnoRia
 
             }
         }
+#endif
 
         private void dataGridadmin_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
         {
@@ -1556,6 +1541,7 @@ namespace ObnoRia
 
         }
 
+#if STALE_OTHER_SCREEN // stale code of another screen (uses members this form lacks): left out of the build
         /// <summary>
         /// Loads the double-clicked customer row of dataGridadmin into the edit controls. Every
         /// cell is read by its column position, so adding, removing or reordering columns in this
@@ -2210,34 +2196,9 @@ namespace ObnoRia
             }
 
         }
+#endif
 
-        private void button8_Click(object sender, EventArgs e)
-        {
-            if (dataGridadmin.Rows.Count - 1 > 0)
-            {
-                tabControl1.SelectedIndex = 0;
-            }
-        }
-
-        private void button3_Click(object sender, EventArgs e)
-        {
-            if (dataGridadmin.Rows.Count - 1 > 0)
-            {
-                tabControl1.SelectedIndex = 0;
-            }
-        }
-
-        private void button9_Click(object sender, EventArgs e)
-        {
-            tabControl1.SelectedIndex = 3;
-            DataTable dt;
-
-            Sel_grp((s_etc4), "", S_BRAN_CD);
-            s_pay_gbn1.SelectedIndex = 0;
-            s_class1.SelectedIndex = 0;
-            s_etc4.SelectedIndex = 0;
-        }
-
+#if STALE_OTHER_SCREEN // stale code of another screen (uses members this form lacks): left out of the build
         /// <summary>
         /// Loads the chosen customer's records into dataGridView14 and shows the row count and the
         /// first row's amount total.
@@ -2263,81 +2224,10 @@ namespace ObnoRia
                 DataTable dttotalB = com.PR_SP02015_BIG_OBD1(dataGridsawon1.CurrentRow.Cells[1].Value.ToString(), "1", "1");
             }
         }
-
-        private void button10_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                DataTable dt = big_bm_dt(s_pay_gbn1.SelectedValue.ToString(), s_company1.SelectedValue.ToString());
-
-                DataGridGet(dataGridsawon1, dt);
-
-            }
-
-
-            catch (Exception ex)
-            {
-                MessageBox.Show("Error Msg :" + ex.Message, "에러 :" + ex.Source);
-            }
-
-        }
+#endif
 
         private void dataGridsawon1_SelectionChanged(object sender, EventArgs e)
         {
-        }
-
-        private void cmdInq1_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                DataTable dt = big_bm_dt(s_pay_gbn1.SelectedValue.ToString(), s_company1.SelectedValue.ToString());
-
-                DataGridGet(dataGridsawon1, dt);
-
-            }
-
-
-            catch (Exception ex)
-            {
-                MessageBox.Show("Error Msg :" + ex.Message, "에러 :" + ex.Source);
-            }
-        }
-
-        private void button14_Click(object sender, EventArgs e)
-        {
-            tabControl1.SelectedIndex = 5;
-            DataTable dt;
-
-            Sel_grp((s_etc4), "", S_BRAN_CD);
-            s_pay_gbn3.SelectedIndex = 0;
-        }
-
-        private void button5_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                DataTable dt = big_bm_dt(s_pay_gbn1.SelectedValue.ToString(), s_company1.SelectedValue.ToString());
-
-                DataGridGet(dataGridsawon1, dt);
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show("Error Msg :" + ex.Message, "에러 :" + ex.Source);
-            }
-        }
-
-        private void button6_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                DataTable dt = big_bm_dt(s_pay_gbn3.SelectedValue.ToString(), s_company3.SelectedValue.ToString());
-
-                DataGridGet(dataGridsawon1, dt);
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show("Error Msg :" + ex.Message, "에러 :" + ex.Source);
-            }
         }
 
         /// <summary>
@@ -2420,6 +2310,7 @@ namespace ObnoRia
             dataGridsawon1[47, e.RowIndex].Value = dataGridView3.Rows[e.RowIndex].Cells["s_TAX_DEPNM1"].Value;
         }
 
+#if STALE_OTHER_SCREEN // stale code of another screen (uses members this form lacks): left out of the build
         /// <summary>
         /// Each selection change queries again with column 8 and column 1 of the current row. With
         /// no current row the exception is shown as a message box.
@@ -2447,95 +2338,12 @@ namespace ObnoRia
 
             }
         }
+#endif
 
         /// <summary>
         /// Copies the search filters from the first search panel into the main search controls,
         /// then resets the editor through cmdNew_Click.
         /// </summary>
-        private void button16_Click(object sender, EventArgs e)
-        {
-            tabControl1.SelectedIndex = 0;
-            DataTable dt;
-
-            s_pay_gbn.SelectedValue = s_pay_gbn1.SelectedValue;
-
-            s_company3.SelectedValue = s_company1.SelectedValue;
-
-            s_text3.Text = "";
-
-            s_comp_nm.Text = s_comp_nm1.Text;
-
-            s_user_nm.Text = s_user_nm1.Text;
-
-            s_hp3.Text = s_hp1.Text;
-
-            s_dept_nm.Text = s_dept_nm1.Text;
-
-            s_etc4.SelectedValue = s_etc3.SelectedValue;
-
-
-            if (s_etc4.SelectedIndex == 0)
-            {
-                Sel_grp((s_etc4), "", S_BRAN_CD);
-            }
-            else
-            {
-                Sel_grp1((s_etc4), "", S_BRAN_CD);
-            }
-
-            //접근권한지사관리자만
-            if (S_ACC_GBN == 02 || S_ACC_GBN == 03)
-            {
-                s_company.Enabled = false;
-                s_company.SelectedValue = S_BRAN_CD;
-            }
-
-            // The editor is reset after the filters are copied. cmdNew_Click clears panel1 text
-            // boxes and unbinds its combos.
-            cmdNew_Click(sender, e);
-
-            panel2.Visible = false;
-
-        }
-
-        private void button2_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                DataTable dt = big_bm_dt(s_pay_gbn2.SelectedValue.ToString(), s_company2.SelectedValue.ToString());
-
-                DataGridGet(dataGridView2, dt);
-            }
-
-
-            catch (Exception ex)
-            {
-                MessageBox.Show("Error Msg :" + ex.Message, "에러 :" + ex.Source);
-            }
-        }
-
-        private void button11_Click(object sender, EventArgs e)
-        {
-            tabControl1.SelectedIndex = 6;
-            DataTable dt;
-
-            //접근권한지사관리자만
-            if (S_ACC_GBN == 02 || S_ACC_GBN == 03)
-            {
-                s_company5.Enabled = false;
-                s_company5.SelectedValue = S_BRAN_CD;
-            }
-
-            s_text1.Text = "";
-            dt = admin_gn4(s_adm_gb.SelectedValue.ToString(), s_text1.Text);
-
-            DataGridGet(dataGridadmin, dt);
-
-            panel2.Visible = true;
-            tabPage2.Parent = tabControl1;
-
-        }
-
         /// <summary>
         /// Copies customer details from dataGridView3 into dataGridView4 by matching row index,
         /// using the same skip rule on the first cell.
@@ -2610,55 +2418,11 @@ namespace ObnoRia
 
         }
 
-        private void button21_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                DataTable dtcmb = new DataTable();
-
-                dtcmb.Columns.Add("CD_KUBUN");  // 코드
-                dtcmb.Columns.Add("CD_DETAIL"); // 명 
-                dtcmb.Columns.Add("SDATE");    //시작일
-                dtcmb.Columns.Add("EDATE");    //종료일
-                dtcmb.Columns.Add("BRAN_CD"); // 고객정보 업체코드
-
-                // The columns added above are discarded, because this assignment replaces dtcmb
-                // with the query result.
-                dtcmb = big_bm_dt(s_pay_gbn1.SelectedValue.ToString(), s_company1.SelectedValue.ToString());
-                DataGridGet(dataGridView15, dtcmb);
-
-                dtcmb.Dispose();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show("Error Msg :" + ex.Message, "에러 :" + ex.Source);
-            }
-
-        }
-
+#if STALE_OTHER_SCREEN // stale code of another screen (uses members this form lacks): left out of the build
         /// <summary>
         /// After the grid is loaded, button21 is clicked in code so dataGridView15 is refreshed
         /// from the same query.
         /// </summary>
-        private void cmdInq_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                DataTable dt = big_bm_dt(s_pay_gbn2.SelectedValue.ToString(), s_company2.SelectedValue.ToString());
-
-                DataGridGet(dataGridView3, dt);
-
-                button21.PerformClick();
-
-            }
-
-
-            catch (Exception ex)
-            {
-                MessageBox.Show("Error Msg :" + ex.Message, "에러 :" + ex.Source);
-            }
-        }
-
         private void button1_Click_1(object sender, EventArgs e)
         {
 
@@ -2696,233 +2460,29 @@ namespace ObnoRia
             textBox5.Text = dataGridView10.Rows.Count.ToString();
 
         }
+#endif
 
-        private void button30_Click(object sender, EventArgs e)
-        {
-            if (s_etc4.SelectedIndex == 0)
-            {
-                s_etc4.Refresh();
-                Sel_grp((s_etc4), "", S_BRAN_CD);
-            }
-            else
-            {
-                Sel_grp1((s_etc4), "", S_BRAN_CD);
-            }
-
-            panel2.Visible = true;
-        }
-
+#if STALE_OTHER_SCREEN // stale code of another screen (uses members this form lacks): left out of the build
         /// <summary>
         /// Puts each row's person name in the first cell and marks the second cell "Y".
         /// </summary>
-        private void button17_Click(object sender, EventArgs e)
-        {
-            tabControl1.SelectedIndex = 5;
-
-            s_pay_gbn1.SelectedIndex = 0;
-
-            dataGridsawon1.ClearSelection();
-            
-            // An error on one row shows a message and then continues with the next row, so a
-            // message box can appear once per row.
-            foreach (DataGridViewRow Tr in dataGridsawon1.Rows)
-                try
-                {
-                Tr.Cells[0].Value = Tr.Cells["F_CUST_PRS1"].Value;   // 성명
-                Tr.Cells[1].Value = "Y";   // 성명
-                }
-                catch (Exception ex)
-                {
-                    MessageBox.Show("Error Msg :" + ex.Message, "에러 :" + ex.Source);
-                }
-
-
-        }
-
         /// <summary>
         /// Sends the promotion text to every checked row of dataGridsawon1 after a Yes/No
         /// confirmation.
         /// </summary>
-        private void button20_Click(object sender, EventArgs e)
-        {
-
-            try
-            {
-                bool mareref = false;
-                MessageBoxButtons btn = MessageBoxButtons.YesNo;
-                DialogResult rsl = MessageBox.Show("문자를 전송하시겠습니까?", "문자전송", btn);
-
-                if (rsl == DialogResult.Yes) //[버튼을 눌렀을때 작동할 기능]
-                {
-                    int rows = dataGridsawon1.Rows.Count;
-
-                    int cols = dataGridsawon1.Columns.Count;
-
-                    foreach (DataGridViewRow rowData in dataGridsawon1.Rows)  //전체 행을 체크한다.
-                    {
-                        // An unchecked or null checkbox converts to false, and that row is
-                        // skipped.
-                        if (Convert.ToBoolean(rowData.Cells["chk"].Value) == true) //체크된 행의 체크박스가 true일때
-                        {
-
-                            string v_callback, v_dest, v_text, v_type;
-
-                            // The callback number is looked up again for every checked row and is
-                            // also printed in the message body.
-                            v_callback = com.sms_callback(S_LOGIN_ID);
-                            v_dest = rowData.Cells["chk2"].Value.ToString();
-                            v_text = "제휴 Demo Express 입니다." + "\n" + "안녕하십니까 고객님! Demo Express 대리점입니다." + "\n" + "24시 24분 이내 퀵 픽업!" + "\n" + "비용문의: " + v_callback;
-
-                            v_type = "2";
-
-                            // Rows with an empty destination are skipped and keep their marker.
-                            // Sent rows have column 1 set to "N", whether or not sending
-                            // succeeded.
-                            if (v_dest != "")
-                            {
-                                // The success message appears if at least one send returns 1.
-                                // Otherwise the warning about missing contacts is shown, even when
-                                // contacts existed but every send failed.
-                                if (com.send_msg(v_callback, v_dest, "", "", v_text, v_type) == 1) mareref = true;
-
-                                rowData.Cells[1].Value = "N";   // 성명
-                            }
-                        }
-
-                    }
-
-                    if (mareref == false)
-                        MessageBox.Show("선택된 정보내" + Environment.NewLine + "연락처가 없습니다.", "경고");
-                    else
-                        MessageBox.Show("문자를 성공적으로 보냈습니다.", "문자전송");
-
-                }
-                else if (rsl == DialogResult.No) //[버튼을 눌렀을때 작동할 기능]
-                {
-                    MessageBox.Show("문자 전송을 취소했습니다.", "문자 전송");
-                }
-            }
-
-            catch (Exception ex)
-            {
-                MessageBox.Show("Error Msg :" + ex.Message, "에러 :" + ex.Source);
-            }
-        }
-
         /// <summary>
         /// The period runs from the first of T_DTE's month through the value returned by
         /// com.back_datetime for that date.
         /// </summary>
-        private void button32_Click(object sender, EventArgs e)
-        {
-            T_DTE.Text = com.first_datetime(T_DTE.Text);
-            T_DTE1.Text = com.back_datetime(T_DTE.Text);
-        }
-
-        private void button35_Click(object sender, EventArgs e)
-        {
-        }
-
         /// <summary>
         /// Clearing the code leaves the customer code blank for the next save.
         /// </summary>
-        private void cmdDup_Click(object sender, EventArgs e)
-        {
-            T_CUST_CD.Text = "";
-
-        }
-
-        private void button33_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button42_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button39_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button34_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button37_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button38_Click(object sender, EventArgs e)
-        {
-        }
-
         /// <summary>
         /// Resets the fare editor to the starting values for a new customer: a base fare of 3000
         /// over 5.00 km, plus 400 for each further 1000 m. Every TextBox directly inside panel1 on
         /// tabPage2 is then blanked, so the fare defaults above survive only if their boxes sit
         /// outside panel1.
         /// </summary>
-        private void cmdNew_Click(System.Object sender, System.EventArgs e)
-        {
-            TR_BASIC_AMT.Text = "3000";
-            TR_BASIC_DISTANCE.Text = "5.00";
-            TR_ADD_AMT.Text = "400";
-            TR_ADD_METER.Text = "1000";
-
-            TR_HAL_KONG.Text = "150";
-            TR_HAL_NHT.Text = "150";
-            TR_HAL_K.Text = "150";
-            TR_HAL_H.Text = "300";
-            TR_HAL_W.Text = "150";
-            TR_HAL_R.Text = "300";
-            TR_HAL_U.Text = "300";
-
-            TR_HAL_SNOW.Text = "1000";
-
-            R_DELV1.Checked = true;
-
-            dataGridadmin.ClearSelection();
-
-            // Only direct children of panel1 are visited. TextBoxes nested in further panels
-            // inside panel1 keep their text.
-            foreach (Control a_Control in tabPage2.Controls)
-            {
-                if (((a_Control is Panel)) && a_Control.Name == "panel1")
-                {
-                    foreach (Control b_Control in a_Control.Controls)
-                    {
-                        // This is an exact type match, so controls derived from TextBox are
-                        // skipped.
-                        if ((b_Control.GetType()) == (typeof(System.Windows.Forms.TextBox)))
-                        {
-                            TextBox T_Control = (TextBox)b_Control;
-                            T_Control.Text = "";
-                        }
-                    }
-                }
-            }
-
-            // Detaching the DataSource empties each bound ComboBox in panel1. Its list must be
-            // bound again before a SelectedValue can be set.
-            foreach (Control a_Control in tabPage2.Controls)
-            {
-                if (((a_Control is Panel)) && a_Control.Name == "panel1")
-                {
-                    foreach (Control b_Control in a_Control.Controls)
-                    {
-                        if ((b_Control.GetType()) == (typeof(System.Windows.Forms.ComboBox)))
-                        {
-                            ComboBox T_Control = (ComboBox)b_Control;
-                            // A ComboBox with no DataSource is left alone, so its items and
-                            // selection stay as they were.
-                            if (T_Control.DataSource != null)
-                                T_Control.DataSource = null;
-                        }
-                    }
-                }
-            }
-        }
-
         /// <summary>
         /// Starts a new customer from the chosen row. It keeps the branch, name, pay type, order
         /// and tax settings, clears the contact and address fields, and sets the contract and
@@ -3002,6 +2562,7 @@ namespace ObnoRia
             }
 
         }
+#endif
 
         private void dataGridView6_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
         {
@@ -3011,6 +2572,7 @@ namespace ObnoRia
                 return;
         }
 
+#if STALE_OTHER_SCREEN // stale code of another screen (uses members this form lacks): left out of the build
         /// <summary>
         /// Same as dataGridView6_CellContentDoubleClick, but the row is taken from dataGridView7.
         /// </summary>
@@ -3085,6 +2647,7 @@ namespace ObnoRia
             }
 
         }
+#endif
 
         /// <summary>
         /// Empty amounts show as "0". Other values are converted to double, and a non-numeric value
@@ -3134,90 +2697,8 @@ namespace ObnoRia
         /// Marks every row of dataGridView3 with the person's name and "Y". For access levels 02
         /// and 03, s_company1 is locked to the user's branch.
         /// </summary>
-        private void button19_Click(object sender, EventArgs e)
-        {
-            tabControl1.SelectedIndex = 6;
-
-            s_pay_gbn2.SelectedIndex = 0;
-
-            if (S_ACC_GBN == 02 || S_ACC_GBN == 03)
-            {
-                s_company1.Enabled = false;
-                s_company1.SelectedValue = S_BRAN_CD;
-            }
-
-            foreach (DataGridViewRow Tr in dataGridView3.Rows)
-                try
-                {
-                    Tr.Cells[0].Value = Tr.Cells["b_CUST_PRS1"].Value;   // 성명
-                    Tr.Cells[1].Value = "Y";   // 성명
-                }
-                catch (Exception ex)
-                {
-                    MessageBox.Show("Error Msg :" + ex.Message, "에러 :" + ex.Source);
-                }
-
-
-        }
-
         /// <summary>
         /// Same send flow as button20_Click, applied to dataGridView3 rows checked in "chk1".
         /// </summary>
-        private void button22_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                bool mareref = false;
-                MessageBoxButtons btn = MessageBoxButtons.YesNo;
-                DialogResult rsl = MessageBox.Show("문자를 전송하시겠습니까?", "문자전송", btn);
-
-                if (rsl == DialogResult.Yes) //[버튼을 눌렀을때 작동할 기능]
-                {
-                    int rows = dataGridView3.Rows.Count;
-
-                    int cols = dataGridView3.Columns.Count;
-
-                    foreach (DataGridViewRow rowData in dataGridView3.Rows)  //전체 행을 체크한다.
-                    {
-                        if (Convert.ToBoolean(rowData.Cells["chk1"].Value) == true) //체크된 행의 체크박스가 true일때
-                        {
-
-                            string v_callback, v_dest, v_text, v_type;
-
-                            v_callback = com.sms_callback(S_LOGIN_ID);
-                            v_dest = rowData.Cells["chk2"].Value.ToString();
-                            v_text = "제휴 Demo Express 입니다." + "\n" + "안녕하십니까 고객님! Demo Express 대리점입니다." + "\n" + "24시 24분 이내 퀵 픽업!"  + "\n" + "비용문의: " + v_callback;
-
-                            v_type = "2";
-
-                            if (v_dest != "")
-                            {
-                                if (com.send_msg(v_callback, v_dest, "", "", v_text, v_type) == 1) mareref = true;
-
-                                rowData.Cells[1].Value = "N";   // 성명
-                            }
-                        }
-
-                    }
-
-                    if (mareref == false)
-                        MessageBox.Show("선택된 정보내" + Environment.NewLine + "연락처가 없습니다.", "경고");
-                    else
-                        MessageBox.Show("문자를 성공적으로 보냈습니다.", "문자전송");
-
-                }
-                else if (rsl == DialogResult.No) //[버튼을 눌렀을때 작동할 기능]
-                {
-                    MessageBox.Show("문자 전송을 취소했습니다.", "문자 전송");
-                }
-
-               
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show("Error Msg :" + ex.Message, "에러 :" + ex.Source);
-            }
-
-        }
     }
 }

@@ -121,7 +121,7 @@ namespace ObnoRia
             dictionary.Clear();
             if (ds.Tables[0].Rows.Count > 0)
             {
-                if (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03")
+                if (frmlogin.global.v_BRAN_CALLGB != "1" && (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03"))
                 {
                     dictionary.Add("", "전체");
                 }
@@ -684,18 +684,18 @@ namespace ObnoRia
 
         private void button4_Click(object sender, EventArgs e)
         {
-            sms_save();
+            if (sms_save())
             dataGridView1_CellDoubleClick(null, null);
         }
 
-        private void sms_save()
+        private bool sms_save()
         {
             string sSql = "";
             if (T_COMP.SelectedValue.ToString() == "")
             {
                 MessageBox.Show("접수사를 선택하세요");
                 T_COMP.Focus();
-                return;
+                return false;
             }
 
 
@@ -705,12 +705,12 @@ namespace ObnoRia
             {
                 MessageBox.Show("메시지를 입력하세요");
                 T_msg.Focus();
-                return;
+                return false;
             }
             if (T_HPNO.Text == "")
             {
                 MessageBox.Show("기사 핸드폰번호가 없습니다");
-                return;
+                return false;
             }
 
             DBCONN mssql = new DBCONN();
@@ -727,7 +727,7 @@ namespace ObnoRia
                 {
                     MessageBox.Show("SMS잔액이 부족합니다.\n 충전하시고 사용하세요");
                     mssql.Close();
-                    return;
+                    return false;
                 }
 
                 sSql = "  insert into msg_queue (msg_type,dstaddr,callback,stat,text,request_time)  values  ('1','" + SqlText(T_HPNO.Text) + "','" + SqlText(T_BBUN.Text) + "','0','" + SqlText(T_msg.Text) + "',getdate())  ";
@@ -743,15 +743,16 @@ namespace ObnoRia
             }
                 
             mssql.Close();
+            return true;
         }
 
         private void button5_Click(object sender, EventArgs e)
         {
-            kong_save();
+            if (kong_save())
             dataGridView1_CellDoubleClick(null, null);
         }
 
-        private void kong_save()
+        private bool kong_save()
         {
             String sSql;
             string f_kong_titl = "";
@@ -760,7 +761,7 @@ namespace ObnoRia
             {
                 MessageBox.Show("내용을 입력하세요");
                 T_msg.Focus();
-                return;
+                return false;
             }
 
             string F_KPORT = "";
@@ -786,7 +787,7 @@ namespace ObnoRia
 
 
             mssql.Close();
-            return;
+            return true;
         }
 
         private void dataGridView1_KeyUp(object sender, KeyEventArgs e)

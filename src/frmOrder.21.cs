@@ -513,7 +513,7 @@ namespace ObnoRia
             }
             else
             {
-                recid = value.Trim().Substring(1, value.Length - 1);
+                recid = value.Trim().Substring(1, value.Trim().Length - 1);
 
                 recid = Regex.Replace(recid, @"[^a-zA-Z0-9가-힣]", "", RegexOptions.Singleline);
 
@@ -549,7 +549,7 @@ namespace ObnoRia
             }
             else
             {
-                recid = value.Trim().Substring(3, value.Length - 3);
+                recid = value.Trim().Substring(3, value.Trim().Length - 3);
 
                 recid = Regex.Replace(recid, @"[^a-zA-Z0-9가-힣]", "", RegexOptions.Singleline);
 
@@ -913,11 +913,6 @@ namespace ObnoRia
         private void comboBox2_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-        }
-
-        private static string SqlText(string value)
-        {
-            return value == null ? value : value.Replace("'", "''");
         }
 
         protected override void Dispose(bool disposing)

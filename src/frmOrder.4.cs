@@ -544,7 +544,7 @@ namespace ObnoRia
 
                         switch (qr1)
                         {
-                            case "고객상점명":
+                            case "상점명":
                                 qr = qr + " and A.F_CUST_COMPNM like '%" + vn_cust_nm + "' + '%' ";
                                 break;
                             case "부서명":
@@ -587,7 +587,7 @@ namespace ObnoRia
 
                         switch (qr1)
                         {
-                            case "고객상점명":
+                            case "상점명":
                                 qr = qr + " and A.F_CUST_COMPNM like '" + vn_cust_seq + "' + '%'";
                                 break;
                             case "부서명":
@@ -1806,7 +1806,7 @@ namespace ObnoRia
                     System.Data.DataSet d = conninq.GetDataSet(q);
                     if (d.Tables[0].Rows.Count > 0)
                     {
-                        for (int i = 0; i < c.Tables[0].Rows.Count; i++)
+                        for (int i = 0; i < d.Tables[0].Rows.Count; i++)
                         {
                             stotal = "합계" + string.Format("{0:#,###}", Convert.ToInt32(d.Tables[0].Rows[i]["cnt"].ToString())) + "건 " + string.Format("{0:#,###}", Convert.ToInt32(d.Tables[0].Rows[i]["f_order_totfee"].ToString())) + "원 수수료" + string.Format("{0:#,###}", Convert.ToInt32(d.Tables[0].Rows[i]["f_order_rate"].ToString())) + "원 탁송료" + string.Format("{0:#,###}", Convert.ToInt32(d.Tables[0].Rows[i]["F_ORDER_TFEE"].ToString())) + "원";
                         }

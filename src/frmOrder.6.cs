@@ -9,37 +9,14 @@ namespace ObnoRia
 {
     public partial class frmOrder : System.Windows.Forms.Form
     {
-        #region 폼전역변수
-
-
-        AsyncSocketClient sock;
-        bool isStop;
-        System.Windows.Forms.Timer timer1;
-        public System.Windows.Forms.DataGridView dataGridView1;
-        public System.Windows.Forms.ComboBox s_company;
-        System.Windows.Forms.Button button13;
-        System.Windows.Forms.DataGridViewTextBoxColumn F_ORDER_DTE;
-        System.Windows.Forms.DataGridViewTextBoxColumn F_PICK_TIME;
-        System.Windows.Forms.DataGridViewTextBoxColumn F_END_TIME;
-        System.Windows.Forms.DataGridViewTextBoxColumn F_STATUSNM;
-        System.Windows.Forms.DataGridViewTextBoxColumn F_KISA_NM;
-        System.Windows.Forms.DataGridViewTextBoxColumn F_RECV_SEQNM;
-        System.Windows.Forms.DataGridViewTextBoxColumn f_seq;
-        System.Windows.Forms.DataGridViewTextBoxColumn F_KISA_SEQ;
-        System.Windows.Forms.DataGridViewTextBoxColumn F_KISA_PSEQ;
-        System.Windows.Forms.DataGridViewTextBoxColumn F_STATUS;
-        System.Windows.Forms.DataGridViewTextBoxColumn F_BRAN_CD;
-        System.Windows.Forms.DataGridViewTextBoxColumn F_KISA_PNM;
-        System.Windows.Forms.DataGridViewTextBoxColumn F_RECV_SEQ;
-        System.Windows.Forms.DataGridViewTextBoxColumn O_BRAN_CD;
-
-        #endregion
 
 
         ///전화번호 조회
         private void cid_inq()
         {
-
+            if (worker2.IsBusy) return;
+            dataGridView3.Rows.Clear();
+            worker2.RunWorkerAsync();
         }
 
 
@@ -139,7 +116,7 @@ namespace ObnoRia
                         if (DialogResult.OK == MessageBox.Show(s_chk_kisa_nm + " 기사가 배차되어있습니다 상태변경하시겠습니까?", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning))
                         {
                             //default 기사만
-                            dataGridView1.Rows[i].Cells["F_KISA_NM"].Value = fPopup.p_KISA_NM.Trim() + "-" + fPopup.p_KISA_BUN.Trim();
+                            dataGridView1.Rows[i].Cells["F_KISA_NM"].Value = fPopup.p_KISA_BUN.Trim() + "-" + fPopup.p_KISA_NM.Trim();
                             dataGridView1.Rows[i].Cells["F_KISA_SEQ"].Value = fPopup.p_KISA_SEQ.Trim();
                         }
                         else
@@ -266,7 +243,7 @@ namespace ObnoRia
                 if (txt == "집하확인") s_status = "05";
                 if (txt == "집하-지점도착") s_status = "06";
                 if (txt == "집하-간선확인") s_status = "07";
-                if (txt == "배송") s_status = "08";
+                if (txt == "직권배송") s_status = "08";
                 if (txt == "셔틀확인") s_status = "09";
                 if (txt == "광역셔틀") s_status = "10";
                 if (txt == "배송-지사도착") s_status = "11";

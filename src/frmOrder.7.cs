@@ -165,7 +165,7 @@ namespace ObnoRia
                         }
                     }
                     break;
-                case "배송":
+                case "직권배송":
                     {
                         cmddel_Click(null, null);
                         if (MessageBox.Show("직권배송으로 하시겠습니까?", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.OK)
@@ -351,8 +351,7 @@ namespace ObnoRia
                             frm.ShowDialog();
 
                             // An empty p_KISA_NM means the picker was closed with no driver
-                            // chosen; nothing is written and timer1 and checkBox8 are left as they
-                            // are.
+                            // chosen; nothing is written and timer1 and checkBox8 are put back.
                             if (frm.p_KISA_NM != "")
                             {
                                 string SEQ = dataGridView1.Rows[rowindex].Cells["f_seq"].Value.ToString();
@@ -524,9 +523,9 @@ namespace ObnoRia
                                 #endregion
                                 // Either failed balance check has already cleared the driver cells
                                 // in the grid; the order row in the database is left untouched.
-                                // timer1 is not switched back on along this path.
                                 if (v_order1 == "1")
                                 {
+                                    timer1.Enabled = true;
                                     checkBox8.Checked = false;
                                     return;
                                 }
@@ -721,6 +720,11 @@ namespace ObnoRia
 
                                 checkBox8.Checked = false;
                                 timer1.Enabled = true;
+                            }
+                            else
+                            {
+                                timer1.Enabled = true;
+                                checkBox8.Checked = false;
                             }
                         }
                         #endregion

@@ -174,7 +174,7 @@ namespace ObnoRia
             // The store balance counts only when R_SALE_METHOD is '1'. Otherwise the query returns
             // 0 and the check below is skipped anyway.
             string cmdText = "Select case when R_SALE_METHOD = '1' then isnull(F_CUST_AMT1,0) else 0 end as F_CUST_AMT1,R_SALE_METHOD,M_AMT_YN\t";
-            cmdText = cmdText + " from n_customer with(nolock) where f_bran_cd = '" + SqlText(s_company.SelectedValue.ToString()) + "'  and F_SEQ = '" + SqlText(customerSeq) + "'";
+            cmdText = cmdText + " from n_customer with(nolock) where f_bran_cd = '" + SqlText(dataGridView1.Rows[currentRow].Cells["F_BRAN_CD"].Value.ToString()) + "'  and F_SEQ = '" + SqlText(customerSeq) + "'";
             System.Data.DataSet dataSet = dBCONN.GetDataSet(cmdText);
             if (dataSet.Tables[0].Rows.Count > 0)
             {

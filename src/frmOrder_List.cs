@@ -1818,7 +1818,7 @@ namespace ObnoRia
 
                     if (ds_ord_totalcnt.Tables[0].Rows.Count > 0)
                     {
-                        for (int i = 0; i < ds_ord_cnt.Tables[0].Rows.Count; i++)
+                        for (int i = 0; i < ds_ord_totalcnt.Tables[0].Rows.Count; i++)
                         {
                             stotal = "합계" + string.Format("{0:#,###}", Convert.ToInt32(ds_ord_totalcnt.Tables[0].Rows[i]["cnt"].ToString())) + "건 " + string.Format("{0:#,###}", Convert.ToInt32(ds_ord_totalcnt.Tables[0].Rows[i]["f_order_totfee"].ToString())) + "원 수수료" + string.Format("{0:#,###}", Convert.ToInt32(ds_ord_totalcnt.Tables[0].Rows[i]["f_order_rate"].ToString())) + "원 탁송료" + string.Format("{0:#,###}", Convert.ToInt32(ds_ord_totalcnt.Tables[0].Rows[i]["F_ORDER_TFEE"].ToString())) + "원";
                         }

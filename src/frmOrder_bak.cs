@@ -6,11 +6,6 @@ namespace ObnoRia
 {
     public partial class frmOrder : Form
     {
-        static string SqlText(string value)
-        {
-            return value.Replace("'", "''");
-        }
-
         void dataview_title()
         {
             string sSql = "";

@@ -349,12 +349,13 @@ namespace ObnoRia
 			}
 			// Hides the caller-ID panel when turned off by setting or for company type "4". The
 			// panel was already hidden above; this line also sets the button caption to match.
-			if (this.getReg("CID") == "N" || frmlogin.global.v_F_BRAN_COMPGB == "4")
+			if (this.getReg3("CID") == "N" || frmlogin.global.v_F_BRAN_COMPGB == "4")
 			{
 				this.panel5.Visible = false;
 				this.button33.Text = "CID보기";
 			}
 			this.conninq.Open();
+			this.dataview();
 			if (frmlogin.global.v_bran_gb == "02")
 			{
 				this.button6.Visible = false;

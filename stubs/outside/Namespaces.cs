@@ -12,6 +12,7 @@ namespace iTalk { }
 namespace SocketLibrary { }
 namespace SioLib { }
 namespace NaverAPI { }
+namespace Encoder.net { }
 namespace MyLib { }
 namespace E_order { }
 namespace DbHelp { }

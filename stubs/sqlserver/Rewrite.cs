@@ -726,8 +726,9 @@ static class Rewrite
                 for (int k = 0; k < arms.Count; k++)
                 {
                     var (a, e, _) = items[k][c];
-                    bool literal = e - a == 1 && t[a].T == TT.Str && t[a].S != "''" || (e - a == 1 && t[a].T == TT.Str && dt);
-                    if (c < types[k].Length && TextTypes.Contains(types[k][c]) && !literal && e > a)
+                    // literals too: PostgreSQL resolves a UNION's arms pairwise, so '0' in two arms
+                    // already becomes text before the numeric arm is met
+                    if (c < types[k].Length && TextTypes.Contains(types[k][c]) && e > a)
                         wraps.Add((a, e, num ? "tsql_num" : "tsql_dt"));
                 }
             }

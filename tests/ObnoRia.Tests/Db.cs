@@ -25,6 +25,7 @@ namespace ObnoRia.Tests
 
         public Db()
         {
+            Program.UseKoreanDates();
             string db = Environment.GetEnvironmentVariable("OBNORIA_TEST_DB") ?? "obnoria_test";
             string pgPort = Environment.GetEnvironmentVariable("OBNORIA_PGPORT") ?? "5433";
             Run("bash", "db/create.sh", "OBNORIA_DB", db);

@@ -34,7 +34,7 @@ namespace ObnoRia.Tests
         // The screens read their dates as yyyy-MM-dd short dates: the program runs under a Korean locale.
         public MoneyTests()
         {
-            System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("ko-KR");
+            Program.UseKoreanDates();
         }
 
         // ---- FrmAcc (카드단말기 요청) ----

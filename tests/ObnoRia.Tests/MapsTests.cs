@@ -1,0 +1,153 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ObnoRia;
+using Xunit;
+
+namespace ObnoRia.Tests
+{
+    [Collection("db")]
+    public class MapsTests
+    {
+        // The notice screens put short dates into their pickers' Text: the program runs under a Korean
+        // locale, and Mono's DateTimePicker parses Text with the long date pattern.
+        public MapsTests()
+        {
+            Program.UseKoreanDates();
+        }
+
+        static void Call(object form, string name, params object[] args)
+        {
+            var m = form.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            try { m.Invoke(form, args.Length > 0 ? args : m.GetParameters().Length == 0 ? null : new object[] { null, EventArgs.Empty }); }
+            catch (TargetInvocationException e) { throw e.InnerException; }
+        }
+
+        static T Ctl<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        static DataGridViewRow Row(DataGridView g, string column, string value)
+        {
+            return g.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells[column].Value) == value);
+        }
+
+        static string Scalar(string sql)
+        {
+            var t = Db.Query(sql);
+            return t.Rows.Count == 0 ? null : t.Rows[0][0].ToString();
+        }
+
+        [Fact]
+        public void GmapListsOnDutyRidersAndSelectsOneFromThePage()
+        {
+            // vehicle code '00' is in the filter the list always adds; its label is empty
+            Db.Execute("insert into n_kisa (f_bran_cd,f_kisa_bun,f_kisa_nm,f_kisa_hpno,f_kisa_cnt,f_kisa_cnt1,f_kisa_status,f_kisa_cargb,f_kisa_score) values ('00001','71','지도기사','01071000071',1,2,'2','00',0)");
+            Db.Execute("insert into n_kisaloc (f_phone,f_regdte,f_lat,f_lng,f_addr) values ('01071000071',convert(varchar,getdate(),112),'37.5','127.1','서울 중구')");
+            var f = Db.Open<FrmGmap>();
+            Call(f, "pictureBox7_Click");
+            var row = Row(f.dataGridView2, "F_KISA", "71-지도기사");
+            Assert.NotNull(row);
+            Assert.Equal("3", row.Cells["f_cnt1"].Value);
+            f.kisainq("71-지도기사");
+            Assert.Equal("37.5", Ctl<TextBox>(f, "t_lat").Text);
+            f.Close();
+        }
+
+        [Fact]
+        public void GmapFareComesFromTheFeeTableByAreaCodes()
+        {
+            Db.Execute("insert into n_fee (f_addr_code1,f_addr_code2,f_quicknang,f_auto,f_damas,f_ban,f_ravo,f_truck,f_sub,f_mileage) values ('1114010100','1114010200',9000,10000,20000,30000,40000,50000,60000,0)");
+            var f = Db.Open<FrmGmap>();
+            Ctl<TextBox>(f, "T_CUST_ADDRDONG").Text = "1114010100";
+            Ctl<TextBox>(f, "T_CUST_ADDRDONG1").Text = "1114010200";
+            Ctl<ComboBox>(f, "T_ORDER_TONGB").SelectedValue = "01";
+            Call(f, "datafare", "01");
+            Assert.NotEqual("0", Ctl<TextBox>(f, "t_fare").Text);
+            f.Close();
+        }
+
+        [Fact]
+        public void PostFindsAddressesOfTheBranchAreaAndHandsThePickBack()
+        {
+            Db.Execute("insert into n_area_code (f_bran_cd,f_area_cd,f_seq) values ('00001','M1',1)");
+            Db.Execute("insert into n_addr_code_2 (f_addr_code,f_addr_code_1,f_dong_name,f_addr_name_2,f_zip_code,f_buildingbun,f_area_cd,f_lat,f_lng,f_test) values ('1114010100','11140','지도동','서울 중구 지도동','04500','B71','M1','37.5','127.1','1')");
+            var f = new FrmPost();
+            f.Show();
+            using (Db.Answer(DialogResult.OK)) Call(f, "cmdInq_Click");
+            Assert.Contains("동 이름을 입력하세요", Db.Messages);
+            Ctl<TextBox>(f, "t_dong").Text = "지도동";
+            Call(f, "cmdInq_Click");
+            var g = Ctl<DataGridView>(f, "dataGridView1");
+            g.CurrentCell = Row(g, "f_addr_code", "B71").Cells["f_addr_name_2"];
+            Call(f, "dataGridView1_DoubleClick");
+            Assert.Equal("서울 중구 지도동", f.p_Addr);
+            Assert.Equal("B71", f.p_Dong);
+        }
+
+        [Fact]
+        public void KongnSendsNoticeToTickedRidersAndStores()
+        {
+            Db.Execute("insert into n_kisa (f_bran_cd,f_kisa_bun,f_kisa_nm,f_kisa_hpno,f_kisa_status) values ('00001','72','공지기사','01072000072','2')");
+            Db.Execute("insert into n_customer (f_bran_cd,f_cust_compnm,f_cust_hpno,f_cust_class) values ('00001','공지상점','01072000073','4')");
+            string shop = Scalar("select f_seq from n_customer where f_cust_compnm = '공지상점'");
+            foreach (var t in new[] { typeof(Frmkongn1), typeof(Frmkongn) })
+            {
+                var f = (Form)typeof(Db).GetMethod("Open").MakeGenericMethod(t).Invoke(null, null);
+                var g = Ctl<DataGridView>(f, "dataGridView2");
+                using (Db.Answer(DialogResult.OK)) Call(f, "cmdClose_Click");
+                Assert.Contains("내용을 입력하세요", Db.Messages);
+                foreach (DataGridViewRow r in g.Rows) r.Cells[0].Value = Convert.ToString(r.Cells["name"].Value).StartsWith("공지") ? 1 : 0;
+                Ctl<TextBox>(f, "t_bigo").Text = "지도공지";
+                using (Db.Answer(DialogResult.OK)) Call(f, "cmdClose_Click");
+                f.Close();
+            }
+            Assert.Equal("1", Scalar("select count(*) from n_kongi where f_kisahpno = '01072000072' and f_bigo = '지도공지' and f_bran_cd = '00001'"));
+            Assert.Equal("1", Scalar("select count(*) from n_custkongir where f_custseq = '" + shop + "' and f_bigo = '지도공지'"));
+        }
+
+        [Fact]
+        public void AreaNewClaimsAndReleasesOnlyItsOwnBranchAddress()
+        {
+            Db.Execute("insert into n_addr_sigu (f_seq,f_addr_si_do,f_addr_gu_gun,f_addr_code_1) values (1,'서울시','중구','11140')");
+            Db.Execute("insert into n_newaddr (f_buildingbun,f_roadnm,f_sido,f_sigungu,f_buildingb,f_buildingb1,f_buildingnm,f_postno,f_addr_code_1,f_bupjungupdong) values ('N73','지도로','서울시','중구','7','3','지도빌딩','045000','11140','지도동')");
+            Db.Execute("insert into n_company_area (f_bran_cd,f_addr_code,f_dong_name) values ('00002','N73','x')");
+            var f = new FrmAreaNew { p_Brancd = "00001" };
+            f.Show();
+            Call(f, "dataGridSigu1_Click");
+            var g = Ctl<DataGridView>(f, "dataGridarea");
+            Row(g, "f_addr_code1", "N73").Cells[0].Value = true;
+            using (Db.Answer(DialogResult.OK)) Call(f, "cmdAreaSave_Click");
+            Assert.Equal("1", Scalar("select count(*) from n_company_area where f_bran_cd = '00001' and f_addr_code = 'N73'"));
+            var g1 = Ctl<DataGridView>(f, "dataGridarea1");
+            Row(g1, "f_addr_code2", "N73").Cells[0].Value = true;
+            using (Db.Answer(DialogResult.OK)) Call(f, "btnAreaDel_Click");
+            Assert.Equal("0", Scalar("select count(*) from n_company_area where f_bran_cd = '00001' and f_addr_code = 'N73'"));
+            Assert.Equal("1", Scalar("select count(*) from n_company_area where f_bran_cd = '00002' and f_addr_code = 'N73'"));
+            f.Close();
+        }
+
+        [Fact]
+        public void MapamtSetsFeesOfTickedNeighbourhoods()
+        {
+            Db.Execute("insert into n_delv_dong (f_bran_cd,f_custseq,f_bun,f_addr_code,f_dong_name,f_addamt,f_kisaamt) values ('00001','S74',1,'D741','가동',0,0),('00001','S74',2,'D742','나동',0,0)");
+            var f = new Frmmapamt { p_comp = "00001", p_seq = "S74", p_CUST_COMPNM = "상점" };
+            f.Show();
+            Application.DoEvents();
+            var g = Ctl<DataGridView>(f, "dataGridView1");
+            Assert.Equal(2, g.Rows.Count);
+            Ctl<TextBox>(f, "t_amt").Text = "x";
+            using (Db.Answer(DialogResult.OK)) Call(f, "button1_Click");
+            Assert.Contains("요금을 숫자로 입력하세요", Db.Messages);
+            Row(g, "f_addr_code", "D742").Cells["f_chk"].Value = "1";
+            Ctl<TextBox>(f, "t_amt").Text = "500";
+            Ctl<TextBox>(f, "t_fee").Text = "300";
+            using (Db.Answer(DialogResult.OK)) Call(f, "button1_Click");
+            Assert.Equal("500/300", Scalar("select convert(varchar,f_addamt)+'/'+convert(varchar,f_kisaamt) from n_delv_dong where f_addr_code = 'D742'"));
+            Assert.Equal("0", Scalar("select convert(varchar,f_addamt) from n_delv_dong where f_addr_code = 'D741'"));
+            f.Close();
+        }
+    }
+}

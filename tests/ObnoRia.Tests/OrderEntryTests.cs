@@ -1,0 +1,239 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ObnoRia;
+using Xunit;
+
+namespace ObnoRia.Tests
+{
+    /// <summary>FrmOrderPop (접수창), opened as frmOrder opens it, on data each test inserts.</summary>
+    [Collection("db")]
+    public class OrderEntryTests
+    {
+        static object Call(object form, string name, params object[] args)
+        {
+            var m = form.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            try { return m.Invoke(form, args); }
+            catch (TargetInvocationException e) { throw e.InnerException; }
+        }
+
+        static T Ctl<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        static void Set(object form, string name, string text) { Ctl<Control>(form, name).Text = text; }
+
+        static string One(string sql) { return Db.Query(sql).Rows[0][0].ToString(); }
+
+        /// <summary>Opens the popup as frmOrder does (globals first, then new + Show) and runs its
+        /// one-shot Application.Idle fill.</summary>
+        static FrmOrderPop OpenPop()
+        {
+            // The program is written for a Korean Windows (dates such as "2024-05-01"). Windows'
+            // DateTimePicker parses Text leniently; Mono's parses it with the long date pattern.
+            Program.UseKoreanDates();
+            frmlogin.global.v_t_seq = "";
+            frmlogin.global.v_cust_seq = "";
+            frmlogin.global.v_cust_hpno = "";
+            new Common().order_global_null();
+            FrmOrderPop f = new FrmOrderPop();
+            f.Show();
+            Application.DoEvents();
+            Call(f, "Application_Idle", null, EventArgs.Empty);
+            return f;
+        }
+
+        static string NewCustomer(string name)
+        {
+            Db.Execute("insert into n_customer (f_bran_cd, f_cust_compnm, f_cust_prs, f_cust_hpno, f_cust_addrdongnm, f_pay_gbn, f_cust_amt) values ('00001', '"
+                + name + "', '홍길동', '01012345678', '역삼동', '1', 0)");
+            return One("select max(f_seq) from n_customer where f_cust_compnm = '" + name + "'");
+        }
+
+        /// <summary>Sender = customer, pickup copied from it (편도), a drop-off and a fee.</summary>
+        static FrmOrderPop FilledPop(string cust, string name)
+        {
+            FrmOrderPop f = OpenPop();
+            Set(f, "T_CUSTOMER_SEQ", cust);
+            Set(f, "T_CUST_COMPNM", name);
+            Set(f, "T_CUST_ADDRDONGNM", "역삼동");
+            Call(f, "cmddelv1_Click", null, EventArgs.Empty);
+            Set(f, "T_CUST_COMPNM2", "도착상사");
+            Set(f, "T_CUST_ADDRDONGNM2", "서초동");
+            Set(f, "T_ORDER_FEE", "12000");
+            Call(f, "T_ORDER_FEE_Leave", Ctl<TextBox>(f, "T_ORDER_FEE"), EventArgs.Empty);
+            return f;
+        }
+
+        [Fact]
+        public void OpensBlankWithDefaultButtons()
+        {
+            FrmOrderPop f = OpenPop();
+            Assert.Equal(Color.Yellow, Ctl<Button>(f, "cmddelv1").BackColor);
+            Assert.Equal(Color.Yellow, Ctl<Button>(f, "cmddelv4").BackColor);
+            Assert.Equal("00001", Ctl<ComboBox>(f, "s_company").SelectedValue.ToString());
+            f.Close();
+        }
+
+        [Fact]
+        public void FeeBoxesAndPaymentButtonsRecomputeTheTotal()
+        {
+            FrmOrderPop f = FilledPop(NewCustomer("요금상사"), "요금상사");
+            Assert.Equal("12,000", Ctl<TextBox>(f, "T_ORDER_FEE").Text);
+            Assert.Equal("12,000", Ctl<TextBox>(f, "T_ORDER_TOTFEE").Text);
+            Set(f, "T_ORDER_TFEE", "3000");
+            Call(f, "T_ORDER_TFEE_Leave", Ctl<TextBox>(f, "T_ORDER_TFEE"), EventArgs.Empty);
+            Assert.Equal("15,000", Ctl<TextBox>(f, "T_ORDER_TOTFEE").Text);
+            // 현금: the rider fee leaves the toll out; 신용: it keeps it.
+            Assert.Equal("12,000", Ctl<TextBox>(f, "T_KISA_FEE").Text);
+            Call(f, "cmddelv4a_Click", null, EventArgs.Empty);
+            Assert.Equal(Color.White, Ctl<Button>(f, "cmddelv4").BackColor);
+            Assert.Equal("15,000", Ctl<TextBox>(f, "T_KISA_FEE").Text);
+            var e = new KeyPressEventArgs('x');
+            Call(f, "T_ORDER_FEE_KeyPress", null, e);
+            Assert.True(e.Handled);
+            f.Close();
+        }
+
+        [Fact]
+        public void SavesANewOrderThroughPrOrderProc()
+        {
+            Db.Execute("update n_company set f_bran_amt = 100000 where f_bran_cd = '00001'");
+            string cust = NewCustomer("접수상사");
+            int raised = 0;
+            toForm1 h = () => raised++;
+            FrmOrderPop.toform1 += h;
+            try
+            {
+                FrmOrderPop f = FilledPop(cust, "접수상사");
+                using (Db.Answer(DialogResult.OK)) Call(f, "cmdOrder1_Click", null, EventArgs.Empty);
+                Assert.Empty(Db.Messages);
+                DataRow r = Db.Query("select * from n_order where f_customer_seq = '" + cust + "'").Rows[0];
+                Assert.Equal("00", r["f_status"].ToString());
+                Assert.Equal("접수상사", r["f_cust_compnm1"].ToString());
+                Assert.Equal("서초동", r["f_cust_addrdongnm2"].ToString());
+                Assert.Equal("12000", r["f_order_totfee"].ToString());
+                Assert.Equal("1", r["f_etc4"].ToString());
+                Assert.Equal(DateTime.Now.ToString("yyyyMMdd"), r["f_order_dte"].ToString());
+                Assert.Equal(r["f_seq"].ToString(), Common.order_global.G_ORDER_SEQ);
+                Assert.Equal(1, raised);
+                Assert.True(f.IsDisposed);
+            }
+            finally { FrmOrderPop.toform1 -= h; }
+        }
+
+        [Fact]
+        public void SaveIsRefusedWithoutCustomerOrWithoutCompanyBalance()
+        {
+            FrmOrderPop f = FilledPop("", "무고객");
+            using (Db.Answer(DialogResult.OK)) Call(f, "cmdOrder1_Click", null, EventArgs.Empty);
+            Assert.Contains("고객을 선택하세요", Db.Messages);
+
+            Db.Execute("update n_company set f_bran_amt = 0 where f_bran_cd = '00001'");
+            string cust = NewCustomer("잔액상사");
+            Set(f, "T_CUSTOMER_SEQ", cust);
+            using (Db.Answer(DialogResult.OK)) Call(f, "cmdOrder1_Click", null, EventArgs.Empty);
+            Assert.Contains("회사적립금이 부족합니다", Db.Messages);
+            Assert.Equal("0", One("select count(*) from n_order where f_customer_seq = '" + cust + "'"));
+            f.Close();
+        }
+
+        [Fact]
+        public void AssigningARiderSavesStatus01()
+        {
+            Db.Execute("update n_company set f_bran_amt = 100000 where f_bran_cd = '00001'");
+            Db.Execute("insert into n_kisa (f_kisa_nm, f_kisa_bun, f_bran_cd, f_kisa_amt) values ('배차기사', '77', '00001', 50000)");
+            string kisa = One("select max(f_seq) from n_kisa where f_kisa_nm = '배차기사'");
+            string cust = NewCustomer("배차상사");
+            FrmOrderPop.toform1 += Nothing;
+            try
+            {
+                FrmOrderPop f = FilledPop(cust, "배차상사");
+                Set(f, "T_KISA_SEQ", kisa);
+                Set(f, "T_KISA_NM", "배차기사-77");
+                using (Db.Answer(DialogResult.OK)) Call(f, "cmdOrder1_Click", null, EventArgs.Empty);
+                Assert.Equal("01|" + kisa, One("select f_status || '|' || f_kisa_seq from n_order where f_customer_seq = '" + cust + "'"));
+            }
+            finally { FrmOrderPop.toform1 -= Nothing; }
+        }
+
+        static void Nothing() { }
+
+        [Fact]
+        public void SavesTheSenderAsACustomer()
+        {
+            FrmOrderPop f = OpenPop();
+            Set(f, "T_CUST_COMPNM", "신규고객");
+            Set(f, "T_CUST_HPNO", "010-2222-3333");
+            using (Db.Answer(DialogResult.OK)) Call(f, "cmdCustSave_Click", null, EventArgs.Empty);
+            string seq = Ctl<TextBox>(f, "T_CUSTOMER_SEQ").Text;
+            Assert.Equal("신규고객|01022223333|00001", One("select f_cust_compnm || '|' || f_cust_hpno || '|' || f_bran_cd from n_customer where f_seq = " + seq));
+            f.Close();
+        }
+
+        [Fact]
+        public void AddressBookSavesThePickupAndFrmCustMemberPicksIt()
+        {
+            string cust = NewCustomer("주소록상사");
+            FrmOrderPop f = OpenPop();
+            Set(f, "T_CUSTOMER_SEQ", cust);
+            Set(f, "T_CUST_COMPNM1", "단골픽업");
+            Set(f, "T_CUST_ADDRDONGNM1", "논현동");
+            using (Db.Answer(DialogResult.OK)) Call(f, "button5_Click", null, EventArgs.Empty);
+            Assert.Equal("논현동", One("select f_cust_addrdongnm from n_customer_cust where f_seq = '" + cust + "' and f_cust_compnm = '단골픽업'"));
+            f.Close();
+
+            FrmCustMember m = new FrmCustMember();
+            m.p_Text = cust;
+            m.Show();
+            Application.DoEvents();
+            Assert.Equal(1, Ctl<DataGridView>(m, "dataGridView1").Rows.Count);
+            Call(m, "dataGridView1_DoubleClick", null, EventArgs.Empty);
+            Assert.Equal("단골픽업|논현동", m.p_COMPNM + "|" + m.p_Dongnm);
+        }
+
+        [Fact]
+        public void ListsTodaysOrdersAndCopiesOneFromTheGridMenu()
+        {
+            string cust = NewCustomer("이력상사");
+            string today = DateTime.Now.ToString("yyyyMMdd");
+            Db.Execute("insert into n_order (f_bran_cd, f_order_dte, f_order_time, f_status, f_customer_seq, f_cust_compnm, f_kisa_seq, o_bran_cd) values ('00001', '"
+                + today + "', '0900', '01', '" + cust + "', '이력상사', '', '00001')");
+            FrmOrderPop f = OpenPop();
+            Set(f, "T_CUSTOMER_SEQ", cust);
+            Call(f, "cmdInq_t_Click", null, EventArgs.Empty);
+            DataGridView g = f.dataGridView1;
+            Assert.Equal(1, g.Rows.Count);
+            g.CurrentCell = g.Rows[0].Cells["F_ORDER_SEQ"];
+            using (Db.Answer(DialogResult.OK)) Call(f, "GridClickEventHandler", new MenuItem("오더복제"), EventArgs.Empty);
+            Assert.Equal("2", One("select count(*) from n_order where f_customer_seq = '" + cust + "'"));
+            Assert.Equal("00", One("select f_status from n_order where f_customer_seq = '" + cust + "' order by f_seq desc"));
+            f.Close();
+        }
+
+        [Fact]
+        public void MapCallbackComputesTheDistanceFare()
+        {
+            // Store at Gangnam station; basic 3 km for 5,000, then 1,000 per started 1,000 m.
+            string cust = NewCustomer("거리상사");
+            Db.Execute("update n_customer set f_lat = '37.4979', f_lng = '127.0276', r_fee_yn = '1', r_basic_distance = '3', r_basic_distancem = '0', "
+                + "r_basic_amt = '5000', r_add_meter = '1000', r_add_amt = '1000', r_delv_yn = '0' where f_seq = " + cust);
+            string latyn = frmlogin.global.v_F_LATYN;
+            frmlogin.global.v_F_LATYN = "Y";
+            try
+            {
+                FrmOrderPop f = OpenPop();
+                Set(f, "T_CUSTOMER_SEQ", cust);
+                // The page calls window.external.Setlat with the drop-off point (about 5.4 km away).
+                Call(f, "Setlat", "37.5446", "127.0557", "", "");
+                Assert.Equal("8,000", Ctl<TextBox>(f, "T_ORDER_FEE").Text);
+                f.Close();
+            }
+            finally { frmlogin.global.v_F_LATYN = latyn; }
+        }
+    }
+}
