@@ -342,10 +342,11 @@ namespace ObnoRia
             {
                 sql = " insert into N_ORDER (F_BRAN_CD, F_BRAN_CD1, O_BRAN_CD, F_ORDER_DTE, F_ORDER_TIME, F_DAY_SEQ, F_STATUS, "
                     + " F_CUSTOMER_SEQ, F_CUST_COMPNM, F_CUST_TELNO, F_CUST_ADDRDONGNM, F_CUST_ADDR, "
-                    + " F_CUST_COMPNM1, F_CUST_TELNO1, F_CUST_ADDRDONGNM1, F_CUST_ADDR1, F_ORDER_FEE, F_ORDER_TOTFEE, F_ORDER_RATE, F_CUST_MILEAGE, "
+                    + " F_CUST_COMPNM1, F_CUST_TELNO1, F_CUST_ADDRDONGNM1, F_CUST_ADDR1, F_ORDER_FEE, F_ORDER_TOTFEE, F_ORDER_RATE, F_CUST_MILEAGE, F_CUST_FARE, F_KISA_FEE, "
+                    + " F_ORDER_ADDFEE, F_ORDER_TFEE, F_ORDER_DISFEE, F_ORDER_CARDFEE, F_ORDER_HALFEE, "
                     + " F_ORDER_BIGO, F_KISA_SEQ, F_KISA_NM, F_SIGN, F_DELV_GBN, F_RECV_SEQ, F_REGDTE, F_INPUTDTE) "
                     + " select @bran_cd, @bran_cd, '', @dte, @time, convert(varchar, count(*) + 1), '00', "
-                    + " @cust_seq, @compnm, @telno, @dongnm, @addr, @compnm1, @telno1, @dongnm1, @addr1, @fee, @fee, 0, 0, "
+                    + " @cust_seq, @compnm, @telno, @dongnm, @addr, @compnm1, @telno1, @dongnm1, @addr1, @fee, @fee, 0, 0, 0, 0, 0, 0, 0, 0, 0, "
                     + " @bigo, '', '', '', '', @recv_seq, getdate(), getdate() "
                     + " from N_ORDER where F_BRAN_CD1 = @bran_cd and F_ORDER_DTE = @dte ";
             }

@@ -455,7 +455,8 @@ namespace ObnoRia
                     for (int l = 0; l < dataSet.Tables[3].Rows.Count; l++)
                     {
 
-                        dictionary.Add(dataSet.Tables[3].Rows[l]["F_BRAN_CD"].ToString(), dataSet.Tables[3].Rows[l]["F_BRAN_COMPNM"].ToString());
+                        // By key: for call-centre logins the SQL already returns the '' "전체" row.
+                        dictionary[dataSet.Tables[3].Rows[l]["F_BRAN_CD"].ToString()] = dataSet.Tables[3].Rows[l]["F_BRAN_COMPNM"].ToString();
 
                     }
 

@@ -50,15 +50,10 @@ namespace ObnoRia.Tests
             return -1;
         }
 
-        /// <summary>
-        /// Opens the screen as a head office taking its own calls (call group "2"): with the seed's
-        /// call group "1" and branch type "01", dataview() gets "전체" twice and throws.
-        /// </summary>
+        /// <summary>Opens the screen as the seed operator (call group "1", branch type "01").</summary>
         static frmOrder OpenAndList()
         {
-            frmlogin.global.v_BRAN_CALLGB = "2";
-            // The program is written for a Korean Windows (short dates such as "2024-05-01").
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("ko-KR");
+            Program.UseKoreanDates();
             frmOrder f = Db.Open<frmOrder>();
             Wait(f);
             f.cmdInq_Click(null, null);
