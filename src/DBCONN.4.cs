@@ -233,7 +233,7 @@ namespace ObnoRia
             command.Parameters.Add(commandParameter);
 
 
-            commandParameter = new SqlParameter("@F_CUST_FAXNO", SqlDbType.VarChar, 4);
+            commandParameter = new SqlParameter("@F_CUST_FAXNO", SqlDbType.VarChar, 20);
             commandParameter.Value = F_CUST_FAXNO;
             command.Parameters.Add(commandParameter);
 

@@ -140,7 +140,7 @@ namespace ObnoRia
             paramCUST_HPNO.Value = F_CUST_HPNO;
             Procedure.Parameters.Add(paramCUST_HPNO);
 
-            SqlParameter paramCUST_FAXNO = new SqlParameter("@F_CUST_FAXNO", SqlDbType.VarChar , 4);
+            SqlParameter paramCUST_FAXNO = new SqlParameter("@F_CUST_FAXNO", SqlDbType.VarChar , 20);
             paramCUST_FAXNO.Value = F_CUST_FAXNO;
             Procedure.Parameters.Add(paramCUST_FAXNO);
 

@@ -201,9 +201,7 @@ namespace ObnoRia
 
         private void button25_Click(object sender, EventArgs e)
         {
-            txtamtk.Text = "0";
-            txtamt1.Text = "0";
-            txtamt2.Text = "0";
+            txtamtkc.Text = "0";
             dataview1_cmdInq1c();
         }
 
@@ -395,8 +393,8 @@ namespace ObnoRia
                     }
                 }
                 int num7 = dataGridView14.RowCount - 1;
-                dataGridView14.Rows[num7].Cells["f_dte1c"].Value = "";
-                dataGridView14.Rows[num7].Cells["f_order_dte1c"].Value = "";
+                dataGridView14.Rows[num7].Cells["f_dte1c"].Value = DBNull.Value;
+                dataGridView14.Rows[num7].Cells["f_order_dte1c"].Value = DBNull.Value;
                 dataGridView14.Rows[num7].Cells["bigo1c"].Value = "";
                 dataGridView14.Rows[num7].Cells["aa11"].Value = num5;
                 dataGridView14.Rows[num7].Cells["inamt1c"].Value = num2;

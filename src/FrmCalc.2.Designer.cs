@@ -34,7 +34,7 @@ namespace ObnoRia
             selcomm += "  from n_order1 a with(nolock) ";
             selcomm += "  join n_kisa b with(nolock) on a.f_kisa_seq = b.f_seq  ";
             selcomm += "  join n_order c with(nolock) on a.f_seq = c.f_seq  and c.F_STATUS = '16' ";
-            selcomm += "  where  a.f_gbn= 'C' and a.f_etc2 != '19' and a.f_order_dte between '" + txtsdte1.Value.ToString("yyyyMMdd") + "' and '" + txtsdte2.Value.ToString("yyyyMMdd") + "'";
+            selcomm += "  where  a.f_gbn= 'C' and a.f_etc2 != '19' and a.f_order_dte between '" + txtkdte1.Value.ToString("yyyyMMdd") + "' and '" + txtkdte2.Value.ToString("yyyyMMdd") + "'";
             selcomm += " and b.F_SEQ = '" + _f_kisa_seq + "'";
             selcomm += " union all ";
             selcomm += " select 1 as gbnb,a.f_seq as f_seqb ";
@@ -61,7 +61,7 @@ namespace ObnoRia
             selcomm += "  from n_order1 a with(nolock) ";
             selcomm += "  join n_kisa b with(nolock) on a.f_kisa_seq = b.f_seq  ";
             selcomm += "  join n_order c with(nolock) on a.f_seq = c.f_seq and c.F_STATUS = '16' ";
-            selcomm += "  where  a.f_gbn= 'Y' and a.f_etc2 != '19' and a.f_order_dte between '" + txtsdte1.Value.ToString("yyyyMMdd") + "' and '" + txtsdte2.Value.ToString("yyyyMMdd") + "'";
+            selcomm += "  where  a.f_gbn= 'Y' and a.f_etc2 != '19' and a.f_order_dte between '" + txtkdte1.Value.ToString("yyyyMMdd") + "' and '" + txtkdte2.Value.ToString("yyyyMMdd") + "'";
             selcomm += " and b.F_SEQ = '" + _f_kisa_seq + "'";
             selcomm += " union all ";
             selcomm += " select 2 as gbnb,a.f_seq as f_seqb ";
@@ -88,7 +88,7 @@ namespace ObnoRia
             selcomm += "  from n_order1 a with(nolock) ";
             selcomm += "  join n_kisa b with(nolock) on a.f_kisa_seq = b.f_seq  ";
             selcomm += "  join n_order c with(nolock) on a.f_seq = c.f_seq  and c.F_STATUS = '16' ";
-            selcomm += "  where  a.f_gbn= 'C' and a.f_etc2 = '19' and a.f_order_dte between '" + txtsdte1.Value.ToString("yyyyMMdd") + "' and '" + txtsdte2.Value.ToString("yyyyMMdd") + "'";
+            selcomm += "  where  a.f_gbn= 'C' and a.f_etc2 = '19' and a.f_order_dte between '" + txtkdte1.Value.ToString("yyyyMMdd") + "' and '" + txtkdte2.Value.ToString("yyyyMMdd") + "'";
             selcomm += " and b.F_SEQ = '" + _f_kisa_seq + "'";
             selcomm += " union all ";
             selcomm += " select 1 as gbnb,a.f_seq as f_seqb ";
@@ -115,7 +115,7 @@ namespace ObnoRia
             selcomm += "  from n_order1 a with(nolock) ";
             selcomm += "  join n_kisa b with(nolock) on a.f_kisa_seq = b.f_seq  ";
             selcomm += "  join n_order c with(nolock) on a.f_seq = c.f_seq and c.F_STATUS = '16' ";
-            selcomm += "  where  a.f_gbn= 'Y' and a.f_etc2 = '19' and a.f_order_dte between '" + txtsdte1.Value.ToString("yyyyMMdd") + "' and '" + txtsdte2.Value.ToString("yyyyMMdd") + "'";
+            selcomm += "  where  a.f_gbn= 'Y' and a.f_etc2 = '19' and a.f_order_dte between '" + txtkdte1.Value.ToString("yyyyMMdd") + "' and '" + txtkdte2.Value.ToString("yyyyMMdd") + "'";
             selcomm += " and b.F_SEQ = '" + _f_kisa_seq + "'";
             selcomm += " order by 3 asc,1 desc";
             System.Data.DataSet ds1 = dbconnect.GetDataSet(selcomm);

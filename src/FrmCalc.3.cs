@@ -440,9 +440,9 @@ namespace ObnoRia
                     txthdte2.Text = yesterday.ToShortDateString();
                     break;
                 case "최근3일":
-                    // The range runs from four days ago to yesterday. With today on the 15th, that
-                    // is the 11th to the 14th, and today is not included.
-                    DateTime rn3 = today.AddDays(-4);
+                    // The range runs from three days ago to yesterday. With today on the 15th, that
+                    // is the 12th to the 14th, and today is not included.
+                    DateTime rn3 = today.AddDays(-3);
                     T_REGDTE.Text = rn3.ToShortDateString();
                     T_REGDTE1.Text = yesterday.ToShortDateString();
                     T_REGDTEK.Text = rn3.ToShortDateString();
@@ -616,6 +616,8 @@ namespace ObnoRia
                     break;
 
             }
+            T_DAYDTE.Value = T_REGDTE.Value; T_DAYDTE1.Value = T_REGDTE1.Value;
+            T_DAYODTE.Value = T_REGDTE.Value; T_DAYODTE1.Value = T_REGDTE1.Value;
         }
 
         private void imgCalendar1_Click(object sender, EventArgs e)

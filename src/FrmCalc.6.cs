@@ -442,7 +442,7 @@ namespace ObnoRia
                 // overwritten in place, so its own zero amounts were already counted in the
                 // totals.
                 int irowindex = dataGridView2.RowCount - 1;
-                dataGridView2.Rows[irowindex].Cells["f_order_dte"].Value = "";
+                dataGridView2.Rows[irowindex].Cells["f_order_dte"].Value = DBNull.Value;
                 // Cells 7, 8 and 10 to 14 are addressed by position, so reordering the grid's
                 // columns would put these labels and totals in the wrong place.
                 dataGridView2.Rows[irowindex].Cells[7].Value = "완료건수";

@@ -409,7 +409,7 @@ namespace ObnoRia
             {
                 if (frmlogin.global.v_bran_gb == "01")
                 {
-                    SS += " and a.f_bran_cd in (select f_bran_cd from N_COMPANY  where F_COMP_GBN  = '" + QuoteText(frmlogin.global.v_F_COMP_GBN) + "')";  //소속총판
+                    SS += " and a.f_seq in (select f_bran_cd from N_COMPANY  where F_COMP_GBN  = '" + QuoteText(frmlogin.global.v_F_COMP_GBN) + "')";  //소속총판
                 }
                 if (frmlogin.global.v_bran_gb == "02")
                 {

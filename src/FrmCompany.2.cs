@@ -153,14 +153,14 @@ namespace ObnoRia
             T_CARGB.DisplayMember = "f_codenm";
             T_CARGB.ValueMember = "f_code";
 
-            // Dictionary keys must be unique. A duplicate F_BRAN_CD, or a second empty key, makes
-            // Add throw ArgumentException.
+            // Dictionary keys must be unique: a duplicate F_BRAN_CD makes Add throw ArgumentException.
             Dictionary<string, string> companyList = new Dictionary<string, string>();
             companyList.Clear();
             if (ds.Tables[7].Rows.Count > 0)
             {
-                // For these office kinds an empty key is prepended as the "전체" (all) choice.
-                if (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03")
+                // For these office kinds an empty key is prepended as the "전체" (all) choice, unless
+                // the call-center query above already returned it.
+                if ((frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03") && frmlogin.global.v_BRAN_CALLGB != "1")
                 {
                     companyList.Add("", "전체");
                 }

@@ -188,7 +188,7 @@ namespace ObnoRia
             dbconn.Open();
             string queryString = " Select count(*) as totcnt,sum(case when f_bran_delyn ='2' then 1 else 0 end) as  totcnt1,sum(isnull(F_BRAN_AMT,0)) as f_amt ";
             queryString += " from N_COMPANY with(nolock) ";
-            queryString += " where 1 = 1 ";
+            queryString += " where F_COMP_GBN = @gbn and F_BRAN_COMPNM like '%' + @nm + '%' ";
             if (frmlogin.global.v_bran_gb == "02")
             {
                 if (this.s_company.SelectedValue.ToString() != "")
@@ -242,7 +242,7 @@ namespace ObnoRia
                     }
                 }
             }
-            DataSet dataSet = dbconn.GetDataSet(queryString);
+            DataSet dataSet = dbconn.GetDataSet(queryString, new System.Data.SqlClient.SqlParameter("@gbn", frmlogin.global.v_F_COMP_GBN), new System.Data.SqlClient.SqlParameter("@nm", this.s_comp_nm.Text));
             if (dataSet.Tables[0].Rows.Count > 0)
             {
                 this.textBox3.Text = string.Format("{0:#,###}", Convert.ToDouble(dataSet.Tables[0].Rows[0]["totcnt"].ToString()));

@@ -85,9 +85,9 @@ namespace ObnoRia
             string p_delv_fee = T_DELV_FEE.Text.Replace(",","");
 
             string p_total_fee = T_TOTAL_FEE.Text.Replace(",", "");
-            string p_total_feew = T_TOTAL_FEEW.SelectedValue.ToString();
+            string p_total_feew = T_TOTAL_FEEW.SelectedIndex.ToString();
             string p_store_fee = T_STORE_FEE.Text.Replace(",", "");
-            string p_store_feew = T_STORE_FEEW.SelectedValue.ToString();
+            string p_store_feew = T_STORE_FEEW.SelectedIndex.ToString();
             string p_store_mamtyn = "0";
             if (T_STORE_MAMTYN.Checked)
             {
@@ -829,8 +829,8 @@ namespace ObnoRia
             T_BRAN_DEPNO_NAME.Text = p_bran_depno_name;
 			T_BRAN_ADDRDONGNM1.Text = p_bran_addrdongnm1;
             T_DOMAIN_CD.Text = p_domain_cd ;
-            T_BRAN_AMT.Text = String.Format("{0:#,###}",Convert.ToInt32(p_bran_amt));
-            T_DELV_FEE.Text = String.Format("{0:#,###}", Convert.ToInt32(p_delv_fee));
+            T_BRAN_AMT.Text = String.Format("{0:#,##0}",Convert.ToInt32(p_bran_amt));
+            T_DELV_FEE.Text = String.Format("{0:#,##0}", Convert.ToInt32(p_delv_fee));
             switch (p_bran_outmoneygb)
             {
                 case "1":

@@ -377,7 +377,7 @@ namespace ObnoRia
       // Branch codes 00001 to 00004 skip this block and keep every control. Any other code,
       // including an empty one, enters it. The codes are compared as exact strings, so "1" or "
       // 00001" count as other codes.
-      if (frmlogin.global.v_bran_cd != "00001" && frmlogin.global.v_bran_cd != "00002" && (frmlogin.global.v_bran_cd != "00003" && frmlogin.global.v_bran_cd != "00004"))
+      if (frmlogin.global.o_bran_cd != "00001" && frmlogin.global.o_bran_cd != "00002" && (frmlogin.global.o_bran_cd != "00003" && frmlogin.global.o_bran_cd != "00004"))
       {
         this.label74.Visible = false;
         this.T_STORE_AREA.Visible = false;

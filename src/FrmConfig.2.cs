@@ -290,15 +290,12 @@ namespace ObnoRia
             // writers' locks, so the screen can show values from a save that has not committed yet
             // or is later rolled back.
             SQL = SQL + " from N_COMPANY_FEE  with(nolock) ";
-            // The branch code is a fixed literal, so this screen only ever shows the row for
-            // branch '00001', whichever branch the user belongs to. Because the literal is written
-            // into the query and not taken from input, building the SQL by string concatenation
-            // needs no parameters here.
-            SQL = SQL + " where F_BRAN_CD = '00001'";
+            // The row cmdSave writes: the branch in v_bran_cd.
+            SQL = SQL + " where F_BRAN_CD = @bran";
 
             // The code assumes GetDataSet returns a DataSet with at least one table. Tables[0] is
             // indexed with no check.
-            DataSet ds = dbconn.GetDataSet(SQL);
+            DataSet ds = dbconn.GetDataSet(SQL, new SqlParameter("@bran", frmlogin.global.v_bran_cd));
 
             // When no row matches, nothing is assigned and every text box keeps whatever text it
             // already had, whether from the designer or from an earlier load. Nothing is cleared,

@@ -498,6 +498,28 @@ namespace ObnoRia
             MoveDown(this.ListBox1);
         }
 
+        private void MoveUp(ListBox myListBox)
+        {
+            int currIndex = myListBox.SelectedIndex;
+            if (currIndex > 0)
+            {
+                myListBox.Items.Insert(currIndex - 1, myListBox.Items[currIndex]);
+                myListBox.Items.RemoveAt(currIndex + 1);
+                myListBox.SelectedIndex = currIndex - 1;
+            }
+        }
+
+        private void MoveDown(ListBox myListBox)
+        {
+            int currIndex = myListBox.SelectedIndex;
+            if (currIndex != -1 && currIndex < myListBox.Items.Count - 1)
+            {
+                myListBox.Items.Insert(currIndex + 2, myListBox.Items[currIndex]);
+                myListBox.Items.RemoveAt(currIndex);
+                myListBox.SelectedIndex = currIndex + 1;
+            }
+        }
+
         /// <summary>
         /// Saves the area order and the customer SMS settings for the branch in v_bran_cd.
         /// </summary>
@@ -761,7 +783,6 @@ namespace ObnoRia
             v_addr_gu_gun = EscapeSql(this.dataGridSigu.CurrentRow.Cells["f_addr_gu_gun"].Value.ToString());
 
             
-            ret = ret + " delete n_kisa_sigu where  F_SEQ = '" + EscapeSql(v_seq) + "' and f_addr_code = '" + EscapeSql(v_f_addr_code) + "'";
 
             foreach (DataGridViewRow row in dataGridkisaSigu.Rows)
             {
@@ -771,6 +792,7 @@ namespace ObnoRia
                 if (Convert.ToBoolean(dataGridkisaSigu.Rows[row.Index].Cells[0].Value))
                 {
                     v_f_addr_code = EscapeSql(dataGridkisaSigu.Rows[row.Index].Cells["f_addr_code"].Value.ToString());
+                    ret = ret + " delete n_kisa_sigu where  F_SEQ = '" + EscapeSql(v_seq) + "' and f_addr_code = '" + v_f_addr_code + "'";
                     v_f_zip_code = EscapeSql(dataGridkisaSigu.Rows[row.Index].Cells["f_zip_code"].Value.ToString());
                     v_f_addr_name_2 = EscapeSql(dataGridkisaSigu.Rows[row.Index].Cells["f_addr_name_2"].Value.ToString());
 

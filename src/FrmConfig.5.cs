@@ -612,11 +612,11 @@ namespace ObnoRia
             DBCONN dbcon = new DBCONN();
             dbcon.Open();
 
-            for (int i = 0; i < this.dataGridarea1.Rows.Count; i++)
+            for (int i = 0; i < this.dataGridarea2.Rows.Count; i++)
             {
-                if (Convert.ToBoolean(this.dataGridarea1.Rows[i].Cells[0].Value) == true)
+                if (Convert.ToBoolean(this.dataGridarea2.Rows[i].Cells[0].Value) == true)
                 {
-                    f_addr_code = SqlQuote(this.dataGridarea1.Rows[i].Cells[1].Value.ToString());  //건물코드
+                    f_addr_code = SqlQuote(this.dataGridarea2.Rows[i].Cells[1].Value.ToString());  //건물코드
                     // Entries in this list are removed only from the departure table.
                     sqlstr = sqlstr + " delete N_ORDER_AREA_P where  F_ADDR_CODE = '" + f_addr_code + "' ";
                 }

@@ -167,7 +167,7 @@ namespace ObnoRia
             cbosigun.DisplayMember = "f_sigu";
             cbosigun.ValueMember = "f_code";
 
-            cbosiguns.DataSource = siguncode.Tables[0];
+            cbosiguns.DataSource = siguncode.Tables[0].Copy();
             cbosiguns.DisplayMember = "f_sigu";
             cbosiguns.ValueMember = "f_code";
             DB.Close();

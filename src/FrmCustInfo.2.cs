@@ -362,15 +362,15 @@ namespace ObnoRia
                     {
                         strDataQuery += " and a.F_CUST_CD > '" + SqlLiteral(Inq_Seq) + "'";
                     }
-                    // Union of the user's other branches. Index 0 of stringArray is never read,
-                    // and the home branch is skipped because the first SELECT already covers it.
+                    // Union of the user's other branches. The "" 전체 code and the home branch are
+                    // skipped because the first SELECT already covers it.
                     // Each member takes up to 10 rows, so a home branch plus two others returns up
                     // to 30 rows per page.
-                    for (int i = 1; i < stringArray.Count(); i++)
+                    for (int i = 0; i < stringArray.Count(); i++)
                     {
                         // The login branch is already queried above, so listing it again in
                         // stringArray does not produce duplicate results.
-                        if (frmlogin.@global.o_bran_cd != stringArray[i].ToString())
+                        if (frmlogin.@global.o_bran_cd != stringArray[i].ToString() && stringArray[i] != "")
                         {
                             // Every SELECT joined by union all must keep the same columns, in the
                             // same order, with compatible types. The grid fill below also reads

@@ -265,7 +265,7 @@ namespace ObnoRia
             string F_CUST_AMT = string.Format("{0:#,###}", Convert.ToInt32(dataGridView1.CurrentRow.Cells["F_CUST_AMT"].Value.ToString()));
             string F_CUST_ADDRDONGNM1 = dataGridView1.CurrentRow.Cells["F_CUST_ADDRDONGNM1"].Value.ToString();
             string F_CUST_ADDR_DETAIL = dataGridView1.CurrentRow.Cells["F_CUST_ADDR_DETAIL"].Value.ToString();
-            string F_CUST_OUTREQ = dataGridView1.CurrentRow.Cells["F_CUST_ADDR_DETAIL"].Value.ToString();
+            string F_CUST_OUTREQ = dataGridView1.CurrentRow.Cells["F_CUST_OUTREQ"].Value.ToString();
             string F_BRAN_NM = dataGridView1.CurrentRow.Cells["F_BRAN_NM"].Value.ToString();
 
             if (F_CUST_B_GBN == "0")

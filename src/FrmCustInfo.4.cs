@@ -126,7 +126,7 @@ namespace ObnoRia
                  v_cust_class,v_cust_prs,v_cust_dept,v_cust_telno,v_cust_telno_s,v_cust_hpno,v_cust_faxno,v_cust_addrdong,
                  v_cust_addrdongnm,v_cust_postno,v_cust_addr,v_cust_yakdo,v_cust_bigo,v_cust_sugum,v_cust_magams,
                  v_cust_magame,v_pay_gbn,v_tax_yn,v_order_gbn,v_cust_email,v_cust_hp,v_cust_coupon,v_cust_coupon_std,
-                 v_cust_dc,v_cust_dc_std,v_cust_fee,v_cust_memo,v_adjust_stdamt,v_cust_adjust,v_adjust_unit,
+                 v_cust_dc,v_cust_dc_std,v_cust_fee,v_cust_memo,T_CUST_B_GBN.Checked ? "1" : "0",T_CUST_E_GBN.Checked ? "1" : "0",v_adjust_unit,
                  v_cust_sidonm, v_cust_sigungunm, v_cust_donm, v_cust_feetype, v_cust_koil,
                  v_cust_sidonm1, v_cust_sigungunm1, v_cust_donm1, "", v_cust_ran1, v_cust_ran2,
                  v_cust_bungi, v_cust_auth, v_cust_depno, v_cust_depname, v_cust_bankcd, v_cust_addrdongnm1,v_cust_addr_detail,"","XX"
@@ -386,17 +386,18 @@ namespace ObnoRia
             pDB.Open();
             string SQL = " insert into N_ALLOWANCE (F_GBN,F_SEQ,F_AMT,F_BIGO,F_REGDTE) values";
             // The allowance row and the balance update go to the server as one batch, so each save
-            // both records the entry under F_GBN '2' and adds the same amount to F_CUST_AMT. A
+            // both records the entry under F_GBN '2' and adds the same amount to F_CUST_AMT1 (the
+            // balance the grid shows as F_CUST_AMT). A
             // balance of NULL is treated as 0, so the first allowance of 5,000 leaves a balance of
             // 5,000.
             SQL = SQL + " ('2','" + v_seq + "','" + v_amt + "','" + v_bigo + "',convert(varchar,getdate(),112))";
-            SQL = SQL + " update N_CUSTOMER set F_CUST_AMT = isnull(F_CUST_AMT,0) + '" + v_amt + "'";
+            SQL = SQL + " update N_CUSTOMER set F_CUST_AMT1 = isnull(F_CUST_AMT1,0) + '" + v_amt + "'";
             SQL = SQL + " where F_SEQ = '" + v_seq + "'";
             pDB.ExecuteSQL(SQL);
 
             // The balance is read back after the update, so the grid shows the server total rather
             // than a sum worked out on the client.
-            SQL = " select F_CUST_AMT from N_CUSTOMER with(nolock)";
+            SQL = " select F_CUST_AMT1 as F_CUST_AMT from N_CUSTOMER with(nolock)";
             SQL = SQL + " where F_SEQ = '" + v_seq + "' ";
             DataSet ds = pDB.GetDataSet(SQL);
             if (ds.Tables[0].Rows.Count > 0)
@@ -510,7 +511,6 @@ namespace ObnoRia
 
             //정산금액
             string v_adjust_amt = dataGridView1.CurrentRow.Cells["F_ADJUST_AMT"].Value.ToString();
-            MessageBox.Show(v_adjust_amt);
             p_ADJUST_AMT = v_adjust_amt;
 
             p_REQ_TIME = v_time;

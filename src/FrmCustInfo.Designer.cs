@@ -326,7 +326,7 @@ namespace ObnoRia
             this.T_AMT.Name = "T_AMT";
             this.T_AMT.TabIndex = 1;
             this.T_AMT.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.T_AMT_KeyPress);
-            this.T_AMT.Leave += new System.Windows.Forms.EventHandler(this.T_AMT_Leave);
+            this.T_AMT.Leave += new System.EventHandler(this.T_AMT_Leave);
             // 
             // label44
             // 
@@ -359,7 +359,7 @@ namespace ObnoRia
             this.btnSave.UseVisualStyleBackColor = true;
             this.btnSave.Name = "btnSave";
             this.btnSave.TabIndex = 3;
-            this.btnSave.Click += new System.Windows.Forms.EventHandler(this.btnSave_Click);
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // btnClose
             // 
@@ -369,7 +369,7 @@ namespace ObnoRia
             this.btnClose.UseVisualStyleBackColor = true;
             this.btnClose.Name = "btnClose";
             this.btnClose.TabIndex = 4;
-            this.btnClose.Click += new System.Windows.Forms.EventHandler(this.btnClose_Click);
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
             // panel5
             // 
@@ -400,7 +400,7 @@ namespace ObnoRia
             this.button7.UseVisualStyleBackColor = true;
             this.button7.Name = "button7";
             this.button7.TabIndex = 7;
-            this.button7.Click += new System.Windows.Forms.EventHandler(this.button7_Click);
+            this.button7.Click += new System.EventHandler(this.button7_Click);
             // 
             // button8
             // 
@@ -410,7 +410,7 @@ namespace ObnoRia
             this.button8.UseVisualStyleBackColor = true;
             this.button8.Name = "button8";
             this.button8.TabIndex = 8;
-            this.button8.Click += new System.Windows.Forms.EventHandler(this.button8_Click);
+            this.button8.Click += new System.EventHandler(this.button8_Click);
             // 
             // button6
             // 
@@ -420,7 +420,7 @@ namespace ObnoRia
             this.button6.UseVisualStyleBackColor = true;
             this.button6.Name = "button6";
             this.button6.TabIndex = 9;
-            this.button6.Click += new System.Windows.Forms.EventHandler(this.button6_Click);
+            this.button6.Click += new System.EventHandler(this.button6_Click);
             // 
             // dataGridView3
             // 
@@ -457,7 +457,7 @@ namespace ObnoRia
             this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControl1.Name = "tabControl1";
             this.tabControl1.TabIndex = 12;
-            this.tabControl1.SelectedIndexChanged += new System.Windows.Forms.EventHandler(this.tabControl1_SelectedIndexChanged);
+            this.tabControl1.SelectedIndexChanged += new System.EventHandler(this.tabControl1_SelectedIndexChanged);
             // 
             // tabPage1
             // 
@@ -760,7 +760,7 @@ namespace ObnoRia
             this.T_CUST_ADDRDONGNM.Name = "T_CUST_ADDRDONGNM";
             this.T_CUST_ADDRDONGNM.TabIndex = 28;
             this.T_CUST_ADDRDONGNM.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.T_CUST_ADDRDONGNM_KeyPress);
-            this.T_CUST_ADDRDONGNM.TextChanged += new System.Windows.Forms.EventHandler(this.T_CUST_ADDRDONGNM_TextChanged);
+            this.T_CUST_ADDRDONGNM.TextChanged += new System.EventHandler(this.T_CUST_ADDRDONGNM_TextChanged);
             // 
             // label33
             // 
@@ -866,7 +866,7 @@ namespace ObnoRia
             this.label34.Size = new System.Drawing.Size(70, 15);
             this.label34.Text = "비고";
             this.label34.Name = "label34";
-            this.label34.Click += new System.Windows.Forms.EventHandler(this.label34_Click);
+            this.label34.Click += new System.EventHandler(this.label34_Click);
             // 
             // T_CUST_BIGO
             // 
@@ -875,7 +875,7 @@ namespace ObnoRia
             this.T_CUST_BIGO.Size = new System.Drawing.Size(200, 21);
             this.T_CUST_BIGO.Name = "T_CUST_BIGO";
             this.T_CUST_BIGO.TabIndex = 36;
-            this.T_CUST_BIGO.DoubleClick += new System.Windows.Forms.EventHandler(this.T_CUST_BIGO_DoubleClick);
+            this.T_CUST_BIGO.DoubleClick += new System.EventHandler(this.T_CUST_BIGO_DoubleClick);
             // 
             // label38
             // 
@@ -892,7 +892,7 @@ namespace ObnoRia
             this.T_CUST_MEMO.Size = new System.Drawing.Size(200, 21);
             this.T_CUST_MEMO.Name = "T_CUST_MEMO";
             this.T_CUST_MEMO.TabIndex = 37;
-            this.T_CUST_MEMO.DoubleClick += new System.Windows.Forms.EventHandler(this.T_CUST_MEMO_DoubleClick);
+            this.T_CUST_MEMO.DoubleClick += new System.EventHandler(this.T_CUST_MEMO_DoubleClick);
             // 
             // label15
             // 
@@ -1179,7 +1179,7 @@ namespace ObnoRia
             this.cmdDup.UseVisualStyleBackColor = true;
             this.cmdDup.Name = "cmdDup";
             this.cmdDup.TabIndex = 59;
-            this.cmdDup.Click += new System.Windows.Forms.EventHandler(this.cmdDup_Click);
+            this.cmdDup.Click += new System.EventHandler(this.cmdDup_Click);
             // 
             // button4
             // 
@@ -1189,7 +1189,7 @@ namespace ObnoRia
             this.button4.UseVisualStyleBackColor = true;
             this.button4.Name = "button4";
             this.button4.TabIndex = 60;
-            this.button4.Click += new System.Windows.Forms.EventHandler(this.button4_Click);
+            this.button4.Click += new System.EventHandler(this.button4_Click);
             // 
             // cmdMap1
             // 
@@ -1199,7 +1199,7 @@ namespace ObnoRia
             this.cmdMap1.UseVisualStyleBackColor = true;
             this.cmdMap1.Name = "cmdMap1";
             this.cmdMap1.TabIndex = 61;
-            this.cmdMap1.Click += new System.Windows.Forms.EventHandler(this.cmdMap1_Click);
+            this.cmdMap1.Click += new System.EventHandler(this.cmdMap1_Click);
             // 
             // button5
             // 
@@ -1209,7 +1209,7 @@ namespace ObnoRia
             this.button5.UseVisualStyleBackColor = true;
             this.button5.Name = "button5";
             this.button5.TabIndex = 62;
-            this.button5.Click += new System.Windows.Forms.EventHandler(this.button5_Click);
+            this.button5.Click += new System.EventHandler(this.button5_Click);
             // 
             // cmdNew
             // 
@@ -1219,7 +1219,7 @@ namespace ObnoRia
             this.cmdNew.UseVisualStyleBackColor = true;
             this.cmdNew.Name = "cmdNew";
             this.cmdNew.TabIndex = 63;
-            this.cmdNew.Click += new System.Windows.Forms.EventHandler(this.cmdNew_Click);
+            this.cmdNew.Click += new System.EventHandler(this.cmdNew_Click);
             // 
             // cmdSave
             // 
@@ -1229,7 +1229,7 @@ namespace ObnoRia
             this.cmdSave.UseVisualStyleBackColor = true;
             this.cmdSave.Name = "cmdSave";
             this.cmdSave.TabIndex = 64;
-            this.cmdSave.Click += new System.Windows.Forms.EventHandler(this.cmdSave_Click);
+            this.cmdSave.Click += new System.EventHandler(this.cmdSave_Click);
             // 
             // button9
             // 
@@ -1239,7 +1239,7 @@ namespace ObnoRia
             this.button9.UseVisualStyleBackColor = true;
             this.button9.Name = "button9";
             this.button9.TabIndex = 65;
-            this.button9.Click += new System.Windows.Forms.EventHandler(this.button9_Click);
+            this.button9.Click += new System.EventHandler(this.button9_Click);
             // 
             // cmdCopy
             // 
@@ -1249,7 +1249,7 @@ namespace ObnoRia
             this.cmdCopy.UseVisualStyleBackColor = true;
             this.cmdCopy.Name = "cmdCopy";
             this.cmdCopy.TabIndex = 66;
-            this.cmdCopy.Click += new System.Windows.Forms.EventHandler(this.cmdCopy_Click);
+            this.cmdCopy.Click += new System.EventHandler(this.cmdCopy_Click);
             // 
             // button2
             // 
@@ -1259,7 +1259,7 @@ namespace ObnoRia
             this.button2.UseVisualStyleBackColor = true;
             this.button2.Name = "button2";
             this.button2.TabIndex = 67;
-            this.button2.Click += new System.Windows.Forms.EventHandler(this.button2_Click);
+            this.button2.Click += new System.EventHandler(this.button2_Click);
             // 
             // tabPage4
             // 
@@ -1461,7 +1461,7 @@ namespace ObnoRia
             this.dataGridView1.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellClick);
             this.dataGridView1.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellContentClick);
             this.dataGridView1.Scroll += new System.Windows.Forms.ScrollEventHandler(this.dataGridView1_Scroll);
-            this.dataGridView1.DoubleClick += new System.Windows.Forms.EventHandler(this.dataGridView1_DoubleClick);
+            this.dataGridView1.DoubleClick += new System.EventHandler(this.dataGridView1_DoubleClick);
             this.dataGridView1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dataGridView1_KeyDown);
             this.dataGridView1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.dataGridView1_KeyPress);
             this.dataGridView1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.dataGridView1_KeyUp);
@@ -1542,7 +1542,7 @@ namespace ObnoRia
             this.cmdInq.UseVisualStyleBackColor = true;
             this.cmdInq.Name = "cmdInq";
             this.cmdInq.TabIndex = 80;
-            this.cmdInq.Click += new System.Windows.Forms.EventHandler(this.cmdInq_Click);
+            this.cmdInq.Click += new System.EventHandler(this.cmdInq_Click);
             // 
             // cmdDetail
             // 
@@ -1552,7 +1552,7 @@ namespace ObnoRia
             this.cmdDetail.UseVisualStyleBackColor = true;
             this.cmdDetail.Name = "cmdDetail";
             this.cmdDetail.TabIndex = 81;
-            this.cmdDetail.Click += new System.Windows.Forms.EventHandler(this.cmdDetail_Click);
+            this.cmdDetail.Click += new System.EventHandler(this.cmdDetail_Click);
             // 
             // cmd
             // 
@@ -1571,7 +1571,7 @@ namespace ObnoRia
             this.button3.UseVisualStyleBackColor = true;
             this.button3.Name = "button3";
             this.button3.TabIndex = 83;
-            this.button3.Click += new System.Windows.Forms.EventHandler(this.button3_Click);
+            this.button3.Click += new System.EventHandler(this.button3_Click);
             // 
             // button1
             // 
@@ -1581,7 +1581,7 @@ namespace ObnoRia
             this.button1.UseVisualStyleBackColor = true;
             this.button1.Name = "button1";
             this.button1.TabIndex = 84;
-            this.button1.Click += new System.Windows.Forms.EventHandler(this.button1_Click);
+            this.button1.Click += new System.EventHandler(this.button1_Click);
             // 
             // F_SEQ
             // 
@@ -2444,12 +2444,11 @@ namespace ObnoRia
             this.Controls.Add(this.panel3);
             this.Controls.Add(this.panel2);
             this.Controls.Add(this.panel1);
-            this.KeyPreview = true;
             this.Name = "FrmCustInfo";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "고객정보";
-            this.this.Load += new System.Windows.Forms.EventHandler(this.FrmCustInfo_Load);
-            this.this.Shown += new System.Windows.Forms.EventHandler(this.FrmCustInfo_Shown);
+            this.Load += new System.EventHandler(this.FrmCustInfo_Load);
+            this.Shown += new System.EventHandler(this.FrmCustInfo_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView3)).EndInit();

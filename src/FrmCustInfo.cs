@@ -524,9 +524,8 @@ namespace ObnoRia
             T_CUST_BANKCD1.DisplayMember = "f_banknm";
             T_CUST_BANKCD1.ValueMember = "f_bankcd";
 
-            // The keys are branch codes and the values are display names. Dictionary.Add throws on
-            // a duplicate key, so every code from the query, plus the optional "" entry, must be
-            // unique.
+            // The keys are branch codes and the values are display names. A code that comes again
+            // (the query's own "" 전체 row beside the "" entry below) keeps its first place.
             Dictionary<string, string> data = new Dictionary<string, string>();
 
             data.Clear();
@@ -549,7 +548,7 @@ namespace ObnoRia
                 
                 for (int i = 0; i < Ds.Tables[9].Rows.Count; i++)
                 {
-                    data.Add(Ds.Tables[9].Rows[i]["F_BRAN_CD"].ToString(), Ds.Tables[9].Rows[i]["F_BRAN_COMPNM"].ToString());
+                    data[Ds.Tables[9].Rows[i]["F_BRAN_CD"].ToString()] = Ds.Tables[9].Rows[i]["F_BRAN_COMPNM"].ToString();
 
                     stringArray[i] = Ds.Tables[9].Rows[i]["F_BRAN_CD"].ToString();
                 }

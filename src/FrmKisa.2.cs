@@ -412,9 +412,8 @@ namespace ObnoRia
             {
 
                 // Only v_bran_gb 01 to 03 get a 전체 entry added here. For v_BRAN_CALLGB "1" the
-                // query already returns a '' row, so adding one here as well would throw on the
-                // duplicate key.
-                if (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03")
+                // query already returns a '' row, so none is added then.
+                if (frmlogin.global.v_BRAN_CALLGB != "1" && (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03"))
                 {
                     selectCateg.Add("", "전체");
                 }
@@ -662,8 +661,8 @@ namespace ObnoRia
                     o_kisa_jfeeflus = T_KISA_JFEEFLUS.Text.Replace(",", ""),
                     o_kisa_dayamt1 = T_KISA_DAYAMT1.Text.Replace(",", ""),
                     o_kisa_addamt1 = T_KISA_ADDAMT1.Text.Replace(",", ""),
-                    o_kisa_dayend1 = T_KISA_DAYEND1.Text.Replace(",", ""),
-                    o_kisa_addend1 = T_KISA_ADDEND1.Text.Replace(",", ""),
+                    o_kisa_dayend1 = T_KISA_DAYEND1.Value.ToString("yyyyMMdd"),
+                    o_kisa_addend1 = T_KISA_ADDEND1.Value.ToString("yyyyMMdd"),
                     o_minus_dte = T_MINUS_DTE.Text.Replace("-", ""),
                     o_gpsyn = "",
                     o_clean_fnlimnm = "003",

@@ -382,9 +382,9 @@ namespace ObnoRia
 					// last matching row would win.
 					if (v_SEQ == Convert.ToString(dataGridView1.Rows[i].Cells["F_SEQ"].Value))
 					{
-						// Column 4 is the cell that receives focus when the remembered row is
-						// reselected. Setting CurrentCell also scrolls that row into view.
-						dataGridView1.CurrentCell = dataGridView1.Rows[i].Cells[4];
+						// The name cell receives focus when the remembered row is reselected.
+						// Setting CurrentCell also scrolls that row into view.
+						dataGridView1.CurrentCell = dataGridView1.Rows[i].Cells["F_KISA_NM"];
 					}
 				}
 			}

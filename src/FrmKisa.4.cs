@@ -415,7 +415,7 @@ namespace ObnoRia
 			if(v_SEQ != ""){
 				for(int i= 0;i<dataGridView1.RowCount;i++){
 					if(Convert.ToString(v_SEQ) == Convert.ToString(dataGridView1.Rows[i].Cells["F_SEQ"].Value)){
-						dataGridView1.CurrentCell = dataGridView1.Rows[i].Cells[4];
+						dataGridView1.CurrentCell = dataGridView1.Rows[i].Cells["F_KISA_NM"];
 					}
 				}
 			}

@@ -302,7 +302,7 @@ namespace ObnoRia
             strQuery += " ,F_KISA_JOBGB\tas bd_KISA_JOBGB";
             strQuery += " ,[dbo].[FN_CODENM]('016',F_KISA_JOBGB) AS bd_KISA_JOBGBNM ";
             strQuery += " ,F_KISA_CARGB\tas bd_KISA_CARGB";
-            strQuery += " ,[dbo].[FN_CODENM]('014',F_KISA_CARGB) AS bd_KISA_CARGBNM ";
+            strQuery += " ,[dbo].[FN_CODENM]('024',F_KISA_CARGB) AS bd_KISA_CARGBNM ";
             strQuery += " ,F_KISA_JOBTYPE\tas bd_KISA_JOBTYPE";
             strQuery += " ,[dbo].[FN_CODENM]('017',F_KISA_JOBTYPE) AS bd_KISA_JOBTYPENM ";
             // The stored post number is shown as its first three characters, a dash, then the
@@ -460,7 +460,7 @@ namespace ObnoRia
             strQuery += " ,F_KISA_JOBGB\tas bd_KISA_JOBGB1";
             strQuery += " ,[dbo].[FN_CODENM]('016',F_KISA_JOBGB) AS bd_KISA_JOBGBNM1 ";
             strQuery += " ,F_KISA_CARGB\tas bd_KISA_CARGB1";
-            strQuery += " ,[dbo].[FN_CODENM]('014',F_KISA_CARGB) AS bd_KISA_CARGBNM1 ";
+            strQuery += " ,[dbo].[FN_CODENM]('024',F_KISA_CARGB) AS bd_KISA_CARGBNM1 ";
             strQuery += " ,F_KISA_JOBTYPE\tas bd_KISA_JOBTYPE1";
             strQuery += " ,[dbo].[FN_CODENM]('017',F_KISA_JOBTYPE) AS bd_KISA_JOBTYPENM1 ";
             strQuery += " ,CASE WHEN F_KISA_POSTNO = '' THEN '' ELSE  SUBSTRING(F_KISA_POSTNO,1,3) + '-' + SUBSTRING(F_KISA_POSTNO,4,6) END AS bd_KISA_POSTNO1";

@@ -486,7 +486,7 @@ namespace ObnoRia
              
             this.T_KISA_DAYAMT.Text = text59;
             this.T_KISA_ADDAMT.Text = text60;
-            this.T_KISA_SEX.Text = data;
+            this.T_KISA_SEX.SelectedValue = data;
              
             this.T_SEQ.Text = text12;
             this.T_KISA_ID.Text = text16;

@@ -484,10 +484,10 @@ namespace ObnoRia
             {
                 return;
             }
-            // For these login levels an empty key labelled "전체" is offered. An empty SelectedValue
-            // means no branch filter in dataview1. Dictionary.Add throws on a repeated key, so
-            // each F_BRAN_CD may appear only once across this entry and the query rows.
-            if (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03")
+            // For these login levels an empty key labelled "전체" is offered (a call-center login
+            // gets it from the query's own first row). An empty SelectedValue means no branch
+            // filter in dataview1.
+            if (frmlogin.global.v_BRAN_CALLGB != "1" && (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03"))
             {
                 dictionary.Add("", "전체");
             }
@@ -1390,8 +1390,8 @@ namespace ObnoRia
         private void s_comp_nm2_KeyDown(object sender, KeyEventArgs e)
         {
             // Enter and Return are the same Keys value, so pressing Enter in the company box
-            // reruns the search.
-            if (e.KeyCode.ToString() == "Return")
+            // reruns the search (compared as a value: its name is "Enter" under Mono).
+            if (e.KeyCode == Keys.Return)
             {
                 this.dataview1();
             }

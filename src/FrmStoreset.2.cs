@@ -317,7 +317,7 @@ namespace ObnoRia
 		/// </summary>
 		private void button2_Click(object sender, EventArgs e)
 		{
-			if (this.dataGridView9.RowCount < 1)
+			if (this.dataGridView2.RowCount < 1)
 			{
 				return;
 			}
@@ -367,7 +367,7 @@ namespace ObnoRia
 		/// </summary>
 		private void button3_Click(object sender, EventArgs e)
 		{
-			if (this.dataGridView9.RowCount < 1)
+			if (this.dataGridView2.RowCount < 1)
 			{
 				return;
 			}
@@ -412,7 +412,7 @@ namespace ObnoRia
 		/// </summary>
 		private void button4_Click(object sender, EventArgs e)
 		{
-			if (this.dataGridView9.RowCount < 1)
+			if (this.dataGridView2.RowCount < 1)
 			{
 				return;
 			}
@@ -457,7 +457,7 @@ namespace ObnoRia
 		/// </summary>
 		private void button5_Click(object sender, EventArgs e)
 		{
-			if (this.dataGridView9.RowCount < 1)
+			if (this.dataGridView2.RowCount < 1)
 			{
 				return;
 			}
@@ -502,7 +502,7 @@ namespace ObnoRia
 		/// </summary>
 		private void button6_Click(object sender, EventArgs e)
 		{
-			if (this.dataGridView9.RowCount < 1)
+			if (this.dataGridView2.RowCount < 1)
 			{
 				return;
 			}
@@ -999,7 +999,7 @@ namespace ObnoRia
 		/// </summary>
 		private void label99_Click(object sender, EventArgs e)
 		{
-			if (this.dataGridView9.RowCount < 1)
+			if (this.dataGridView2.RowCount < 1)
 			{
 				return;
 			}

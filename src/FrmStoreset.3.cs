@@ -159,6 +159,7 @@ namespace ObnoRia {
                 {
 
                      ss = dataGridView2.Rows[arow.Index].Cells[0].Value.ToString();
+                     nskm = skm; nakm = akm; amt = Convert.ToDouble(txtamt.Text);
                     {
 
                         // Existing bands are removed first, so running this twice does not

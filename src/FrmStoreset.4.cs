@@ -11,7 +11,6 @@ using System.Security.Cryptography;
 namespace ObnoRia
 {
     [PermissionSet(SecurityAction.Demand, Name = "FullTrust")]//권한 대사 사항
-    [ComVisible(true)]//(true) = COM 구성 요소가 이 어셈블리의 형식을 사용할 수 있는지 여부 지정
     public partial class FrmStoreset : Form
     {
         //SQL 문자열 값 이스케이프

@@ -20,207 +20,6 @@ namespace ObnoRia
         public static DataSet dataset_store;
 
         private IContainer components;
-        private Panel panel1;
-        private Panel panel2;
-        private Panel panel5;
-        private Panel panel4;
-        private Panel panel3;
-        public DataGridView dataGridView1;
-        public DataGridView dataGridView2;
-        private TabControl tabControl1;
-        private TabPage tabPage1;
-        private TabPage tabPage2;
-        private Button button16;
-        public ComboBox s_company;
-        private TabPage tabPage4;
-        private Button cmdInq;
-        private Panel panel22;
-        private Button button57;
-        private Button button55;
-        private Button button27;
-        private Button button25;
-        private TextBox T_DELVAMT;
-        private Label label119;
-        private TextBox T_E_KM;
-        private Label label118;
-        private TextBox T_S_KM;
-        private Label label117;
-        public DataGridView dataGridView9;
-        private DataGridViewTextBoxColumn seq;
-        private DataGridViewTextBoxColumn F_S_KM;
-        private DataGridViewTextBoxColumn F_E_KM;
-        private DataGridViewTextBoxColumn f_delvamt;
-        private DataGridViewTextBoxColumn sunbun;
-        public Panel panel37;
-        private TextBox txtkm;
-        private Label label151;
-        private TextBox txtakm;
-        private Label label150;
-        private TextBox txtamt1;
-        private Label label149;
-        private TextBox txtamt;
-        private Label label148;
-        private TextBox txtekm;
-        private Label label145;
-        private TextBox txtskm;
-        private Label label147;
-        private Button button60;
-        private Button button1;
-        private TextBox TR_HAL_I;
-        private Label label184;
-        private Panel panel43;
-        private RadioButton radioButton12;
-        private RadioButton radioButton13;
-        private TextBox TR_HAL_C;
-        private Label label154;
-        private Panel panel38;
-        private RadioButton radioButton10;
-        private RadioButton radioButton11;
-        private Panel panel26;
-        private RadioButton radioButton9;
-        private RadioButton radioButton5;
-        private RadioButton radioButton6;
-        private TextBox TR_HAL_KONG;
-        private Label label105;
-        private Label label103;
-        private Label label102;
-        private TextBox TR_HAL_K;
-        private Panel panel23;
-        private RadioButton R_DELV2;
-        private RadioButton R_DELV1;
-        private TextBox TR_HAL_RAIN;
-        private Panel panel24;
-        private RadioButton radioButton1;
-        private RadioButton radioButton2;
-        private Button button2;
-        private CheckBox C_HAL_SNOW;
-        private CheckBox C_HAL_H;
-        private Button button3;
-        private CheckBox C_HAL_NHT;
-        private Button button4;
-        private CheckBox C_HAL_ICE;
-        private Button button5;
-        private Button button6;
-        private Button button7;
-        private Button button8;
-        private Button button9;
-        private Button button10;
-        private Button button11;
-        private TextBox TR_BASIC_AMT;
-        private ComboBox TR_FEE_YN;
-        private Label label99;
-        private Label label77;
-        private TextBox TR_BASIC_DISTANCEM1;
-        private TextBox TR_BASIC_DISTANCEM;
-        private Label label130;
-        private Label label124;
-        private Label label123;
-        private TextBox TR_ADD_AMT;
-        private Label label122;
-        private TextBox TR_ADD_METER;
-        private TextBox TR_BASIC_DISTANCE;
-        private Label label104;
-        private Button button12;
-        private Panel panel25;
-        private RadioButton radioButton3;
-        private RadioButton radioButton4;
-        private TextBox TR_HAL_U;
-        private Label label110;
-        private Button button13;
-        private Button button14;
-        private Button button15;
-        private ComboBox t_time;
-        private Label label1;
-        private Button button17;
-        private Button button18;
-        private Button button19;
-        private Button button20;
-        private Button button21;
-        private TextBox TR_HAL_W;
-        private Label label2;
-        private TextBox TR_HAL_R;
-        private Button button22;
-        private TextBox textBox1;
-        private Label label3;
-        private TextBox textBox2;
-        private Label label4;
-        private Button button23;
-        private CheckBox TR_TIME_STDCHK;
-        private TabPage tabPage3;
-        private Panel panel7;
-        private WebBrowser webBrowser2;
-        private Panel panel8;
-        private DataGridView dataGridView3;
-        private DataGridViewCheckBoxColumn s_chk1;
-        private DataGridViewTextBoxColumn s_code1;
-        private DataGridViewTextBoxColumn s_gu;
-        private Panel panel9;
-        private Button button24;
-        private ComboBox comboBox1;
-        private TextBox textBox4;
-        private Button button26;
-        private Button button28;
-        private TextBox textBox6;
-        private Button button36;
-        private DataGridView dataGridView12;
-        private Panel panel6;
-        private Button button29;
-        private ComboBox s_gbn;
-        private Button button30;
-        private Button button31;
-        private TextBox textBox3;
-        private Button button32;
-        private Button button33;
-        private Button button34;
-        private Button button35;
-        private TextBox textBox5;
-        private Panel panel11;
-        private Button button37;
-        private Button button38;
-        private Button button39;
-        private Button button40;
-        private Button button41;
-        public Panel panel10;
-        private Button button45;
-        private Button button42;
-        private Button button43;
-        private TextBox textBox7;
-        private TextBox T_TAX_DEPNM;
-        private Label label5;
-        public ComboBox s_company1;
-        public ComboBox comboBox2;
-        private Label label8;
-        private Label label6;
-        private DataGridViewCheckBoxColumn chk;
-        private DataGridViewTextBoxColumn f_custseq;
-        private DataGridViewTextBoxColumn f_seq11;
-        private DataGridViewTextBoxColumn name;
-        private DataGridViewTextBoxColumn f_fee;
-        private DataGridViewTextBoxColumn f_gbn;
-        private DataGridViewTextBoxColumn f_lat;
-        private DataGridViewTextBoxColumn f_lng;
-        private TextBox textBox8;
-        private Button button44;
-        private DataGridViewTextBoxColumn F_SEQ1;
-        private DataGridViewTextBoxColumn f_dong_name;
-        private DataGridViewTextBoxColumn f_amt;
-        private DataGridViewTextBoxColumn f_addamt;
-        private DataGridViewTextBoxColumn f_buildingbun;
-        private DataGridViewTextBoxColumn f_lat1;
-        private DataGridViewTextBoxColumn f_lng1;
-        private DataGridViewTextBoxColumn f_addr_name;
-        private DataGridViewTextBoxColumn gbn;
-        private DataGridViewTextBoxColumn f_bun;
-        private Label label7;
-        private DataGridViewTextBoxColumn F_SEQ;
-        private DataGridViewTextBoxColumn F_CUSTCOMPNM;
-        private DataGridViewTextBoxColumn F_feetype;
-        private DataGridViewComboBoxColumn f_time;
-        private DataGridViewTextBoxColumn R_TIME_STDCHK;
-        private DataGridViewTextBoxColumn F_LATc;
-        private DataGridViewTextBoxColumn F_LNGc;
-        private Button button46;
-        private Button button47;
  
         public FrmStoreset() 
         {
@@ -350,7 +149,7 @@ namespace ObnoRia
                     dataGridView2.Rows[i0].Cells["R_TIME_STDCHK"].Value = dataset_store.Tables[0].Rows[k]["R_TIME_STDCHK"].ToString();
                     dataGridView2.Rows[i0].Cells["F_LATc"].Value = dataset_store.Tables[0].Rows[k]["F_LATc"].ToString();
                     dataGridView2.Rows[i0].Cells["F_LNGc"].Value = dataset_store.Tables[0].Rows[k]["F_LNGc"].ToString();
-
+                }
 
                     if (ff == "ㄱ" && ff1 == "ㄲ")
                     {
@@ -385,7 +184,6 @@ namespace ObnoRia
                         dataGridView2.Rows[i0].Cells["F_LATc"].Value = dataset_store.Tables[0].Rows[k]["F_LATc"].ToString();
                         dataGridView2.Rows[i0].Cells["F_LNGc"].Value = dataset_store.Tables[0].Rows[k]["F_LNGc"].ToString();
                     }
-                }
             }
             // When no store matches, the full list for the branch is reloaded so the grid is never
             // left empty.
@@ -499,8 +297,8 @@ namespace ObnoRia
 
             DataSet dateset = dbconn.GetDataSet(strQuery);
 
-            // Dictionary.Add throws on a duplicate key, so every branch code in Tables[12] must be
-            // distinct. This includes the "" key added below.
+            // A branch code that comes twice (the "" 전체 row of a call-center list and the "" added
+            // below) is kept once.
             Dictionary<String, String> dict = new Dictionary<string, string>();
             dict.Clear();
             if (dateset.Tables[12].Rows.Count > 0)
@@ -511,7 +309,7 @@ namespace ObnoRia
                 }
                 for (int i = 0; i < dateset.Tables[12].Rows.Count; i++)
                 {
-                    dict.Add(dateset.Tables[12].Rows[i]["F_BRAN_CD"].ToString(), dateset.Tables[12].Rows[i]["F_BRAN_COMPNM"].ToString());
+                    dict[dateset.Tables[12].Rows[i]["F_BRAN_CD"].ToString()] = dateset.Tables[12].Rows[i]["F_BRAN_COMPNM"].ToString();
 
                 }
 

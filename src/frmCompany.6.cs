@@ -304,15 +304,6 @@ namespace ObnoRia
 			MessageBox.Show("동기화되었습니다");
 		}
 
-		private static string SqlText(string value)
-		{
-			if (value == null)
-			{
-				return value;
-			}
-			return value.Replace("'", "''");
-		}
-
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && components != null)

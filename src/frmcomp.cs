@@ -2268,8 +2268,8 @@ namespace ObnoRia
                 T_BRAN_BANKCD1.Text = row["F_BRAN_BANKNM1"].ToString();
                 T_BRAN_DEPNO_NAME1.Text = row["F_BRAN_DEPNO_NAME1"].ToString();
                 T_BRAN_DEPNO1.Text = row["F_BRAN_DEPNO1"].ToString();
-                T_BRAN_MONEY.Text = string.Format("{0:#,###}", System.Convert.ToInt32(row["F_BRAN_AMT"].ToString()));
-                T_DELV_FEE.Text = string.Format("{0:#,###}", System.Convert.ToInt32(row["F_DELV_FEE"].ToString()));
+                T_BRAN_MONEY.Text = string.Format("{0:#,##0}", System.Convert.ToInt32(row["F_BRAN_AMT"].ToString()));
+                T_DELV_FEE.Text = string.Format("{0:#,##0}", System.Convert.ToInt32(row["F_DELV_FEE"].ToString()));
 
                 T_BRAN_STATUS.SelectedIndex = CodeIndex(row["F_BRAN_STATUS"].ToString(), "1", "2", "3");
                 T_BRAN_OUTMONEYGB.SelectedIndex = CodeIndex(row["F_BRAN_OUTMONEYGB"].ToString(), "1", "2");

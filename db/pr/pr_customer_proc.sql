@@ -1,4 +1,4 @@
--- Store/customer register (empty f_customer_seq) or update; f_succcess = customer code.
+-- Store/customer register (empty f_customer_seq) or update; f_succcess = the customer's F_SEQ (callers reload it by F_SEQ).
 CREATE OR REPLACE FUNCTION pr_customer_proc(
     f_customer_seq text DEFAULT NULL,
     f_bran_cd text DEFAULT NULL,
@@ -133,5 +133,5 @@ BEGIN
         WHERE n_customer.f_seq = v_seq;
         SELECT n_customer.f_cust_cd INTO v_cd FROM n_customer WHERE n_customer.f_seq = v_seq;
     END IF;
-    f_succcess := v_cd;
+    f_succcess := v_seq::text;
 END $$;

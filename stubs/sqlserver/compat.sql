@@ -203,6 +203,8 @@ CREATE OR REPLACE FUNCTION rtrim(x numeric) RETURNS text LANGUAGE sql IMMUTABLE 
 CREATE OR REPLACE FUNCTION ltrim(x numeric) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT x::text';
 CREATE OR REPLACE FUNCTION "round"(x double precision, n integer) RETURNS double precision LANGUAGE sql IMMUTABLE AS 'SELECT round(x::numeric, n)::double precision';
 CREATE OR REPLACE FUNCTION "round"(x numeric, n integer, f integer) RETURNS numeric LANGUAGE sql IMMUTABLE AS 'SELECT CASE WHEN f <> 0 THEN trunc(x, n) ELSE round(x, n) END';
+-- T-SQL converts a text argument of ROUND to a number ('' → 0)
+CREATE OR REPLACE FUNCTION "round"(x text, n integer) RETURNS numeric LANGUAGE sql IMMUTABLE AS 'SELECT round(coalesce(nullif(trim(x), ''''), ''0'')::numeric, n)';
 CREATE OR REPLACE FUNCTION tsql_identity() RETURNS bigint LANGUAGE plpgsql VOLATILE AS
   'BEGIN RETURN lastval(); EXCEPTION WHEN others THEN RETURN NULL; END';
 CREATE OR REPLACE FUNCTION newid() RETURNS uuid LANGUAGE sql VOLATILE AS 'SELECT gen_random_uuid()';

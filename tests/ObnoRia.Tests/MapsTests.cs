@@ -40,6 +40,57 @@ namespace ObnoRia.Tests
             return t.Rows.Count == 0 ? null : t.Rows[0][0].ToString();
         }
 
+        static void Pick(DataGridView g, string column, string value)
+        {
+            g.CurrentCell = Row(g, column, value).Cells[column];
+        }
+
+        [Fact]
+        public void AreaSavesTickedAddressesAsTheBranchArea()
+        {
+            Db.Execute("insert into n_newaddr (f_buildingbun,f_roadnm,f_sido,f_sigungu,f_buildingb,f_buildingb1,f_buildingnm,f_postno,f_addr_code_1,f_bupjungupdong) values ('N81','구역로','서울시','종로구','8','1','','030810','11110','구역동'),('N82','구역로','서울시','종로구','8','2','','030820','11110','구역동')");
+            var f = Db.Open<FrmArea>();
+            f.p_Brancd = "00001";
+            using (Db.Answer(DialogResult.OK)) Call(f, "txtbun_KeyDown", null, new KeyEventArgs(Keys.Return));
+            Assert.Contains("번지수를 입력하세요", Db.Messages);
+            Ctl<TextBox>(f, "t_dong").Text = "구역로";
+            Call(f, "cmdInq_Click");
+            var g = Ctl<DataGridView>(f, "dataGridView1");
+            Assert.Equal(2, g.Rows.Count);
+            Row(g, "f_addr_code", "N82").Cells[0].Value = true;
+            using (Db.Answer(DialogResult.OK)) Call(f, "button1_Click");
+            Assert.Equal("N82", Scalar("select string_agg(f_addr_code, ',') from n_company_area where f_bran_cd = '00001' and f_addr_code like 'N8%'"));
+            Assert.Equal("N82", g.Rows[0].Cells["f_addr_code"].Value);
+            Assert.Equal(true, g.Rows[0].Cells["v_chk"].Value);
+            f.Close();
+        }
+
+        [Fact]
+        public void AddAddrAddsEditsAndDeletesMasterAddresses()
+        {
+            Db.Execute("insert into n_addr_sigu (f_seq,f_addr_si_do,f_addr_gu_gun,f_addr_code_1) values (82,'주소시','주소구','82820')");
+            Db.Execute("insert into n_addr_code_2 (f_addr_code,f_addr_code_1,f_dong_name,f_addr_name_2,f_buildingbun,f_lat,f_lng) values ('8282010100','82820','주소동','주소시 주소구 주소동','B821','37.1','127.1')");
+            var f = Db.Open<FrmAddAddr>();
+            Pick(Ctl<DataGridView>(f, "d_grid"), "d_code", "82");
+            Call(f, "d_grid_Click");
+            Call(f, "d_grid1_Click");
+            var g = Ctl<DataGridView>(f, "d_grid2");
+            Call(f, "d_grid2_Click");
+            using (Db.Answer(DialogResult.OK)) Call(f, "button1_Click");
+            Assert.Contains("중복된 코드가 있습니다", Db.Messages);
+            Ctl<TextBox>(f, "t_addr_code").Text = "B822";
+            using (Db.Answer(DialogResult.OK)) Call(f, "button1_Click");
+            Call(f, "d_grid1_Click");
+            Pick(g, "f_buildingbun", "B822");
+            Ctl<TextBox>(f, "t_addr_name_2").Text = "주소시 주소구 새주소";
+            using (Db.Answer(DialogResult.OK)) Call(f, "button2_Click");
+            Assert.Equal("8282010100/새주소", Scalar("select f_addr_code + '/' + substring(f_addr_name_2, 9, 3) from n_addr_code_2 where f_buildingbun = 'B822'"));
+            using (Db.Answer(DialogResult.OK)) Call(f, "button3_Click");
+            Assert.Equal("B821", Scalar("select string_agg(f_buildingbun, ',') from n_addr_code_2 where f_addr_code_1 = '82820'"));
+            Assert.Equal(1, g.Rows.Count);
+            f.Close();
+        }
+
         [Fact]
         public void GmapListsOnDutyRidersAndSelectsOneFromThePage()
         {

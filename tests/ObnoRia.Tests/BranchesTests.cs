@@ -1,0 +1,188 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ObnoRia;
+using Xunit;
+
+namespace ObnoRia.Tests
+{
+    /// <summary>Branches part: FrmCompany, FrmCompanyR, frmcomp and the forms they open.</summary>
+    [Collection("db")]
+    public class BranchesTests
+    {
+        static object Call(object form, string name, params object[] args)
+        {
+            MethodInfo m = form.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .First(x => x.Name == name && x.GetParameters().Length == args.Length);
+            return m.Invoke(form, args);
+        }
+
+        static T Get<T>(object form, string field)
+        {
+            for (Type t = form.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(form);
+            }
+            throw new ArgumentException(field);
+        }
+
+        static string One(string sql)
+        {
+            var t = Db.Query(sql);
+            return t.Rows.Count == 0 ? null : t.Rows[0][0].ToString();
+        }
+
+        static void Click(object form, string handler)
+        {
+            Call(form, handler, null, EventArgs.Empty);
+        }
+
+        // 00901 (balance 5,000) and 00902 (balance 0) are call-center members of the seed head office;
+        // 00903 belongs to another company family.
+        static FrmCompany OpenCompanies()
+        {
+            Db.Execute("delete from n_company where f_bran_cd like '009%'; delete from n_company_call where f_bran_bdcd like '009%'; delete from n_allowance where f_seq like '009%';"
+                + " insert into n_company (f_bran_cd, f_bran_gb, f_comp_gbn, f_bran_compnm, f_bran_delyn, f_bran_amt, f_delv_fee, f_bran_status, f_regdte) values"
+                + " ('00901', '04', '1', '가맹테스트A', '1', 5000, 0, '1', '20240102'), ('00902', '04', '1', '가맹테스트B', '1', 0, 0, '1', '20240103'), ('00903', '04', '2', '가맹테스트C', '1', 700, 0, '1', '20240104');"
+                + " insert into n_company_call (f_bran_bdcd, f_bran_dpcd) values ('00901', '00001'), ('00902', '00001'), ('00903', '00001')");
+            return Db.Open<FrmCompany>();
+        }
+
+        static void Search(FrmCompany f, string name)
+        {
+            Get<ComboBox>(f, "s_company").SelectedValue = "";
+            Get<TextBox>(f, "s_comp_nm").Text = name;
+            Click(f, "cmdInq_Click");
+        }
+
+        static void Pick(FrmCompany f, string code)
+        {
+            DataGridView grid = Get<DataGridView>(f, "dataGridView1");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["F_BRAN_CD"].Value.ToString() == code).Cells["F_BRAN_COMPNM"];
+            Click(f, "dataGridView1_Click");
+        }
+
+        [Fact]
+        public void FrmCompany_SearchListsTheFamilysCompaniesAndTotalsMatchTheList()
+        {
+            FrmCompany f = OpenCompanies();
+            Search(f, "가맹테스트");
+            DataGridView grid = Get<DataGridView>(f, "dataGridView1");
+            Assert.Equal(new[] { "00901", "00902" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["F_BRAN_CD"].Value.ToString()).ToArray());
+            Assert.Equal("2", Get<TextBox>(f, "textBox3").Text);
+            Assert.Equal("5,000", Get<TextBox>(f, "textBox2").Text);
+            f.MdiParent.Close();
+        }
+
+        [Fact]
+        public void FrmCompany_RegistersACompany_AndItsTwoSavesKeepEachOthersFields()
+        {
+            FrmCompany f = OpenCompanies();
+            Db.Execute("delete from n_company where f_bran_id = 'newcomp'");
+            using (Db.Answer(DialogResult.OK))
+            {
+                Click(f, "cmdNew_Click");
+                Get<TextBox>(f, "T_BRAN_COMPNM").Text = "신규회원사";
+                Get<TextBox>(f, "T_BRAN_ID").Text = "newcomp";
+                Get<TextBox>(f, "T_BRAN_PWD").Text = "pw";
+                Click(f, "cmdDup_Click");
+                Click(f, "cmdSave_Click");
+                string code = One("select f_bran_cd from n_company where f_bran_id = 'newcomp'");
+                Assert.Equal("신규회원사|1|1", One("select f_bran_compnm||'|'||f_bran_obrancd||'|'||f_comp_gbn from n_company where f_bran_cd = '" + code + "'").Replace("00001", "1"));
+
+                Db.Execute("insert into n_company_call (f_bran_bdcd, f_bran_dpcd) values ('" + code + "', '00001')");
+                Search(f, "신규회원사");
+                Pick(f, code);
+                Get<TextBox>(f, "T_TAXBRAN_COMPNM").Text = "세금상호";
+                Click(f, "cmdSaveTax_Click");
+                Get<TextBox>(f, "T_BRAN_DEPNM").Text = "대표자";
+                Click(f, "cmdSave_Click");
+            }
+            Assert.Equal("세금상호|대표자", One("select f_taxbran_compnm||'|'||f_bran_depnm from n_company where f_bran_id = 'newcomp'"));
+            f.MdiParent.Close();
+        }
+
+        [Fact]
+        public void FrmCompany_TransfersReserve_AndAZeroBalanceIsRefusedByTheLimit()
+        {
+            FrmCompany f = OpenCompanies();
+            Search(f, "가맹테스트");
+            using (Db.Answer(DialogResult.OK))
+            {
+                Pick(f, "00901");
+                Get<ComboBox>(f, "s_companye").SelectedValue = "00902";
+                Get<TextBox>(f, "T_AMT2").Text = "1,000";
+                Click(f, "button19_Click");
+                Assert.Equal("4000|1000", One("select string_agg(f_bran_amt::text, '|' order by f_bran_cd) from n_company where f_bran_cd in ('00901','00902')"));
+                Assert.Equal("-1000|1000", One("select string_agg(f_amt::text, '|' order by f_amt) from n_allowance where f_gbn = '3' and f_seq in ('00901','00902')"));
+
+                Db.Execute("update n_company set f_bran_amt = 0 where f_bran_cd = '00902'");
+                Search(f, "가맹테스트");
+                Pick(f, "00902");
+                Get<ComboBox>(f, "s_companye").SelectedValue = "00901";
+                Get<TextBox>(f, "T_AMT2").Text = "1";
+                Click(f, "button19_Click");
+            }
+            Assert.Contains(Db.Messages, m => m.StartsWith("적립금한도액을 초과하였습니다"));
+            Assert.Equal("0", One("select f_bran_amt::text from n_company where f_bran_cd = '00902'"));
+            f.MdiParent.Close();
+        }
+
+        [Fact]
+        public void FrmCompany_SavesCenterCodes_SyncsRiderLimits_AndDeletesACompany()
+        {
+            FrmCompany f = OpenCompanies();
+            Db.Execute("delete from n_store_kisalimit; insert into n_store_kisalimit (f_store_seq, f_kisa_seq) values ('999999', '999999')");
+            Search(f, "가맹테스트");
+            using (Db.Answer(DialogResult.OK))
+            {
+                Pick(f, "00901");
+                Get<TextBox>(f, "T_CALLCENTERCD").Text = "G1";
+                Click(f, "button5_Click_1");
+                Get<TextBox>(f, "T_KISACENTERCD").Text = "00902";
+                Click(f, "button17_Click");
+                Click(f, "button22_Click");
+                Pick(f, "00902");
+                Click(f, "button10_Click");
+            }
+            Assert.Equal("G1|00902", One("select f_callcentercd||'|'||f_kisacentercd from n_company where f_bran_cd = '00901'"));
+            Assert.Equal("0", One("select count(*) from n_store_kisalimit"));
+            Assert.Null(One("select f_bran_cd from n_company where f_bran_cd = '00902'"));
+            f.MdiParent.Close();
+        }
+
+        [Fact]
+        public void LinkForms_AddAndRemoveCompaniesUnderAnOffice_AndPickAndShareListsFollow()
+        {
+            OpenCompanies().MdiParent.Close();
+            Db.Execute("update n_company set f_bran_gb = '03' where f_bran_cd = '00902'; delete from n_company_dp where f_bran_dpcd = '00902'");
+            using (FrmBranchset b = new FrmBranchset())
+            {
+                Get<ComboBox>(b, "s_head").SelectedValue = "00902";
+                DataGridView all = Get<DataGridView>(b, "dataGridView2");
+                all.CurrentCell = all.Rows.Cast<DataGridViewRow>().First(r => r.Cells["F_BRAN_CD2"].Value.ToString() == "00901").Cells[0];
+                Click(b, "btnAdd_Click");
+                Assert.Equal("00901", One("select f_bran_bdcd from n_company_dp where f_bran_dpcd = '00902'"));
+                Assert.Equal("00901", Get<DataGridView>(b, "dataGridView1").Rows[0].Cells["F_BRAN_CD"].Value);
+                Click(b, "btnDel_Click");
+                Assert.Null(One("select f_bran_bdcd from n_company_dp where f_bran_dpcd = '00902'"));
+            }
+            using (FrmBran p = new FrmBran())
+            {
+                Get<TextBox>(p, "S_COMPNM").Text = "가맹테스트C";
+                Click(p, "cmdInq_Click");
+                Click(p, "btnSelect_Click");
+                Assert.Equal("00903|가맹테스트C", p.p_brancd + "|" + p.p_brannm);
+            }
+            using (FrmOrderflus s = new FrmOrderflus { p_bran = "00901" })
+            {
+                Call(s, "FrmBranchList_Load", null, EventArgs.Empty);
+                var codes = Get<DataGridView>(s, "dataGridView1").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()).ToList();
+                Assert.Contains("00902", codes);
+                Assert.DoesNotContain("00901", codes);
+            }
+        }
+    }
+}

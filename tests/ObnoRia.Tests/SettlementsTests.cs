@@ -1,0 +1,195 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ObnoRia;
+using Xunit;
+
+namespace ObnoRia.Tests
+{
+    /// <summary>Settlements part: FrmCalc (정산관리), on one rider, one store and one completed order of today.</summary>
+    [Collection("db")]
+    public class SettlementsTests
+    {
+        static object Call(object form, string name, params object[] args)
+        {
+            MethodInfo m = form.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .First(x => x.Name == name && x.GetParameters().Length == args.Length);
+            return m.Invoke(form, args);
+        }
+
+        static T Get<T>(object form, string field)
+        {
+            return (T)form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        static readonly DateTime Now = DateTime.Now;
+        static readonly string T = Now.ToString("yyyyMMdd");
+        static bool seeded;
+
+        public SettlementsTests()
+        {
+            Program.UseKoreanDates();
+            if (seeded) return;
+            seeded = true;
+            Db.Execute("insert into n_kisa (f_bran_cd, f_kisa_nm, f_kisa_bun, f_kisa_cargb, f_kisa_amt, f_kisa_amt1, f_kisa_hpno, f_kisa_status) values ('00001','정산기사','7','01',5000,0,'01011112222','01')");
+            string k = Db.Query("select f_seq from n_kisa where f_kisa_nm='정산기사'").Rows[0][0].ToString();
+            Db.Execute("insert into n_customer (f_bran_cd, f_cust_compnm, f_cust_class, f_cust_amt1, f_cust_hpno, f_cust_auth) values ('00001','정산상점','4',3000,'01033334444','01')");
+            string c = Db.Query("select f_seq from n_customer where f_cust_compnm='정산상점'").Rows[0][0].ToString();
+            Db.Execute("insert into n_order (f_bran_cd, f_customer_seq, f_order_dte, f_status, f_kisa_seq, f_kisa_nm, f_order_totfee, f_order_rate, f_kisa_fee, f_order_fee, f_order_tfee, f_order_addfee, f_cust_compnm, f_etc1, f_etc2, f_etc4)"
+                + " values ('00001','" + c + "','" + T + "','16','" + k + "','정산기사',10000,2000,8000,10000,0,0,'정산상점','01','01','1')");
+            string o = Db.Query("select max(f_seq) from n_order where f_cust_compnm='정산상점'").Rows[0][0].ToString();
+            Db.Execute("insert into n_order1 (f_seq, f_gbn, f_etc1, f_etc2, f_etc4, f_credit, r_sale_method, f_kisa_fee, f_order_rate, f_cust_mileage, f_order_addfee, f_order_tfee, f_kisa_seq, f_bran_cd, f_cust_compnm, f_order_dte)"
+                + " values ('" + o + "','Y','01','01','1','N','1',8000,2000,0,0,0,'" + k + "','00001','정산상점','" + T + "')");
+            Db.Execute("insert into n_bran_amthis (f_bran_cd, o_seq, f_order_rate, f_etc4, f_bigo, f_order_dte) values ('00001','" + o + "',2000,'1','오더정산 입금','" + T + "')");
+            Db.Execute("insert into n_allowance (f_gbn, f_seq, f_bran_cd, f_amt, f_bigo, f_regdte) values ('3','00001','00001',1000,'월회비입금','" + T + "')");
+            Db.Execute("insert into n_comp_cac (f_seq, f_bran_cd, f_cac_dte, f_order_amt, f_amt, f_bigo, f_order_dte) values ('" + o + "','00001','" + T + "',-300,0,'콜건당수수료출금','" + T + "')");
+            // registered at noon: the branch ledger's business day runs from 06:00 to 06:00
+            foreach (string t in new[] { "n_order1 where f_seq", "n_bran_amthis where o_seq", "n_comp_cac where f_seq", "n_allowance where f_bigo = '월회비입금' and f_seq" })
+                Db.Execute("update " + t.Split(' ')[0] + " set f_reg_dte = '" + Now.ToString("yyyy-MM-dd") + " 12:00:00' " + t.Substring(t.IndexOf(' ')) + " = '" + (t.StartsWith("n_allowance") ? "00001" : o) + "'");
+        }
+
+        static void Pick(DataGridView g, string col, string cellEvent, object f)
+        {
+            int r = g.Rows.Cast<DataGridViewRow>().First(x => x.Cells[col].Value.ToString() == "정산상점" || x.Cells[col].Value.ToString() == "정산기사").Index;
+            g.CurrentCell = g.Rows[r].Cells[col];
+            if (cellEvent.EndsWith("CellClick")) Call(f, cellEvent, null, new DataGridViewCellEventArgs(g.Columns[col].Index, r));
+            else Call(f, cellEvent, null, EventArgs.Empty);
+        }
+
+        // J1 filter lists (call-centre login: the SQL's own '전체' row only once) and J2 month presets
+        // (each month box sets the dates from its own month).
+        [Fact]
+        public void Open_ListsBranchesOnce_MonthBoxesSetTheirOwnMonth()
+        {
+            FrmCalc f = Db.Open<FrmCalc>();
+            Assert.Equal(new[] { "tabPage13", "tabPage3", "tabPage2", "tabPage11", "tabPage6", "tabPage14", "tabPage15" },
+                Get<TabControl>(f, "TabPAGES").TabPages.Cast<TabPage>().Select(t => t.Name).ToArray());
+            ComboBox bran = Get<ComboBox>(f, "s_company2");
+            Assert.Equal("00001", bran.SelectedValue);
+            Assert.Single(bran.Items.Cast<object>(), i => bran.GetItemText(i) == "전체");
+
+            Get<ComboBox>(f, "s_month2").SelectedIndex = 2;
+            Assert.Equal(Now.Year + "0301", Get<DateTimePicker>(f, "T_REGDTEKB").Value.ToString("yyyyMMdd"));
+            Get<ComboBox>(f, "s_month").SelectedIndex = 4;
+            Assert.Equal(Now.Year + "0531", Get<DateTimePicker>(f, "T_REGDTE1").Value.ToString("yyyyMMdd"));
+            f.MdiParent.Close();
+        }
+
+        // J3 calendar presets: "최근3일" is the three days before today, on every tab's dates.
+        [Fact]
+        public void CalendarMenu_RecentThreeDays_SetsEveryTabIncludingTheDailyTabs()
+        {
+            FrmCalc f = Db.Open<FrmCalc>();
+            Call(f, "imgClickEventHandler", new MenuItem("최근3일"), EventArgs.Empty);
+            foreach (string p in new[] { "T_REGDTEKB", "T_DAYDTE", "T_DAYODTE" })
+            {
+                Assert.Equal(Now.AddDays(-3).Date, Get<DateTimePicker>(f, p).Value.Date);
+                Assert.Equal(Now.AddDays(-1).Date, Get<DateTimePicker>(f, p + "1").Value.Date);
+            }
+            f.MdiParent.Close();
+        }
+
+        // J5, J6 store reserve: list the store, then its ledger with the order's delivery fee.
+        [Fact]
+        public void StoreReserve_ListsTheStoreAndItsLedger()
+        {
+            FrmCalc f = Db.Open<FrmCalc>();
+            Get<TextBox>(f, "textBox2").Text = "정산상점";
+            Call(f, "button25_Click", null, EventArgs.Empty);
+            DataGridView list = Get<DataGridView>(f, "dataGridView15");
+            Assert.Equal(1, list.Rows.Count);
+            Assert.Equal("3,000", Get<TextBox>(f, "txtamtkc").Text);
+            Pick(list, "s2", "dataGridView15_CellClick", f);
+            DataGridView ledger = Get<DataGridView>(f, "dataGridView14");
+            Assert.Equal(2, ledger.Rows.Count);
+            Assert.Equal("8,000", Get<TextBox>(f, "txtamt2c").Text);
+            f.MdiParent.Close();
+        }
+
+        // J8, J9 rider reserve: list the rider, then its ledger with the counts of pr_kisa_inoutamt.
+        [Fact]
+        public void RiderReserve_ListsTheRiderAndItsLedgerWithCounts()
+        {
+            FrmCalc f = Db.Open<FrmCalc>();
+            Get<TextBox>(f, "s_kisa_nm").Text = "정산기사";
+            Call(f, "cmdInq1_Click", null, EventArgs.Empty);
+            DataGridView list = Get<DataGridView>(f, "dataGridView5");
+            Assert.Equal(1, list.Rows.Count);
+            Pick(list, "s1_kisa_nm", "dataGridView5_Click", f);
+            Assert.Equal(2, Get<DataGridView>(f, "dataGridView2").Rows.Count);
+            Assert.Equal("1", Get<TextBox>(f, "textBox6").Text);
+            Assert.Equal("8,000", Get<TextBox>(f, "txtamt1").Text);
+            f.MdiParent.Close();
+        }
+
+        // J12-J19 branch reserve: the full ledger and the seven reports of s_gbn1.
+        [Fact]
+        public void BranchReserve_LedgerAndReports()
+        {
+            FrmCalc f = Db.Open<FrmCalc>();
+            DataGridView g = Get<DataGridView>(f, "dataGridView3");
+            int[] rows = new int[8];
+            for (int i = 0; i < 8; i++)
+            {
+                Get<ComboBox>(f, "s_gbn1").SelectedIndex = i;
+                Call(f, "cmdInq2_Click", null, EventArgs.Empty);
+                rows[i] = g.Rows.Count;
+            }
+            // 전체, 자사오더, 타사오더, 입금(오더정산 + 이체), 출금(콜수수료), 콜수수료, 지분수수료, 이체
+            Assert.Equal(new[] { 3, 1, 0, 2, 1, 1, 0, 1 }, rows);
+            f.MdiParent.Close();
+        }
+
+        // J22, J23 daily deposits and withdrawals of one branch; '전체' is refused.
+        [Fact]
+        public void DailyInAndOut_NeedOneBranch_ThenSplitByKind()
+        {
+            FrmCalc f = Db.Open<FrmCalc>();
+            Get<ComboBox>(f, "s_company8").SelectedIndex = 0;
+            using (Db.Answer(DialogResult.OK)) Call(f, "button28_Click", null, EventArgs.Empty);
+            Assert.Equal(new[] { "접수사를 선택하세요" }, Db.Messages.ToArray());
+
+            Get<ComboBox>(f, "s_company8").SelectedValue = "00001";
+            Call(f, "button28_Click", null, EventArgs.Empty);
+            DataGridViewRow r = Get<DataGridView>(f, "dataGridView16").Rows[0];
+            Assert.Equal(Now.ToString("yyyy-MM-dd"), r.Cells["regdate"].Value);
+            Assert.Equal(2000m, r.Cells["f_amt"].Value);
+            Assert.Equal(1000m, r.Cells["f_amt3"].Value);
+            Assert.Equal("3,000", Get<TextBox>(f, "t9").Text);
+
+            Call(f, "button32_Click", null, EventArgs.Empty);
+            Assert.Equal(300m, Get<DataGridView>(f, "dataGridView17").Rows[0].Cells["s_amt"].Value);
+            f.MdiParent.Close();
+        }
+
+        // J24, J25 store order ledger (grid of the designer part 6).
+        [Fact]
+        public void StoreOrderLedger_ListsTheStoreOrders()
+        {
+            FrmCalc f = Db.Open<FrmCalc>();
+            Get<TextBox>(f, "textBox3").Text = "정산상점";
+            Call(f, "button34_Click", null, EventArgs.Empty);
+            Pick(Get<DataGridView>(f, "dataGridView18"), "s21", "dataGridView18_CellClick", f);
+            DataGridView g = Get<DataGridView>(f, "dataGridView21");
+            Assert.Equal(1, g.Rows.Count);
+            Assert.Equal("정산상점", g.Rows[0].Cells["f_cust_compnm111"].Value);
+            Assert.Equal("8,000", Get<TextBox>(f, "t_a1").Text);
+            f.MdiParent.Close();
+        }
+
+        // J26, J27 rider order ledger: its own period (txtkdte), not the store tab's.
+        [Fact]
+        public void RiderOrderLedger_UsesItsOwnPeriod()
+        {
+            FrmCalc f = Db.Open<FrmCalc>();
+            Get<TextBox>(f, "s_kisa_nm11").Text = "정산기사";
+            Call(f, "button38_Click", null, EventArgs.Empty);
+            Get<DateTimePicker>(f, "txtsdte1").Value = Now.AddYears(-1);
+            Get<DateTimePicker>(f, "txtsdte2").Value = Now.AddYears(-1);
+            Pick(Get<DataGridView>(f, "dataGridView19"), "s1_kisa_nma", "dataGridView19_CellClick", f);
+            Assert.Equal(1, Get<DataGridView>(f, "dataGridView22").Rows.Count);
+            f.MdiParent.Close();
+        }
+    }
+}
