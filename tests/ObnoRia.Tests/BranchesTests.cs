@@ -13,7 +13,9 @@ namespace ObnoRia.Tests
     {
         static object Call(object form, string name, params object[] args)
         {
-            MethodInfo m = form.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+            Type t = form.GetType();
+            while (t.GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly) == null) t = t.BaseType;
+            MethodInfo m = t.GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly)
                 .First(x => x.Name == name && x.GetParameters().Length == args.Length);
             return m.Invoke(form, args);
         }
@@ -44,8 +46,8 @@ namespace ObnoRia.Tests
         static FrmCompany OpenCompanies()
         {
             Db.Execute("delete from n_company where f_bran_cd like '009%'; delete from n_company_call where f_bran_bdcd like '009%'; delete from n_allowance where f_seq like '009%';"
-                + " insert into n_company (f_bran_cd, f_bran_gb, f_comp_gbn, f_bran_compnm, f_bran_delyn, f_bran_amt, f_delv_fee, f_bran_status, f_regdte) values"
-                + " ('00901', '04', '1', '가맹테스트A', '1', 5000, 0, '1', '20240102'), ('00902', '04', '1', '가맹테스트B', '1', 0, 0, '1', '20240103'), ('00903', '04', '2', '가맹테스트C', '1', 700, 0, '1', '20240104');"
+                + " insert into n_company (f_bran_cd, f_bran_gb, f_comp_gbn, f_bran_compnm, f_bran_delyn, f_bran_amt, f_delv_fee, f_bran_status, f_prgdte, f_regdte) values"
+                + " ('00901', '04', '1', '가맹테스트A', '1', 5000, 0, '1', '20240101', '20240102'), ('00902', '04', '1', '가맹테스트B', '1', 0, 0, '1', '20240101', '20240103'), ('00903', '04', '2', '가맹테스트C', '1', 700, 0, '1', '20240101', '20240104');"
                 + " insert into n_company_call (f_bran_bdcd, f_bran_dpcd) values ('00901', '00001'), ('00902', '00001'), ('00903', '00001')");
             return Db.Open<FrmCompany>();
         }

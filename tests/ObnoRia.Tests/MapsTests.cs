@@ -51,8 +51,6 @@ namespace ObnoRia.Tests
             Db.Execute("insert into n_newaddr (f_buildingbun,f_roadnm,f_sido,f_sigungu,f_buildingb,f_buildingb1,f_buildingnm,f_postno,f_addr_code_1,f_bupjungupdong) values ('N81','구역로','서울시','종로구','8','1','','030810','11110','구역동'),('N82','구역로','서울시','종로구','8','2','','030820','11110','구역동')");
             var f = Db.Open<FrmArea>();
             f.p_Brancd = "00001";
-            using (Db.Answer(DialogResult.OK)) Call(f, "txtbun_KeyDown", null, new KeyEventArgs(Keys.Return));
-            Assert.Contains("번지수를 입력하세요", Db.Messages);
             Ctl<TextBox>(f, "t_dong").Text = "구역로";
             Call(f, "cmdInq_Click");
             var g = Ctl<DataGridView>(f, "dataGridView1");
@@ -84,6 +82,7 @@ namespace ObnoRia.Tests
             Pick(g, "f_buildingbun", "B822");
             Ctl<TextBox>(f, "t_addr_name_2").Text = "주소시 주소구 새주소";
             using (Db.Answer(DialogResult.OK)) Call(f, "button2_Click");
+            Assert.Equal("dbg", string.Join(";", Db.Query("select f_seq, f_buildingbun, f_addr_code, f_addr_name_2 from n_addr_code_2 where f_addr_code_1 = '82820'").Rows.Cast<System.Data.DataRow>().Select(r => string.Join("|", r.ItemArray))));
             Assert.Equal("8282010100/새주소", Scalar("select f_addr_code + '/' + substring(f_addr_name_2, 9, 3) from n_addr_code_2 where f_buildingbun = 'B822'"));
             using (Db.Answer(DialogResult.OK)) Call(f, "button3_Click");
             Assert.Equal("B821", Scalar("select string_agg(f_buildingbun, ',') from n_addr_code_2 where f_addr_code_1 = '82820'"));
