@@ -1300,7 +1300,7 @@ create table n_order (
     f_customer_seq1 varchar,
     f_customer_seq2 varchar,
     f_day_seq varchar,
-    f_delv_gbn varchar,
+    f_delv_gbn varchar default '',
     f_distance varchar,
     f_distancek varchar,
     f_dongho varchar,

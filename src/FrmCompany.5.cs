@@ -889,7 +889,7 @@ namespace ObnoRia
 					break;
 			}
 			T_BRAN_DELYN.SelectedIndex = _index;
-			T_REGDTE.Text = p_regdte;
+			T_REGDTE.Value = Convert.ToDateTime(p_regdte);
 
             if (frmlogin.global.o_bran_cd == "00001" || frmlogin.global.o_bran_cd == "00002" || frmlogin.global.o_bran_cd == "00003" || frmlogin.global.o_bran_cd == "00004")
             {

@@ -113,9 +113,9 @@ namespace ObnoRia
             // Each name filter wraps the text in '%' on both sides. An empty box therefore becomes
             // '%%', which matches every non-NULL value, while rows with a NULL in that column are
             // still left out. Single quotes are doubled so the text stays inside the SQL literal.
-            query = query + " where F_CUST_COMPNM like '%'+'" + s_comp_nm1.Text.Replace("'", "''") + "' + '%'";
-            query = query + " and F_CUST_DEPT like '%'+'" + s_dept_nm1.Text.Replace("'", "''") + "' + '%'";
-            query = query + " and F_CUST_PRS like '%'+'" + s_user_nm1.Text.Replace("'", "''") + "' + '%'";
+            query = query + " where F_CUST_COMPNM like '%'+'" + s_comp_nm4.Text.Replace("'", "''") + "' + '%'";
+            query = query + " and F_CUST_DEPT like '%'+'" + s_dept_nm4.Text.Replace("'", "''") + "' + '%'";
+            query = query + " and F_CUST_PRS like '%'+'" + s_user_nm4.Text.Replace("'", "''") + "' + '%'";
             // Only customer types '2' and '3' are listed on this grid.
             query += " and F_CUST_GB in ('2','3') ";
             // Branch scoping in call mode "1". With no branch picked, the customer's branch must

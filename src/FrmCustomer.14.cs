@@ -328,6 +328,7 @@ namespace ObnoRia
                     string sqlstr = " delete N_CUSTOMER ";
                     sqlstr += " where F_SEQ = '" + SqlText(str) + "'";
                     dbconn.ExecuteSQL(sqlstr);
+                    dbconn.Close();
                     MessageBox.Show("삭제되었습니다");
                     this.dataGridView1.Rows.RemoveAt(currentRowIndex);
                 }

@@ -127,7 +127,7 @@ namespace ObnoRia
 			strsql = strsql + " , isnull(R_TIME_STD,'03') as R_TIME_STD  ";
 			strsql = strsql + " , R_BASIC_AMT ";
 			strsql = strsql + " , R_BASIC_DISTANCE ";
-			strsql = strsql + " , isnull(R_SALE_METHOD,'2') as R_SALE_METHOD  ";
+			strsql = strsql + " , isnull(R_SALE_METHOD,'1') as R_SALE_METHOD  ";
 			strsql = strsql + " , isnull(R_AMT_HAL,'2') as R_AMT_HAL ";
 			strsql = strsql + " , R_HAL_TIMEF ";
 			strsql = strsql + " , R_HAL_TIMEE ";

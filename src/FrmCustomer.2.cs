@@ -114,7 +114,7 @@ namespace ObnoRia
             strsql = strsql + " Select f_code	,f_codenm";
             strsql = strsql + " from N_CODE with(nolock) where f_gb = '011' and f_code = '4' order by f_code asc";
             strsql = strsql + " Select f_code	,f_codenm";
-            strsql = strsql + " from N_CODE with(nolock) where f_gb = '013' order by f_code asc";
+            strsql = strsql + " from N_CODE with(nolock) where f_gb = '010' order by f_code asc";
 
             strsql = strsql + " Select f_bankcd	,f_banknm";
             strsql = strsql + " from N_BANK with(nolock) order by f_bankcd asc";
@@ -678,14 +678,14 @@ namespace ObnoRia
                     T_REGDTE2.Text = sysDateMinus4.ToShortDateString();
                     T_REGDTE1.Text = yesterday.ToShortDateString();
 
-                    T_DTE1.Text = sysDateMinus4.ToShortDateString();
-                    T_DTE.Text = yesterday.ToShortDateString();
+                    T_DTE.Text = sysDateMinus4.ToShortDateString();
+                    T_DTE1.Text = yesterday.ToShortDateString();
 
                     T_DTE6.Text = yesterday.ToShortDateString();
                     T_DTE5.Text = sysDateMinus4.ToShortDateString();
 
-                    T_DTE7.Text = yesterday.ToShortDateString();
-                    T_DTE8.Text = sysDateMinus4.ToShortDateString();
+                    T_DTE8.Text = yesterday.ToShortDateString();
+                    T_DTE7.Text = sysDateMinus4.ToShortDateString();
                    
 
                     break;
@@ -694,14 +694,14 @@ namespace ObnoRia
                     T_REGDTE2.Text = sysDateMinus7.ToShortDateString();
                     T_REGDTE1.Text = yesterday.ToShortDateString();
 
-                    T_DTE1.Text = sysDateMinus7.ToShortDateString();
-                    T_DTE.Text = yesterday.ToShortDateString();
+                    T_DTE.Text = sysDateMinus7.ToShortDateString();
+                    T_DTE1.Text = yesterday.ToShortDateString();
 
                     T_DTE6.Text = yesterday.ToShortDateString();
                     T_DTE5.Text = sysDateMinus7.ToShortDateString();
 
-                    T_DTE7.Text = yesterday.ToShortDateString();
-                    T_DTE8.Text = sysDateMinus7.ToShortDateString();
+                    T_DTE8.Text = yesterday.ToShortDateString();
+                    T_DTE7.Text = sysDateMinus7.ToShortDateString();
 
                     break;
                 case "최근3개월":
@@ -709,14 +709,14 @@ namespace ObnoRia
                     T_REGDTE2.Text = rsysDateMinus3MonthMinu1.ToShortDateString();
                     T_REGDTE1.Text = yesterday.ToShortDateString();
 
-                    T_DTE1.Text = rsysDateMinus3MonthMinu1.ToShortDateString();
-                    T_DTE.Text = yesterday.ToShortDateString();
+                    T_DTE.Text = rsysDateMinus3MonthMinu1.ToShortDateString();
+                    T_DTE1.Text = yesterday.ToShortDateString();
 
                     T_DTE6.Text = yesterday.ToShortDateString();
                     T_DTE5.Text = rsysDateMinus3MonthMinu1.ToShortDateString();
 
-                    T_DTE7.Text = yesterday.ToShortDateString();
-                    T_DTE8.Text = rsysDateMinus3MonthMinu1.ToShortDateString();
+                    T_DTE8.Text = yesterday.ToShortDateString();
+                    T_DTE7.Text = rsysDateMinus3MonthMinu1.ToShortDateString();
 
                     break;
                 case "지난달":
@@ -725,9 +725,7 @@ namespace ObnoRia
                     // so 31 March becomes 29 or 28 February, and the 1st is still correct.
                     System.DateTime startDay = sysDateMinus1Month.AddDays(1 - sysDateMinus1Month.Day);
                     T_REGDTE2.Text = startDay.ToShortDateString();
-                    // This case sets start and end on each pair except T_DTE7 and T_DTE8, where
-                    // both take the end day, unlike the other ranges.
-                    T_DTE1.Text = startDay.ToShortDateString();
+                    T_DTE.Text = startDay.ToShortDateString();
 
                     T_DTE5.Text = startDay.ToShortDateString();
 
@@ -735,11 +733,11 @@ namespace ObnoRia
                     // example, 1 February gives 28 or 29 February.
                     System.DateTime endDay = startDay.AddMonths(1).AddDays(-1);
                     T_REGDTE1.Text = endDay.ToShortDateString();
-                    T_DTE.Text = endDay.ToShortDateString();
+                    T_DTE1.Text = endDay.ToShortDateString();
 
                     T_DTE6.Text = endDay.ToShortDateString();
 
-                    T_DTE7.Text = endDay.ToShortDateString();
+                    T_DTE7.Text = startDay.ToShortDateString();
                     T_DTE8.Text = endDay.ToShortDateString();
 
                     break;
@@ -748,18 +746,18 @@ namespace ObnoRia
                     // clock time. Only the short date string is shown.
                     System.DateTime firstDay = now.AddDays(1 - now.Day);
                     T_REGDTE2.Text = firstDay.ToShortDateString();
-                    T_DTE1.Text = firstDay.ToShortDateString();
+                    T_DTE.Text = firstDay.ToShortDateString();
 
                     T_DTE5.Text = firstDay.ToShortDateString();
 
                     // For example, 1 April gives 30 April.
                     System.DateTime endDay1 = firstDay.AddMonths(1).AddDays(-1);
                     T_REGDTE1.Text = endDay1.ToShortDateString();
-                    T_DTE.Text = endDay1.ToShortDateString();
+                    T_DTE1.Text = endDay1.ToShortDateString();
 
                     T_DTE6.Text = endDay1.ToShortDateString();
 
-                    T_DTE7.Text = endDay1.ToShortDateString();
+                    T_DTE7.Text = firstDay.ToShortDateString();
                     T_DTE8.Text = endDay1.ToShortDateString();
 
                     break;

@@ -258,7 +258,7 @@ namespace ObnoRia
             string v_CUST_COUPON = T_CUST_COUPON.Text.Replace(",", "");
             string v_CUST_COUPON_STD = T_CUST_COUPON_STD.Text.Replace(",", "");
             string v_CUST_DC = T_CUST_DC.Text.Replace("-", "");
-            string v_CUST_DC_STD = T_CUST_DC_STD.Text.Replace(",", "");
+            string v_CUST_DC_STD = T_CUST_DC_STD.SelectedValue.ToString();
             string v_CUST_FEE = T_CUST_FEE.Text.Replace(",", "");
             string v_CUST_MEMO = T_CUST_MEMO.Text;
             string v_CUST_BANKCD = T_CUST_BANKCD.SelectedValue.ToString();

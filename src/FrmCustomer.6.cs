@@ -160,7 +160,7 @@ namespace ObnoRia
             Sql += " , R_BASIC_AMT ";
             Sql += " , R_BASIC_DISTANCE ";
             Sql += " , case when isnull(R_SALE_METHOD,'1') = '1' then '충전거래' else '현금거래' end as R_SALE_METHODNM  ";
-            Sql += " , isnull(R_SALE_METHOD,'2') as R_SALE_METHOD  ";
+            Sql += " , isnull(R_SALE_METHOD,'1') as R_SALE_METHOD  ";
             Sql += " , isnull(R_AMT_HAL,'2') as R_AMT_HAL ";
             Sql += " , R_HAL_TIMEF ";
             Sql += " , R_HAL_TIMEE ";

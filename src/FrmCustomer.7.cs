@@ -343,13 +343,13 @@ namespace ObnoRia
             string v_f_cust_m_amt_cd = T_CUST_MAGAMS.Text;
             string v_f_cust_m_amt_dt = T_CUST_MAGAME.Text;
             string v_f_paygb = T_PAY_GBN.SelectedValue.ToString();
-            string v_f_taxbill_yn = T_TAX_YN.Text;
+            string v_f_taxbill_yn = T_TAX_YN.SelectedValue.ToString();
             string v_f_ordergb = T_ORDER_GBN.SelectedValue.ToString();
             string v_f_cust_prshpno = T_CUST_HP.Text;
             string v_f_coupon_amt = T_CUST_COUPON.Text.Replace(",", "");
             string v_f_coupon_gbamt = T_CUST_COUPON_STD.Text.Replace(",", "");
             string v_f_discountper = T_CUST_DC.Text.Replace("-", "");
-            string v_f_discountamt = T_CUST_DC_STD.Text.Replace(",", "");
+            string v_f_discountamt = T_CUST_DC_STD.SelectedValue.ToString();
             string v_f_quickamt_yn = T_CUST_FEE.Text.Replace(",", "");
             string v_f_cust_tmemo = T_CUST_MEMO.Text;
             string v_f_bankcd = T_CUST_BANKCD.SelectedValue.ToString();
@@ -481,7 +481,7 @@ namespace ObnoRia
                                            v_f_cust_auth,
                                            v_f_cust_deptgb,
                                            v_f_accountnm1,
-                                           v_f_bankcd1, v_f_ADDRDONGNM1, v_f_cust_jenaddrdetail, "",
+                                           v_f_bankcd1, v_f_ADDRDONGNM1, v_f_cust_jenaddrdetail, v_F_OUTREQ,
                                             v_cust_cargb
                                            );
 

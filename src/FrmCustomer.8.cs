@@ -107,9 +107,9 @@ namespace ObnoRia
             sql = sql + " , a.F_CUST_OUTREQ ";
             sql = sql + " from N_CUSTOMER a with(nolock) ";
             sql = sql + " join n_newaddr b with(nolock) on b.f_buildingbun = a.F_CUST_ADDRDONG";
-            sql = sql + " where a.F_CUST_COMPNM like '%'+'" + s_comp_nm1.Text.Replace("'", "''") + "' + '%'";
-            sql = sql + " and a.F_CUST_DEPT like '%'+'" + s_dept_nm1.Text.Replace("'", "''") + "' + '%'";
-            sql = sql + " and a.F_CUST_PRS like '%'+'" + s_user_nm1.Text.Replace("'", "''") + "' + '%'";
+            sql = sql + " where a.F_CUST_COMPNM like '%'+'" + s_comp_nm2.Text.Replace("'", "''") + "' + '%'";
+            sql = sql + " and a.F_CUST_DEPT like '%'+'" + s_dept_nm2.Text.Replace("'", "''") + "' + '%'";
+            sql = sql + " and a.F_CUST_PRS like '%'+'" + s_user_nm2.Text.Replace("'", "''") + "' + '%'";
 
             if (frmlogin.global.v_BRAN_CALLGB == "1")
             {
@@ -157,40 +157,6 @@ namespace ObnoRia
             if (v_cust_hpno != "")
             {
                 sql = sql + " and a.F_CUST_HPNO = '" + v_cust_hpno.Replace("'", "''") + "'";
-            }
-            if (frmlogin.global.v_BRAN_CALLGB == "1")
-            {
-                if (s_company2.SelectedValue.ToString() == "") 
-                {
-                    sql = sql + " and a.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd.Replace("'", "''") + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd.Replace("'", "''") + "')";
-                }
-                else
-                {
-                    sql = sql + " and a.F_BRAN_CD = '" + s_company2.SelectedValue.ToString().Replace("'", "''") + "'";
-                }
-            }
-
-            if (frmlogin.global.v_BRAN_CALLGB == "2")
-            {
-                if (s_company2.SelectedValue.ToString() != "")
-                {
-                    sql = sql + " and a.F_BRAN_CD = '" + s_company2.SelectedValue.ToString().Replace("'", "''") + "' ";
-                }
-                else
-                {
-                    if (frmlogin.global.v_bran_gb == "03") //지점일 경우
-                    {
-                        sql = sql + " and a.f_bran_cd in (select '" + frmlogin.global.o_bran_cd.Replace("'", "''") + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + frmlogin.global.o_bran_cd.Replace("'", "''") + "')";
-                    }
-                    if (frmlogin.global.v_bran_gb == "02") //지역본부일 경우
-                    {
-                        sql = sql + " and a.f_bran_cd in (select '" + frmlogin.global.o_bran_cd.Replace("'", "''") + "' as F_BRAN_BDCD union all select b.F_BRAN_BDCD from N_COMPANY_GP a join N_COMPANY_DP b on a.F_BRAN_DPCD = b.F_BRAN_DPCD where a.F_BRAN_GPCD = '" + frmlogin.global.o_bran_cd.Replace("'", "''") + "')";
-                    }
-                    if (frmlogin.global.v_bran_gb == "04" || frmlogin.global.v_bran_gb == "05") //팀 또는 콜센터 일 경우
-                    {
-                        sql = sql + " and a.F_BRAN_CD = '" + frmlogin.global.o_bran_cd.Replace("'", "''") + "'";
-                    }
-                }
             }
             sql = sql + " order by a.F_SEQ desc";
             DataSet DS = DBCONN1.GetDataSet(sql);

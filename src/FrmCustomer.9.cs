@@ -26,7 +26,7 @@ namespace ObnoRia
 
             // Hyphens and surrounding spaces are removed before the exact match on F_CUST_HPNO, so
             // "12-34 " is searched as "1234". An empty result skips the phone filter entirely.
-            string s_hp = s_hp1.Text.Replace("-", "");
+            string s_hp = s_hp3.Text.Replace("-", "");
             s_hp = s_hp.Trim();
 
             string sQuery = "";
@@ -121,9 +121,9 @@ namespace ObnoRia
             // Quotes are doubled so the text stays inside the SQL literal. An empty box produces
             // '%%', which matches any non-NULL value, so rows with NULL in this column are always
             // excluded.
-            sQuery += " where a.F_CUST_COMPNM like '%'+'" + s_comp_nm1.Text.Replace("'", "''") + "' + '%'";
-            sQuery += " and a.F_CUST_DEPT like '%'+'" + s_dept_nm1.Text.Replace("'", "''") + "' + '%'";
-            sQuery += " and a.F_CUST_PRS like '%'+'" + s_user_nm1.Text.Replace("'", "''") + "' + '%'";
+            sQuery += " where a.F_CUST_COMPNM like '%'+'" + s_comp_nm3.Text.Replace("'", "''") + "' + '%'";
+            sQuery += " and a.F_CUST_DEPT like '%'+'" + s_dept_nm3.Text.Replace("'", "''") + "' + '%'";
+            sQuery += " and a.F_CUST_PRS like '%'+'" + s_user_nm3.Text.Replace("'", "''") + "' + '%'";
    			// For call group "1" with no branch chosen, the list covers the user's own branch plus
    			// every branch linked to it in N_COMPANY_CALL.
    			if (frmlogin.global.v_BRAN_CALLGB == "1")
@@ -173,9 +173,9 @@ namespace ObnoRia
 
             // This condition is ANDed with the branch-access condition above. Choosing a branch
             // outside the allowed set therefore yields no rows rather than widening access.
-            if (s_company1.SelectedValue.ToString() != "")
+            if (s_company3.SelectedValue.ToString() != "")
             {
-                sQuery = sQuery + " and a.F_BRAN_CD = '" + SqlLiteral(s_company1.SelectedValue.ToString()) + "' ";
+                sQuery = sQuery + " and a.F_BRAN_CD = '" + SqlLiteral(s_company3.SelectedValue.ToString()) + "' ";
             }
      
             sQuery += " group by a.F_SEQ ";

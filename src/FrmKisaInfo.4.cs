@@ -262,7 +262,7 @@ namespace ObnoRia
             T_KISA_CARNUM.Text = s_kisa_carnum;
             T_KISA_DEGREE.Text = s_kisa_degreenm;
             T_KISA_INS.Text = s_kisa_insnm;
-            T_KISA_SEX.Text = s_kisa_sex;
+            T_KISA_SEX.SelectedValue = s_kisa_sex;
             T_SEQ.Text = s_seq;
             T_KISA_ID.Text = s_kisa_id;
             T_KISA_PWD.Text = s_kisa_pwd;

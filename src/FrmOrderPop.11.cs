@@ -415,9 +415,9 @@ namespace ObnoRia
                 T_ORDER_TONGB.SelectedIndex = 9;
             }
 
-            // ETC3 uses the same one-yellow-rest-white rule over five buttons, for values "1" to
-            // "5".
-            if (sORDER_ETC3 == "1")
+            // ETC3 uses the same one-yellow-rest-white rule over five buttons, for values "01" to
+            // "05" (as OrderSave writes them).
+            if (sORDER_ETC3 == "01")
             {
                 cmddelv3.BackColor = Color.Yellow;
                 cmddelv3a.BackColor = Color.White;
@@ -425,7 +425,7 @@ namespace ObnoRia
                 cmddelv3c.BackColor = Color.White;
                 cmddelv3d.BackColor = Color.White;
             }
-            if (sORDER_ETC3 == "2")
+            if (sORDER_ETC3 == "02")
             {
                 cmddelv3.BackColor = Color.White;
                 cmddelv3a.BackColor = Color.Yellow;
@@ -433,7 +433,7 @@ namespace ObnoRia
                 cmddelv3c.BackColor = Color.White;
                 cmddelv3d.BackColor = Color.White;
             }
-            if (sORDER_ETC3 == "3")
+            if (sORDER_ETC3 == "03")
             {
                 cmddelv3.BackColor = Color.White;
                 cmddelv3a.BackColor = Color.White;
@@ -441,7 +441,7 @@ namespace ObnoRia
                 cmddelv3c.BackColor = Color.White;
                 cmddelv3d.BackColor = Color.White;
             }
-            if (sORDER_ETC3 == "4")
+            if (sORDER_ETC3 == "04")
             {
                 cmddelv3.BackColor = Color.White;
                 cmddelv3a.BackColor = Color.White;
@@ -449,7 +449,7 @@ namespace ObnoRia
                 cmddelv3c.BackColor = Color.Yellow;
                 cmddelv3d.BackColor = Color.White;
             }
-            if (sORDER_ETC3 == "5")
+            if (sORDER_ETC3 == "05")
             {
                 cmddelv3.BackColor = Color.White;
                 cmddelv3a.BackColor = Color.White;

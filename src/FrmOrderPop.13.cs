@@ -837,9 +837,8 @@ namespace ObnoRia
         {
             DateTime nowtime;
             nowtime = System.DateTime.Now;
-            // The year is read as the first four characters of the short date string, which
-            // assumes the culture's short date starts with the year.
-            int nowYear = Convert.ToInt32(nowtime.ToShortDateString().Substring(0, 4));
+            // The month's last day is taken in T_REGDTE's year, the year the dates below are built in.
+            int nowYear = T_REGDTE.Value.Year;
             string strStart = "";
             string strEnd = "";
             string strMonth = ""; // 해당 월 마지막날 체크

@@ -441,7 +441,7 @@ namespace ObnoRia
             }
             else
             {
-                if(T_ORDER_FEE.Text != "" || T_ORDER_FEE.Text != "0")
+                if(T_ORDER_FEE.Text != "" && T_ORDER_FEE.Text != "0")
                 {
                     string v_fee = T_ORDER_FEE.Text.Replace(",", "");
                     // "{0:#,###}" adds thousands separators. Example: 15000 becomes "15,000".

@@ -385,7 +385,7 @@ namespace ObnoRia
 				cmddelv2d.BackColor = Color.White;
 				T_ORDER_TONGB.SelectedIndex = 9;
 			}
-			if (etc3 == "1")
+			if (etc3 == "01")
 			{
 				cmddelv3.BackColor = Color.Yellow;
 				cmddelv3a.BackColor = Color.White;
@@ -393,7 +393,7 @@ namespace ObnoRia
 				cmddelv3c.BackColor = Color.White;
 				cmddelv3d.BackColor = Color.White;
 			}
-			if (etc3 == "2")
+			if (etc3 == "02")
 			{
 				cmddelv3.BackColor = Color.White;
 				cmddelv3a.BackColor = Color.Yellow;
@@ -401,7 +401,7 @@ namespace ObnoRia
 				cmddelv3c.BackColor = Color.White;
 				cmddelv3d.BackColor = Color.White;
 			}
-			if (etc3 == "3")
+			if (etc3 == "03")
 			{
 				cmddelv3.BackColor = Color.White;
 				cmddelv3a.BackColor = Color.White;
@@ -409,7 +409,7 @@ namespace ObnoRia
 				cmddelv3c.BackColor = Color.White;
 				cmddelv3d.BackColor = Color.White;
 			}
-			if (etc3 == "4")
+			if (etc3 == "04")
 			{
 				cmddelv3.BackColor = Color.White;
 				cmddelv3a.BackColor = Color.White;
@@ -417,7 +417,7 @@ namespace ObnoRia
 				cmddelv3c.BackColor = Color.Yellow;
 				cmddelv3d.BackColor = Color.White;
 			}
-			if (etc3 == "5")
+			if (etc3 == "05")
 			{
 				cmddelv3.BackColor = Color.White;
 				cmddelv3a.BackColor = Color.White;

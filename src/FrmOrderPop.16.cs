@@ -159,10 +159,10 @@ namespace ObnoRia
 
             if (T_ORDER_RSVCHK.Checked)
             {
-                // This must run before the destination fields are copied below, so the saved
-                // destination name carries the time. With 12:10 entered, "예약" becomes "예약12:10",
-                // and text without "예약" is left as is.
-                T_CUST_ADDRDONGNM2.Text = T_CUST_ADDRDONGNM2.Text.Replace("예약", "예약" + T_ORDER_RSVTIME.Text);
+                // This must run before the pickup fields are copied below, so the saved pickup
+                // name (where T_ORDER_RSVCHK puts its 예약) tag) carries the time. With 12:10
+                // entered, "예약" becomes "예약12:10", and text without "예약" is left as is.
+                T_CUST_ADDRDONGNM1.Text = T_CUST_ADDRDONGNM1.Text.Replace("예약", "예약" + T_ORDER_RSVTIME.Text);
             }
 			//완충탑차가 특수가 아닐때 일반으로 변경
             if (v_delv != "19" && v_fare == "15")

@@ -157,7 +157,7 @@ namespace ObnoRia
                         }
                     }
                     break;
-                case "배송": // 배송
+                case "직권배송": // 직권배송
                     {
                         this.cmddel_Click(null, null); //삭제
                         if (DialogResult.OK == MessageBox.Show("직권배송으로 하시겠습니까?", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning))

@@ -42,9 +42,9 @@ namespace ObnoRia
                     {
                         v_sdata1 = v_sdata1.Substring(v_sdata.Length - 1, 1);
                     }
-                    // The road-name table is queried only when the whole entry equals one of these
-                    // two words. Every other entry goes to the lot-address tables.
-                    if (v_sdata != "로" && v_sdata != "길")
+                    // An entry ending in 로 or 길 (v_sdata1 holds the last char when there is no
+                    // slash) is searched in the road-name table; every other entry in the lot tables.
+                    if (v_sdata1 != "로" && v_sdata1 != "길")
                     {
                         // When v_ADDR_GBN is "1", the branch's lot-address table is searched.
                         // Otherwise the search uses this customer's own dong list, matched on
@@ -404,7 +404,7 @@ namespace ObnoRia
                         v_sdata1 = v_sdata1.Substring(v_sdata.Length - 1, 1);
                     }
 
-                    if (v_sdata != "로" && v_sdata != "길")
+                    if (v_sdata1 != "로" && v_sdata1 != "길")
                     {
                         v_sql = "Select a.f_buildingbun as f_addr_code ";
                         v_sql += " ,a.f_dong_name ";

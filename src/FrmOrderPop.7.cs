@@ -349,9 +349,9 @@ namespace ObnoRia
             }
             if (T_ORDER_RSVCHK.Checked)
             {
-                // With a reservation, the reservation time is inserted after each 예약 in the
-                // destination name. That edited text is what gets saved as v_adnm2.
-                T_CUST_ADDRDONGNM2.Text = T_CUST_ADDRDONGNM2.Text.Replace("예약", "예약" + T_ORDER_RSVTIME.Text);
+                // With a reservation, the reservation time is inserted after the 예약) tag that
+                // T_ORDER_RSVCHK puts on the pickup name. That edited text is saved as v_adnm1.
+                T_CUST_ADDRDONGNM1.Text = T_CUST_ADDRDONGNM1.Text.Replace("예약", "예약" + T_ORDER_RSVTIME.Text);
             }
             // v_delv3 "15" is kept only together with v_delv2 "19". Any other combination falls
             // back to "01".

@@ -450,11 +450,11 @@ namespace ObnoRia
 
                     if (Common.order_global.O_BRAN_NM != "")
                     {
-                        o_bran_cdnm.Visible = false;
+                        o_bran_cdnm.Visible = true;
                         o_bran_cdnm.Text = Common.order_global.O_BRAN_NM;
                         o_bran_cdnm.BackColor = Color.Red;
                         o_bran_cdnm.ForeColor = Color.White;
-                        Form.ActiveForm.Text = "접수창-" + Common.order_global.O_BRAN_NM;
+                        this.Text = "접수창-" + Common.order_global.O_BRAN_NM;
 
                     }
                     else { o_bran_cdnm.Visible = false; }

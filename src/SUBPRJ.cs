@@ -66,7 +66,12 @@ namespace ObnoRia
 
         private void menuItem_Click(object sender, EventArgs e)
         {
-            OpenScreen((Type)((ToolStripItem)sender).Tag);
+            Form form = OpenScreen((Type)((ToolStripItem)sender).Tag);
+            // FrmArea edits the delivery area of the branch it is given: from the menu, the login branch.
+            if (form is FrmArea)
+            {
+                ((FrmArea)form).p_Brancd = frmlogin.global.o_bran_cd;
+            }
         }
     }
 }

@@ -614,6 +614,7 @@ namespace ObnoRia
             if (s_company10.SelectedValue.ToString() == "")
             {
                 MessageBox.Show("회원사를 선택하세요");
+                return;
             }
 
             
@@ -859,6 +860,13 @@ namespace ObnoRia
             {
                 for (int i = 0; i < dataset1.Tables[0].Rows.Count; i++)
                 {
+                    // 구간 1~6 (t_cntfN, t_cnteN, t_monfeeN) 채우기
+                    for (int k = 1; k <= 6; k++)
+                    {
+                        panel48.Controls["t_cntf" + k].Text = dataset1.Tables[0].Rows[i]["f_cntf" + k].ToString();
+                        panel48.Controls["t_cnte" + k].Text = dataset1.Tables[0].Rows[i]["f_cnte" + k].ToString();
+                        panel48.Controls["t_monfee" + k].Text = dataset1.Tables[0].Rows[i]["f_monfee" + k].ToString();
+                    }
                 }
             }
 

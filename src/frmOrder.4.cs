@@ -1428,7 +1428,7 @@ namespace ObnoRia
                 q = q + "  ,sum(case when a.F_STATUS = '02' then 1 else 0 end) as cnt10 ";
                 q = q + "  ,[dbo].[FN_delayk]('" + s_company.SelectedValue.ToString() + "') as delayk   ";
                 q = q + " from N_ORDER a with(nolock) ";
-                q = q + "    left join N_KISA b with(nolock) on a.F_KISA_SEQ = b.F_SEQ ";
+                q = q + "    left join N_KISA b with(nolock) on a.F_KISA_SEQ = b.F_SEQ left join n_recv f with(nolock) on a.F_BRAN_CD = f.F_BRAN_CD and a.F_RECV_SEQ1 = f.f_seq ";
                 q = q + "    join N_Company c with(nolock) on a.f_bran_cd = c.f_bran_cd ";
                 q = q + " where a.F_ORDER_DTE between '" + T_REGDTE.Value.ToString("yyyyMMdd") + "' and '" + T_REGDTE1.Value.ToString("yyyyMMdd") + "' and a.F_DELV_GBN != '1'";
                 q = q + " and isnull(a.f_sign,'') != 'FTEK' ";
@@ -1605,7 +1605,7 @@ namespace ObnoRia
                     if (g_color2 == "1") qr1 = qr1 + "'00',";
                     if (g_color3 == "1") qr1 = qr1 + "'01','',";
                     if (g_color4 == "1") qr1 = qr1 + " '03',";
-                    if (g_color5 == "1") qr1 = qr1 + "  '09','10',";
+                    if (g_color5 == "1") qr1 = qr1 + " '08', '09','10','14',";
                     if (g_color6 == "1") qr1 = qr1 + " '04',";
                     if (g_color7 == "1") qr1 = qr1 + "  '16',";
                     if (g_color8 == "1") qr1 = qr1 + " '02',";
@@ -1673,7 +1673,7 @@ namespace ObnoRia
 
                                 break;
                             case "접수자":
-                                q = q + " and A.F_KISA_NM like '%' + '" + vn_bran_cd + "' + '%'";
+                                q = q + " and f.f_recv_nm like '%' + '" + vn_bran_cd + "' + '%'";
 
                                 break;
                         }
@@ -1721,7 +1721,7 @@ namespace ObnoRia
 
                                 break;
                             case "접수자":
-                                q = q + " and A.F_KISA_NM like '%' + '" + vn_cust_nm + "' + '%'";
+                                q = q + " and f.f_recv_nm like '%' + '" + vn_cust_nm + "' + '%'";
 
                                 break;
                             case "적요":

@@ -492,7 +492,7 @@ namespace ObnoRia
             T_CUST_POSTNO2.Text = T_CUST_POSTNO.Text;
             T_CUSTOMER_SEQ2.Text = T_CUSTOMER_SEQ.Text;
             
-            T_CUST_ADDRDONGNM_O2.Text = T_CUST_ADDRDONGNM_O1.Text;
+            T_CUST_ADDRDONGNM_O2.Text = T_CUST_ADDRDONGNM_O.Text;
             // With v_startend set to "Y", the first address block is cleared so it can be filled
             // in fresh.
             if (frmlogin.global.v_startend == "Y")

@@ -583,7 +583,7 @@ namespace ObnoRia
                     if (s_company.SelectedValue.ToString() == "")
                     {
                         strsql = strsql + " and ((a.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "')";
-                        strsql = strsql + " or (b.F_BRAN_CD != a.F_BRAN_CD and b.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "')))";
+                        strsql = strsql + " or (b.F_BRAN_CD != a.F_BRAN_CD and b.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "'))))";
                     }
                     else if (safe_name == "" && safe_name1 == "" && safe_name2 == "")
                     {
@@ -592,7 +592,7 @@ namespace ObnoRia
                     else
                     {
                         strsql = strsql + " and ((a.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "')";
-                        strsql = strsql + " or (b.F_BRAN_CD != a.F_BRAN_CD and b.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "')))";
+                        strsql = strsql + " or (b.F_BRAN_CD != a.F_BRAN_CD and b.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "'))))";
                     }
                 }
                 //지점
@@ -1312,9 +1312,9 @@ namespace ObnoRia
                 strsql = strsql + "  ,sum(case when a.F_STATUS = '18' then 1 else 0 end) as cnt9    ";
                 strsql = strsql + "  ,sum(case when a.F_STATUS = '02' then 1 else 0 end) as cnt10,[dbo].[FN_delayk]('" + s_company.SelectedValue.ToString() + "') as delayk    ";
                 strsql = strsql + " from N_ORDER a with(nolock) ";
-                strsql = strsql + "    left join N_KISA b with(nolock) on a.F_KISA_SEQ = b.F_SEQ ";
+                strsql = strsql + "    left join N_KISA b with(nolock) on a.F_KISA_SEQ = b.F_SEQ left join n_recv f with(nolock) on a.F_BRAN_CD = f.F_BRAN_CD and a.F_RECV_SEQ1 = f.f_seq ";
                 strsql = strsql + "    join N_COMPANY c with(nolock) on a.f_bran_cd = c.f_bran_cd ";
-                strsql = strsql + " where a.F_ORDER_DTE between '" + T_REGDTE.Value.ToString("yyyyMMdd") + "' and '" + T_REGDTE1.Value.ToString("yyyyMMdd") + "' and a.F_DELV_GBN != '1'";
+                strsql = strsql + " where a.F_ORDER_DTE between '" + T_REGDTE.Value.ToString("yyyyMMdd") + "' and '" + T_REGDTE1.Value.ToString("yyyyMMdd") + "' and a.F_DELV_GBN != '1' and isnull(a.f_sign,'') != 'FTEK' ";
                 strsql = strsql + " and c.F_COMP_GBN  = '" + frmlogin.global.v_F_COMP_GBN + "'";
 
                 //20150908 일자 추가
@@ -1630,7 +1630,7 @@ namespace ObnoRia
                     }
                     if (g_color5 == "1")
                     {
-                        statuscolor = statuscolor + "  '09','10',";
+                        statuscolor = statuscolor + " '08', '09','10','14',";
                     }
                     if (g_color6 == "1")
                     {
@@ -1701,7 +1701,7 @@ namespace ObnoRia
                                 strsql = strsql + " and (B.F_KISA_NM like '%' + '" + safe_name + "' + '%' or A.F_KISA_PNM like '%' + '" + safe_name + "' + '%')";
                                 break;
                             case "접수자":
-                                strsql = strsql + " and A.F_KISA_NM like '%' + '" + safe_name + "' + '%'";
+                                strsql = strsql + " and f.f_recv_nm like '%' + '" + safe_name + "' + '%'";
                                 break;
                         }
 
@@ -1740,7 +1740,7 @@ namespace ObnoRia
                                 strsql = strsql + " and (B.F_KISA_NM like '%' + '" + safe_name1 + "' + '%' or A.F_KISA_PNM like '%' + '" + safe_name1 + "' + '%')";
                                 break;
                             case "접수자":
-                                strsql = strsql + " and A.F_KISA_NM like '%' + '" + safe_name1 + "' + '%'";
+                                strsql = strsql + " and f.f_recv_nm like '%' + '" + safe_name1 + "' + '%'";
                                 break;
                             case "적요":
                                 strsql = strsql + " and a.F_ORDER_BIGO like '%' + '" + safe_name1 + "' + '%'";

@@ -24,7 +24,7 @@ namespace ObnoRia
             public static string v_F_STOREAMT_YN = "", v_F_STOREAMTYN = "", v_F_ADDFEE_YN = "", v_F_LATYN = "", v_STORE_MAPVIEW = "";
             public static string v_MEMOYN = "", v_METER = "", v_ORDERGBN = "", v_startend = "", v_cargb = "", v_cargbnm = "";
             public static string v_mm = "", v_time = "", v_job_cd = "", v_t_seq = "", v_cust_seq = "", v_cust_hpno = "";
-            public static bool v_popyn = false;
+            public static bool v_popyn = true;
 
             /// <summary>
             /// Code lists for the order popup's dropdowns, in this order: 0 TONGB (019), 1 DELV (020),

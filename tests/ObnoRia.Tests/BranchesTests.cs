@@ -69,7 +69,11 @@ namespace ObnoRia.Tests
         [Fact]
         public void FrmCompany_SearchListsTheFamilysCompaniesAndTotalsMatchTheList()
         {
+            string callBran = frmlogin.global.v_bran_cd;
+            frmlogin.global.v_bran_cd = "";   // no call open: the head office still sees its settings
             FrmCompany f = OpenCompanies();
+            frmlogin.global.v_bran_cd = callBran;
+            Assert.True(Get<Button>(f, "button9").Visible);
             Search(f, "가맹테스트");
             DataGridView grid = Get<DataGridView>(f, "dataGridView1");
             Assert.Equal(new[] { "00901", "00902" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["F_BRAN_CD"].Value.ToString()).ToArray());
@@ -184,6 +188,67 @@ namespace ObnoRia.Tests
                 var codes = Get<DataGridView>(s, "dataGridView1").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()).ToList();
                 Assert.Contains("00902", codes);
                 Assert.DoesNotContain("00901", codes);
+            }
+        }
+
+        [Fact]
+        public void FrmCompanyR_SavesAnOperatorWhoCanThenLogIn_AndRefusesAUsedMobileNumber()
+        {
+            Db.Execute("delete from n_recv where f_recv_id in ('oper1', 'oper2')");
+            FrmCompanyR f = Db.Open<FrmCompanyR>();
+            try
+            {
+                using (Db.Answer(DialogResult.OK))
+                {
+                    Click(f, "cmdNew_Click");
+                    Get<TextBox>(f, "T_RECV_NM").Text = "접수자";
+                    Get<TextBox>(f, "T_RECV_ID").Text = "oper1";
+                    Get<TextBox>(f, "T_RECV_PWD").Text = "pw1";
+                    Get<TextBox>(f, "T_RECV_HPNO").Text = "010-7777-0001";
+                    Click(f, "cmdDup_Click");
+                    Click(f, "cmdSave_Click");
+                    Click(f, "cmdNew_Click");
+                    Get<TextBox>(f, "T_RECV_NM").Text = "접수자2";
+                    Get<TextBox>(f, "T_RECV_ID").Text = "oper2";
+                    Get<TextBox>(f, "T_RECV_PWD").Text = "pw2";
+                    Get<TextBox>(f, "T_RECV_HPNO").Text = "01077770001";
+                    Click(f, "cmdDup_Click");
+                    Click(f, "cmdSave_Click");
+                }
+                Assert.Contains("중복된 핸드폰 번호입니다", Db.Messages);
+                Assert.Null(One("select f_seq from n_recv where f_recv_id = 'oper2'"));
+                Assert.True(new frmlogin().Login("oper1", "pw1"));
+                Assert.Equal("접수자", frmlogin.global.v_recv_nm);
+            }
+            finally
+            {
+                new frmlogin().Login(Db.SeedId, Db.SeedPwd);
+                f.MdiParent.Close();
+            }
+        }
+
+        [Fact]
+        public void frmcomp_ShowsTheOwnCompanyAndTransfersReserveToALinkedCompany()
+        {
+            OpenCompanies().MdiParent.Close();
+            Db.Execute("update n_company set f_bran_amt = 3000 where f_bran_cd = '00001'");
+            try
+            {
+                frmcomp f = Db.Open<frmcomp>();
+                Assert.Equal("00001|3,000", Get<TextBox>(f, "T_BRAN_CD").Text + "|" + Get<TextBox>(f, "T_BRAN_MONEY").Text);
+                using (Db.Answer(DialogResult.OK))
+                {
+                    Get<ComboBox>(f, "s_companye").SelectedValue = "00901";
+                    Get<TextBox>(f, "T_AMT2").Text = "500";
+                    Click(f, "button19_Click");
+                }
+                Assert.Equal("2500|5500", One("select string_agg(f_bran_amt::text, '|' order by f_bran_cd) from n_company where f_bran_cd in ('00001','00901')"));
+                Assert.Equal("관리자", One("select f_recvnm from n_allowance where f_seq = '00901'"));
+                f.MdiParent.Close();
+            }
+            finally
+            {
+                Db.Execute("update n_company set f_bran_amt = 0 where f_bran_cd = '00001'; delete from n_allowance where f_seq = '00001'");
             }
         }
     }

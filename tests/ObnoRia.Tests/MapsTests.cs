@@ -21,7 +21,7 @@ namespace ObnoRia.Tests
         {
             var m = form.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
             try { m.Invoke(form, args.Length > 0 ? args : m.GetParameters().Length == 0 ? null : new object[] { null, EventArgs.Empty }); }
-            catch (TargetInvocationException e) { throw e.InnerException; }
+            catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); }
         }
 
         static T Ctl<T>(object form, string name)
@@ -40,9 +40,19 @@ namespace ObnoRia.Tests
             return t.Rows.Count == 0 ? null : t.Rows[0][0].ToString();
         }
 
+        // FrmAddrdevl1 reopens at the region index it saved on closing; a fresh database may list fewer.
+        static FrmAddrdevl1 OpenAddrdevl1()
+        {
+            Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Metro").SetValue("SIDO", "0");
+            var f = new FrmAddrdevl1();
+            f.Show();
+            return f;
+        }
+
         static void Pick(DataGridView g, string column, string value)
         {
-            g.CurrentCell = Row(g, column, value).Cells[column];
+            var r = Row(g, column, value);
+            g.CurrentCell = r.Cells[column].Visible ? r.Cells[column] : r.Cells.Cast<DataGridViewCell>().Last(c => c.Visible);
         }
 
         [Fact]
@@ -80,13 +90,150 @@ namespace ObnoRia.Tests
             using (Db.Answer(DialogResult.OK)) Call(f, "button1_Click");
             Call(f, "d_grid1_Click");
             Pick(g, "f_buildingbun", "B822");
+            Call(f, "d_grid2_Click");
             Ctl<TextBox>(f, "t_addr_name_2").Text = "주소시 주소구 새주소";
             using (Db.Answer(DialogResult.OK)) Call(f, "button2_Click");
-            Assert.Equal("dbg", string.Join(";", Db.Query("select f_seq, f_buildingbun, f_addr_code, f_addr_name_2 from n_addr_code_2 where f_addr_code_1 = '82820'").Rows.Cast<System.Data.DataRow>().Select(r => string.Join("|", r.ItemArray))));
             Assert.Equal("8282010100/새주소", Scalar("select f_addr_code + '/' + substring(f_addr_name_2, 9, 3) from n_addr_code_2 where f_buildingbun = 'B822'"));
             using (Db.Answer(DialogResult.OK)) Call(f, "button3_Click");
             Assert.Equal("B821", Scalar("select string_agg(f_buildingbun, ',') from n_addr_code_2 where f_addr_code_1 = '82820'"));
             Assert.Equal(1, g.Rows.Count);
+            f.Close();
+        }
+
+        [Fact]
+        public void AddrdelvKeepsTheBranchAddressBookFromTheMaster()
+        {
+            Db.Execute("insert into n_addr_sigu (f_seq,f_addr_si_do,f_addr_gu_gun,f_addr_code_1) values (83,'배달시','배달구','83830')");
+            Db.Execute("insert into n_addr_code_2 (f_addr_code,f_addr_code_1,f_dong_name,f_addr_name_2,f_buildingbun,f_lat,f_lng) values ('8383010100','83830','배달동','배달시 배달구 배달동','B831','37.2','127.2')");
+            var f = Db.Open<FrmAddAddrdelv>();
+            using (Db.Answer(DialogResult.OK)) Call(f, "button4_Click");
+            Pick(Ctl<DataGridView>(f, "d_grid"), "d_code", "83");
+            Call(f, "d_grid_Click");
+            Call(f, "d_grid1_Click");
+            var g = Ctl<DataGridView>(f, "d_grid2");
+            Pick(g, "f_buildingbun", "B831");
+            Call(f, "d_grid2_Click");
+            Ctl<TextBox>(f, "t_addr_code").Text = "B832";
+            Ctl<TextBox>(f, "textBox3").Text = "500";
+            using (Db.Answer(DialogResult.OK)) Call(f, "button1_Click");
+            // the add re-reads the source row into the boxes, so adding again repeats its code
+            using (Db.Answer(DialogResult.OK)) Call(f, "button1_Click");
+            Assert.Contains("중복된 코드가 있습니다", Db.Messages);
+            Call(f, "d_grid1_Click");
+            Pick(g, "f_buildingbun", "B832");
+            Call(f, "d_grid2_Click");
+            Ctl<TextBox>(f, "textBox3").Text = "1,200";
+            using (Db.Answer(DialogResult.OK)) Call(f, "button2_Click");
+            Assert.Equal("1200", Scalar("select convert(varchar,f_amt) from n_addr_code_bran2 where f_bran_cd = '00001' and f_buildingbun = 'B832'"));
+            using (Db.Answer(DialogResult.OK)) Call(f, "button3_Click");
+            Assert.Equal("B831", Scalar("select string_agg(f_buildingbun, ',') from n_addr_code_bran2 where f_bran_cd = '00001' and f_addr_code_1 = '83830'"));
+            f.Close();
+        }
+
+        [Fact]
+        public void AddrdelvGivesAShopDistrictsNeighbourhoodsAndBuildingDetails()
+        {
+            Db.Execute("insert into n_addr_sigu (f_seq,f_addr_si_do,f_addr_gu_gun,f_addr_code_1) values (84,'배정시','배정구','84840')");
+            Db.Execute("insert into n_addr_code_bran2 (f_bran_cd,f_addr_code,f_addr_code_1,f_addr_code_2,f_dong_name,f_buildingbun,f_lat,f_lng) values ('00001','8484010100','84840','010100','배정동','B841','37.3','127.3')");
+            Db.Execute("insert into n_customer (f_bran_cd,f_cust_compnm,f_cust_class,f_cust_gb) values ('00001','배정상점','4','1')");
+            string shop = Scalar("select f_seq from n_customer where f_cust_compnm = '배정상점'");
+            var f = Db.Open<FrmAddAddrdelv>();
+            Ctl<TextBox>(f, "textBox2").Text = "배정상점";
+            Call(f, "button14_Click");
+            Ctl<ComboBox>(f, "S_SIDO").SelectedValue = 84;
+            Call(f, "dataGridView1_CellClick", null, null);
+            Ctl<DataGridView>(f, "dataGridView2").Rows[0].Cells[0].Value = 1;
+            Call(f, "button5_Click");
+            Assert.Equal("84840", Scalar("select f_addr_code_1 from n_delv_gu where f_bran_cd = '00001' and f_seq = '" + shop + "' and f_sigu = '84'"));
+            Call(f, "dataGridView2_CellClick", null, null);
+            Row(Ctl<DataGridView>(f, "dataGridView3"), "d_buildingbun", "B841").Cells[0].Value = 1;
+            Call(f, "button6_Click");
+            Assert.Equal("84840", Scalar("select convert(varchar,f_bun) from n_delv_dong where f_custseq = '" + shop + "' and f_buildingbun = 'B841'"));
+            Call(f, "button7_Click");
+            Ctl<TextBox>(f, "t_bungi").Text = "12";
+            Ctl<ComboBox>(f, "s_gbn").SelectedIndex = 1;
+            Ctl<TextBox>(f, "t_amt").Text = "1,500";
+            using (Db.Answer(DialogResult.OK)) Call(f, "button11_Click");
+            Assert.Equal("12/2/1500", Scalar("select f_bungi + '/' + f_gbn + '/' + convert(varchar,f_amt) from n_delv_dongdetail where f_bran_cd = '00001' and f_buildingbun = 'B841'"));
+            Ctl<TextBox>(f, "t_amt").Text = "2000";
+            using (Db.Answer(DialogResult.OK)) Call(f, "button15_Click");
+            Ctl<TextBox>(f, "textBox1").Text = "00009";
+            using (Db.Answer(DialogResult.OK)) Call(f, "button13_Click");
+            Ctl<DataGridView>(f, "dataGridView4").Rows[0].Cells[0].Value = 1;
+            Call(f, "button9_Click");
+            Assert.Equal("00009/0", Scalar("select string_agg(f_bran_cd + '/' + convert(varchar,isnull(f_amt,0)), ',') from n_delv_dongdetail where f_buildingbun = 'B841'"));
+            f.Close();
+        }
+
+        [Fact]
+        public void Addrdevl1SavesNeighbourhoodFeesAndBuildingDetailsOfAShop()
+        {
+            Db.Execute("insert into n_addr_sigu (f_seq,f_addr_si_do,f_addr_gu_gun,f_addr_code_1) values (85,'설정시','설정구','85850')");
+            Db.Execute("insert into n_addr_code_bran2 (f_bran_cd,f_addr_code,f_addr_code_1,f_addr_code_2,f_dong_name,f_buildingbun,f_lat,f_lng) values ('00001','8585010100','85850','010100','설정동','B851','37.4','127.4')");
+            Db.Execute("insert into n_customer (f_bran_cd,f_cust_compnm,f_cust_class,f_cust_gb) values ('00001','설정상점','4','1')");
+            string shop = Scalar("select f_seq from n_customer where f_cust_compnm = '설정상점'");
+            var f = OpenAddrdevl1();
+            Ctl<TextBox>(f, "textBox2").Text = "설정상점";
+            Call(f, "button14_Click");
+            Ctl<ComboBox>(f, "S_SIDO").SelectedValue = 85;
+            Call(f, "dataGridView1_CellClick", null, null);
+            Ctl<DataGridView>(f, "dataGridView2").Rows[0].Cells[0].Value = 1;
+            using (Db.Answer(DialogResult.OK)) Call(f, "button5_Click");
+            Assert.Equal("85850", Scalar("select f_addr_code_1 from n_delv_gu where f_seq = '" + shop + "' and f_sigu = '85'"));
+            Call(f, "dataGridView2_CellClick", null, null);
+            var r = Row(Ctl<DataGridView>(f, "dataGridView3"), "d_buildingbun", "B851");
+            r.Cells["f_chk"].Value = "1";
+            r.Cells["f_addamt"].Value = "700";
+            r.Cells["f_kisaamt"].Value = "300";
+            using (Db.Answer(DialogResult.OK)) Call(f, "button6_Click");
+            Assert.Equal("700/300", Scalar("select convert(varchar,f_addamt) + '/' + convert(varchar,f_kisaamt) from n_delv_dong where f_custseq = '" + shop + "' and f_buildingbun = 'B851'"));
+            Call(f, "button7_Click");
+            Ctl<TextBox>(f, "t_bungi").Text = "5";
+            using (Db.Answer(DialogResult.OK)) Call(f, "button11_Click");
+            Ctl<TextBox>(f, "t_amt1").Text = "900";
+            using (Db.Answer(DialogResult.OK)) Call(f, "button1_Click");
+            Assert.Equal("5/1/900", Scalar("select f_bungi + '/' + f_gbn + '/' + convert(varchar,f_amt) from n_delv_dongdetail where f_buildingbun = 'B851'"));
+            Ctl<DataGridView>(f, "dataGridView4").Rows[0].Cells[0].Value = "1";
+            using (Db.Answer(DialogResult.OK)) Call(f, "button9_Click");
+            Assert.Equal("0", Scalar("select count(*) from n_delv_dongdetail where f_buildingbun = 'B851'"));
+            f.Close();
+        }
+
+        [Fact]
+        public void Addrdevl1CopiesBuildingDetailsToShopsWithTheirOwnFees()
+        {
+            Db.Execute("insert into n_addr_sigu (f_seq,f_addr_si_do,f_addr_gu_gun,f_addr_code_1) values (86,'복사시','복사구','86860')");
+            Db.Execute("insert into n_customer (f_bran_cd,f_cust_compnm,f_cust_class,f_cust_gb,r_fee_yn) values ('00001','복사상점','4','1','1'),('00001','복사상점2','4','1','3')");
+            string shop = Scalar("select f_seq from n_customer where f_cust_compnm = '복사상점'");
+            string shop2 = Scalar("select f_seq from n_customer where f_cust_compnm = '복사상점2'");
+            Db.Execute("insert into n_delv_gu (f_bran_cd,f_seq,f_sigu,f_addr_code_1,f_addr_gu_gun) values ('00001','" + shop + "','86','86860','복사구')");
+            Db.Execute("insert into n_delv_dong (f_bran_cd,f_custseq,f_bun,f_addr_code_1,f_addr_code,f_dong_name,f_buildingbun) values ('00001','" + shop + "',86860,'86860','8686010100','복사동','B861')");
+            Db.Execute("insert into n_delv_dongdetail (f_bun,f_bran_cd,f_addr_code_1,f_dong_name,f_buildingbun,f_gbn,f_addr,f_amt) values (86860,'00001','86860','복사동','B861','1','복사건물',100)");
+            var f = OpenAddrdevl1();
+            Ctl<TextBox>(f, "textBox2").Text = "복사상점";
+            Call(f, "button14_Click");
+            Ctl<ComboBox>(f, "S_SIDO").SelectedValue = 86;
+            Call(f, "dataGridView1_CellClick", null, null);
+            Pick(Ctl<DataGridView>(f, "dataGridView3"), "d_dong_name", "복사동");
+            Call(f, "dataGridView3_CellClick", null, null);
+            Ctl<DataGridView>(f, "dataGridView4").Rows[0].Cells[0].Value = "1";
+            using (Db.Answer(DialogResult.OK)) Call(f, "button2_Click");
+            var g = Ctl<DataGridView>(f, "dataGridView12");
+            Assert.Equal(1, g.Rows.Count);
+            Call(f, "dataGridView12_CellClick", null, null);
+            Ctl<TextBox>(f, "t_amt3").Text = "1,200";
+            using (Db.Answer(DialogResult.OK)) Call(f, "button44_Click");
+            Assert.Equal("1200", Scalar("select convert(varchar,f_amt) from n_delv_dongdetailcust where f_custseq = '" + shop + "'"));
+            g.Rows[0].Cells[0].Value = 1;
+            Ctl<TextBox>(f, "textBox5").Text = "1300";
+            using (Db.Answer(DialogResult.OK)) Call(f, "button22_Click");
+            g.Rows[0].Cells[0].Value = 1;
+            using (Db.Answer(DialogResult.OK)) Call(f, "button17_Click");
+            Assert.Equal("1300", Scalar("select convert(varchar,f_amt) from n_delv_dongdetailcust where f_custseq = '" + shop2 + "'"));
+            g.Rows[0].Cells[0].Value = 1;
+            using (Db.Answer(DialogResult.OK)) Call(f, "button43_Click");
+            Assert.Equal("0", Scalar("select count(*) from n_delv_dongdetailcust where f_custseq = '" + shop + "'"));
+            Assert.Equal("100", Scalar("select convert(varchar,f_amt) from n_delv_dongdetail where f_buildingbun = 'B861'"));
             f.Close();
         }
 

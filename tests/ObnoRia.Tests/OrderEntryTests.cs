@@ -31,13 +31,13 @@ namespace ObnoRia.Tests
 
         /// <summary>Opens the popup as frmOrder does (globals first, then new + Show) and runs its
         /// one-shot Application.Idle fill.</summary>
-        static FrmOrderPop OpenPop()
+        static FrmOrderPop OpenPop(string callerSeq = "")
         {
             // The program is written for a Korean Windows (dates such as "2024-05-01"). Windows'
             // DateTimePicker parses Text leniently; Mono's parses it with the long date pattern.
             Program.UseKoreanDates();
             frmlogin.global.v_t_seq = "";
-            frmlogin.global.v_cust_seq = "";
+            frmlogin.global.v_cust_seq = callerSeq;
             frmlogin.global.v_cust_hpno = "";
             new Common().order_global_null();
             FrmOrderPop f = new FrmOrderPop();
@@ -45,6 +45,24 @@ namespace ObnoRia.Tests
             Application.DoEvents();
             Call(f, "Application_Idle", null, EventArgs.Empty);
             return f;
+        }
+
+        /// <summary>While it lives, the first T that opens is handed to pick (what its user does),
+        /// then closed if still open; an exception in pick lands in Db.Messages.</summary>
+        static IDisposable OnDialog<T>(Action<T> pick) where T : Form
+        {
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                T d = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                if (d == null) return;
+                t.Stop();
+                try { pick(d); }
+                catch (Exception x) { Db.Messages.Add(x.ToString()); }
+                finally { if (!d.IsDisposed) d.Close(); }
+            };
+            t.Start();
+            return t;
         }
 
         static string NewCustomer(string name)
@@ -234,6 +252,50 @@ namespace ObnoRia.Tests
                 f.Close();
             }
             finally { frmlogin.global.v_F_LATYN = latyn; }
+        }
+
+        [Fact]
+        public void IncomingCallFillsSenderAndPickup()
+        {
+            string cust = NewCustomer("전화상사");
+            FrmOrderPop f = OpenPop(cust);
+            Assert.Equal("전화상사|전화상사|역삼동|" + cust, Ctl<TextBox>(f, "T_CUST_COMPNM").Text + "|" + Ctl<TextBox>(f, "T_CUST_COMPNM1").Text
+                + "|" + Ctl<TextBox>(f, "T_CUST_ADDRDONGNM1").Text + "|" + Ctl<TextBox>(f, "T_CUSTOMER_SEQ1").Text);
+            f.Close();
+        }
+
+        [Fact]
+        public void PhoneLookupAndRiderSearchFillThroughTheirPickers()
+        {
+            string cust = NewCustomer("조회픽업상사");
+            Db.Execute("update n_customer set f_cust_hpno = '01098760001', f_pay_gbn = '3' where f_seq = " + cust);
+            Db.Execute("insert into n_kisa (f_bran_cd, f_kisa_nm, f_kisa_bun, f_kisa_hpno, f_kisa_cargb, f_kisa_jobgb, f_kisa_status, f_kisa_amt) values ('00001', '검색기사', '781', '01011112222', '01', '01', '1', 1000)");
+            string kisa = One("select max(f_seq) from n_kisa where f_kisa_nm = '검색기사'");
+            FrmOrderPop f = OpenPop();
+            Set(f, "s_comp_nm", "01098760001");
+            using (OnDialog<FrmCustPop>(d => { Call(d, "Application_Idle", null, EventArgs.Empty); Call(d, "dataGridView1_DoubleClick", null, EventArgs.Empty); }))
+                Call(f, "s_comp_nm_KeyPress", null, new KeyPressEventArgs('\r'));
+            Assert.Equal(cust + "|조회픽업상사|조회픽업상사", Ctl<TextBox>(f, "T_CUSTOMER_SEQ").Text + "|" + Ctl<TextBox>(f, "T_CUST_COMPNM").Text + "|" + Ctl<TextBox>(f, "T_CUST_COMPNM1").Text);
+            Assert.Equal(Color.Yellow, Ctl<Button>(f, "cmddelv4b").BackColor);
+
+            // 기사검색: a rider barred for this store is assigned only when the user says so.
+            Db.Execute("insert into n_store_kisalimit (f_store_seq, f_kisa_seq) values ('" + cust + "', '" + kisa + "')");
+            Action<FrmKisapop> pickRider = d =>
+            {
+                Call(d, "Application_Idle", null, EventArgs.Empty);
+                Ctl<TextBox>(d, "S_KISA_NM").Text = "검색기사";
+                Call(d, "cmdInq_Click", null, EventArgs.Empty);
+                Call(d, "dataGridView1_CellDoubleClick", null, null);
+            };
+            using (Db.Answer(DialogResult.Cancel))
+            using (OnDialog(pickRider)) Call(f, "cmdKisafind_Click", null, EventArgs.Empty);
+            Assert.Equal("기사 제한 등록된 기사입니다 지정배차 진행 하시겠습니까?", Db.Messages.Single());
+            Assert.Equal("", Ctl<TextBox>(f, "T_KISA_SEQ").Text);
+            using (Db.Answer(DialogResult.OK))
+            using (OnDialog(pickRider)) Call(f, "cmdKisafind_Click", null, EventArgs.Empty);
+            Assert.Equal(kisa, Ctl<TextBox>(f, "T_KISA_SEQ").Text);
+            Assert.StartsWith("검색기사", Ctl<TextBox>(f, "T_KISA_NM").Text);
+            f.Close();
         }
     }
 }

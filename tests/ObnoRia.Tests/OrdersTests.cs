@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Diagnostics;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ObnoRia;
@@ -41,6 +42,28 @@ namespace ObnoRia.Tests
                 + " F_CUST_FARE, F_ORDER_FEE, F_ORDER_ADDFEE, F_ORDER_TFEE, F_ORDER_DISFEE, F_ORDER_CARDFEE, F_ORDER_HALFEE, F_KISA_PSEQ, F_KISA_PNM)"
                 + " values ('00001','00001','','" + DateTime.Now.ToString("yyyyMMdd") + "','0900','1','" + status + "','','','" + compnm + "','역삼동','삼성동',5000,4000,0,'','','','','1','1',0,0,5000,0,0,0,0,0,'0','0')");
             return Db.Query("select max(F_SEQ) as s from N_ORDER").Rows[0]["s"].ToString();
+        }
+
+        /// <summary>While it lives, the first modal form of type T that opens is filled by set and closed with OK.</summary>
+        static IDisposable Pick<T>(Action<T> set) where T : Form
+        {
+            var timer = new Timer { Interval = 30 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form x in Application.OpenForms)
+                    if (x is T && x.Modal) { timer.Stop(); set((T)x); x.DialogResult = DialogResult.OK; return; }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        static int Count(Button b) { string n = System.Text.RegularExpressions.Regex.Match(b.Text, "[0-9]+").Value; return n == "" ? 0 : int.Parse(n); }
+
+        /// <summary>A rider of branch 00001; returns its F_SEQ.</summary>
+        static string NewRider(string name)
+        {
+            Db.Execute("insert into N_KISA (F_BRAN_CD, F_KISA_NM, F_KISA_BUN, F_KISA_STATUS, F_KISA_AMT) values ('00001','" + name + "','77','1',50000)");
+            return Db.Query("select max(F_SEQ) as s from N_KISA").Rows[0]["s"].ToString();
         }
 
         static int RowOf(frmOrder f, string seq)
@@ -129,6 +152,189 @@ namespace ObnoRia.Tests
                 Assert.Equal("00", t.Rows[0]["F_STATUS"]);
                 Assert.Equal(7000m, Convert.ToDecimal(t.Rows[0]["F_ORDER_TOTFEE"]));
                 Assert.Equal("00001", t.Rows[0]["F_BRAN_CD"]);
+            }
+        }
+            [Fact]
+        public void StatusCountsMatchTheListUnderEachFilter()
+        {
+            using (Db.Answer(DialogResult.OK))
+            {
+                NewOrder("카운트대기");
+                Db.Execute("update N_ORDER set F_SIGN = 'FTEK' where F_SEQ = " + NewOrder("카운트FTEK"));
+                Db.Execute("update N_ORDER set F_RECV_SEQ1 = '1' where F_SEQ = " + NewOrder("카운트간선", "08"));
+                frmOrder f = OpenAndList();
+                Button tot = Ctl<Button>(f, "cmdtot");
+                Assert.Equal(f.dataGridView1.Rows.Count, Count(tot));
+                // 간선 only: the list's and the count's status sets are the same.
+                foreach (string k in new[] { "g_color2", "g_color3", "g_color4", "g_color6", "g_color7", "g_color8", "g_color9", "g_color10" })
+                    f.GetType().GetField(k, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(f, "");
+                f.GetType().GetField("g_color5", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(f, "1");
+                f.cmdInq_Click(null, null);
+                Wait(f);
+                Assert.True(f.dataGridView1.Rows.Count > 0);
+                Assert.Equal(f.dataGridView1.Rows.Count, Count(tot));
+                // 접수자 search counts by the operator's name as the list does.
+                Ctl<ComboBox>(f, "s_gbn").Text = "접수자";
+                Ctl<TextBox>(f, "s_comp_nm").Text = frmlogin.global.v_recv_nm;
+                Call(f, "s_comp_nm_KeyPress", null, new KeyPressEventArgs('\r'));
+                Wait(f);
+                Assert.Equal(f.dataGridView1.Rows.Count, Count(tot));
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void OperatorNoticeOpensOnceAndIsConfirmed()
+        {
+            using (Db.Answer(DialogResult.OK))
+            {
+                Db.Execute("insert into n_kongi (f_bran_cd, f_title, f_bigo, f_gbn) values ('00001', '운영공지', '내용', '')");
+                string k = Db.Query("select max(f_seq) as s from n_kongi").Rows[0]["s"].ToString();
+                frmOrder f = OpenAndList();
+                FrmKongGi pop = Application.OpenForms.OfType<FrmKongGi>().Single(x => x.p_title == "운영공지");
+                Assert.Equal(1, Db.Query("select * from n_kongi_confirm where f_seq = '" + k + "' and s_seq = '" + frmlogin.global.v_recv_seq + "'").Rows.Count);
+                pop.Close();
+                f.cmdInq_Click(null, null);
+                Wait(f);
+                Assert.DoesNotContain(Application.OpenForms.OfType<FrmKongGi>(), x => x.p_title == "운영공지");
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void RiderColumnDispatchAssignsThePickedRiderOrRefusesAShortDeposit()
+        {
+            using (Db.Answer(DialogResult.OK))
+            {
+                string rider = NewRider("배차기사");
+                string seq = NewOrder("배차상점");
+                frmOrder f = OpenAndList();
+                f.dataGridView1.CurrentCell = f.dataGridView1.Rows[RowOf(f, seq)].Cells[21];
+                using (Pick<FrmKisapop>(p => { p.p_KISA_SEQ = rider; p.p_KISA_NM = "배차기사"; p.p_KISA_BUN = "77"; p.p_KISA_AMT = "0"; p.p_KISA_BRAN_CD = "00001"; }))
+                    Call(f, "dataGridView1_CellClick", f.dataGridView1, new DataGridViewCellEventArgs(21, RowOf(f, seq)));
+                Assert.Contains("기사적립금이 부족합니다", Db.Messages);
+                Assert.Equal("00", Db.Query("select F_STATUS from N_ORDER where F_SEQ = " + seq).Rows[0][0]);
+                f.dataGridView1.CurrentCell = f.dataGridView1.Rows[RowOf(f, seq)].Cells[21];
+                using (Pick<FrmKisapop>(p => { p.p_KISA_SEQ = rider; p.p_KISA_NM = "배차기사"; p.p_KISA_BUN = "77"; p.p_KISA_AMT = "50000"; p.p_KISA_BRAN_CD = "00001"; }))
+                    Call(f, "dataGridView1_CellClick", f.dataGridView1, new DataGridViewCellEventArgs(21, RowOf(f, seq)));
+                DataRow r = Db.Query("select F_STATUS, F_KISA_SEQ, F_KISA_NM from N_ORDER where F_SEQ = " + seq).Rows[0];
+                Assert.Equal("01", r["F_STATUS"]);
+                Assert.Equal(rider, r["F_KISA_SEQ"].ToString());
+                Assert.Equal("77-배차기사", r["F_KISA_NM"]);
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void F5DispatchesTheSelectedOrderAs08()
+        {
+            using (Db.Answer(DialogResult.OK))
+            {
+                string rider = NewRider("F5기사");
+                string seq = NewOrder("F5상점");
+                frmOrder f = OpenAndList();
+                f.dataGridView1.CurrentCell = f.dataGridView1.Rows[RowOf(f, seq)].Cells[1];
+                var args = new object[] { new Message(), Keys.F5 };
+                using (Pick<FrmKisapop>(p => { p.p_KISA_SEQ = rider; p.p_KISA_NM = "F5기사"; p.p_KISA_BUN = "77"; }))
+                    Call(f, "ProcessCmdKey", args);
+                DataRow r = Db.Query("select F_STATUS, F_KISA_SEQ from N_ORDER where F_SEQ = " + seq).Rows[0];
+                Assert.Equal("08", r["F_STATUS"]);
+                Assert.Equal(rider, r["F_KISA_SEQ"].ToString());
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void CallPassSendsCheckedWaitingOrdersAndReturnTakesThemBack()
+        {
+            using (Db.Answer(DialogResult.OK))
+            {
+                string seq = NewOrder("콜패스상점");
+                frmOrder f = OpenAndList();
+                f.dataGridView1.Rows[RowOf(f, seq)].Cells[0].Value = true;
+                using (Pick<FrmPass>(p => { p.p_bran_cd = "00009"; p.p_bran_nm = "다른회원사"; }))
+                    Call(f, "button6_Click", null, EventArgs.Empty);
+                Wait(f);
+                Assert.Equal("00009", Db.Query("select O_BRAN_CD from N_ORDER where F_SEQ = " + seq).Rows[0][0]);
+                f.dataGridView1.CurrentCell = f.dataGridView1.Rows[RowOf(f, seq)].Cells[1];
+                Call(f, "GridClickEventHandler", new MenuItem("콜패스돌려주기"), EventArgs.Empty);
+                Assert.Equal("", Db.Query("select O_BRAN_CD from N_ORDER where F_SEQ = " + seq).Rows[0][0]);
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void StorePanelSetsTheDelayNoticeAndWaitingOrder()
+        {
+            using (Db.Answer(DialogResult.OK))
+            {
+                frmOrder f = OpenAndList();
+                Call(f, "button9_Click", null, EventArgs.Empty);
+                Assert.True(Ctl<Panel>(f, "panel7").Visible);
+                f.cmdstorekongi.Text = "30분";
+                Call(f, "button20_Click", null, EventArgs.Empty);
+                Assert.Equal("30", Db.Query("select F_STOREKONGI from N_COMPANY where F_BRAN_CD = '00001'").Rows[0][0]);
+                Call(f, "button19_Click", null, EventArgs.Empty);
+                Assert.Equal("", Db.Query("select F_STOREKONGI from N_COMPANY where F_BRAN_CD = '00001'").Rows[0][0]);
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void StatusBarShowsTheBranchBalance()
+        {
+            using (Db.Answer(DialogResult.OK))
+            {
+                Db.Execute("update n_company set f_bran_amt = 123456 where f_bran_cd = '00001'");
+                frmOrder f = OpenAndList();
+                Call(f, "timer3_Tick", null, EventArgs.Empty);
+                Assert.Contains("123,456", ((SUBPRJ)f.MdiParent).toolStripStatusLabel4.Text);
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void DoubleClickOpensTheEditWindowAndMarksTheOrderInUse()
+        {
+            using (Db.Answer(DialogResult.OK))
+            {
+                string seq = NewOrder("수정상점");
+                frmOrder f = OpenAndList();
+                f.dataGridView1.CurrentCell = f.dataGridView1.Rows[RowOf(f, seq)].Cells[1];
+                Call(f, "dataGridView1_CellDoubleClick", f.dataGridView1, new DataGridViewCellEventArgs(1, RowOf(f, seq)));
+                FrmOrderPops pop = Application.OpenForms.OfType<FrmOrderPops>().Single();
+                Assert.Equal(seq, pop.pf_seq);
+                Assert.Equal(frmlogin.global.v_recv_nm, Db.Query("select f_recvnm from N_ORDER_MOD where f_seq = '" + seq + "'").Rows[0][0]);
+                pop.Close();
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void OrderSavedInThePopupShowsUpInTheList()
+        {
+            using (Db.Answer(DialogResult.OK))
+            {
+                Db.Execute("update n_company set f_bran_amt = 100000 where f_bran_cd = '00001'");
+                frmOrder f = OpenAndList();
+                // A call comes in with the pop-up box ticked: the screen opens the entry window.
+                Ctl<CheckBox>(f, "checkBox1").Checked = true;
+                f.SetText1("\r\nK01077778888\r\n");
+                FrmOrderPop pop = Application.OpenForms.OfType<FrmOrderPop>().Single();
+                Application.DoEvents();
+                Call(pop, "Application_Idle", null, EventArgs.Empty);
+                Db.Execute("insert into n_customer (f_bran_cd, f_cust_compnm, f_cust_addrdongnm, f_pay_gbn, f_cust_amt) values ('00001', '팝업상점', '역삼동', '1', 0)");
+                Ctl<TextBox>(pop, "T_CUSTOMER_SEQ").Text = Db.Query("select max(f_seq) as s from n_customer").Rows[0]["s"].ToString();
+                Ctl<TextBox>(pop, "T_CUST_COMPNM").Text = "팝업상점";
+                Ctl<TextBox>(pop, "T_CUST_ADDRDONGNM").Text = "역삼동";
+                Call(pop, "cmddelv1_Click", null, EventArgs.Empty);
+                Ctl<TextBox>(pop, "T_CUST_ADDRDONGNM2").Text = "서초동";
+                Ctl<TextBox>(pop, "T_ORDER_FEE").Text = "9000";
+                Call(pop, "T_ORDER_FEE_Leave", Ctl<TextBox>(pop, "T_ORDER_FEE"), EventArgs.Empty);
+                Call(pop, "cmdOrder1_Click", null, EventArgs.Empty);
+                Wait(f);
+                Assert.True(RowOf(f, Common.order_global.G_ORDER_SEQ) >= 0, string.Join(" / ", Db.Messages));
+                f.Close();
             }
         }
     }

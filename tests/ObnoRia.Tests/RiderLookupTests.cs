@@ -32,8 +32,8 @@ namespace ObnoRia.Tests
         /// <summary>A rider of branch 00001 (car type 01), with one order of status 03 on it; returns the rider's seq.</summary>
         static string Rider(string name, string bun, string branCd = "00001")
         {
-            Db.Execute("insert into n_kisa (f_bran_cd, f_kisa_nm, f_kisa_bun, f_kisa_hpno, f_kisa_cargb, f_kisa_jobgb, f_kisa_status, f_kisa_amt) values ('"
-                + branCd + "', '" + name + "', '" + bun + "', '01012345678', '01', '01', '1', 1000)");
+            Db.Execute("insert into n_kisa (f_bran_cd, f_kisa_nm, f_kisa_bun, f_kisa_hpno, f_kisa_cargb, f_kisa_jobgb, f_kisa_status, f_kisa_amt, f_kisa_ipsadte, f_kisa_sex) values ('"
+                + branCd + "', '" + name + "', '" + bun + "', '01012345678', '01', '01', '1', 1000, '20240105', '2')");
             return One("select max(f_seq) from n_kisa where f_kisa_nm = '" + name + "'");
         }
 
@@ -67,6 +67,8 @@ namespace ObnoRia.Tests
             Assert.Equal(1, g1.Rows.Count);
             Assert.Equal("조회기사", Get<TextBox>(f, "T_KISA_NM").Text);
             Assert.Equal("1,000", Get<TextBox>(f, "T_KISA_AMT").Text);
+            Assert.Equal(new DateTime(2024, 1, 5), Get<DateTimePicker>(f, "T_KISA_IPSADTE").Value.Date);
+            Assert.Equal("여자", Get<ComboBox>(f, "T_KISA_SEX").Text);
             Assert.Equal(1, g2.Rows.Count);
             // other screens read these cells of the order list by their SQL names
             Assert.Equal("조회기사", g2.Rows[0].Cells["F_KISA_NM"].Value.ToString());

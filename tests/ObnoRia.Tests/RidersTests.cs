@@ -51,12 +51,12 @@ namespace ObnoRia.Tests
         [Fact]
         public void Kisa_OpensFromTheMenuAndSearchesByName()
         {
-            Rider("검색기사", "01080000001", "801");
+            Rider("명단기사", "01080000001", "801");
             var f = Db.Open<FrmKisa>();
-            Ctl<TextBox>(f, "S_KISA_NM").Text = "검색기사";
+            Ctl<TextBox>(f, "S_KISA_NM").Text = "명단기사";
             Call(f, "cmdInq_Click");
             var g = Ctl<DataGridView>(f, "dataGridView1");
-            Assert.NotNull(Row(g, "F_KISA_NM", "검색기사"));
+            Assert.NotNull(Row(g, "F_KISA_NM", "명단기사"));
             f.MdiParent.Close();
         }
 
@@ -245,6 +245,121 @@ namespace ObnoRia.Tests
             Ctl<TextBox>(f, "T_KISA_ADDAMT").Text = "1,500";
             using (Db.Answer(DialogResult.OK)) Call(f, "btnSave_Click");
             Assert.Equal("1500|20240110", One("select f_kisa_addamt||'|'||f_kisa_addend from n_kisa where f_seq = " + seq));
+        }
+            [Fact]
+        public void KisaArea_FindsARider_AssignsATickedAddress_AndRemovesIt()
+        {
+            string seq = Rider("구역기사", "01080000013", "813");
+            Db.Execute("delete from n_kisa_sigu where f_seq = '" + seq + "'; delete from n_addr_sigu where f_addr_code_1 = '88210';"
+                + " delete from n_newaddr where f_addr_code_1 = '88210'; delete from n_addr_code_2 where f_addr_code_1 = '88210';"
+                + " insert into n_addr_sigu (f_seq,f_addr_si_do,f_addr_gu_gun,f_addr_code_1) values (3,'라이더시','라이더구','88210');"
+                + " insert into n_newaddr (f_buildingbun,f_bupjungupdong,f_sido,f_sigungu,f_roadnm,f_buildingb,f_buildingb1,f_buildingnm,f_postno,f_addr_code_1) values ('R2N1','라이더동','라이더시','라이더구','라이더로','1','2','빌딩','123456','88210');"
+                + " insert into n_addr_code_2 (f_buildingbun,f_dong_name,f_addr_name_2,f_zip_code,f_addr_code_1,f_addr_code_2) values ('R2J1','라이더동','라이더시 라이더구 라이더동 3','123-457','88210','3')");
+            var f = new FrmKisaArea();
+            f.Show();
+            var tree = Ctl<TreeView>(f, "treeView1");
+            using (Db.Answer(DialogResult.OK))
+            {
+                Call(f, "cmdkisagu_Click");
+                Assert.Equal("기사를 선택하세요", Db.Messages.Last());
+                Ctl<TextBox>(f, "S_KISA_NM").Text = "구역기사";
+                Call(f, "cmdInq_Click");
+                tree.SelectedNode = tree.Nodes[seq];
+                var sigu = Ctl<DataGridView>(f, "dataGridSigu");
+                sigu.CurrentCell = Row(sigu, "f_addr_code_1", "88210").Cells["f_addr_si_do"];
+                Call(f, "dataGridSigu_Click");
+                var addr = Ctl<DataGridView>(f, "dataGridkisaSigu");
+                Assert.Equal("R2J1|R2N1", string.Join("|", addr.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["f_addr_code"].Value)));
+                Row(addr, "f_addr_code", "R2N1").Cells[0].Value = true;
+                Call(f, "cmdkisagu_Click");
+                Assert.Equal("라이더시 라이더구 라이더로 1-2 빌딩|123-456", One("select f_addr_name_2||'|'||f_zip_code from n_kisa_sigu where f_seq = '" + seq + "' and f_addr_code = 'R2N1'"));
+
+                Call(f, "cmdInq_Click");
+                tree.SelectedNode = tree.Nodes[seq];
+                Assert.Equal("R2N1", tree.Nodes[seq].Nodes[0].Name);
+                tree.SelectedNode = tree.Nodes[seq].Nodes[0];
+                Call(f, "treeView1_NodeMouseDoubleClick", null, null);
+            }
+            Assert.Equal("0", One("select count(*) from n_kisa_sigu where f_seq = '" + seq + "'"));
+            f.Close();
+            Db.Execute("delete from n_addr_sigu where f_addr_code_1 = '88210'; delete from n_newaddr where f_addr_code_1 = '88210'; delete from n_addr_code_2 where f_addr_code_1 = '88210'");
+        }
+
+        [Fact]
+        public void Kisa_SavesDeductionPeriodsAndCancelLimits()
+        {
+            string seq = Rider("차감기사", "01080000014", "814");
+            var f = OpenOn("차감기사");
+            Ctl<TextBox>(f, "T_KISA_DAYAMT1").Text = "2000";
+            Ctl<DateTimePicker>(f, "T_KISA_DAYEND1").Value = new DateTime(2024, 4, 30);
+            using (Db.Answer(DialogResult.OK))
+            {
+                Call(f, "button35_Click");
+                Ctl<TextBox>(f, "T_CANCEL_TIMEF").Text = "0800";
+                Ctl<TextBox>(f, "T_CANCEL_CNT").Text = "3";
+                Call(f, "button37_Click");
+            }
+            Assert.Equal("2000|20240430|0800|3", One("select f_kisa_dayamt1||'|'||f_kisa_dayend1||'|'||f_cancel_timef||'|'||f_cancel_cnt from n_kisa where f_seq = " + seq));
+            Assert.Equal("3", Convert.ToString(Ctl<DataGridView>(f, "dataGridView1").CurrentRow.Cells["F_CANCEL_CNT"].Value));
+            f.MdiParent.Close();
+        }
+
+        [Fact]
+        public void Kisa_BulkAppliesAndDeletesAccountsForTheChosenBranchOnly()
+        {
+            Db.Execute("delete from n_company where f_bran_cd = '00821'; delete from n_company_call where f_bran_bdcd = '00821';"
+                + " insert into n_company (f_bran_cd,f_bran_compnm,f_bran_delyn,f_regdte) values ('00821','라이더지사','1','29991231');"
+                + " insert into n_company_call (f_bran_bdcd,f_bran_dpcd) values ('00821','00001')");
+            string a = Rider("일괄기사", "01080000015", "815"), b = Rider("본사일괄기사", "01080000016", "816");
+            Db.Execute("update n_kisa set f_bran_cd = '00821', f_kisa_kdepno = '821-01', f_kisa_certi = 'N', f_kisa_outreq = 'N' where f_seq = " + a
+                + "; update n_kisa set f_kisa_kdepno = '821-02', f_kisa_certi = 'N', f_kisa_outreq = 'N' where f_seq = " + b
+                + "; delete from n_depno where f_depno like '821-%'; insert into n_depno (f_depno,f_seq,f_gbn) values ('821-01','" + a + "','1'),('821-02','" + b + "','1')");
+            var f = Db.Open<FrmKisa>();
+            Ctl<ComboBox>(f, "s_company").SelectedValue = "00821";
+            using (Db.Answer(DialogResult.OK))
+            {
+                // Each apply searches again, which refills the detail panel from the first row.
+                Ctl<ComboBox>(f, "T_KISA_STATUS").SelectedValue = "3";
+                Call(f, "button32_Click");
+                Ctl<ComboBox>(f, "T_KISA_CERTI").Text = "인증";
+                Call(f, "label19_Click");
+                Ctl<ComboBox>(f, "T_KISA_OUTREQ").SelectedValue = "Y";
+                Call(f, "label42_Click");
+                Call(f, "button33_Click");
+            }
+            Assert.Equal("3|Y|Y||", One("select f_kisa_status||'|'||f_kisa_certi||'|'||f_kisa_outreq||'|'||f_kisa_kdepno||'|'||(select f_seq from n_depno where f_depno = '821-01') from n_kisa where f_seq = " + a));
+            Assert.Equal("2|N|N|821-02|" + b, One("select f_kisa_status||'|'||f_kisa_certi||'|'||f_kisa_outreq||'|'||f_kisa_kdepno||'|'||(select f_seq from n_depno where f_depno = '821-02') from n_kisa where f_seq = " + b));
+            f.MdiParent.Close();
+            Db.Execute("update n_kisa set f_bran_cd = '00001' where f_seq = " + a + "; delete from n_company where f_bran_cd = '00821'; delete from n_company_call where f_bran_bdcd = '00821'");
+        }
+
+        [Fact]
+        public void Kisa_DeductionAndExtraFeeReports()
+        {
+            string seq = Rider("보고기사", "01080000017", "817");
+            Db.Execute("delete from n_allowance where f_seq = '" + seq + "'; delete from n_bran_amthis where f_bigo like '%보고기사%';"
+                + " insert into n_allowance (f_gbn,f_seq,f_amt,f_bigo,f_reg_dte) values ('1','" + seq + "',4000,'입금','2024-03-05'),('1','" + seq + "',-1500,'출금','2024-03-06'),('1','" + seq + "',9000,'가상계좌 은행입금','2024-03-06');"
+                + " insert into n_bran_amthis (f_bran_cd,f_order_rate,f_bigo,f_order_dte) values ('00001',700,'기사추가비 입금 보고기사','20240305'),('00001',300,'기사일차금 입금보고기사','20240305')");
+            var f = Db.Open<FrmKisa>();
+            Ctl<DateTimePicker>(f, "T_DTE3").Value = new DateTime(2024, 3, 1);
+            Ctl<DateTimePicker>(f, "T_DTE4").Value = new DateTime(2024, 3, 31);
+            Ctl<TextBox>(f, "S_KISA_NM2").Text = "보고기사";
+            Call(f, "button15_Click");
+            Assert.Equal("2|2,500", Ctl<TextBox>(f, "txttotcnt1").Text + "|" + Ctl<TextBox>(f, "txttotsamt1").Text);
+            Ctl<ComboBox>(f, "cbgbn").Text = "출금";
+            Call(f, "button15_Click");
+            Assert.Equal(-1500m, Convert.ToDecimal(Ctl<DataGridView>(f, "dataGridView5").Rows[0].Cells["f_amt2"].Value));
+
+            Ctl<DateTimePicker>(f, "T_DTE5").Value = new DateTime(2024, 3, 1);
+            Ctl<DateTimePicker>(f, "T_DTE6").Value = new DateTime(2024, 3, 31);
+            Ctl<TextBox>(f, "textBox9").Text = "보고기사";
+            Ctl<ComboBox>(f, "comboBox1").Text = "전체";
+            Call(f, "button31_Click");
+            var g8 = Ctl<DataGridView>(f, "dataGridView8");
+            Assert.Equal("보고기사|700|0;보고기사|0|300", string.Join(";", g8.Rows.Cast<DataGridViewRow>().OrderByDescending(r => Convert.ToDecimal(r.Cells["f_amt1v"].Value))
+                .Select(r => r.Cells["f_kisa_nm1v"].Value + "|" + Convert.ToDecimal(r.Cells["f_amt1v"].Value) + "|" + Convert.ToDecimal(r.Cells["f_curamtv"].Value))));
+            f.MdiParent.Close();
+            Db.Execute("delete from n_bran_amthis where f_bigo like '%보고기사%'");
         }
     }
 }
