@@ -167,7 +167,7 @@ namespace ObnoRia
 
         private void t_dong_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 dataview();
             }
@@ -182,7 +182,7 @@ namespace ObnoRia
         /// </summary>
         private void txtbun_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 if (txtbun.Text != "")
                 {

@@ -718,7 +718,7 @@ namespace ObnoRia
         {
             // Only Enter runs the search. An empty box shows a prompt instead, so a search with
             // this filter cleared has to be run with the button.
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 if (this.s_road.Text != "")
                 {
@@ -734,7 +734,7 @@ namespace ObnoRia
 
         private void s_road1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 if (this.s_road1.Text != "")
                 {
@@ -750,7 +750,7 @@ namespace ObnoRia
 
         private void txtbun1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 if (this.txtbun1.Text != "")
                 {
@@ -766,7 +766,7 @@ namespace ObnoRia
 
         private void txtbun2_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 if (this.txtbun2.Text != "")
                 {

@@ -414,7 +414,7 @@ namespace ObnoRia
         }
         private void textBox2_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 button25_Click(null, null);
             }

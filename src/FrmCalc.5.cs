@@ -294,7 +294,7 @@ namespace ObnoRia
         /// </summary>
         private void s_comp_nm_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 cmdInq_Click(null, null);
             }

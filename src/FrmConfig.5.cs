@@ -276,7 +276,7 @@ namespace ObnoRia
 		{
 			// Enter starts the search; an empty box shows a prompt and returns focus instead of
 			// running an unfiltered query.
-			if (e.KeyCode.ToString() == "Return")
+			if (e.KeyCode == Keys.Return)
 			{
 				if (this.txtroad.Text != "")
 				{
@@ -293,7 +293,7 @@ namespace ObnoRia
 		
 		void txtbun_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			if (e.KeyCode.ToString() == "Return")
+			if (e.KeyCode == Keys.Return)
 			{
 				if (this.txtbun.Text != "")
 				{
@@ -309,7 +309,7 @@ namespace ObnoRia
 		
 		void s_road_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			if (e.KeyCode.ToString() == "Return")
+			if (e.KeyCode == Keys.Return)
 			{
 				if (this.s_road.Text != "")
 				{
@@ -342,7 +342,7 @@ namespace ObnoRia
 
        void s_road1_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			if (e.KeyCode.ToString() == "Return")
+			if (e.KeyCode == Keys.Return)
 			{
 				if (this.s_road1.Text != "")
 				{
@@ -358,7 +358,7 @@ namespace ObnoRia
 		
 		void txtbun1_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			if (e.KeyCode.ToString() == "Return")
+			if (e.KeyCode == Keys.Return)
 			{
 				if (this.txtbun1.Text != "")
 				{
@@ -374,7 +374,7 @@ namespace ObnoRia
 		
 		void txtbun2_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			if (e.KeyCode.ToString() == "Return")
+			if (e.KeyCode == Keys.Return)
 			{
 				if (this.txtbun2.Text != "")
 				{

@@ -225,7 +225,7 @@ namespace ObnoRia
         private void s_dept_nm_KeyDown(object sender, KeyEventArgs e)
         {
             // Enter in the department search box runs the same query as the search button.
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 cmdInq_Click( null,  null );
             }

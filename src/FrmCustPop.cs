@@ -681,7 +681,7 @@ namespace ObnoRia
         }
         private void t_cust_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 if (t_cust.Text != "")
                 {                    
@@ -698,7 +698,7 @@ namespace ObnoRia
 
         private void t_user_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 if (t_cust.Text != "")
                 {

@@ -127,7 +127,7 @@ namespace ObnoRia
         {
             // Comparing the key name with "Return" catches the Enter key, which then runs the same
             // search as the search button.
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 // Passing null sender and args is fine because cmdInq_Click does not read them.
                 cmdInq_Click(null, null);

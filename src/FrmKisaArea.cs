@@ -372,7 +372,7 @@ namespace ObnoRia
         {
             // Enter searches only when this box has text. Text already in the other box still
             // narrows the query.
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 if (txtroad.Text != "")
                 {
@@ -388,7 +388,7 @@ namespace ObnoRia
 
         private void txtbun_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 if (txtbun.Text != "")
                 {

@@ -221,7 +221,7 @@ namespace ObnoRia
         private void t_dong_KeyDown(object sender, KeyEventArgs e)
         {
 
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 if (t_dong.Text != "")
                 {
@@ -337,7 +337,7 @@ namespace ObnoRia
         private void t_bungi_KeyDown(object sender, KeyEventArgs e)
         {
 
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 if (t_bungi.Text != "")
                 {

@@ -489,7 +489,7 @@ namespace ObnoRia
 
         private void S_KISA_NM_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 if(S_KISA_NM.Text != "")
                 {
