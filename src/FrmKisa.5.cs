@@ -125,7 +125,7 @@ namespace ObnoRia
 
         private void S_KISA_NM_KeyDown(object sender, KeyEventArgs e)
         {
-            // Comparing the key name with "Return" catches the Enter key, which then runs the same
+            // The Enter key runs the same
             // search as the search button.
             if (e.KeyCode == Keys.Return)
             {

@@ -272,9 +272,11 @@ namespace ObnoRia.Tests
             Db.Execute("insert into n_kisa (f_bran_cd, f_kisa_nm, f_kisa_bun, f_kisa_hpno, f_kisa_cargb, f_kisa_jobgb, f_kisa_status, f_kisa_amt) values ('00001', '검색기사', '781', '01011112222', '01', '01', '1', 1000)");
             string kisa = One("select max(f_seq) from n_kisa where f_kisa_nm = '검색기사'");
             FrmOrderPop f = OpenPop();
-            Set(f, "s_comp_nm", "01098760001");
-            using (OnDialog<FrmCustPop>(d => { Call(d, "Application_Idle", null, EventArgs.Empty); Call(d, "dataGridView1_DoubleClick", null, EventArgs.Empty); }))
+            Set(f, "s_comp_nm", "010-9876-0001");
+            using (Db.Answer(DialogResult.OK))
+            using (OnDialog<FrmCustPop>(d => Call(d, "dataGridView1_DoubleClick", null, EventArgs.Empty)))
                 Call(f, "s_comp_nm_KeyPress", null, new KeyPressEventArgs('\r'));
+            Assert.Empty(Db.Messages);
             Assert.Equal(cust + "|조회픽업상사|조회픽업상사", Ctl<TextBox>(f, "T_CUSTOMER_SEQ").Text + "|" + Ctl<TextBox>(f, "T_CUST_COMPNM").Text + "|" + Ctl<TextBox>(f, "T_CUST_COMPNM1").Text);
             Assert.Equal(Color.Yellow, Ctl<Button>(f, "cmddelv4b").BackColor);
 
@@ -282,7 +284,6 @@ namespace ObnoRia.Tests
             Db.Execute("insert into n_store_kisalimit (f_store_seq, f_kisa_seq) values ('" + cust + "', '" + kisa + "')");
             Action<FrmKisapop> pickRider = d =>
             {
-                Call(d, "Application_Idle", null, EventArgs.Empty);
                 Ctl<TextBox>(d, "S_KISA_NM").Text = "검색기사";
                 Call(d, "cmdInq_Click", null, EventArgs.Empty);
                 Call(d, "dataGridView1_CellDoubleClick", null, null);
