@@ -692,7 +692,7 @@ namespace ObnoRia
 
         private void s_comp_nm_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 if (this.s_comp_nm.Text != "")
                 {

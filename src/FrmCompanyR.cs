@@ -2379,7 +2379,7 @@ namespace ObnoRia
         #region 검색 텍스트 박스 
         private void S_COMPNM_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 if (S_COMPNM.Text != "")
                 {

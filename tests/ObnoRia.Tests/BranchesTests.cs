@@ -45,6 +45,7 @@ namespace ObnoRia.Tests
         // 00903 belongs to another company family.
         static FrmCompany OpenCompanies()
         {
+            frmlogin.global.v_SAVE_COMPAMT = "0";   // the reserve floor of the seed head office
             Db.Execute("delete from n_company where f_bran_cd like '009%'; delete from n_company_call where f_bran_bdcd like '009%'; delete from n_allowance where f_seq like '009%';"
                 + " insert into n_company (f_bran_cd, f_bran_gb, f_comp_gbn, f_bran_compnm, f_bran_delyn, f_bran_amt, f_delv_fee, f_bran_status, f_prgdte, f_regdte) values"
                 + " ('00901', '04', '1', '가맹테스트A', '1', 5000, 0, '1', '20240101', '20240102'), ('00902', '04', '1', '가맹테스트B', '1', 0, 0, '1', '20240101', '20240103'), ('00903', '04', '2', '가맹테스트C', '1', 700, 0, '1', '20240101', '20240104');"
