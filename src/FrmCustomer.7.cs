@@ -673,7 +673,7 @@ namespace ObnoRia
 
         private void s_comp_nm_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 cmdInq_Click(null, null);
             }
@@ -681,7 +681,7 @@ namespace ObnoRia
 
         private void s_dept_nm_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 cmdInq_Click(null, null);
             }
@@ -689,7 +689,7 @@ namespace ObnoRia
 
         private void s_user_nm_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 cmdInq_Click(null, null);
             }
@@ -697,7 +697,7 @@ namespace ObnoRia
 
         private void s_hp_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 cmdInq_Click(null, null);
             }

@@ -140,15 +140,17 @@ namespace ObnoRia.Tests
         [Fact]
         public void CopyClonesTheStoreAndDeleteRefusesAStoreWithOrders()
         {
-            string seq = AddStore("00001", "ST00000011", "복제테스트", ",F_CUST_HPNO,F_CUST_ADDRDONG,F_CUST_OUTREQ", ",'01011112222','1111','Y'");
+            string seq = AddStore("00001", "ST00000011", "복제테스트", ",F_CUST_HPNO,F_CUST_ADDRDONG", ",'01011112222','1111'");
             Db.Execute("insert into N_ORDER (F_CUSTOMER_SEQ) values ('" + seq + "')");
             using (Db.Answer(DialogResult.OK))
             {
                 FrmCustomer f = Db.Open<FrmCustomer>();
                 Pick(f, "복제테스트");
                 Ctl<TextBox>(f, "T_CUST_PRS").Text = "담당";
+                Ctl<ComboBox>(f, "T_CUST_OUTREQ").SelectedValue = "Y";
                 Call(f, "cmdCopy_Click");
                 Assert.Equal("2|Y", One("select count(*),min(F_CUST_OUTREQ) from N_CUSTOMER where F_CUST_COMPNM = '복제테스트'"));
+                Pick(f, "복제테스트");
                 // Row 1 is the original (the list is newest first).
                 Ctl<DataGridView>(f, "dataGridView1").CurrentCell = Ctl<DataGridView>(f, "dataGridView1").Rows[1].Cells["F_CUST_COMPNM"];
                 Call(f, "dataGridView1_CellClick", null, new DataGridViewCellEventArgs(0, 1));
@@ -172,12 +174,12 @@ namespace ObnoRia.Tests
                 using (Db.Answer(DialogResult.OK))
                 {
                     FrmCustomer f = Db.Open<FrmCustomer>();
+                    Ctl<ComboBox>(f, "s_company").SelectedValue = "09901";
                     Pick(f, "가상계좌1");
                     Call(f, "button10_Click");
                     Assert.NotEqual("", Ctl<TextBox>(f, "T_CUST_DEPNO1").Text);
                     Call(f, "button10_Click");
                     Assert.Contains("가상계좌가 부여되어있습니다", Db.Messages);
-                    Ctl<ComboBox>(f, "s_company").SelectedValue = "09901";
                     Call(f, "label24_Click");
                     Assert.Equal("2", One("select count(*) from N_CUSTOMER where F_BRAN_CD = '09901' and F_CUST_DEPNO1 like '9990000%'"));
                     Call(f, "button79_Click");
@@ -246,6 +248,7 @@ namespace ObnoRia.Tests
             using (Db.Answer(DialogResult.OK))
             {
                 FrmCustomer f = Db.Open<FrmCustomer>();
+                Ctl<TabControl>(f, "tabControl1").SelectedTab = Ctl<TabPage>(f, "tabPage12");
                 Call(f, "imgClickEventHandler", new MenuItem("이번달"), System.EventArgs.Empty);
                 Ctl<TextBox>(f, "S_STORENM").Text = "적립금테스트";
                 Call(f, "button51_Click");
