@@ -281,6 +281,9 @@ insert into n_code (f_gb, f_code, f_gbnm, f_codenm, f_delyn) values
     ('040', '12', '카드사', '토스페이먼츠', 'Y'),
     ('040', '13', '카드사', '나이스페이', 'Y'),
     ('040', '14', '카드사', '기타', 'Y');
+-- The order popup names a store's request time through frmlogin.global.Fn_condenm("req1", code):
+-- the same names as group 037.
+insert into n_code (f_gb, f_code, f_gbnm, f_codenm, f_delyn) select 'req1', f_code, f_gbnm, f_codenm, f_delyn from n_code where f_gb = '037';
 
 insert into n_bank (f_bankcd, f_banknm) values
     ('000', '기타'),

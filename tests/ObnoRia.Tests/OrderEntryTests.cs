@@ -268,7 +268,7 @@ namespace ObnoRia.Tests
         public void PhoneLookupAndRiderSearchFillThroughTheirPickers()
         {
             string cust = NewCustomer("조회픽업상사");
-            Db.Execute("update n_customer set f_cust_hpno = '01098760001', f_pay_gbn = '3' where f_seq = " + cust);
+            Db.Execute("update n_customer set f_cust_hpno = '01098760001', f_cust_gb = '1', f_pay_gbn = '3' where f_seq = " + cust);
             Db.Execute("insert into n_kisa (f_bran_cd, f_kisa_nm, f_kisa_bun, f_kisa_hpno, f_kisa_cargb, f_kisa_jobgb, f_kisa_status, f_kisa_amt) values ('00001', '검색기사', '781', '01011112222', '01', '01', '1', 1000)");
             string kisa = One("select max(f_seq) from n_kisa where f_kisa_nm = '검색기사'");
             FrmOrderPop f = OpenPop();
@@ -296,6 +296,54 @@ namespace ObnoRia.Tests
             using (OnDialog(pickRider)) Call(f, "cmdKisafind_Click", null, EventArgs.Empty);
             Assert.Equal(kisa, Ctl<TextBox>(f, "T_KISA_SEQ").Text);
             Assert.StartsWith("검색기사", Ctl<TextBox>(f, "T_KISA_NM").Text);
+            f.Close();
+        }
+
+        [Fact]
+        public void SavesARecurringBookingThroughPrOrderProcrsv()
+        {
+            Db.Execute("update n_company set f_bran_amt = 100000 where f_bran_cd = '00001'");
+            string cust = NewCustomer("예약상사");
+            FrmOrderPop f = FilledPop(cust, "예약상사");
+            f.p_gbn = "R";
+            FrmOrderPop.toform1 += Nothing;   // frmOrder, which opens the bookings screen, listens
+            try { using (Db.Answer(DialogResult.OK)) Call(f, "button23_Click", null, EventArgs.Empty); }
+            finally { FrmOrderPop.toform1 -= Nothing; }
+            Assert.Equal("00|서초동|12000", One("select f_status || '|' || f_cust_addrdongnm2 || '|' || f_order_totfee from n_order_rsv where f_customer_seq = '" + cust + "'"));
+            Assert.True(f.IsDisposed);
+        }
+
+        [Fact]
+        public void GridMenuSetsDirectDeliveryAndClosingReleasesTheEditLock()
+        {
+            string cust = NewCustomer("직권상사");
+            Db.Execute("insert into n_order (f_bran_cd, f_order_dte, f_order_time, f_status, f_customer_seq, f_cust_compnm, f_kisa_seq, o_bran_cd) values ('00001', '"
+                + DateTime.Now.ToString("yyyyMMdd") + "', '0900', '05', '" + cust + "', '직권상사', '', '00001')");
+            string seq = One("select f_seq from n_order where f_customer_seq = '" + cust + "'");
+            FrmOrderPop f = OpenPop();
+            Set(f, "T_CUSTOMER_SEQ", cust);
+            Call(f, "cmdInq_t_Click", null, EventArgs.Empty);
+            f.dataGridView1.CurrentCell = f.dataGridView1.Rows[0].Cells["F_ORDER_SEQ"];
+            using (Db.Answer(DialogResult.OK)) Call(f, "GridClickEventHandler", new MenuItem("직권배송"), EventArgs.Empty);
+            Assert.Equal("08", One("select f_status from n_order where f_seq = " + seq));
+
+            Db.Execute("insert into n_order_mod (f_seq, f_recvseq) values ('" + seq + "', '" + frmlogin.global.v_recv_seq + "')");
+            Set(f, "T_SEQ", seq);
+            f.Close();
+            Assert.Equal("0", One("select count(*) from n_order_mod where f_seq = '" + seq + "'"));
+        }
+
+        [Fact]
+        public void DuplicateOpensANewPopupFilledFromThisOne()
+        {
+            FrmOrderPop f = FilledPop(NewCustomer("복제상사"), "복제상사");
+            Call(f, "cmdDup_Click", null, EventArgs.Empty);
+            FrmOrderPop dup = Application.OpenForms.OfType<FrmOrderPop>().Last();
+            Assert.NotSame(f, dup);
+            Call(dup, "Application_Idle", null, EventArgs.Empty);
+            Assert.Equal("복제상사|서초동|12,000", Ctl<TextBox>(dup, "T_CUST_COMPNM").Text + "|" + Ctl<TextBox>(dup, "T_CUST_ADDRDONGNM2").Text + "|" + Ctl<TextBox>(dup, "T_ORDER_FEE").Text);
+            Assert.NotEqual("Y", Common.order_global.G_DUP_CHK);
+            dup.Close();
             f.Close();
         }
     }
