@@ -82,12 +82,9 @@ namespace AsyncSocket
         private bool Fail(Exception ex)
         {
             // A failed connect is reported a little later, as a network timeout would, so a
-            // caller that reconnects from OnError does not spin.
-            System.Threading.ThreadPool.QueueUserWorkItem(_ =>
-            {
-                System.Threading.Thread.Sleep(3000);
-                OnError?.Invoke(this, new AsyncSocketErrorEventArgs(id, ex));
-            });
+            // caller that reconnects from OnError does not spin. The wait holds no pool thread.
+            System.Threading.Tasks.Task.Delay(3000).ContinueWith(_ =>
+                OnError?.Invoke(this, new AsyncSocketErrorEventArgs(id, ex)));
             return false;
         }
 

@@ -8,6 +8,8 @@ using System.Windows.Forms;
 using ObnoRia;
 using Xunit;
 
+[assembly: ObnoRia.Tests.EachTestCleansUp]
+
 namespace ObnoRia.Tests
 {
     /// <summary>
@@ -46,6 +48,7 @@ namespace ObnoRia.Tests
             try
             {
                 Assert.True(new frmlogin().Login(SeedId, SeedPwd), "the seed operator could not log in");
+                EachTestCleansUpAttribute.Keep();
             }
             catch
             {
@@ -132,6 +135,38 @@ namespace ObnoRia.Tests
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(dir, "db", "create.sh"))) dir = Path.GetDirectoryName(dir);
             return dir;
+        }
+    }
+
+    /// <summary>
+    /// After every test: closes the forms it left open (their timers and pop-ups must not run into
+    /// the next test) and puts the static values of frmlogin.global and Common.order_global back as
+    /// the login left them, so no test depends on another's leftovers.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Assembly)]
+    public class EachTestCleansUpAttribute : Xunit.Sdk.BeforeAfterTestAttribute
+    {
+        static readonly Type[] Kept = { typeof(frmlogin.global), typeof(Common.order_global) };
+        static System.Collections.Generic.Dictionary<System.Reflection.FieldInfo, object> kept;
+
+        public static void Keep()
+        {
+            kept = new System.Collections.Generic.Dictionary<System.Reflection.FieldInfo, object>();
+            foreach (Type t in Kept)
+                foreach (var f in t.GetFields(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic))
+                    if (!f.IsLiteral && !f.IsInitOnly) kept[f] = f.GetValue(null);
+        }
+
+        public override void After(System.Reflection.MethodInfo methodUnderTest)
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList())
+            {
+                try { if (!f.IsDisposed) f.Dispose(); } catch { }
+            }
+            Application.DoEvents();
+            if (kept != null)
+                foreach (var p in kept) p.Key.SetValue(null, p.Value);
+            Program.UseKoreanDates();
         }
     }
 

@@ -313,6 +313,9 @@ namespace ObnoRia.Tests
             Db.Execute("insert into n_company_area (f_bran_cd,f_addr_code,f_dong_name) values ('00002','N73','x')");
             var f = new FrmAreaNew { p_Brancd = "00001" };
             f.Show();
+            // The user clicks this test's region (other tests' regions may sort before it).
+            var s = Ctl<DataGridView>(f, "dataGridSigu1");
+            s.CurrentCell = Row(s, "f_addr_code_2", "11140").Cells[0];
             Call(f, "dataGridSigu1_Click");
             var g = Ctl<DataGridView>(f, "dataGridarea");
             Row(g, "f_addr_code1", "N73").Cells[0].Value = true;

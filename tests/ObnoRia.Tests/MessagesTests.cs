@@ -62,6 +62,10 @@ namespace ObnoRia.Tests
             Get<TextBox>(f, "T_B_MSG").Text = "it's 배차";
             Get<TextBox>(f, "T_METER").Text = "150";
             Get<ComboBox>(f, "T_KISA_MAP").SelectedIndex = 2;
+            // Group seconds another test left for the branch must not refuse this save.
+            Get<TextBox>(f, "T_GP_SECOND1").Text = "10";
+            Get<TextBox>(f, "T_GP_SECOND2").Text = "20";
+            Get<TextBox>(f, "T_GP_SECOND3").Text = "30";
             using (Db.Answer(DialogResult.OK)) Call(f, "cmdSaveTax_Click", null, EventArgs.Empty);
             Assert.Equal("it's 배차", One("select f_b_msg from n_company_sms where f_bran_cd = '00001'"));
             Assert.Equal("150", One("select f_meter from n_company_manage where f_bran_cd = '00001'"));

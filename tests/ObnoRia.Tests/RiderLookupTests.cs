@@ -142,15 +142,23 @@ namespace ObnoRia.Tests
             string seq = Rider("복제기사", "707");
             string order = Order(seq, "복제기사", "16");
             FrmKisaInfo f = OpenInfo("복제기사", seq);
-            using (Db.Answer(DialogResult.OK)) Call(f, "GridClickEventHandler", new MenuItem("오더복제"), EventArgs.Empty);
-            Assert.Equal("00", One("select f_status from n_order where f_seq > " + order + " and f_cust_compnm1 = '출발'"));
+            try
+            {
+                using (Db.Answer(DialogResult.OK)) Call(f, "GridClickEventHandler", new MenuItem("오더복제"), EventArgs.Empty);
+                Assert.Equal("00", One("select f_status from n_order where f_seq > " + order + " and f_cust_compnm1 = '출발'"));
 
-            Db.Execute("update n_order set o_bran_cd = '75522' where f_seq = " + order);
-            Call(f, "dataview2");
-            using (Db.Answer(DialogResult.OK)) Call(f, "GridClickEventHandler", new MenuItem("오더복제"), EventArgs.Empty);
-            Assert.Equal(new[] { "복제할 수 없습니다" }, Db.Messages);
-            Assert.Equal("1", One("select count(*) from n_order where f_seq > " + order));
-            f.Close();
+                Db.Execute("update n_order set o_bran_cd = '75522' where f_seq = " + order);
+                Call(f, "dataview2");
+                using (Db.Answer(DialogResult.OK)) Call(f, "GridClickEventHandler", new MenuItem("오더복제"), EventArgs.Empty);
+                Assert.Equal(new[] { "복제할 수 없습니다" }, Db.Messages);
+                Assert.Equal("1", One("select count(*) from n_order where f_seq > " + order));
+                f.Close();
+            }
+            finally
+            {
+                // The copy is a bare order of today: the order board of later tests must not list it.
+                Db.Execute("delete from n_order where f_seq > " + order + " and f_cust_compnm1 = '출발'");
+            }
         }
 
         [Fact]
