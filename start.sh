@@ -10,5 +10,6 @@ if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
   until grep -q listening /tmp/obnoria-sqlserver.log; do sleep 0.5; done
 fi
 dotnet build src/ObnoRia.csproj -c Release -v q
+[ -e /proc/asound/card0 ] || export ALSA_CONFIG_PATH="$PWD/stubs/sound/asound.conf"
 cd src/bin/Release/net48
 LANG=ko_KR.UTF-8 MONO_IOMAP=all exec mono ObnoRia.exe

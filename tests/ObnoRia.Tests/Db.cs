@@ -28,6 +28,8 @@ namespace ObnoRia.Tests
         public Db()
         {
             Program.UseKoreanDates();
+            // No sound card here: the order bell plays into ALSA's null device (stubs/sound).
+            Environment.SetEnvironmentVariable("ALSA_CONFIG_PATH", Path.Combine(Root, "stubs", "sound", "asound.conf"));
             string db = Environment.GetEnvironmentVariable("OBNORIA_TEST_DB") ?? "obnoria_test";
             string pgPort = Environment.GetEnvironmentVariable("OBNORIA_PGPORT") ?? "5433";
             Run("bash", "db/create.sh", "OBNORIA_DB", db);

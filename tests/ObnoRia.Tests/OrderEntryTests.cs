@@ -274,7 +274,8 @@ namespace ObnoRia.Tests
             FrmOrderPop f = OpenPop();
             Set(f, "s_comp_nm", "010-9876-0001");
             using (Db.Answer(DialogResult.OK))
-            using (OnDialog<FrmCustPop>(d => Call(d, "dataGridView1_DoubleClick", null, EventArgs.Empty)))
+            // The picker fills its grid on the first Application.Idle after it shows: run that first.
+            using (OnDialog<FrmCustPop>(d => { Call(d, "Application_Idle", null, EventArgs.Empty); Call(d, "dataGridView1_DoubleClick", null, EventArgs.Empty); }))
                 Call(f, "s_comp_nm_KeyPress", null, new KeyPressEventArgs('\r'));
             Assert.Empty(Db.Messages);
             Assert.Equal(cust + "|조회픽업상사|조회픽업상사", Ctl<TextBox>(f, "T_CUSTOMER_SEQ").Text + "|" + Ctl<TextBox>(f, "T_CUST_COMPNM").Text + "|" + Ctl<TextBox>(f, "T_CUST_COMPNM1").Text);
