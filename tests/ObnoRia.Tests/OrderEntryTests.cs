@@ -285,6 +285,8 @@ namespace ObnoRia.Tests
             Db.Execute("insert into n_store_kisalimit (f_store_seq, f_kisa_seq) values ('" + cust + "', '" + kisa + "')");
             Action<FrmKisapop> pickRider = d =>
             {
+                // Its first-Idle fill runs now, so it can't fire later on the closed picker.
+                Call(d, "Application_Idle", null, EventArgs.Empty);
                 Ctl<TextBox>(d, "S_KISA_NM").Text = "검색기사";
                 Call(d, "cmdInq_Click", null, EventArgs.Empty);
                 Call(d, "dataGridView1_CellDoubleClick", null, null);
