@@ -359,6 +359,8 @@ namespace ObnoRia
             // Removing a page only detaches it from the tab control; the page and its controls are
             // not disposed. That is why the month, date and menu setup below still works on them,
             // and why they can be added back later with their values intact.
+            // Select the page that stays first: Mono shows a blank page when the selected one is removed.
+            tabControl1.SelectedTab = tabPage4;
             tabControl1.TabPages.Remove(tabPage1);
             tabControl1.TabPages.Remove(tabPage3);
             tabControl1.TabPages.Remove(tabPage2);

@@ -76,6 +76,8 @@ namespace ObnoRia
             S_SIDO.SelectedIndex = 0;
             // These pages are removed for all users, whatever their branch, so none of these tabs
             // is ever shown by this form. Their controls still get defaults in Shown.
+            // Select the first page that stays: Mono shows a blank page when the selected one is removed.
+            TabPAGES.SelectedTab = this.tabPage13;
             TabPAGES.TabPages.Remove(this.tabPage1);                   // 탭 폐쇄 1. 관내
             TabPAGES.TabPages.Remove(this.tabPage10);					// 탭 폐쇄 10. 신규연체자 집계
             TabPAGES.TabPages.Remove(this.tabPage7);				   // 탭 폐쇄 7. 신속채권 집계

@@ -15,6 +15,8 @@ namespace ObnoRia
             UseKoreanDates();
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // As WinForms does on Windows: an exception in an event handler shows its dialog, Ignore goes on, Abort quits.
+            Application.ThreadException += (s, e) => { if (new ThreadExceptionDialog(e.Exception).ShowDialog() == DialogResult.Abort) Application.Exit(); };
 
             frmlogin login = new frmlogin();
             if (login.ShowDialog() == DialogResult.OK)

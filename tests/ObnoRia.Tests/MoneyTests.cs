@@ -98,6 +98,17 @@ namespace ObnoRia.Tests
             f.MdiParent.Close();
         }
 
+        // Load removes the selected tabPage1 with two others: the page that stays shows with its controls.
+        [Fact]
+        public void FrmAcc_OpensOnTheRequestPageWithItsControlsShown()
+        {
+            FrmAcc f = Db.Open<FrmAcc>();
+            Assert.Same(Get<TabPage>(f, "tabPage4"), Get<TabControl>(f, "tabControl1").SelectedTab);
+            foreach (string c in new[] { "dataGridView6", "button4", "button5", "button7" })
+                Assert.True(Get<Control>(f, c).Visible, c);
+            f.MdiParent.Close();
+        }
+
         // ---- FrmAmt (입출금 관리) ----
 
         static FrmAmt OpenAmt()

@@ -76,6 +76,17 @@ namespace ObnoRia.Tests
             f.MdiParent.Close();
         }
 
+        // Load removes the selected tabPage1: the first page that stays (상점적립금 입출내역) shows with its controls.
+        [Fact]
+        public void Open_ShowsTheFirstRemainingPageWithItsControls()
+        {
+            FrmCalc f = Db.Open<FrmCalc>();
+            Assert.Same(Get<TabPage>(f, "tabPage13"), Get<TabControl>(f, "TabPAGES").SelectedTab);
+            foreach (string c in new[] { "textBox2", "button25", "dataGridView15" })
+                Assert.True(Get<Control>(f, c).Visible, c);
+            f.MdiParent.Close();
+        }
+
         // J3 calendar presets: "최근3일" is the three days before today, on every tab's dates.
         [Fact]
         public void CalendarMenu_RecentThreeDays_SetsEveryTabIncludingTheDailyTabs()
