@@ -13,16 +13,19 @@ namespace ObnoRia.Tests
     [Collection("db")]
     public class OrdersTests
     {
+        // FrmOrderPops holds its controls and handlers in its base, FrmOrderPop.
         static object Call(object form, string name, params object[] args)
         {
-            var m = form.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            var m = form.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                ?? form.GetType().BaseType.GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
             try { return m.Invoke(form, args); }
             catch (TargetInvocationException e) { throw e.InnerException; }
         }
 
         static T Ctl<T>(object form, string name)
         {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+            return (T)(form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                ?? form.GetType().BaseType.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)).GetValue(form);
         }
 
         /// <summary>Pumps the UI until the order screen's list worker has finished.</summary>
@@ -131,27 +134,59 @@ namespace ObnoRia.Tests
             }
         }
 
+        /// <summary>A store of branch 00001 as the side grid lists stores; returns its F_SEQ.</summary>
+        static string NewStore(string name)
+        {
+            Db.Execute("insert into n_customer (f_bran_cd, f_cust_compnm, f_cust_addrdongnm, f_cust_class, f_cust_gb, f_pay_gbn, f_cust_amt) values ('00001', '" + name + "', '역삼동', '4', '1', '1', 0)");
+            return Db.Query("select max(f_seq) as s from n_customer where f_cust_compnm = '" + name + "'").Rows[0]["s"].ToString();
+        }
+
         [Fact]
-        public void NewOrderEntrySavesAWaitingOrderAndRefusesABadFee()
+        public void NewOrderEntryOpensTheOrderPopupAndItsSaveListsAWaitingOrder()
         {
             using (Db.Answer(DialogResult.OK))
             {
-                var pop = new FrmOrderPops { p_brancd = "00001", p_gbn = "신규" };
-                bool sent = false;
-                pop.FormSendEvent += o => sent = true;
-                pop.Show();
+                Db.Execute("update n_company set f_bran_amt = 100000 where f_bran_cd = '00001'");
+                string cust = NewStore("신규상점");
+                frmOrder f = OpenAndList();
+                f.s_company.SelectedValue = "00001";
+                f.cmdSave_Click(null, null);
+                FrmOrderPop pop = Application.OpenForms.OfType<FrmOrderPops>().Single();
+                Call(pop, "Application_Idle", null, EventArgs.Empty);
+                Assert.Equal("", Ctl<TextBox>(pop, "T_CUSTOMER_SEQ").Text);
+                Ctl<TextBox>(pop, "T_CUSTOMER_SEQ").Text = cust;
                 Ctl<TextBox>(pop, "T_CUST_COMPNM").Text = "신규상점";
-                Ctl<TextBox>(pop, "T_ORDER_FEE").Text = "abc";
-                Call(pop, "cmdSave_Click", null, EventArgs.Empty);
-                Assert.Contains("요금을 확인하세요", Db.Messages);
-                Assert.False(sent);
-                Ctl<TextBox>(pop, "T_ORDER_FEE").Text = "7,000";
-                Call(pop, "cmdSave_Click", null, EventArgs.Empty);
-                Assert.True(sent);
-                DataTable t = Db.Query("select F_STATUS, F_ORDER_TOTFEE, F_BRAN_CD from N_ORDER where F_CUST_COMPNM = '신규상점'");
-                Assert.Equal("00", t.Rows[0]["F_STATUS"]);
-                Assert.Equal(7000m, Convert.ToDecimal(t.Rows[0]["F_ORDER_TOTFEE"]));
-                Assert.Equal("00001", t.Rows[0]["F_BRAN_CD"]);
+                Ctl<TextBox>(pop, "T_CUST_ADDRDONGNM").Text = "역삼동";
+                Call(pop, "cmddelv1_Click", null, EventArgs.Empty);
+                Ctl<TextBox>(pop, "T_CUST_ADDRDONGNM2").Text = "서초동";
+                Ctl<TextBox>(pop, "T_ORDER_FEE").Text = "7000";
+                Call(pop, "T_ORDER_FEE_Leave", Ctl<TextBox>(pop, "T_ORDER_FEE"), EventArgs.Empty);
+                Call(pop, "cmdOrder1_Click", null, EventArgs.Empty);
+                Wait(f);
+                DataRow r = Db.Query("select F_SEQ, F_STATUS, F_BRAN_CD, F_CUST_COMPNM1, F_ORDER_TOTFEE, F_ETC4 from N_ORDER where F_CUSTOMER_SEQ = '" + cust + "'").Rows[0];
+                Assert.Equal("00|00001|신규상점|7000|1", r["F_STATUS"] + "|" + r["F_BRAN_CD"] + "|" + r["F_CUST_COMPNM1"] + "|" + r["F_ORDER_TOTFEE"] + "|" + r["F_ETC4"]);
+                Assert.True(RowOf(f, r["F_SEQ"].ToString()) >= 0, string.Join(" / ", Db.Messages));
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void StoreMenuOpensTheOrderPopupWithTheStoreFilledIn()
+        {
+            using (Db.Answer(DialogResult.OK))
+            {
+                string cust = NewStore("메뉴상점");
+                frmOrder f = OpenAndList();
+                Call(f, "button15_Click", null, EventArgs.Empty);
+                DataGridViewRow row = f.dataGridView2.Rows.Cast<DataGridViewRow>().Single(x => Convert.ToString(x.Cells["F_SEQ1"].Value) == cust);
+                f.dataGridView2.CurrentCell = row.Cells["F_CUSTCOMPNM"];
+                Call(f, "GridClickEventHandler1", new MenuItem("상점접수하기"), EventArgs.Empty);
+                FrmOrderPop pop = Application.OpenForms.OfType<FrmOrderPops>().Single();
+                Call(pop, "Application_Idle", null, EventArgs.Empty);
+                Assert.Equal(cust + "|메뉴상점|" + cust + "|메뉴상점|역삼동", Ctl<TextBox>(pop, "T_CUSTOMER_SEQ").Text + "|" + Ctl<TextBox>(pop, "T_CUST_COMPNM").Text
+                    + "|" + Ctl<TextBox>(pop, "T_CUSTOMER_SEQ1").Text + "|" + Ctl<TextBox>(pop, "T_CUST_COMPNM1").Text + "|" + Ctl<TextBox>(pop, "T_CUST_ADDRDONGNM1").Text);
+                Assert.Empty(Db.Messages);
+                f.Close();
             }
         }
             [Fact]
@@ -294,18 +329,29 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
-        public void DoubleClickOpensTheEditWindowAndMarksTheOrderInUse()
+        public void DoubleClickOpensTheOrderInThePopupWhoseSaveUpdatesItAndReleasesTheLock()
         {
             using (Db.Answer(DialogResult.OK))
             {
+                Db.Execute("update n_company set f_bran_amt = 100000 where f_bran_cd = '00001'");
                 string seq = NewOrder("수정상점");
+                Db.Execute("update N_ORDER set F_CUSTOMER_SEQ = '" + NewStore("수정상점") + "' where F_SEQ = " + seq);
                 frmOrder f = OpenAndList();
                 f.dataGridView1.CurrentCell = f.dataGridView1.Rows[RowOf(f, seq)].Cells[1];
                 Call(f, "dataGridView1_CellDoubleClick", f.dataGridView1, new DataGridViewCellEventArgs(1, RowOf(f, seq)));
-                FrmOrderPops pop = Application.OpenForms.OfType<FrmOrderPops>().Single();
-                Assert.Equal(seq, pop.pf_seq);
+                FrmOrderPop pop = Application.OpenForms.OfType<FrmOrderPops>().Single();
+                Call(pop, "Application_Idle", null, EventArgs.Empty);
+                Assert.Equal(seq + "|수정상점|5,000", Ctl<TextBox>(pop, "T_SEQ").Text + "|" + Ctl<TextBox>(pop, "T_CUST_COMPNM").Text + "|" + Ctl<TextBox>(pop, "T_ORDER_TOTFEE").Text);
                 Assert.Equal(frmlogin.global.v_recv_nm, Db.Query("select f_recvnm from N_ORDER_MOD where f_seq = '" + seq + "'").Rows[0][0]);
-                pop.Close();
+                Ctl<TextBox>(pop, "T_ORDER_FEE").Text = "8000";
+                Call(pop, "T_ORDER_FEE_Leave", Ctl<TextBox>(pop, "T_ORDER_FEE"), EventArgs.Empty);
+                Call(pop, "cmdOrder1_Click", null, EventArgs.Empty);
+                Wait(f);
+                Assert.True(pop.IsDisposed, string.Join(" / ", Db.Messages));
+                Assert.Equal("8000", Db.Query("select F_ORDER_TOTFEE from N_ORDER where F_SEQ = " + seq).Rows[0][0].ToString());
+                Assert.Equal(0, Db.Query("select * from N_ORDER_MOD where f_seq = '" + seq + "'").Rows.Count);
+                // The list is read again: the row shows the new fee.
+                Assert.Equal("8,000", f.dataGridView1.Rows[RowOf(f, seq)].Cells["F_ORDER_TOTFEE"].Value);
                 f.Close();
             }
         }
