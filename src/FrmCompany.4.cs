@@ -243,7 +243,7 @@ namespace ObnoRia
                 }
             }
             DataSet dataSet = dbconn.GetDataSet(queryString, new System.Data.SqlClient.SqlParameter("@gbn", frmlogin.global.v_F_COMP_GBN), new System.Data.SqlClient.SqlParameter("@nm", this.s_comp_nm.Text));
-            if (dataSet.Tables[0].Rows.Count > 0)
+            if (Convert.ToInt32(dataSet.Tables[0].Rows[0]["totcnt"]) > 0)
             {
                 this.textBox3.Text = string.Format("{0:#,###}", Convert.ToDouble(dataSet.Tables[0].Rows[0]["totcnt"].ToString()));
                 this.txttotamt.Text = string.Format("{0:#,###}", Convert.ToDouble(dataSet.Tables[0].Rows[0]["totcnt1"].ToString()));

@@ -30,16 +30,16 @@ namespace ObnoRia
 			string text2 = T_BRAN_CD.Text;
 			string text3 = T_AMT1.Text.Replace(",", "");
 			string text4 = "출금요청";
+			if (!IsNumeric(text3))
+			{
+				MessageBox.Show("숫자를 입력하세요");
+				return;
+			}
 			if (Convert.ToDouble(text3) < 0.0)
 			{
 				MessageBox.Show("마이너스 금액은 입력할 수 없습니다");
 				T_AMT1.Text = "0";
 				T_AMT1.Focus();
-				return;
-			}
-			if (!IsNumeric(text3))
-			{
-				MessageBox.Show("숫자를 입력하세요");
 				return;
 			}
 			if (Convert.ToDouble(T_BRAN_AMT.Text.Replace(",", "")) - Convert.ToDouble(text3) < Convert.ToDouble(frmlogin.global.v_SAVE_COMPAMT))
@@ -233,16 +233,16 @@ namespace ObnoRia
 			string text = T_BRAN_CD.Text;
 			string text2 = T_AMT2.Text.Replace(",", "");
 			string text3 = "회원사 적립금 이체 " + textBox1.Text;
+			if (!IsNumeric(text2))
+			{
+				MessageBox.Show("숫자를 입력하세요");
+				return;
+			}
 			if (Convert.ToDouble(text2) < 0.0)
 			{
 				MessageBox.Show("마이너스 금액은 입력할 수 없습니다");
 				T_AMT2.Text = "0";
 				T_AMT2.Focus();
-				return;
-			}
-			if (!IsNumeric(text2))
-			{
-				MessageBox.Show("숫자를 입력하세요");
 				return;
 			}
 			if (Convert.ToDouble(T_BRAN_AMT.Text.Replace(",", "")) - Convert.ToDouble(text2) < Convert.ToDouble(frmlogin.global.v_SAVE_COMPAMT))

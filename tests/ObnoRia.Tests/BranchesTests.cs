@@ -84,6 +84,38 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
+        public void FrmCompany_SearchThatMatchesNoCompanyShowsAnEmptyListAndZeroTotals()
+        {
+            FrmCompany f = OpenCompanies();
+            Search(f, "없는가맹점");
+            Assert.Equal(0, Get<DataGridView>(f, "dataGridView1").Rows.Count);
+            Assert.Equal("0|0|0", Get<TextBox>(f, "textBox3").Text + "|" + Get<TextBox>(f, "txttotamt").Text + "|" + Get<TextBox>(f, "textBox2").Text);
+            f.MdiParent.Close();
+        }
+
+        [Fact]
+        public void FrmCompany_WithdrawalAndTransferOfANonNumberAskForANumber()
+        {
+            FrmCompany f = OpenCompanies();
+            Search(f, "가맹테스트");
+            using (Db.Answer(DialogResult.OK))
+            {
+                Pick(f, "00901");
+                Get<TextBox>(f, "T_AMT1").Text = "abc";
+                Click(f, "button13_Click");
+                Get<ComboBox>(f, "s_companye").SelectedValue = "00902";
+                Get<TextBox>(f, "T_AMT2").Text = "abc";
+                Click(f, "button19_Click");
+            }
+            // 출금요청 is closed from 01 to 06 o'clock by the server's clock.
+            string hour = One("select to_char(now(), 'HH24')");
+            string first = string.CompareOrdinal(hour, "01") >= 0 && string.CompareOrdinal(hour, "05") <= 0 ? "01시부터 06시까지는 출금요청할수없습니다." : "숫자를 입력하세요";
+            Assert.Equal(new[] { first, "숫자를 입력하세요" }, Db.Messages.ToArray());
+            Assert.Equal("5000|0", One("select string_agg(f_bran_amt::text, '|' order by f_bran_cd) from n_company where f_bran_cd in ('00901','00902')"));
+            f.MdiParent.Close();
+        }
+
+        [Fact]
         public void FrmCompany_RegistersACompany_AndItsTwoSavesKeepEachOthersFields()
         {
             FrmCompany f = OpenCompanies();
