@@ -559,7 +559,12 @@ namespace ObnoRia
             string v_F_SEQ = F_SEQ;  //기사일련번호
             string F_AMT = textBox4.Text.Replace(",", "");
             string F_BIGO = this.textBox3.Text + " /" + frmlogin.@global.v_recv_id + " " + frmlogin.@global.v_recv_nm;  //적요
-            if (F_AMT == "") { F_AMT = "0"; }
+            if (F_AMT == "")
+            {
+                DialogResult result = MessageBox.Show("금액을 입력하세요");
+                this.textBox4.Focus();
+                return;
+            }
             string v_F_CURAMT = dataGridView6.CurrentRow.Cells["s1_amt"].Value.ToString();
             if (System.Convert.ToDouble(v_F_CURAMT.Replace(",", "")) + System.Convert.ToDouble(F_AMT) < 0)
             {
@@ -585,12 +590,6 @@ namespace ObnoRia
                 F_tax = System.Convert.ToString(System.Convert.ToDouble(F_AMT) * 0.03);
                 F_tax1 = System.Convert.ToString(System.Convert.ToDouble(F_tax) * 0.1);
                 F_samt = System.Convert.ToString(System.Convert.ToDouble(F_AMT) + System.Convert.ToDouble(F_tax) + System.Convert.ToDouble(F_tax1));
-            }
-            if (F_AMT == "")
-            {
-                DialogResult result = MessageBox.Show("금액을 입력하세요");
-                this.textBox4.Focus();
-                return;
             }
 
             DBCONN db = new DBCONN();

@@ -183,6 +183,23 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
+        public void Kisa_SavingsTab_RefusesAPaymentWithNoAmount()
+        {
+            string seq = Rider("무금액기사", "01080000007", "807");
+            Db.Execute("delete from n_kongi where f_kisahpno = '01080000007'");
+            var f = Db.Open<FrmKisa>();
+            Ctl<TextBox>(f, "S_KISA_NM1").Text = "무금액기사";
+            Call(f, "button14_Click");
+            var g6 = Ctl<DataGridView>(f, "dataGridView6");
+            g6.CurrentCell = Row(g6, "s1_kisa_nm", "무금액기사").Cells["s1_kisa_nm"];
+            Ctl<TextBox>(f, "textBox4").Text = "";
+            using (Db.Answer(DialogResult.OK)) Call(f, "button23_Click");
+            Assert.Equal(new[] { "금액을 입력하세요" }, Db.Messages.ToArray());
+            Assert.Equal("0|0", One("select count(*)||'|'||(select count(*) from n_kongi where f_kisahpno = '01080000007') from n_allowance where f_seq = '" + seq + "'"));
+            f.MdiParent.Close();
+        }
+
+        [Fact]
         public void Kisa_SavesWorkTimeAndOrderTimeLimits()
         {
             string seq = Rider("제한기사", "01080000007", "807");
