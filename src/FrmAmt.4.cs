@@ -63,9 +63,9 @@ namespace ObnoRia
 
 			foreach (DataGridViewRow r in dataGridView6.Rows)
 			{
-				// Checkbox cells are set to 1 or 0 by the select-all and clear-all handlers, so
-				// only "1" marks the row paid. An unticked or never-touched row falls to the else
-				// branch and is set back to 'N'.
+				// Checkbox cells are set to 1 or 0 by the select-all and clear-all handlers and to
+				// True or False by a hand tick, so "1" or "True" marks the row paid. An unticked or
+				// never-touched row falls to the else branch and is set back to 'N'.
 				string y_n =	dataGridView6.Rows[r.Index].Cells[0].Value.ToString();
 				seq =	dataGridView6.Rows[r.Index].Cells["o_seq"].Value.ToString().Replace("'", "''");
 				gubun  = dataGridView6.Rows[r.Index].Cells["o_gbn"].Value.ToString();
@@ -73,9 +73,9 @@ namespace ObnoRia
 
 				// Every row produces an update either way, so a save rewrites the paid flag of the
 				// whole grid, not only changed rows.
-				if( y_n =="1" )
+				if( y_n =="1" || y_n == "True" )
 				{
-					if(gubun.Equals("고객"))
+					if(gubun.Equals("고객") || gubun.Equals("상점"))
 					{
 						sql  = sql +  " UPDATE n_mileout set f_yn = 'Y' ";
 						sql  = sql +  " where f_seq = '"+ seq + "' and f_reg_dte = '" + date + "' ";
@@ -96,7 +96,7 @@ namespace ObnoRia
 					
 				else
 				{
-					if(gubun.Equals("고객")) 
+					if(gubun.Equals("고객") || gubun.Equals("상점")) 
 					{
 						sql  = sql +  " UPDATE n_mileout set f_yn = 'N' ";
 						sql  = sql +  " where f_seq = '"+ seq + "' and f_reg_dte = '" + date + "' ";
@@ -115,8 +115,8 @@ namespace ObnoRia
 
 			}
 
-			// All statements are concatenated into one batch and sent in a single call. A row
-			// whose o_gbn matches none of the three values adds nothing.
+			// All statements are concatenated into one batch and sent in a single call. 고객 and
+			// 상점 rows are both n_mileout's; a row whose o_gbn matches none of these adds nothing.
 			db.ExecuteSQL(sql);
 
 			db.Close();

@@ -130,6 +130,43 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
+        public void FrmAmt_SavesATickedStoreWithdrawalAsPaid()
+        {
+            Db.Execute("delete from n_mileout; delete from n_customer where f_cust_compnm = '출금상점';"
+                + " insert into n_customer (f_bran_cd, f_cust_compnm, f_cust_class, f_cust_amt) values ('00001', '출금상점', '4', 9000);"
+                + " insert into n_mileout (f_seq, f_amt, f_reg_dte, f_yn) select f_seq::text, 4000, now(), 'N' from n_customer where f_cust_compnm = '출금상점'");
+            FrmAmt f = OpenAmt();
+            Get<ComboBox>(f, "comboBox3").Text = "상점";
+            Call(f, "cmdInq4_Click", null, EventArgs.Empty);
+            Assert.Equal("상점", Get<DataGridView>(f, "dataGridView6").Rows.Cast<DataGridViewRow>().Single().Cells["o_gbn"].Value);
+            Call(f, "dataGridView6_ColumnHeaderMouseClick", null, new DataGridViewCellMouseEventArgs(0, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+            Call(f, "cmdSave4_Click", null, EventArgs.Empty);
+            Assert.Equal("Y", One("select f_yn from n_mileout"));
+            f.MdiParent.Close();
+        }
+
+        [Fact]
+        public void FrmAmt_SavesAWithdrawalTickedByHandAsPaid()
+        {
+            Db.Execute("delete from n_mileout; delete from n_kisaamt_out; delete from n_customer where f_cust_compnm in ('손고객', '손고객2');"
+                + " insert into n_customer (f_bran_cd, f_cust_compnm, f_cust_class, f_cust_amt) values ('00001', '손고객', '1', 9000), ('00001', '손고객2', '1', 9000);"
+                + " insert into n_mileout (f_seq, f_amt, f_reg_dte, f_yn) select f_seq::text, 4000, now(), 'N' from n_customer where f_cust_compnm in ('손고객', '손고객2')");
+            FrmAmt f = OpenAmt();
+            Get<ComboBox>(f, "comboBox3").Text = "고객";
+            Call(f, "cmdInq4_Click", null, EventArgs.Empty);
+            DataGridView grid = Get<DataGridView>(f, "dataGridView6");
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["o_cust_compnm"].Value.ToString() == "손고객");
+            // A click on the row's check box, then the move to 저장, which ends the grid's edit.
+            grid.CurrentCell = row.Cells[0];
+            BindingFlags nonPublic = BindingFlags.Instance | BindingFlags.NonPublic;
+            typeof(DataGridView).GetMethod("OnCellContentClick", nonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row.Index) });
+            typeof(Control).GetMethod("OnLeave", nonPublic).Invoke(grid, new object[] { EventArgs.Empty });
+            Call(f, "cmdSave4_Click", null, EventArgs.Empty);
+            Assert.Equal("손고객2:N|손고객:Y", One("select string_agg(c.f_cust_compnm || ':' || o.f_yn, '|' order by c.f_cust_compnm desc) from n_mileout o join n_customer c on o.f_seq = c.f_seq::text"));
+            f.MdiParent.Close();
+        }
+
+        [Fact]
         public void FrmAmt_DriverLedgerKeepsAWithdrawalMadeOnTheLastDay()
         {
             Db.Execute("delete from n_kisaamt_out; delete from n_kisa where f_kisa_nm = '장부기사';"
