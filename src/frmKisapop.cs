@@ -554,6 +554,8 @@ namespace ObnoRia
 
         private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            T_KISA.Text = dataGridView1.CurrentRow.Cells["F_KISA_NM"].Value.ToString();
+            T_HPNO.Text = dataGridView1.CurrentRow.Cells["F_HPNO"].Value.ToString();
         }
 
         private void chk1_Click(object sender, EventArgs e)

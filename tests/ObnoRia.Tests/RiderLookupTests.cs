@@ -298,5 +298,21 @@ namespace ObnoRia.Tests
             Assert.Equal("01012345678|공지", One("select f_kisahpno || '|' || f_title from n_kongi where f_bigo = '공지 내용'"));
             Assert.True(f.IsDisposed);
         }
+
+        [Fact]
+        public void Pop_TheRiderInTheGridIsTheOneNotified()
+        {
+            Rider("행선택가", "750");
+            Rider("행선택나", "751");
+            Db.Execute("update n_kisa set f_kisa_hpno = '01055556666' where f_kisa_nm = '행선택나'");
+            FrmKisapop f = OpenPop("행선택");
+            DataGridView g = Get<DataGridView>(f, "dataGridView1");
+            Assert.Equal("행선택가|010-1234-5678", Get<TextBox>(f, "T_KISA").Text + "|" + Get<TextBox>(f, "T_HPNO").Text);
+            g.CurrentCell = g.Rows[1].Cells["F_KISA_NM"];
+            Call(f, "dataGridView1_CellClick", g, new DataGridViewCellEventArgs(g.CurrentCell.ColumnIndex, 1));
+            Get<TextBox>(f, "T_msg").Text = "행선택 공지";
+            Call(f, "button5_Click", null, EventArgs.Empty);
+            Assert.Equal("01055556666", One("select f_kisahpno from n_kongi where f_bigo = '행선택 공지'"));
+        }
     }
 }
