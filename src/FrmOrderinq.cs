@@ -359,8 +359,8 @@ namespace ObnoRia
             DataSet ds = db.GetDataSet(sql);
 
             int rowindex = 0;
-            // With no rows the totals are not touched, so the header keeps the previous query's
-            // figures, or the designer's sample text on first load.
+            // With no rows the totals are set to 0, so the header keeps neither the previous
+            // query's figures nor the designer's sample text.
             if (ds.Tables[0].Rows.Count > 0)
             {
                 for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
@@ -732,6 +732,15 @@ namespace ObnoRia
                 t_amt1.Text = string.Format("{0:#,###}", Convert.ToInt32(amt.ToString()));
                 t_amt2.Text = string.Format("{0:#,###}", Convert.ToInt32(itot.ToString()));
                 t_amt3.Text = string.Format("{0:#,###}", Convert.ToInt32(tamt.ToString()));
+            }
+            else
+            {
+                t_cnt1.Text = "0";
+                t_cnt2.Text = "0";
+                t_cnt3.Text = "0";
+                t_amt1.Text = "0";
+                t_amt2.Text = "0";
+                t_amt3.Text = "0";
             }
             db.Close();
 

@@ -197,5 +197,16 @@ namespace ObnoRia.Tests
             Call(f, "button1_Click", null, EventArgs.Empty);
             Assert.True(f.IsDisposed);
         }
+
+        [Fact]
+        public void FrmOrderinq_ADayWithNoOrdersShowsZeroTotals()
+        {
+            Db.Execute("delete from n_order");
+            FrmOrderinq f = Db.Open<FrmOrderinq>();
+            Assert.Equal(0, Get<DataGridView>(f, "dataGridView1").Rows.Count);
+            Assert.Equal(new[] { "0", "0", "0", "0", "0", "0" },
+                new[] { "t_cnt1", "t_amt1", "t_cnt2", "t_amt2", "t_cnt3", "t_amt3" }.Select(n => Get<TextBox>(f, n).Text).ToArray());
+            f.MdiParent.Close();
+        }
     }
 }
