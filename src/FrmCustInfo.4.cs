@@ -160,6 +160,9 @@ namespace ObnoRia
 
             // The balance is handed back as the text shown, including any thousands separators.
             p_CUST_AMT = T_CUST_AMT.Text;
+            // A customer just registered has no stored coordinates; the grid shows those as "0".
+            p_lat = "0";
+            p_lng = "0";
             this.Close();
         }
 

@@ -265,6 +265,29 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
+        public void ANewPickupCustomerRegisteredFromTheSearchLandsInThePickupBlock()
+        {
+            Db.Execute("delete from n_customer where f_cust_compnm = '신규픽업상사'");
+            FrmOrderPop f = OpenPop();
+            Set(f, "T_CUST_COMPNM1", "신규픽업상사");
+            // No hit: the search offers a new registration (OK), FrmCustInfo opens with the name, 등록후적용.
+            using (Db.Answer(DialogResult.OK))
+            using (OnDialog<FrmCustPop>(d => Call(d, "Application_Idle", null, EventArgs.Empty)))
+            using (OnDialog<FrmCustInfo>(d =>
+            {
+                Set(d, "T_CUST_PRS", "박담당");
+                Set(d, "T_CUST_HPNO", "01033334444");
+                Set(d, "T_CUST_ADDRDONG", "1111010100");
+                Call(d, "cmdCopy_Click", null, EventArgs.Empty);
+            }))
+                Call(f, "T_CUST_COMPNM1_KeyPress", null, new KeyPressEventArgs('\r'));
+            Assert.Contains("저장되었습니다", Db.Messages);
+            string seq = One("select f_seq from n_customer where f_cust_compnm = '신규픽업상사'");
+            Assert.Equal("신규픽업상사|박담당|" + seq, Ctl<TextBox>(f, "T_CUST_COMPNM1").Text + "|" + Ctl<TextBox>(f, "T_CUST_PRS1").Text + "|" + Ctl<TextBox>(f, "T_CUSTOMER_SEQ1").Text);
+            f.Close();
+        }
+
+        [Fact]
         public void PhoneLookupAndRiderSearchFillThroughTheirPickers()
         {
             string cust = NewCustomer("조회픽업상사");
