@@ -276,7 +276,7 @@ namespace ObnoRia.Tests
             using (OnDialog<FrmCustInfo>(d =>
             {
                 Set(d, "T_CUST_PRS", "박담당");
-                Set(d, "T_CUST_HPNO", "01033334444");
+                Set(d, "T_CUST_HPNO", "01046468282");
                 Set(d, "T_CUST_ADDRDONG", "1111010100");
                 Call(d, "cmdCopy_Click", null, EventArgs.Empty);
             }))

@@ -210,12 +210,13 @@ namespace ObnoRia.Tests
                 string seq = NewOrder("배차상점");
                 frmOrder f = OpenAndList();
                 f.dataGridView1.CurrentCell = f.dataGridView1.Rows[RowOf(f, seq)].Cells[21];
-                using (Pick<FrmKisapop>(p => { p.p_KISA_SEQ = rider; p.p_KISA_NM = "배차기사"; p.p_KISA_BUN = "77"; p.p_KISA_AMT = "0"; p.p_KISA_BRAN_CD = "00001"; }))
+                // The picker's first-Idle fill runs before picking, so it can't fire later on the closed picker.
+                using (Pick<FrmKisapop>(p => { Call(p, "Application_Idle", null, EventArgs.Empty); p.p_KISA_SEQ = rider; p.p_KISA_NM = "배차기사"; p.p_KISA_BUN = "77"; p.p_KISA_AMT = "0"; p.p_KISA_BRAN_CD = "00001"; }))
                     Call(f, "dataGridView1_CellClick", f.dataGridView1, new DataGridViewCellEventArgs(21, RowOf(f, seq)));
                 Assert.Contains("기사적립금이 부족합니다", Db.Messages);
                 Assert.Equal("00", Db.Query("select F_STATUS from N_ORDER where F_SEQ = " + seq).Rows[0][0]);
                 f.dataGridView1.CurrentCell = f.dataGridView1.Rows[RowOf(f, seq)].Cells[21];
-                using (Pick<FrmKisapop>(p => { p.p_KISA_SEQ = rider; p.p_KISA_NM = "배차기사"; p.p_KISA_BUN = "77"; p.p_KISA_AMT = "50000"; p.p_KISA_BRAN_CD = "00001"; }))
+                using (Pick<FrmKisapop>(p => { Call(p, "Application_Idle", null, EventArgs.Empty); p.p_KISA_SEQ = rider; p.p_KISA_NM = "배차기사"; p.p_KISA_BUN = "77"; p.p_KISA_AMT = "50000"; p.p_KISA_BRAN_CD = "00001"; }))
                     Call(f, "dataGridView1_CellClick", f.dataGridView1, new DataGridViewCellEventArgs(21, RowOf(f, seq)));
                 DataRow r = Db.Query("select F_STATUS, F_KISA_SEQ, F_KISA_NM from N_ORDER where F_SEQ = " + seq).Rows[0];
                 Assert.Equal("01", r["F_STATUS"]);
@@ -235,7 +236,7 @@ namespace ObnoRia.Tests
                 frmOrder f = OpenAndList();
                 f.dataGridView1.CurrentCell = f.dataGridView1.Rows[RowOf(f, seq)].Cells[1];
                 var args = new object[] { new Message(), Keys.F5 };
-                using (Pick<FrmKisapop>(p => { p.p_KISA_SEQ = rider; p.p_KISA_NM = "F5기사"; p.p_KISA_BUN = "77"; }))
+                using (Pick<FrmKisapop>(p => { Call(p, "Application_Idle", null, EventArgs.Empty); p.p_KISA_SEQ = rider; p.p_KISA_NM = "F5기사"; p.p_KISA_BUN = "77"; }))
                     Call(f, "ProcessCmdKey", args);
                 DataRow r = Db.Query("select F_STATUS, F_KISA_SEQ from N_ORDER where F_SEQ = " + seq).Rows[0];
                 Assert.Equal("08", r["F_STATUS"]);

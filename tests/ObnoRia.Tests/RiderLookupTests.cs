@@ -304,7 +304,7 @@ namespace ObnoRia.Tests
         {
             Rider("행선택가", "750");
             Rider("행선택나", "751");
-            Db.Execute("update n_kisa set f_kisa_hpno = '01055556666' where f_kisa_nm = '행선택나'");
+            Db.Execute("update n_kisa set f_kisa_hpno = '01042427575' where f_kisa_nm = '행선택나'");
             FrmKisapop f = OpenPop("행선택");
             DataGridView g = Get<DataGridView>(f, "dataGridView1");
             Assert.Equal("행선택가|010-1234-5678", Get<TextBox>(f, "T_KISA").Text + "|" + Get<TextBox>(f, "T_HPNO").Text);
@@ -312,7 +312,7 @@ namespace ObnoRia.Tests
             Call(f, "dataGridView1_CellClick", g, new DataGridViewCellEventArgs(g.CurrentCell.ColumnIndex, 1));
             Get<TextBox>(f, "T_msg").Text = "행선택 공지";
             Call(f, "button5_Click", null, EventArgs.Empty);
-            Assert.Equal("01055556666", One("select f_kisahpno from n_kongi where f_bigo = '행선택 공지'"));
+            Assert.Equal("01042427575", One("select f_kisahpno from n_kongi where f_bigo = '행선택 공지'"));
         }
     }
 }

@@ -185,8 +185,8 @@ namespace ObnoRia.Tests
         [Fact]
         public void Kisa_SavingsTab_RefusesAPaymentWithNoAmount()
         {
-            string seq = Rider("무금액기사", "01080000007", "807");
-            Db.Execute("delete from n_kongi where f_kisahpno = '01080000007'");
+            string seq = Rider("무금액기사", "01080000019", "819");
+            Db.Execute("delete from n_kongi where f_kisahpno = '01080000019'");
             var f = Db.Open<FrmKisa>();
             Ctl<TextBox>(f, "S_KISA_NM1").Text = "무금액기사";
             Call(f, "button14_Click");
@@ -195,7 +195,7 @@ namespace ObnoRia.Tests
             Ctl<TextBox>(f, "textBox4").Text = "";
             using (Db.Answer(DialogResult.OK)) Call(f, "button23_Click");
             Assert.Equal(new[] { "금액을 입력하세요" }, Db.Messages.ToArray());
-            Assert.Equal("0|0", One("select count(*)||'|'||(select count(*) from n_kongi where f_kisahpno = '01080000007') from n_allowance where f_seq = '" + seq + "'"));
+            Assert.Equal("0|0", One("select count(*)||'|'||(select count(*) from n_kongi where f_kisahpno = '01080000019') from n_allowance where f_seq = '" + seq + "'"));
             f.MdiParent.Close();
         }
 
