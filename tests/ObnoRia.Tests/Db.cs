@@ -88,6 +88,17 @@ namespace ObnoRia.Tests
         }
 
         /// <summary>
+        /// Disposes the dialog when its picker ends. A closed modal dialog is not disposed by
+        /// WinForms; left to the finalizer thread, its WebBrowser's shutdown marks Mono's browser
+        /// engine uninitialized while the next picker's WebBrowser is being built on this thread,
+        /// which then throws NullReferenceException in its designer code.
+        /// </summary>
+        public static void DisposeWith(System.ComponentModel.Component picker, Form dialog)
+        {
+            picker.Disposed += (s, e) => dialog.Dispose();
+        }
+
+        /// <summary>
         /// While the returned object lives, every message box that the code under test shows on
         /// this thread is answered with the given button; its text is kept in Messages.
         /// </summary>
@@ -166,6 +177,11 @@ namespace ObnoRia.Tests
                 try { if (!f.IsDisposed) f.Dispose(); } catch { }
             }
             Application.DoEvents();
+            // What the test left undisposed is finalized now, while this thread waits, not on the
+            // finalizer thread during a later test: a WebBrowser's finalization breaks the one being
+            // built (see DisposeWith), and Mono's drawing objects freed there once crashed the host.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             if (kept != null)
                 foreach (var p in kept) p.Key.SetValue(null, p.Value);
             Program.UseKoreanDates();

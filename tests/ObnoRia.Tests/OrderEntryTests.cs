@@ -48,7 +48,7 @@ namespace ObnoRia.Tests
         }
 
         /// <summary>While it lives, the first T that opens is handed to pick (what its user does),
-        /// then closed if still open; an exception in pick lands in Db.Messages.</summary>
+        /// then closed if still open, and disposed at the end; an exception in pick lands in Db.Messages.</summary>
         static IDisposable OnDialog<T>(Action<T> pick) where T : Form
         {
             Timer t = new Timer { Interval = 50 };
@@ -57,6 +57,7 @@ namespace ObnoRia.Tests
                 T d = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
                 if (d == null) return;
                 t.Stop();
+                Db.DisposeWith(t, d);
                 try { pick(d); }
                 catch (Exception x) { Db.Messages.Add(x.ToString()); }
                 finally { if (!d.IsDisposed) d.Close(); }

@@ -47,14 +47,15 @@ namespace ObnoRia.Tests
             return Db.Query("select max(F_SEQ) as s from N_ORDER").Rows[0]["s"].ToString();
         }
 
-        /// <summary>While it lives, the first modal form of type T that opens is filled by set and closed with OK.</summary>
+        /// <summary>While it lives, the first modal form of type T that opens is filled by set and closed with OK;
+        /// at its end that form is disposed (see Db.DisposeWith).</summary>
         static IDisposable Pick<T>(Action<T> set) where T : Form
         {
             var timer = new Timer { Interval = 30 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form x in Application.OpenForms)
-                    if (x is T && x.Modal) { timer.Stop(); set((T)x); x.DialogResult = DialogResult.OK; return; }
+                    if (x is T && x.Modal) { timer.Stop(); Db.DisposeWith(timer, x); set((T)x); x.DialogResult = DialogResult.OK; return; }
             };
             timer.Start();
             return timer;
