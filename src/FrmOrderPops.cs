@@ -33,9 +33,11 @@ namespace ObnoRia
         {
             frmlogin.global.v_t_seq = pf_seq;
             frmlogin.global.v_cust_seq = p_seq;
+            // An edit shows the order's own branch; a new order takes branch p_brancd.
+            if (pf_seq != "") return;
             foreach (DataRow r in frmlogin.global.data_pop.Tables[4].Rows)
             {
-                if (pf_seq == "" && r["F_BRAN_CD"].ToString() == p_brancd)
+                if (r["F_BRAN_CD"].ToString() == p_brancd)
                 {
                     frmlogin.global.v_bran_cd = p_brancd;
                     frmlogin.global.v_bran_nm = r["F_BRAN_COMPNM"].ToString();
