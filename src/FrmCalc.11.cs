@@ -202,16 +202,16 @@ namespace ObnoRia
                     tmp_amt4 += Convert.ToDouble(dataGridView3.Rows[i].Cells["outamt1"].Value.ToString());
                     tmp_amt5 += Convert.ToDouble(dataGridView3.Rows[i].Cells["F_ORDER_TFEE1"].Value.ToString());
                 }
-
-                tmp_amt6 = 0;
-
-                textamt1.Text = string.Format("{0:#,###}", tmp_amt1);
-                textamt2.Text = string.Format("{0:#,###}", tmp_amt2);
-                textamt3.Text = string.Format("{0:#,###}", tmp_amt3);
-                textamt4.Text = string.Format("{0:#,###}", tmp_amt4);
-                textamt5.Text = string.Format("{0:#,###}", tmp_amt5);
-                textamt6.Text = string.Format("{0:#,###}", tmp_amt6);
             }
+
+            tmp_amt6 = 0;
+
+            textamt1.Text = string.Format("{0:#,###}", tmp_amt1);
+            textamt2.Text = string.Format("{0:#,###}", tmp_amt2);
+            textamt3.Text = string.Format("{0:#,###}", tmp_amt3);
+            textamt4.Text = string.Format("{0:#,###}", tmp_amt4);
+            textamt5.Text = string.Format("{0:#,###}", tmp_amt5);
+            textamt6.Text = string.Format("{0:#,###}", tmp_amt6);
             dc.Close();
             // 로딩창 닫기
             if (loding != null)
@@ -272,10 +272,6 @@ namespace ObnoRia
             {
                 sql += " and c.F_ETC4 = '" + s_etc4_c.SelectedValue.ToString() + "'";
             }
-            if (s_comp_nm1.Text != "")
-            {
-                sql += " and b.F_BRAN_COMPNM like '%" + s_comp_nm1.Text.Replace("'", "''") + "%'";
-            }
             sql += " union all ";
             sql += "  select 1 as gbn,'' as f_seq  ";
             sql += "  ,a.F_BRAN_CD ";
@@ -312,10 +308,6 @@ namespace ObnoRia
             {
                 sql += " and c.F_ETC4 = '" + s_etc4_c.SelectedValue.ToString() + "'";
             }
-            if (s_comp_nm1.Text != "")
-            {
-                sql += " and b.F_BRAN_COMPNM like '%" + s_comp_nm1.Text.Replace("'", "''") + "%'";
-            }
             sql += " union all ";
             sql += "  select 1 as gbn,'' as f_seq  ";
             sql += "  ,a.f_seq as F_BRAN_CD ";
@@ -346,10 +338,6 @@ namespace ObnoRia
             sql += "  join n_company b with(nolock)  on a.f_seq = b.f_bran_cd  ";
             sql += "  where  a.f_regdte between  '" + T_REGDTEKB.Value.ToString("yyyyMMdd") + "' and  '" + T_REGDTEKB1.Value.ToString("yyyyMMdd") + "'  and  f_amt < 0 ";
             sql += " and a.f_seq = '" + s_company2.SelectedValue.ToString() + "'";
-            if (s_comp_nm1.Text != "")
-            {
-                sql += " and b.F_BRAN_COMPNM like '%" + s_comp_nm1.Text.Replace("'", "''") + "%'";
-            }
             sql += "  and  a.f_gbn = '3' ";
             sql += " union all ";
             sql += "  select 1 as gbn,'' as f_seq  ";
@@ -387,11 +375,24 @@ namespace ObnoRia
             {
                 sql += " and c.F_ETC4 = '" + s_etc4_c.SelectedValue.ToString() + "'";
             }
+            sql += "  ) a ";
             if (s_comp_nm1.Text != "")
             {
-                sql += " and b.F_BRAN_COMPNM like '%" + s_comp_nm1.Text.Replace("'", "''") + "%'";
+                //회사이름
+                if (S_SIDO.SelectedIndex == 0)
+                {
+                    sql += " where a.f_cust_compnm like '%" + s_comp_nm1.Text.Replace("'", "''") + "%'";
+                }
+                //기사부호
+                if (S_SIDO.SelectedIndex == 1)
+                {
+                    sql += " where a.f_kisanm like '%" + s_comp_nm1.Text.Replace("'", "''") + "%'";
+                }
+                if (S_SIDO.SelectedIndex == 2)
+                {
+                    sql += " where a.bigo like '%" + s_comp_nm1.Text.Replace("'", "''") + "%'";
+                }
             }
-            sql += "  ) a ";
             sql += "  order by a.F_BRAN_COMPNM asc,a.f_order_dte ,a.gbn asc ";
 
             DataSet ds = dc.GetDataSet(sql);
