@@ -81,14 +81,14 @@ namespace ObnoRia {
                     chk4 += Convert.ToDouble(dataGridView3.Rows[k].Cells["outamt1"].Value.ToString());
                     chk5 += Convert.ToDouble(dataGridView3.Rows[k].Cells["F_ORDER_TFEE1"].Value.ToString());
                 }
-                chk6 = 0;
-                textamt1.Text = string.Format("{0:#,###}", chk1);
-                textamt2.Text = string.Format("{0:#,###}", chk2);
-                textamt3.Text = string.Format("{0:#,###}", chk3);
-                textamt4.Text = string.Format("{0:#,###}", chk4);
-                textamt5.Text = string.Format("{0:#,###}", chk5);
-                textamt6.Text = string.Format("{0:#,###}", chk6);
             }
+            chk6 = 0;
+            textamt1.Text = string.Format("{0:#,###}", chk1);
+            textamt2.Text = string.Format("{0:#,###}", chk2);
+            textamt3.Text = string.Format("{0:#,###}", chk3);
+            textamt4.Text = string.Format("{0:#,###}", chk4);
+            textamt5.Text = string.Format("{0:#,###}", chk5);
+            textamt6.Text = string.Format("{0:#,###}", chk6);
             conn.Close();
             if (lf != null) { lf.Close(); lf.Dispose(); lf = null; }
         }
@@ -238,14 +238,14 @@ namespace ObnoRia {
                     chk4 += Convert.ToDouble(dataGridView3.Rows[k].Cells["outamt1"].Value.ToString());
                     chk5 += Convert.ToDouble(dataGridView3.Rows[k].Cells["F_ORDER_TFEE1"].Value.ToString());
                 }
-                chk6 = 0;
-                textamt1.Text = string.Format("{0:#,###}", chk1);
-                textamt2.Text = string.Format("{0:#,###}", chk2);
-                textamt3.Text = string.Format("{0:#,###}", chk3);
-                textamt4.Text = string.Format("{0:#,###}", chk4);
-                textamt5.Text = string.Format("{0:#,###}", chk5);
-                textamt6.Text = string.Format("{0:#,###}", chk6);
             }
+            chk6 = 0;
+            textamt1.Text = string.Format("{0:#,###}", chk1);
+            textamt2.Text = string.Format("{0:#,###}", chk2);
+            textamt3.Text = string.Format("{0:#,###}", chk3);
+            textamt4.Text = string.Format("{0:#,###}", chk4);
+            textamt5.Text = string.Format("{0:#,###}", chk5);
+            textamt6.Text = string.Format("{0:#,###}", chk6);
             conn.Close();
             if (lf != null) { lf.Close(); lf.Dispose(); lf = null; }
         }

@@ -407,7 +407,6 @@ namespace ObnoRia
             double amt5 = 0;
             double amt6 = 0;
 
-            // With no rows, the total boxes are left as they were and are not cleared.
             if (ds.Tables[0].Rows.Count > 0)
             {
                 // Totals are summed from the grid cells rather than the DataTable. They rely on
@@ -420,18 +419,18 @@ namespace ObnoRia
                     amt4 += Convert.ToDouble(dataGridView3.Rows[i].Cells["outamt1"].Value.ToString());
                     amt5 += Convert.ToDouble(dataGridView3.Rows[i].Cells["F_ORDER_TFEE1"].Value.ToString());
                 }
-
-                // Nothing is added to the total fee column, so textamt6 reflects no rows.
-                amt6 = 0;
-
-                // The "#,###" format renders a zero sum as an empty string, not "0".
-                textamt1.Text = string.Format("{0:#,###}", amt1);
-                textamt2.Text = string.Format("{0:#,###}", amt2);
-                textamt3.Text = string.Format("{0:#,###}", amt3);
-                textamt4.Text = string.Format("{0:#,###}", amt4);
-                textamt5.Text = string.Format("{0:#,###}", amt5);
-                textamt6.Text = string.Format("{0:#,###}", amt6);
             }
+
+            // Nothing is added to the total fee column, so textamt6 reflects no rows.
+            amt6 = 0;
+
+            // The "#,###" format renders a zero sum as an empty string, not "0".
+            textamt1.Text = string.Format("{0:#,###}", amt1);
+            textamt2.Text = string.Format("{0:#,###}", amt2);
+            textamt3.Text = string.Format("{0:#,###}", amt3);
+            textamt4.Text = string.Format("{0:#,###}", amt4);
+            textamt5.Text = string.Format("{0:#,###}", amt5);
+            textamt6.Text = string.Format("{0:#,###}", amt6);
 
             // The connection is closed only after the grid and totals are filled from the DataSet.
             DB.Close();

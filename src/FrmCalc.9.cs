@@ -596,17 +596,16 @@ namespace ObnoRia
                 {
                     dataGridView3.Rows.RemoveAt(dataGridView3.Rows.Count - 1);
                 }
-
-                // The "#,###" format shows an empty string for zero and adds thousands separators,
-                // so 1234567 shows as 1,234,567.
-                textamt1.Text = string.Format("{0:#,###}", amt1);
-                textamt2.Text = string.Format("{0:#,###}", amt2);
-                textamt3.Text = string.Format("{0:#,###}", amt3);
-                textamt4.Text = string.Format("{0:#,###}", amt4);
-                textamt5.Text = string.Format("{0:#,###}", amt5);
-                textamt6.Text = string.Format("{0:#,###}", amt6);
-
             }
+
+            // The "#,###" format shows an empty string for zero and adds thousands separators,
+            // so 1234567 shows as 1,234,567.
+            textamt1.Text = string.Format("{0:#,###}", amt1);
+            textamt2.Text = string.Format("{0:#,###}", amt2);
+            textamt3.Text = string.Format("{0:#,###}", amt3);
+            textamt4.Text = string.Format("{0:#,###}", amt4);
+            textamt5.Text = string.Format("{0:#,###}", amt5);
+            textamt6.Text = string.Format("{0:#,###}", amt6);
 
 
 

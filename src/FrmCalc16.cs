@@ -112,8 +112,6 @@ namespace ObnoRia
             double famt5 = 0;
             double famt6 = 0;
 
-            // With no rows, the total boxes are not touched and keep the values from the previous
-            // search.
             if (ds.Tables[0].Rows.Count > 0)
             {
 
@@ -125,19 +123,18 @@ namespace ObnoRia
                     famt4 = famt4 + Convert.ToDouble(dataGridView3.Rows[i].Cells["outamt1"].Value.ToString());
                     famt5 = famt5 + Convert.ToDouble(dataGridView3.Rows[i].Cells["F_ORDER_TFEE1"].Value.ToString());
                 }
-
-                // No column feeds the sixth total, so it is always shown as zero.
-                famt6 = 0;
-                // The "#,###" format writes nothing for zero, so a zero total appears as an empty
-                // box rather than "0".
-                textamt1.Text = string.Format("{0:#,###}", famt1);
-                textamt2.Text = string.Format("{0:#,###}", famt2);
-                textamt3.Text = string.Format("{0:#,###}", famt3);
-                textamt4.Text = string.Format("{0:#,###}", famt4);
-                textamt5.Text = string.Format("{0:#,###}", famt5);
-                textamt6.Text = string.Format("{0:#,###}", famt6);
-
             }
+
+            // No column feeds the sixth total, so it is always shown as zero.
+            famt6 = 0;
+            // The "#,###" format writes nothing for zero, so a zero total appears as an empty
+            // box rather than "0".
+            textamt1.Text = string.Format("{0:#,###}", famt1);
+            textamt2.Text = string.Format("{0:#,###}", famt2);
+            textamt3.Text = string.Format("{0:#,###}", famt3);
+            textamt4.Text = string.Format("{0:#,###}", famt4);
+            textamt5.Text = string.Format("{0:#,###}", famt5);
+            textamt6.Text = string.Format("{0:#,###}", famt6);
 
             db.Close();
 
@@ -422,16 +419,15 @@ namespace ObnoRia
                     famt4 = famt4 + Convert.ToDouble(dataGridView3.Rows[i].Cells["outamt1"].Value.ToString());
                     famt5 = famt5 + Convert.ToDouble(dataGridView3.Rows[i].Cells["F_ORDER_TFEE1"].Value.ToString());
                 }
-
-                famt6 = 0;
-                textamt1.Text = string.Format("{0:#,###}", famt1);
-                textamt2.Text = string.Format("{0:#,###}", famt2);
-                textamt3.Text = string.Format("{0:#,###}", famt3);
-                textamt4.Text = string.Format("{0:#,###}", famt4);
-                textamt5.Text = string.Format("{0:#,###}", famt5);
-                textamt6.Text = string.Format("{0:#,###}", famt6);
-
             }
+
+            famt6 = 0;
+            textamt1.Text = string.Format("{0:#,###}", famt1);
+            textamt2.Text = string.Format("{0:#,###}", famt2);
+            textamt3.Text = string.Format("{0:#,###}", famt3);
+            textamt4.Text = string.Format("{0:#,###}", famt4);
+            textamt5.Text = string.Format("{0:#,###}", famt5);
+            textamt6.Text = string.Format("{0:#,###}", famt6);
 
             db.Close();
 
@@ -552,16 +548,15 @@ namespace ObnoRia
                     famt4 = famt4 + Convert.ToDouble(dataGridView3.Rows[i].Cells["outamt1"].Value.ToString());
                     famt5 = famt5 + Convert.ToDouble(dataGridView3.Rows[i].Cells["F_ORDER_TFEE1"].Value.ToString());
                 }
-
-                famt6 = 0;
-                textamt1.Text = string.Format("{0:#,###}", famt1);
-                textamt2.Text = string.Format("{0:#,###}", famt2);
-                textamt3.Text = string.Format("{0:#,###}", famt3);
-                textamt4.Text = string.Format("{0:#,###}", famt4);
-                textamt5.Text = string.Format("{0:#,###}", famt5);
-                textamt6.Text = string.Format("{0:#,###}", famt6);
-
             }
+
+            famt6 = 0;
+            textamt1.Text = string.Format("{0:#,###}", famt1);
+            textamt2.Text = string.Format("{0:#,###}", famt2);
+            textamt3.Text = string.Format("{0:#,###}", famt3);
+            textamt4.Text = string.Format("{0:#,###}", famt4);
+            textamt5.Text = string.Format("{0:#,###}", famt5);
+            textamt6.Text = string.Format("{0:#,###}", famt6);
 
             db.Close();
 
