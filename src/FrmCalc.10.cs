@@ -139,10 +139,18 @@ namespace ObnoRia {
             if (this.s_etc4_c.SelectedValue.ToString() != "") {
                 sql1 += " and c.F_ETC4 = '" + this.s_etc4_c.SelectedValue.ToString().Replace("'", "''") + "'";
             }
-            if (s_comp_nm1.Text != "") {
-                sql1 += " and b.F_BRAN_COMPNM like '%" + s_comp_nm1.Text.Replace("'", "''") + "%'";
-            }
             sql1 += "  ) a ";
+            if (s_comp_nm1.Text != "") {
+                if (S_SIDO.SelectedIndex == 0) {
+                    sql1 += " where a.f_cust_compnm like '%" + s_comp_nm1.Text.Replace("'", "''") + "%'";
+                }
+                if (S_SIDO.SelectedIndex == 1) {
+                    sql1 += " where a.f_kisanm like '%" + s_comp_nm1.Text.Replace("'", "''") + "%'";
+                }
+                if (S_SIDO.SelectedIndex == 2) {
+                    sql1 += " where a.bigo like '%" + s_comp_nm1.Text.Replace("'", "''") + "%'";
+                }
+            }
             sql1 += "  order by a.F_BRAN_COMPNM asc,a.f_order_dte ,a.gbn asc ";
 
             DataSet exldset;
@@ -295,10 +303,18 @@ namespace ObnoRia {
             if (this.s_etc4_c.SelectedValue.ToString() != "") {
                 sql1 += " and c.F_ETC4 = '" + this.s_etc4_c.SelectedValue.ToString().Replace("'", "''") + "'";
             }
-            if (s_comp_nm1.Text != "") {
-                sql1 += " and b.F_BRAN_COMPNM like '%" + s_comp_nm1.Text.Replace("'", "''") + "%'";
-            }
             sql1 += "  ) a ";
+            if (s_comp_nm1.Text != "") {
+                if (S_SIDO.SelectedIndex == 0) {
+                    sql1 += " where a.f_cust_compnm like '%" + s_comp_nm1.Text.Replace("'", "''") + "%'";
+                }
+                if (S_SIDO.SelectedIndex == 1) {
+                    sql1 += " where a.f_kisanm like '%" + s_comp_nm1.Text.Replace("'", "''") + "%'";
+                }
+                if (S_SIDO.SelectedIndex == 2) {
+                    sql1 += " where a.bigo like '%" + s_comp_nm1.Text.Replace("'", "''") + "%'";
+                }
+            }
             sql1 += "  order by a.F_BRAN_COMPNM asc,a.f_order_dte ,a.gbn asc ";
 
             DataSet exldset;

@@ -85,10 +85,6 @@ namespace ObnoRia
 			{
 				strQuery += @" and c.F_ETC4 = '" + s_etc4_c.SelectedValue.ToString().Replace("'", "''") + "'";
 			}
-			if (s_comp_nm1.Text != "")
-			{
-				strQuery += @" and b.F_BRAN_COMPNM like '%" + s_comp_nm1.Text.Replace("'", "''") + "%'";
-			};
 
 			// Order-less entries have o_seq '0', so there is no join to n_order or n_kisa. These
 			// branches filter on f_order_dte instead of f_reg_dte.
@@ -125,10 +121,6 @@ namespace ObnoRia
 			strQuery += @"  where  a.f_order_dte  between  '" + T_REGDTEKB.Value.ToString("yyyyMMdd") + "' and  '" + T_REGDTEKB1.Value.ToString("yyyyMMdd") + "' and a.o_seq = '0' and a.f_etc4 != 'x'";
 			strQuery += @"  and a.f_bigo like '%지분수수료입금%'";
 			strQuery += @" and a.F_BRAN_CD = '" + s_company2.SelectedValue.ToString().Replace("'", "''") + "'";
-			if (s_comp_nm1.Text != "")
-			{
-				strQuery += @" and b.F_BRAN_COMPNM like '%" + s_comp_nm1.Text.Replace("'", "''") + "%'";
-			};
 
 			// Entries with f_etc4 'x' keep their amount unchanged as a deposit. In SQL a NULL
 			// f_etc4 fails both = 'x' and != 'x', so such rows appear in neither branch.
@@ -163,11 +155,22 @@ namespace ObnoRia
 			strQuery += @"  where  a.f_order_dte  between  '" + T_REGDTEKB.Value.ToString("yyyyMMdd") + "' and  '" + T_REGDTEKB1.Value.ToString("yyyyMMdd") + "' and a.o_seq = '0' and a.f_etc4 = 'x'";
 			strQuery += @"  and a.f_bigo like '%지분수수료입금%'";
 			strQuery += @" and a.F_BRAN_CD = '" + s_company2.SelectedValue.ToString().Replace("'", "''") + "'";
+			strQuery += @"  ) a ";
 			if (s_comp_nm1.Text != "")
 			{
-				strQuery += @" and b.F_BRAN_COMPNM like '%" + s_comp_nm1.Text.Replace("'", "''") + "%'";
-			};
-			strQuery += @"  ) a ";
+				if (S_SIDO.SelectedIndex == 0)
+				{
+					strQuery += @" where a.f_cust_compnm like '%" + s_comp_nm1.Text.Replace("'", "''") + "%'";
+				}
+				if (S_SIDO.SelectedIndex == 1)
+				{
+					strQuery += @" where a.f_kisanm like '%" + s_comp_nm1.Text.Replace("'", "''") + "%'";
+				}
+				if (S_SIDO.SelectedIndex == 2)
+				{
+					strQuery += @" where a.bigo like '%" + s_comp_nm1.Text.Replace("'", "''") + "%'";
+				}
+			}
 			// gbn is 1 in every branch, so rows sort by company and registration time only.
 			strQuery += @"  order by a.F_BRAN_COMPNM asc,a.f_order_dte ,a.gbn asc ";
 
@@ -248,13 +251,24 @@ namespace ObnoRia
 			// conversion.
 			strQuery += @" where  a.f_regdte between  '" + T_REGDTEKB.Value.ToString("yyyyMMdd") + "' and  '" + T_REGDTEKB1.Value.ToString("yyyyMMdd") + "'   ";
 			strQuery += @" and a.f_seq = '" + s_company2.SelectedValue.ToString().Replace("'", "''") + "'";
-			if (s_comp_nm1.Text != "")
-			{
-				strQuery += @" and b.F_BRAN_COMPNM like '%" + s_comp_nm1.Text.Replace("'", "''") + "%'";
-			};
 			// Only reserve entries with f_gbn '3' are included.
 			strQuery += @" and  a.f_gbn = '3' ";
 			strQuery += @" ) a ";
+			if (s_comp_nm1.Text != "")
+			{
+				if (S_SIDO.SelectedIndex == 0)
+				{
+					strQuery += @" where a.f_cust_compnm like '%" + s_comp_nm1.Text.Replace("'", "''") + "%'";
+				}
+				if (S_SIDO.SelectedIndex == 1)
+				{
+					strQuery += @" where a.f_kisanm like '%" + s_comp_nm1.Text.Replace("'", "''") + "%'";
+				}
+				if (S_SIDO.SelectedIndex == 2)
+				{
+					strQuery += @" where a.bigo like '%" + s_comp_nm1.Text.Replace("'", "''") + "%'";
+				}
+			}
 			strQuery += @" order by a.F_BRAN_COMPNM asc,a.f_order_dte ,a.gbn asc ";
 
 

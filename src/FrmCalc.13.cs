@@ -92,12 +92,6 @@ namespace ObnoRia
 				if (frmlogin.global.v_BRAN_CALLGB == "1")
 					strSql = strSql + " and a.F_BRAN_CD in (select '" + SqlText(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + SqlText(frmlogin.global.o_bran_cd) + "')";
 			}
-			// An empty name box adds no filter. Otherwise the name is matched as a substring
-			// anywhere in the company name.
-			if (s_comp_nm1.Text != "")
-			{
-				strSql = strSql + " and b.F_BRAN_COMPNM like '%" + SqlText(s_comp_nm1.Text) + "%'";
-			}
 			///////////////////////////////
 			strSql = strSql + "  union all ";
 			// Order settlement rows from n_comp_cac, joined to the order and the driver. Only rows
@@ -152,10 +146,6 @@ namespace ObnoRia
 			if (s_etc4_c.SelectedValue.ToString() != "")
 			{
 				strSql = strSql + " and c.F_ETC4 = '" + SqlText(s_etc4_c.SelectedValue.ToString()) + "'";
-			}
-			if (s_comp_nm1.Text != "")
-			{
-				strSql = strSql + " and b.F_BRAN_COMPNM like '%" + SqlText(s_comp_nm1.Text) + "%'";
 			}
 			///////////////////////////////
 			strSql = strSql + "  union all ";
@@ -212,10 +202,6 @@ namespace ObnoRia
 			{
 				strSql = strSql + " and c.F_ETC4 = '" + SqlText(s_etc4_c.SelectedValue.ToString()) + "'";
 			}
-			if (s_comp_nm1.Text != "")
-			{
-				strSql = strSql + " and b.F_BRAN_COMPNM like '%" + SqlText(s_comp_nm1.Text) + "%'";
-			}
 			///////////////////////////////
 			strSql = strSql + "  union all ";
 			// Manual N_BRAN_AMTHIS entries not tied to an order (o_seq '0') with f_etc4 other than
@@ -261,10 +247,6 @@ namespace ObnoRia
 					strSql = strSql + " and a.F_BRAN_CD in (select '" + SqlText(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where f_bran_dpcd = '" + SqlText(frmlogin.global.o_bran_cd) + "')";
 				if (frmlogin.global.v_BRAN_CALLGB == "1")
 					strSql = strSql + " and a.F_BRAN_CD in (select '" + SqlText(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + SqlText(frmlogin.global.o_bran_cd) + "')";
-			}
-			if (s_comp_nm1.Text != "")
-			{
-				strSql = strSql + " and b.F_BRAN_COMPNM like '%" + SqlText(s_comp_nm1.Text) + "%'";
 			}
 			///////////////////////////////
 			strSql = strSql + "  union all ";
@@ -312,10 +294,6 @@ namespace ObnoRia
 				if (frmlogin.global.v_BRAN_CALLGB == "1")
 					strSql = strSql + " and a.F_BRAN_CD in (select '" + SqlText(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + SqlText(frmlogin.global.o_bran_cd) + "')";
 			}
-			if (s_comp_nm1.Text != "")
-			{
-				strSql = strSql + " and b.F_BRAN_COMPNM like '%" + SqlText(s_comp_nm1.Text) + "%'";
-			}
 			///////////////////////////////		
 			strSql = strSql + "  union all ";
 			// Reserve movements from N_ALLOWANCE. Their f_seq holds the branch code, which is why
@@ -362,10 +340,6 @@ namespace ObnoRia
 					strSql = strSql + " and a.f_seq in (select '" + SqlText(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where f_bran_dpcd = '" + SqlText(frmlogin.global.o_bran_cd) + "')";
 				if (frmlogin.global.v_BRAN_CALLGB == "1")
 					strSql = strSql + " and a.f_seq in (select '" + SqlText(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + SqlText(frmlogin.global.o_bran_cd) + "')";
-			}
-			if (s_comp_nm1.Text != "")
-			{
-				strSql = strSql + " and b.F_BRAN_COMPNM like '%" + SqlText(s_comp_nm1.Text) + "%'";
 			}
 			// Only f_gbn '3' allowance rows belong to this ledger.
 			strSql = strSql + "  and  a.f_gbn = '3' ";
@@ -415,11 +389,22 @@ namespace ObnoRia
 				if (frmlogin.global.v_BRAN_CALLGB == "1")
 					strSql = strSql + " and a.F_BRAN_CD in (select '" + SqlText(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + SqlText(frmlogin.global.o_bran_cd) + "')";
 			}
+			strSql = strSql + "  ) a ";
 			if (s_comp_nm1.Text != "")
 			{
-				strSql = strSql + " and b.F_BRAN_COMPNM like '%" + SqlText(s_comp_nm1.Text) + "%'";
+				if (S_SIDO.SelectedIndex == 0)
+				{
+					strSql = strSql + " where a.f_cust_compnm like '%" + SqlText(s_comp_nm1.Text) + "%'";
+				}
+				if (S_SIDO.SelectedIndex == 1)
+				{
+					strSql = strSql + " where a.f_kisanm like '%" + SqlText(s_comp_nm1.Text) + "%'";
+				}
+				if (S_SIDO.SelectedIndex == 2)
+				{
+					strSql = strSql + " where a.bigo like '%" + SqlText(s_comp_nm1.Text) + "%'";
+				}
 			}
-			strSql = strSql + "  ) a ";
 
 			// Rows are grouped per company, then listed in time order, with gbn breaking ties so
 			// the balance row follows the movements at the same moment.

@@ -86,11 +86,6 @@ namespace ObnoRia {
             if(s_etc4_c.SelectedValue.ToString() != "") {
                 query += " and c.F_ETC4 = '"+EscapeSqlLiteral(s_etc4_c.SelectedValue.ToString())+"'";
             }
-            // Substring match on the company name. Only quotes are escaped, so % and _ typed by
-            // the user act as LIKE wildcards.
-            if(s_comp_nm1.Text != "") {
-                query += " and b.F_BRAN_COMPNM like '%" + EscapeSqlLiteral(s_comp_nm1.Text) + "%'";
-            }
             query += " union all ";
 
             query += "  select 1 as gbn,'' as f_seq  ";
@@ -297,6 +292,17 @@ namespace ObnoRia {
                 query += " and b.F_BRAN_COMPNM like '%" + EscapeSqlLiteral(s_comp_nm1.Text) + "%'";
             }
             query += "  ) a ";
+            if(s_comp_nm1.Text != "") {
+                if(S_SIDO.SelectedIndex == 0) {
+                    query += " where a.F_BRAN_COMPNM like '%" + EscapeSqlLiteral(s_comp_nm1.Text) + "%'";
+                }
+                if(S_SIDO.SelectedIndex == 1) {
+                    query += " where a.f_kisanm like '%" + EscapeSqlLiteral(s_comp_nm1.Text) + "%'";
+                }
+                if(S_SIDO.SelectedIndex == 2) {
+                    query += " where a.bigo like '%" + EscapeSqlLiteral(s_comp_nm1.Text) + "%'";
+                }
+            }
             // In every branch, f_order_dte holds the ledger registration date. gbn is 1 in every
             // branch, so it does not change the order.
             query += "  order by a.F_BRAN_COMPNM asc,a.f_order_dte ,a.gbn asc ";

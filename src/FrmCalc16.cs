@@ -205,14 +205,22 @@ namespace ObnoRia
             {
                 strsql = strsql + " and c.F_ETC4 = '" + s_etc4_c.SelectedValue.ToString().Replace("'", "''") + "'";
             }
-            // Unlike the screen query, the export applies the search text to the branch company
-            // name inside the subquery and ignores S_SIDO. The exported rows can therefore differ
-            // from the rows shown on screen.
+            strsql = strsql + "  ) a ";
             if (s_comp_nm1.Text != "")
             {
-                strsql = strsql + " and b.F_BRAN_COMPNM like '%" + s_comp_nm1.Text.Replace("'", "''") + "%'";
+                if (S_SIDO.SelectedIndex == 0)
+                {
+                    strsql = strsql + " where a.f_cust_compnm like '%" + s_comp_nm1.Text.Replace("'", "''") + "%'";
+                }
+                if (S_SIDO.SelectedIndex == 1)
+                {
+                    strsql = strsql + " where a.f_kisanm like '%" + s_comp_nm1.Text.Replace("'", "''") + "%'";
+                }
+                if (S_SIDO.SelectedIndex == 2)
+                {
+                    strsql = strsql + " where a.bigo like '%" + s_comp_nm1.Text.Replace("'", "''") + "%'";
+                }
             }
-            strsql = strsql + "  ) a ";
             strsql = strsql + "  order by a.F_BRAN_COMPNM asc,a.f_order_dte ,a.gbn asc ";
 
 
