@@ -149,6 +149,18 @@ namespace ObnoRia.Tests
             }
             // 전체, 자사오더, 타사오더, 입금(오더정산 + 이체), 출금(콜수수료), 콜수수료, 지분수수료, 이체
             Assert.Equal(new[] { 3, 1, 0, 2, 1, 1, 0, 1 }, rows);
+
+            // A search that finds nothing after one with rows shows empty totals, not the old sums.
+            for (int i = 0; i < 8; i++)
+            {
+                Get<ComboBox>(f, "s_gbn1").SelectedIndex = i;
+                Get<TextBox>(f, "s_comp_nm1").Text = "";
+                Call(f, "cmdInq2_Click", null, EventArgs.Empty);
+                Get<TextBox>(f, "s_comp_nm1").Text = "없는상점";
+                Call(f, "cmdInq2_Click", null, EventArgs.Empty);
+                Assert.Equal(0, g.Rows.Count);
+                for (int t = 1; t <= 6; t++) Assert.Equal("", Get<TextBox>(f, "textamt" + t).Text);
+            }
             f.MdiParent.Close();
         }
 
