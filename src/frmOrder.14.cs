@@ -177,7 +177,7 @@ namespace ObnoRia {
             if (s_comp_nm.Text != "") {
                case_gbn22 = s_gbn.Text;
                switch (case_gbn22) {
-                  case "고객상점명/담당자/기사":
+                  case "상점명/기사":
                      ssql2 += " and (A.F_CUST_COMPNM like '%' + '" + comp_nm + "' + '%' "
                             + "OR A.F_CUST_PRS like '%' + '" + comp_nm + "' + '%' "
                             + "OR A.F_KISA_NM like '%' + '" + comp_nm + "' + '%')";
@@ -216,7 +216,7 @@ namespace ObnoRia {
             if (s_comp_nm1.Text != "") {
                case_gbn22 = s_gbn1.Text;
                switch (case_gbn22) {
-                  case "고객상점명":
+                  case "상점명":
                      ssql2 += " and A.F_CUST_COMPNM like '%' + '" + comp_nm1 + "' + '%'";
                      break;
                   case "부서명":
@@ -247,12 +247,15 @@ namespace ObnoRia {
                   case "접수자":
                      ssql2 += " and f.f_recv_nm like '%' + '" + comp_nm1 + "' + '%'";
                      break;
+                  case "적요":
+                     ssql2 += " and a.F_ORDER_BIGO like '%' + '" + comp_nm1 + "' + '%'";
+                     break;
                }
             }
             if (s_comp_nm2.Text != "") {
                case_gbn22 = s_gbn2.Text;
                switch (case_gbn22) {
-                  case "고객상점명":
+                  case "상점명":
                      ssql2 += " and A.F_CUST_COMPNM like '%' + '" + comp_nm2 + "' + '%'";
                      break;
                   case "부서명":
@@ -282,6 +285,9 @@ namespace ObnoRia {
                      break;
                   case "접수자":
                      ssql2 += " and f.f_recv_nm like '%' + '" + comp_nm2 + "' + '%'";
+                     break;
+                  case "적요":
+                     ssql2 += " and a.F_ORDER_BIGO like '%' + '" + comp_nm2 + "' + '%'";
                      break;
                }
             }
@@ -588,7 +594,7 @@ namespace ObnoRia {
             if (s_comp_nm.Text != "") {
                case_gbn22 = s_gbn.Text;
                switch (case_gbn22) {
-                  case "고객상점명/담당자/기사":
+                  case "상점명/기사":
                      ssql2 += " and (A.F_CUST_COMPNM like '%' + '" + comp_nm + "' + '%' "
                             + "OR A.F_CUST_PRS like '%' + '" + comp_nm + "' + '%' "
                             + "OR A.F_KISA_NM like '%' + '" + comp_nm + "' + '%')";
@@ -627,7 +633,7 @@ namespace ObnoRia {
             if (s_comp_nm1.Text != "") {
                case_gbn22 = s_gbn1.Text;
                switch (case_gbn22) {
-                  case "고객상점명":
+                  case "상점명":
                      ssql2 += " and A.F_CUST_COMPNM like '%' + '" + comp_nm1 + "' + '%'";
                      break;
                   case "부서명":
@@ -658,12 +664,15 @@ namespace ObnoRia {
                   case "접수자":
                      ssql2 += " and f.f_recv_nm like '%' + '" + comp_nm1 + "' + '%'";
                      break;
+                  case "적요":
+                     ssql2 += " and a.F_ORDER_BIGO like '%' + '" + comp_nm1 + "' + '%'";
+                     break;
                }
             }
             if (s_comp_nm2.Text != "") {
                case_gbn22 = s_gbn2.Text;
                switch (case_gbn22) {
-                  case "고객상점명":
+                  case "상점명":
                      ssql2 += " and A.F_CUST_COMPNM like '%' + '" + comp_nm2 + "' + '%'";
                      break;
                   case "부서명":
@@ -693,6 +702,9 @@ namespace ObnoRia {
                      break;
                   case "접수자":
                      ssql2 += " and f.f_recv_nm like '%' + '" + comp_nm2 + "' + '%'";
+                     break;
+                  case "적요":
+                     ssql2 += " and a.F_ORDER_BIGO like '%' + '" + comp_nm2 + "' + '%'";
                      break;
                }
             }

@@ -218,7 +218,7 @@ namespace ObnoRia {
                     string v_find = s_comp_nm.Text.Replace("'", "''");
                     v_wipyogb = s_gbn.Text;
                     switch (v_wipyogb) {
-                        case "고객상점명/담당자/기사":
+                        case "상점명/기사":
                             v_qstr1 = v_qstr1 + " and (A.F_CUST_COMPNM like '%' + '" + v_find + "' + '%' OR A.F_CUST_PRS like '%' + '" + v_find + "' + '%' OR A.F_KISA_NM like '%' + '" + v_find + "' + '%')";
                             break;
                         case "부서명":
@@ -256,7 +256,7 @@ namespace ObnoRia {
                     string v_find1 = s_comp_nm1.Text.Replace("'", "''");
                     v_wipyogb = s_gbn1.Text;
                     switch (v_wipyogb) {
-                        case "고객상점명":
+                        case "상점명":
                             v_qstr1 = v_qstr1 + " and A.F_CUST_COMPNM like '%' + '" + v_find1 + "' + '%'";
                             break;
                         case "부서명":
@@ -286,6 +286,9 @@ namespace ObnoRia {
                         case "접수자":
                             v_qstr1 = v_qstr1 + " and f.f_recv_nm like '%' + '" + v_find1 + "' + '%'";
                             break;
+                        case "적요":
+                            v_qstr1 = v_qstr1 + " and a.F_ORDER_BIGO like '%' + '" + v_find1 + "' + '%'";
+                            break;
                     }
 
                 }
@@ -294,7 +297,7 @@ namespace ObnoRia {
                     string v_find2 = s_comp_nm2.Text.Replace("'", "''");
                     v_wipyogb = s_gbn2.Text;
                     switch (v_wipyogb) {
-                        case "고객상점명":
+                        case "상점명":
                             v_qstr1 = v_qstr1 + " and A.F_CUST_COMPNM like '%' + '" + v_find2 + "' + '%'";
                             break;
                         case "부서명":
@@ -323,6 +326,9 @@ namespace ObnoRia {
                             break;
                         case "접수자":
                             v_qstr1 = v_qstr1 + " and f.f_recv_nm like '%' + '" + v_find2 + "' + '%'";
+                            break;
+                        case "적요":
+                            v_qstr1 = v_qstr1 + " and a.F_ORDER_BIGO like '%' + '" + v_find2 + "' + '%'";
                             break;
                     }
 
