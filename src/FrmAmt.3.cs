@@ -593,11 +593,11 @@ namespace ObnoRia
                     totamt3 += Convert.ToInt32(ds.Tables[0].Rows[k]["o_cash"].ToString());
                 }
 
-                textBox2.Text = String.Format("{0:#,###}", totamt2);
-                totcash.Text = String.Format("{0:#,###}", totamt3);
-                totout.Text = String.Format("{0:#,###}", totamt);
                 dataGridView6.Focus();
             }
+            textBox2.Text = String.Format("{0:#,###}", totamt2);
+            totcash.Text = String.Format("{0:#,###}", totamt3);
+            totout.Text = String.Format("{0:#,###}", totamt);
 
             db.Close();
         }

@@ -653,13 +653,13 @@ namespace ObnoRia
                         lastBalance = Convert.ToDouble(this.dataGridView12.Rows[i].Cells["addamt11"].Value.ToString());
                     }
                 }
-                this.textamt1.Text = string.Format("{0:#,###}", kisaFeeSum);
-                this.textamt2.Text = string.Format("{0:#,###}", orderRateSum);
-                this.textamt3.Text = string.Format("{0:#,###}", inAmtSum);
-                this.textamt4.Text = string.Format("{0:#,###}", outAmtSum);
-                this.textamt5.Text = string.Format("{0:#,###}", orderTFeeSum);
-                this.textamt6.Text = string.Format("{0:#,###}", lastBalance);
             }
+            this.textamt1.Text = string.Format("{0:#,###}", kisaFeeSum);
+            this.textamt2.Text = string.Format("{0:#,###}", orderRateSum);
+            this.textamt3.Text = string.Format("{0:#,###}", inAmtSum);
+            this.textamt4.Text = string.Format("{0:#,###}", outAmtSum);
+            this.textamt5.Text = string.Format("{0:#,###}", orderTFeeSum);
+            this.textamt6.Text = string.Format("{0:#,###}", lastBalance);
             db.Close();
         }
 

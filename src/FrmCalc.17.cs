@@ -75,9 +75,9 @@ namespace ObnoRia
                     num += Convert.ToDouble(dataGridView13.Rows[i].Cells["k_ORDER_TOTFEE"].Value.ToString());
                     num2 += Convert.ToDouble(dataGridView13.Rows[i].Cells["k_ORDER_RATE"].Value.ToString());
                 }
-                textBox5.Text = string.Format("{0:#,###}", num);
-                textBox4.Text = string.Format("{0:#,###}", num2);
             }
+            textBox5.Text = string.Format("{0:#,###}", num);
+            textBox4.Text = string.Format("{0:#,###}", num2);
             dBCONN.Close();
             if (loadingForm != null)
             {

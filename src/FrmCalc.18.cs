@@ -35,8 +35,6 @@ namespace ObnoRia
             double sum1 = 0; double sum2 = 0; double sum3 = 0; double sum4 = 0; double sum5 = 0;
             double sum6 = 0; double sum7 = 0; double sum8 = 0;
 
-            // The totals are written only when rows come back, so on an empty result they keep
-            // their previous text.
             if (ds.Tables[0].Rows.Count > 0)
             {
 
@@ -51,21 +49,20 @@ namespace ObnoRia
                     sum7 = sum7 + Convert.ToDouble(dataGridView16.Rows[i].Cells["f_amt6"].Value.ToString());
                     sum8 = sum8 + Convert.ToDouble(dataGridView16.Rows[i].Cells["f_amt7"].Value.ToString());
                 }
-
-                // The "#,###" format groups thousands and prints nothing for zero. For example,
-                // 1234567 shows as "1,234,567" and 0 shows as an empty box.
-                t1.Text = string.Format("{0:#,###}", sum1);
-                t2.Text = string.Format("{0:#,###}", sum2);
-                t3.Text = string.Format("{0:#,###}", sum3);
-                t4.Text = string.Format("{0:#,###}", sum4);
-                t5.Text = string.Format("{0:#,###}", sum5);
-                t6.Text = string.Format("{0:#,###}", sum6);
-                t7.Text = string.Format("{0:#,###}", sum7);
-                t8.Text = string.Format("{0:#,###}", sum8);
-
-                // The grand total is the sum of the eight column totals, formatted the same way.
-                t9.Text = string.Format("{0:#,###}", (sum1 + sum2 + sum3 + sum4 + sum5 + sum6 + sum7 + sum8));
             }
+            // The "#,###" format groups thousands and prints nothing for zero. For example,
+            // 1234567 shows as "1,234,567" and 0 shows as an empty box.
+            t1.Text = string.Format("{0:#,###}", sum1);
+            t2.Text = string.Format("{0:#,###}", sum2);
+            t3.Text = string.Format("{0:#,###}", sum3);
+            t4.Text = string.Format("{0:#,###}", sum4);
+            t5.Text = string.Format("{0:#,###}", sum5);
+            t6.Text = string.Format("{0:#,###}", sum6);
+            t7.Text = string.Format("{0:#,###}", sum7);
+            t8.Text = string.Format("{0:#,###}", sum8);
+
+            // The grand total is the sum of the eight column totals, formatted the same way.
+            t9.Text = string.Format("{0:#,###}", (sum1 + sum2 + sum3 + sum4 + sum5 + sum6 + sum7 + sum8));
 
             daConn.Close();
 
@@ -114,15 +111,14 @@ namespace ObnoRia
                     sum6 = sum6 + Convert.ToDouble(dataGridView17.Rows[i].Cells["s_amt5"].Value.ToString());
 
                 }
-
-                a1.Text = string.Format("{0:#,###}", sum1);
-                a2.Text = string.Format("{0:#,###}", sum2);
-                a3.Text = string.Format("{0:#,###}", sum3);
-                a4.Text = string.Format("{0:#,###}", sum4);
-                a5.Text = string.Format("{0:#,###}", sum5);
-                a6.Text = string.Format("{0:#,###}", sum6);
-                a7.Text = string.Format("{0:#,###}", (sum1 + sum2 + sum3 + sum4 + sum5 + sum6));
             }
+            a1.Text = string.Format("{0:#,###}", sum1);
+            a2.Text = string.Format("{0:#,###}", sum2);
+            a3.Text = string.Format("{0:#,###}", sum3);
+            a4.Text = string.Format("{0:#,###}", sum4);
+            a5.Text = string.Format("{0:#,###}", sum5);
+            a6.Text = string.Format("{0:#,###}", sum6);
+            a7.Text = string.Format("{0:#,###}", (sum1 + sum2 + sum3 + sum4 + sum5 + sum6));
 
             daConn.Close();
 

@@ -426,10 +426,10 @@ namespace ObnoRia
                         }
                     }
                 }
-                txtamtk.Text = string.Format("{0:#,###}", sum_dlv);
-                txtamto.Text = string.Format("{0:#,###}", sum_dlv1);
                 dataGridView5.Focus();
             }
+            txtamtk.Text = string.Format("{0:#,###}", sum_dlv);
+            txtamto.Text = string.Format("{0:#,###}", sum_dlv1);
             dBCONN.Close();
         }
 

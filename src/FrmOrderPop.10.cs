@@ -717,12 +717,12 @@ namespace ObnoRia
             DataSet ds = DB.GetDataSet(strSql);
             dataGridView1.DataSource = ds.Tables[0];
 
+            int i = 0;
+            int j = 0;
             if (ds.Tables[0].Rows.Count > 0)
             {
                 string scol = "";
                 string scol1 = "";
-                int i = 0;
-                int j = 0;
                 // Rows are walked through the grid rather than the table, so a sorted or new row
                 // in the grid would shift this. F_STATUS and F_ETC4NM must be columns in the
                 // result, or the cell lookup throws.
@@ -802,13 +802,11 @@ namespace ObnoRia
                     }
                 }
 
-                i = ds.Tables[0].Rows.Count;
-
-                // Shows the total rows, a fixed "0", and the count of status "18" rows. With no
-                // rows these boxes keep the previous search's values.
-                textBox41.Text = i.ToString(); textBox42.Text = "0"; textBox43.Text = j.ToString();
-
             }
+            i = ds.Tables[0].Rows.Count;
+
+            // Shows the total rows, a fixed "0", and the count of status "18" rows.
+            textBox41.Text = i.ToString(); textBox42.Text = "0"; textBox43.Text = j.ToString();
 
 
             DB.Close();
