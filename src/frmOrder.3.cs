@@ -61,9 +61,19 @@ namespace ObnoRia
 
 
 
-                // With an empty result the grid stays cleared, but the totals, status label,
-                // notices and dataset disposal below are all skipped, so they keep the values from
-                // the previous refresh.
+                v_STATUSNM = null;
+                v_F_BRAN_CDNM = null;
+                v_K_BRAN_CDNM = null;
+                v_ORDER_GBN = null;
+
+                // The counters and sums are form fields. Without this reset they would keep
+                // adding up across refreshes.
+                v_cnt1g = 0; v_cnt2g = 0; v_cnt3g = 0; v_amt1g = 0; v_amt2g = 0; v_amt3g = 0;
+                v_cntcg = 0; v_cntsg = 0; v_amtcg = 0; v_amtsg = 0;
+                v_amtk = 0; v_amtfee = 0; v_amtadd = 0;
+                v_amtw = 0; v_amtsw = 0;
+                // With an empty result the grid stays cleared and the notices and dataset disposal
+                // below are skipped; the totals and status label after the block still show it.
                 if (dsmaingrid.Tables[0].Rows.Count > 0)
                 {
                     // bellgbnseq is set to the count of every row returned, before the
@@ -497,17 +507,6 @@ namespace ObnoRia
                     V_ETC1NM = null;
                     V_amt = null;
                     V_gbn = null;
-                    v_STATUSNM = null;
-                    v_F_BRAN_CDNM = null;
-                    v_K_BRAN_CDNM = null;
-                    v_ORDER_GBN = null;
-
-                    // The counters and sums are form fields. Without this reset they would keep
-                    // adding up across refreshes.
-                    v_cnt1g = 0; v_cnt2g = 0; v_cnt3g = 0; v_amt1g = 0; v_amt2g = 0; v_amt3g = 0;
-                    v_cntcg = 0; v_cntsg = 0; v_amtcg = 0; v_amtsg = 0;
-                    v_amtk = 0; v_amtfee = 0; v_amtadd = 0;
-                    v_amtw = 0; v_amtsw = 0;
 
                     // The colour settings bt1 to bt9 are parsed with FromHtml. Each status branch
                     // below checks that its setting is non-empty before using the parsed colour,
@@ -840,26 +839,6 @@ namespace ObnoRia
                         }
 
                     }
-                    // The overall count is the sum of the four payment groups, so orders of an
-                    // uncounted payment type are left out. For example, 3 cash, 1 credit, 2 card
-                    // and 0 prepaid give 6.
-                    v_cnt3g = v_cnt1g + v_cnt2g + v_cntcg + v_cntsg;
-                    v_amt3g = v_amt1g + v_amt2g + v_amtcg + v_amtsg;
-
-                    string gstr;
-
-                    // The status bar text uses the "#,###" format, so a total of zero appears
-                    // blank rather than "0". Passing the double through ToString and then
-                    // Convert.ToInt32 throws if the sum has a fractional part.
-                    gstr = " 요금:" + String.Format("{0:#,###}", Convert.ToInt32(v_amtk.ToString())) + " 원  ";
-                    gstr += "  수수료:" + String.Format("{0:#,###}", Convert.ToInt32(v_amtfee.ToString())) + " 원       ";
-                    gstr += "  현금:" + String.Format("{0:#,###}", Convert.ToInt32(v_cnt1g.ToString())) + " 건 ";
-                    gstr += "  카드:" + String.Format("{0:#,###}", Convert.ToInt32(v_cntcg.ToString())) + " 건 ";
-                    gstr += "  선결제:" + String.Format("{0:#,###}", Convert.ToInt32(v_cntsg.ToString())) + " 건 ";
-                    gstr += "  총건수:" + String.Format("{0:#,###}", Convert.ToInt32(v_cnt3g.ToString())) + " 건 ";
-
-
-                    ((SUBPRJ)this.MdiParent).toolStripStatusLabel2.Text = gstr;
 
                     // The notice box is emptied and rebuilt on each refresh. This code only ever
                     // sets it visible, never hidden, so once shown it stays visible even when no
@@ -897,6 +876,26 @@ namespace ObnoRia
                     // Nothing after this point reads dsmaingrid.
                     dsmaingrid.Dispose();
                 }
+                // The overall count is the sum of the four payment groups, so orders of an
+                // uncounted payment type are left out. For example, 3 cash, 1 credit, 2 card
+                // and 0 prepaid give 6.
+                v_cnt3g = v_cnt1g + v_cnt2g + v_cntcg + v_cntsg;
+                v_amt3g = v_amt1g + v_amt2g + v_amtcg + v_amtsg;
+
+                string gstr;
+
+                // The status bar text uses the "#,###" format, so a total of zero appears
+                // blank rather than "0". Passing the double through ToString and then
+                // Convert.ToInt32 throws if the sum has a fractional part.
+                gstr = " 요금:" + String.Format("{0:#,###}", Convert.ToInt32(v_amtk.ToString())) + " 원  ";
+                gstr += "  수수료:" + String.Format("{0:#,###}", Convert.ToInt32(v_amtfee.ToString())) + " 원       ";
+                gstr += "  현금:" + String.Format("{0:#,###}", Convert.ToInt32(v_cnt1g.ToString())) + " 건 ";
+                gstr += "  카드:" + String.Format("{0:#,###}", Convert.ToInt32(v_cntcg.ToString())) + " 건 ";
+                gstr += "  선결제:" + String.Format("{0:#,###}", Convert.ToInt32(v_cntsg.ToString())) + " 건 ";
+                gstr += "  총건수:" + String.Format("{0:#,###}", Convert.ToInt32(v_cnt3g.ToString())) + " 건 ";
+
+
+                ((SUBPRJ)this.MdiParent).toolStripStatusLabel2.Text = gstr;
 
                 // The previous selection is restored only when it is still inside the new row
                 // count. Row 0 is never reselected because of the > 0 test. The empty catch covers

@@ -41,9 +41,27 @@ namespace ObnoRia
 						dataGridView1.DefaultCellStyle.Font = new Font(getReg2("fontsize"), Convert.ToInt16(getReg2("fontsize")), FontStyle.Regular);
 					}
 				}
-				// When the loaded table is empty, the fill, the colouring, the totals in the
-				// status bar and the surcharge text are all skipped. The status bar keeps its
-				// previous text, but the per-status button counts below are still refreshed.
+				v_STATUSNM = null;
+				v_F_BRAN_CDNM = null;
+				v_K_BRAN_CDNM = null;
+				v_ORDER_GBN = null;
+				v_cnt1g = 0.0;
+				v_cnt2g = 0.0;
+				v_cnt3g = 0.0;
+				v_amt1g = 0.0;
+				v_amt2g = 0.0;
+				v_amt3g = 0.0;
+				v_cntcg = 0.0;
+				v_cntsg = 0.0;
+				v_amtcg = 0.0;
+				v_amtsg = 0.0;
+				v_amtk = 0.0;
+				v_amtfee = 0.0;
+				v_amtadd = 0.0;
+				v_amtw = 0.0;
+				v_amtsw = 0.0;
+				// When the loaded table is empty, the fill, the colouring and the surcharge text are
+				// skipped; the status-bar totals and the per-status button counts below still show it.
 				if (dsmaingrid.Tables[0].Rows.Count > 0)
 				{
 					// Holds the number of loaded rows, counted before the checkBox3 filter. It
@@ -432,25 +450,6 @@ namespace ObnoRia
 					V_ETC1NM = null;
 					V_amt = null;
 					V_gbn = null;
-					v_STATUSNM = null;
-					v_F_BRAN_CDNM = null;
-					v_K_BRAN_CDNM = null;
-					v_ORDER_GBN = null;
-					v_cnt1g = 0.0;
-					v_cnt2g = 0.0;
-					v_cnt3g = 0.0;
-					v_amt1g = 0.0;
-					v_amt2g = 0.0;
-					v_amt3g = 0.0;
-					v_cntcg = 0.0;
-					v_cntsg = 0.0;
-					v_amtcg = 0.0;
-					v_amtsg = 0.0;
-					v_amtk = 0.0;
-					v_amtfee = 0.0;
-					v_amtadd = 0.0;
-					v_amtw = 0.0;
-					v_amtsw = 0.0;
 					// ColorTranslator.FromHtml returns Color.Empty for an empty string. That is
 					// why each use of these colours below first checks that the matching bt
 					// setting is non-empty, and otherwise falls back to a fixed colour or leaves
@@ -735,21 +734,6 @@ namespace ObnoRia
 							dataGridView1.Rows[k].Cells["f_durtime"].Style.BackColor = Color.Red;
 						}
 					}
-					// The overall count is the sum of the four buckets. For example, 5 cash, 2
-					// credit, 3 card and 1 prepaid gives 11. Rows with other payment types are not
-					// included.
-					v_cnt3g = v_cnt1g + v_cnt2g + v_cntcg + v_cntsg;
-					v_amt3g = v_amt1g + v_amt2g + v_amtcg + v_amtsg;
-					// The sums are whole numbers because each part was formatted with "#,###"
-					// first. That is what lets ToString then ToInt32 succeed. A total of zero
-					// formats as an empty string, so the label shows "요금: 원".
-					string text = "  요금:" + string.Format("{0:#,###}", Convert.ToInt32(v_amtk.ToString())) + " 원  ";
-					text = text + "  수수료:" + string.Format("{0:#,###}", Convert.ToInt32(v_amtfee.ToString())) + " 원       ";
-					text = text + "  현금:" + string.Format("{0:#,###}", Convert.ToInt32(v_cnt1g.ToString())) + " 건  ";
-					text = text + "  카드:" + string.Format("{0:#,###}", Convert.ToInt32(v_cntcg.ToString())) + " 건  ";
-					text = text + "  선결제:" + string.Format("{0:#,###}", Convert.ToInt32(v_cntsg.ToString())) + " 건  ";
-					text = text + "  총건수:" + string.Format("{0:#,###}", Convert.ToInt32(v_cnt3g.ToString())) + " 건  ";
-					((SUBPRJ)MdiParent).toolStripStatusLabel2.Text = text;
 					// Surcharge text is rebuilt from scratch on every load. Each active flag,
 					// stored as "1", appends its own label. Visible is only ever set to true here.
 					textBox1.Text = "";
@@ -784,6 +768,21 @@ namespace ObnoRia
 					// values.
 					dsmaingrid.Dispose();
 				}
+				// The overall count is the sum of the four buckets. For example, 5 cash, 2
+				// credit, 3 card and 1 prepaid gives 11. Rows with other payment types are not
+				// included.
+				v_cnt3g = v_cnt1g + v_cnt2g + v_cntcg + v_cntsg;
+				v_amt3g = v_amt1g + v_amt2g + v_amtcg + v_amtsg;
+				// The sums are whole numbers because each part was formatted with "#,###"
+				// first. That is what lets ToString then ToInt32 succeed. A total of zero
+				// formats as an empty string, so the label shows "요금: 원".
+				string text = "  요금:" + string.Format("{0:#,###}", Convert.ToInt32(v_amtk.ToString())) + " 원  ";
+				text = text + "  수수료:" + string.Format("{0:#,###}", Convert.ToInt32(v_amtfee.ToString())) + " 원       ";
+				text = text + "  현금:" + string.Format("{0:#,###}", Convert.ToInt32(v_cnt1g.ToString())) + " 건  ";
+				text = text + "  카드:" + string.Format("{0:#,###}", Convert.ToInt32(v_cntcg.ToString())) + " 건  ";
+				text = text + "  선결제:" + string.Format("{0:#,###}", Convert.ToInt32(v_cntsg.ToString())) + " 건  ";
+				text = text + "  총건수:" + string.Format("{0:#,###}", Convert.ToInt32(v_cnt3g.ToString())) + " 건  ";
+				((SUBPRJ)MdiParent).toolStripStatusLabel2.Text = text;
 				// Restores the previous selection when it is still within range after the refill.
 				// Row 0 is excluded by the > 0 test. A column that no longer exists throws, and
 				// the inner catch ignores that.

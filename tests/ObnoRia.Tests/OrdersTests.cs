@@ -100,6 +100,15 @@ namespace ObnoRia.Tests
                 Assert.True(i >= 0, "the new order is not in the list");
                 Assert.Equal("목록상점", f.dataGridView1.Rows[i].Cells["F_CUST_COMPNM"].Value);
                 Assert.StartsWith("대기", Ctl<Button>(f, "cmd2").Text);
+                // A search that finds nothing shows empty totals in the status bar, not the last list's.
+                ToolStripStatusLabel totals = ((SUBPRJ)f.MdiParent).toolStripStatusLabel2;
+                Assert.DoesNotContain("총건수: 건", totals.Text);
+                Ctl<TextBox>(f, "s_comp_nm").Text = "없는상점";
+                f.cmdInq_Click(null, null);
+                Wait(f);
+                Assert.Equal(0, f.dataGridView1.Rows.Count);
+                Assert.Contains("요금: 원", totals.Text);
+                Assert.Contains("총건수: 건", totals.Text);
                 f.Close();
             }
         }
