@@ -65,10 +65,9 @@ namespace ObnoRia
             {
                 if (this.s_company2.SelectedValue.ToString() == "")
                 {
-                    string text = query;
                     query = string.Concat(new string[]
 					{
-						text, 
+						query, 
 						" and a.F_BRAN_CD in (select '", 
 						frmlogin.global.o_bran_cd, 
 						"' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '", 
@@ -91,10 +90,9 @@ namespace ObnoRia
                 {
                     if (frmlogin.global.v_bran_gb == "03")
                     {
-                        string text = query;
                         query = string.Concat(new string[]
 						{
-							text, 
+							query, 
 							" and a.f_bran_cd in (select '", 
 							frmlogin.global.o_bran_cd, 
 							"' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '", 
@@ -104,10 +102,9 @@ namespace ObnoRia
                     }
                     if (frmlogin.global.v_bran_gb == "02")
                     {
-                        string text = query;
                         query = string.Concat(new string[]
 						{
-							text, 
+							query, 
 							" and a.F_BRAN_CD in (select '", 
 							frmlogin.global.o_bran_cd, 
 							"' as f_bran_bdcd union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '", 
@@ -158,10 +155,9 @@ namespace ObnoRia
             {
                 if (this.s_company2.SelectedValue.ToString() == "")
                 {
-                    string text = query;
                     query = string.Concat(new string[]
 					{
-						text, 
+						query, 
 						" and a.F_BRAN_CD in (select '", 
 						frmlogin.global.o_bran_cd, 
 						"' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '", 
@@ -184,10 +180,9 @@ namespace ObnoRia
                 {
                     if (frmlogin.global.v_bran_gb == "03")
                     {
-                        string text = query;
                         query = string.Concat(new string[]
 						{
-							text, 
+							query, 
 							" and a.f_bran_cd in (select '", 
 							frmlogin.global.o_bran_cd, 
 							"' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '", 
@@ -197,10 +192,9 @@ namespace ObnoRia
                     }
                     if (frmlogin.global.v_bran_gb == "02")
                     {
-                        string text = query;
                         query = string.Concat(new string[]
 						{
-							text, 
+							query, 
 							" and a.f_bran_cd in (select '", 
 							frmlogin.global.o_bran_cd, 
 							"' as F_BRAN_BDCD union all select b.F_BRAN_BDCD from N_COMPANY_GP a join N_COMPANY_DP b on a.F_BRAN_DPCD = b.F_BRAN_DPCD where a.F_BRAN_GPCD = '", 
@@ -255,10 +249,9 @@ namespace ObnoRia
             {
                 if (this.s_company2.SelectedValue.ToString() == "")
                 {
-                    string text = query;
                     query = string.Concat(new string[]
 					{
-						text, 
+						query, 
 						" and a.F_BRAN_CD in (select '", 
 						frmlogin.global.o_bran_cd, 
 						"' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '", 
@@ -281,10 +274,9 @@ namespace ObnoRia
                 {
                     if (frmlogin.global.v_bran_gb == "03")
                     {
-                        string text = query;
                         query = string.Concat(new string[]
 						{
-							text, 
+							query, 
 							" and a.f_bran_cd in (select '", 
 							frmlogin.global.o_bran_cd, 
 							"' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '", 
@@ -294,10 +286,9 @@ namespace ObnoRia
                     }
                     if (frmlogin.global.v_bran_gb == "02")
                     {
-                        string text = query;
                         query = string.Concat(new string[]
 						{
-							text, 
+							query, 
 							" and a.f_bran_cd in (select '", 
 							frmlogin.global.o_bran_cd, 
 							"' as F_BRAN_BDCD union all select b.F_BRAN_BDCD from N_COMPANY_GP a join N_COMPANY_DP b on a.F_BRAN_DPCD = b.F_BRAN_DPCD where a.F_BRAN_GPCD = '", 
@@ -358,10 +349,9 @@ namespace ObnoRia
             {
                 if (this.s_company2.SelectedValue.ToString() == "")
                 {
-                    string text = query;
                     query = string.Concat(new string[]
 					{
-						text, 
+						query, 
 						" and a.F_BRAN_CD in (select '", 
 						frmlogin.global.o_bran_cd, 
 						"' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '", 
@@ -384,10 +374,9 @@ namespace ObnoRia
                 {
                     if (frmlogin.global.v_bran_gb == "03")
                     {
-                        string text = query;
                         query = string.Concat(new string[]
 						{
-							text, 
+							query, 
 							" and a.f_bran_cd in (select '", 
 							frmlogin.global.o_bran_cd, 
 							"' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '", 
@@ -397,10 +386,9 @@ namespace ObnoRia
                     }
                     if (frmlogin.global.v_bran_gb == "02")
                     {
-                        string text = query;
                         query = string.Concat(new string[]
 						{
-							text, 
+							query, 
 							" and a.f_bran_cd in (select '", 
 							frmlogin.global.o_bran_cd, 
 							"' as F_BRAN_BDCD union all select b.F_BRAN_BDCD from N_COMPANY_GP a join N_COMPANY_DP b on a.F_BRAN_DPCD = b.F_BRAN_DPCD where a.F_BRAN_GPCD = '", 
@@ -449,10 +437,9 @@ namespace ObnoRia
             {
                 if (this.s_company2.SelectedValue.ToString() == "")
                 {
-                    string text = query;
                     query = string.Concat(new string[]
 					{
-						text, 
+						query, 
 						" and a.f_seq in (select '", 
 						frmlogin.global.o_bran_cd, 
 						"' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '", 
@@ -475,10 +462,9 @@ namespace ObnoRia
                 {
                     if (frmlogin.global.v_bran_gb == "03")
                     {
-                        string text = query;
                         query = string.Concat(new string[]
 						{
-							text, 
+							query, 
 							" and a.f_seq in (select '", 
 							frmlogin.global.o_bran_cd, 
 							"' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '", 
@@ -488,10 +474,9 @@ namespace ObnoRia
                     }
                     if (frmlogin.global.v_bran_gb == "02")
                     {
-                        string text = query;
                         query = string.Concat(new string[]
 						{
-							text, 
+							query, 
 							" and a.f_seq in (select '", 
 							frmlogin.global.o_bran_cd, 
 							"' as F_BRAN_BDCD union all select b.F_BRAN_BDCD from N_COMPANY_GP a join N_COMPANY_DP b on a.F_BRAN_DPCD = b.F_BRAN_DPCD where a.F_BRAN_GPCD = '", 
@@ -549,10 +534,9 @@ namespace ObnoRia
             {
                 if (this.s_company2.SelectedValue.ToString() == "")
                 {
-                    string text = query;
                     query = string.Concat(new string[]
 					{
-						text, 
+						query, 
 						" and a.F_BRAN_CD in (select '", 
 						frmlogin.global.o_bran_cd, 
 						"' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '", 
@@ -575,10 +559,9 @@ namespace ObnoRia
                 {
                     if (frmlogin.global.v_bran_gb == "03")
                     {
-                        string text = query;
                         query = string.Concat(new string[]
 						{
-							text, 
+							query, 
 							" and a.f_bran_cd in (select '", 
 							frmlogin.global.o_bran_cd, 
 							"' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '", 
@@ -588,10 +571,9 @@ namespace ObnoRia
                     }
                     if (frmlogin.global.v_bran_gb == "02")
                     {
-                        string text = query;
                         query = string.Concat(new string[]
 						{
-							text, 
+							query, 
 							" and a.f_bran_cd in (select '", 
 							frmlogin.global.o_bran_cd, 
 							"' as F_BRAN_BDCD union all select b.F_BRAN_BDCD from N_COMPANY_GP a join N_COMPANY_DP b on a.F_BRAN_DPCD = b.F_BRAN_DPCD where a.F_BRAN_GPCD = '", 
