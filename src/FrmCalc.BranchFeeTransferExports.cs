@@ -304,7 +304,7 @@ namespace ObnoRia
 			loadingForm.Show();
 			loadingForm.Refresh();
 
-			ExportExcel(true);
+			ExportCustomerOrders(true);
 
 			if (loadingForm != null)
 			{
@@ -320,7 +320,7 @@ namespace ObnoRia
 			loadingForm.Show();
 			loadingForm.Refresh();
 
-			ExportExcel1(true);
+			ExportRiderReserve(true);
 
 			if (loadingForm != null)
 			{

@@ -9,37 +9,37 @@ namespace ObnoRia
         #region -----  엑셀  -----
 
         // 고객정산 주문내역 (tabPage1)
-        private void ExportExcel(bool is_excel)
+        private void ExportCustomerOrders(bool is_excel)
         {
             ExportGrid(dataGridView4, is_excel);
         }
 
         // 기사적립금 입출내역 (tabPage3)
-        private void ExportExcel1(bool is_excel)
+        private void ExportRiderReserve(bool is_excel)
         {
             ExportGrid(dataGridView2, is_excel);
         }
 
         // 후불정산 (tabPage5)
-        private void ExportExcel3(bool is_excel)
+        private void ExportPostpaidSettlement(bool is_excel)
         {
             ExportGrid(dataGridView7, is_excel);
         }
 
         // 퀵정산 (tabPage4)
-        private void ExportExcel4(bool is_excel)
+        private void ExportQuickSettlement(bool is_excel)
         {
             ExportGrid(dataGridView6, is_excel);
         }
 
         // 기사별 완료내역 (tabPage12)
-        private void ExportExcelKisa(bool is_excel)
+        private void ExportRiderCompletions(bool is_excel)
         {
             ExportGrid(dataGridView13, is_excel);
         }
 
         // 상점적립금 입출내역 (tabPage13)
-        private void ExportExceldatagrid(bool is_excel)
+        private void ExportStoreReserve(bool is_excel)
         {
             ExportGrid(dataGridView14, is_excel);
         }

@@ -282,13 +282,13 @@ namespace ObnoRia
 
         private void button7_Click(object sender, EventArgs e)
         {
-            ExportExcel3(true);
+            ExportPostpaidSettlement(true);
         }
 
 
         private void button4_Click(object sender, EventArgs e)
         {
-            ExportExcel4(true);
+            ExportQuickSettlement(true);
         }
 
         private void s_kisa_nm_KeyPress(object sender, KeyPressEventArgs e)

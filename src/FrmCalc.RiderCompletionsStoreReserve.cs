@@ -132,7 +132,7 @@ namespace ObnoRia
             loadingForm.Show();
             loadingForm.Refresh();
 
-            ExportExcelKisa(is_excel: true);
+            ExportRiderCompletions(is_excel: true);
 
             if (loadingForm != null)
             {
@@ -422,7 +422,7 @@ namespace ObnoRia
 
         private void button24_Click(object sender, EventArgs e)
         {
-            ExportExceldatagrid(is_excel: true);
+            ExportStoreReserve(is_excel: true);
         }
 
         private void imgCalendar8_Click(object sender, EventArgs e)
