@@ -179,7 +179,7 @@ namespace ObnoRia
             con.Close();
         }
 
-        private void ds(object sender, DataGridViewCellEventArgs e)
+        private void dataGridView2_CellContentClick_1(object sender, DataGridViewCellEventArgs e)
         {
         }
 
