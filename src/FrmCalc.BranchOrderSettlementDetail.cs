@@ -196,7 +196,7 @@ namespace ObnoRia
         {
             // Enter (char 13) runs the same search as the inquiry button. The handler is called
             // with null sender and args.
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 cmdInq2_Click(null, null);
             }

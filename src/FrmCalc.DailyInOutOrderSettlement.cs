@@ -491,7 +491,7 @@ namespace ObnoRia
         {
             // On Enter, the first item whose text contains the typed text is selected, and the box
             // goes back to list mode. If nothing matches, the box stays editable.
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 for (int i = 0; i < s_company10.Items.Count; i++)
                 {
@@ -545,7 +545,7 @@ namespace ObnoRia
 
         private void s_company11_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 for (int i = 0; i < s_company11.Items.Count; i++)
                 {
@@ -573,7 +573,7 @@ namespace ObnoRia
         private void s_company12_KeyPress(object sender, KeyPressEventArgs e)
         {
 
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 for (int i = 0; i < s_company12.Items.Count; i++)
                 {
