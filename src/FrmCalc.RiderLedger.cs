@@ -356,12 +356,12 @@ namespace ObnoRia
 
             dataGridView2.DataSource = mydataset.Tables[0];
 
-            // The sumamt totals are accumulated but never shown; the txtaa totals are written into
+            // The sumamt totals are accumulated but never shown; the aa1..aa3 totals are written into
             // the summary row.
             double tot_call = 0, tot_order = 0, tot_in = 0, tot_out = 0, tot_tafee = 0;
             double tot_addamt = 0, total = 0;
             double sumamt3 = 0, sumamt4 = 0, sumamt5 = 0;
-            double txtaa1 = 0, txtaa2 = 0, txtaa3 = 0;
+            double taxSum = 0, withdrawFeeSum = 0, adjustFeeSum = 0;
             textBox6.Text = "0";
             textBox8.Text = "0";
             textBox7.Text = "0";
@@ -381,9 +381,9 @@ namespace ObnoRia
                 // placeholder.
                 for (int i = 0; i < dataGridView2.Rows.Count; i++)
                 {
-                    txtaa1 = txtaa1 + System.Convert.ToDouble(dataGridView2.Rows[i].Cells["aa1"].Value.ToString());
-                    txtaa2 = txtaa2 + System.Convert.ToDouble(dataGridView2.Rows[i].Cells["aa2"].Value.ToString());
-                    txtaa3 = txtaa3 + System.Convert.ToDouble(dataGridView2.Rows[i].Cells["aa3"].Value.ToString());
+                    taxSum = taxSum + System.Convert.ToDouble(dataGridView2.Rows[i].Cells["aa1"].Value.ToString());
+                    withdrawFeeSum = withdrawFeeSum + System.Convert.ToDouble(dataGridView2.Rows[i].Cells["aa2"].Value.ToString());
+                    adjustFeeSum = adjustFeeSum + System.Convert.ToDouble(dataGridView2.Rows[i].Cells["aa3"].Value.ToString());
                     sumamt3 = sumamt3 + System.Convert.ToDouble(dataGridView2.Rows[i].Cells["aa1"].Value.ToString());
                     sumamt4 = sumamt4 + System.Convert.ToDouble(dataGridView2.Rows[i].Cells["aa2"].Value.ToString());
                     sumamt5 = sumamt5 + System.Convert.ToDouble(dataGridView2.Rows[i].Cells["aa3"].Value.ToString());
@@ -464,9 +464,9 @@ namespace ObnoRia
                 dataGridView2.Rows[irowindex].Cells[14].Value = txtamt5.Text.Replace(",", "");
 
 
-                dataGridView2.Rows[irowindex].Cells["aa1"].Value = txtaa1;
-                dataGridView2.Rows[irowindex].Cells["aa2"].Value = txtaa2;
-                dataGridView2.Rows[irowindex].Cells["aa3"].Value = txtaa3;
+                dataGridView2.Rows[irowindex].Cells["aa1"].Value = taxSum;
+                dataGridView2.Rows[irowindex].Cells["aa2"].Value = withdrawFeeSum;
+                dataGridView2.Rows[irowindex].Cells["aa3"].Value = adjustFeeSum;
                 for (int j = 0; j < dataGridView2.ColumnCount; j++)
                 {
                     dataGridView2[j, irowindex].Style.BackColor = System.Drawing.Color.FromArgb(213, 213, 213);
