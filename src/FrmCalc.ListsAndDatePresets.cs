@@ -477,33 +477,33 @@ namespace ObnoRia
                 case "최근1주일":
                     // The range runs from seven days back to yesterday. With today on the 15th,
                     // that is the 8th to the 14th.
-                    DateTime rn1 = today.AddDays(-7);
-                    T_REGDTE.Text = rn1.ToShortDateString();
+                    DateTime weekAgo = today.AddDays(-7);
+                    T_REGDTE.Text = weekAgo.ToShortDateString();
                     T_REGDTE1.Text = yesterday.ToShortDateString();
-                    T_REGDTEK.Text = rn1.ToShortDateString();
+                    T_REGDTEK.Text = weekAgo.ToShortDateString();
                     T_REGDTEK1.Text = yesterday.ToShortDateString();
-                    T_REGDTEKc.Text = rn1.ToShortDateString();
+                    T_REGDTEKc.Text = weekAgo.ToShortDateString();
                     T_REGDTEK1c.Text = yesterday.ToShortDateString();
-                    T_REGDTEKB.Text = rn1.ToShortDateString();
+                    T_REGDTEKB.Text = weekAgo.ToShortDateString();
                     T_REGDTEKB1.Text = yesterday.ToShortDateString();
-                    T_REGDTEQ.Text = rn1.ToShortDateString();
+                    T_REGDTEQ.Text = weekAgo.ToShortDateString();
                     T_REGDTEQ1.Text = yesterday.ToShortDateString();
-                    T_REGDTEQH.Text = rn1.ToShortDateString();
+                    T_REGDTEQH.Text = weekAgo.ToShortDateString();
                     T_REGDTEQH1.Text = yesterday.ToShortDateString();
-                    T_REGDTED.Text = rn1.ToShortDateString();
+                    T_REGDTED.Text = weekAgo.ToShortDateString();
                     T_REGDTED1.Text = yesterday.ToShortDateString();
-                    T_REGDTEKS.Text = rn1.ToShortDateString();
+                    T_REGDTEKS.Text = weekAgo.ToShortDateString();
                     T_REGDTEKS1.Text = yesterday.ToShortDateString();
 
-                    kdte1.Text = rn1.ToShortDateString();
+                    kdte1.Text = weekAgo.ToShortDateString();
                     kdte2.Text = yesterday.ToShortDateString();
 
-                    txtsdte1.Text = rn1.ToShortDateString();
+                    txtsdte1.Text = weekAgo.ToShortDateString();
                     txtsdte2.Text = yesterday.ToShortDateString();
-                    txtkdte1.Text = rn1.ToShortDateString();
+                    txtkdte1.Text = weekAgo.ToShortDateString();
                     txtkdte2.Text = yesterday.ToShortDateString();
 
-                    txthdte1.Text = rn1.ToShortDateString();
+                    txthdte1.Text = weekAgo.ToShortDateString();
                     txthdte2.Text = yesterday.ToShortDateString();
                     break;
                 case "최근3개월":
@@ -560,20 +560,20 @@ namespace ObnoRia
                     // The last day of last month is the first day of this month minus one. From 1
                     // February that is 1 March minus one, which is 28 or 29 February.
                     DateTime tm1l = tm1f.AddMonths(1);
-                    DateTime tm2f = tm1l.AddDays(-1);
-                    T_REGDTE1.Text = tm2f.ToShortDateString();
-                    T_REGDTEK1.Text = tm2f.ToShortDateString();
-                    T_REGDTEK1c.Text = tm2f.ToShortDateString();
-                    T_REGDTEKB1.Text = tm2f.ToShortDateString();
-                    T_REGDTEQ1.Text = tm2f.ToShortDateString();
-                    T_REGDTEQH1.Text = tm2f.ToShortDateString();
-                    T_REGDTED1.Text = tm2f.ToShortDateString();
-                    T_REGDTEKS1.Text = tm2f.ToShortDateString();
+                    DateTime lastMonthEnd = tm1l.AddDays(-1);
+                    T_REGDTE1.Text = lastMonthEnd.ToShortDateString();
+                    T_REGDTEK1.Text = lastMonthEnd.ToShortDateString();
+                    T_REGDTEK1c.Text = lastMonthEnd.ToShortDateString();
+                    T_REGDTEKB1.Text = lastMonthEnd.ToShortDateString();
+                    T_REGDTEQ1.Text = lastMonthEnd.ToShortDateString();
+                    T_REGDTEQH1.Text = lastMonthEnd.ToShortDateString();
+                    T_REGDTED1.Text = lastMonthEnd.ToShortDateString();
+                    T_REGDTEKS1.Text = lastMonthEnd.ToShortDateString();
 
-                    kdte2.Text = tm2f.ToShortDateString();
-                    txtsdte2.Text = tm2f.ToShortDateString();
-                    txtkdte2.Text = tm2f.ToShortDateString();
-                    txthdte2.Text = tm2f.ToShortDateString();
+                    kdte2.Text = lastMonthEnd.ToShortDateString();
+                    txtsdte2.Text = lastMonthEnd.ToShortDateString();
+                    txtkdte2.Text = lastMonthEnd.ToShortDateString();
+                    txthdte2.Text = lastMonthEnd.ToShortDateString();
 
                     break;
                 case "이번달":
@@ -597,20 +597,20 @@ namespace ObnoRia
                     // The end date is the last day of the current month, which may be in the
                     // future. 1 March gives 1 April minus one, which is 31 March.
                     DateTime tm2 = tm1.AddMonths(1);
-                    DateTime tom = tm2.AddDays(-1);
-                    T_REGDTE1.Text = tom.ToShortDateString();
-                    T_REGDTEK1.Text = tom.ToShortDateString();
-                    T_REGDTEK1c.Text = tom.ToShortDateString();
-                    T_REGDTEKB1.Text = tom.ToShortDateString();
-                    T_REGDTEQ1.Text = tom.ToShortDateString();
-                    T_REGDTEQH1.Text = tom.ToShortDateString();
-                    T_REGDTED1.Text = tom.ToShortDateString();
-                    T_REGDTEKS1.Text = tom.ToShortDateString();
+                    DateTime monthEnd = tm2.AddDays(-1);
+                    T_REGDTE1.Text = monthEnd.ToShortDateString();
+                    T_REGDTEK1.Text = monthEnd.ToShortDateString();
+                    T_REGDTEK1c.Text = monthEnd.ToShortDateString();
+                    T_REGDTEKB1.Text = monthEnd.ToShortDateString();
+                    T_REGDTEQ1.Text = monthEnd.ToShortDateString();
+                    T_REGDTEQH1.Text = monthEnd.ToShortDateString();
+                    T_REGDTED1.Text = monthEnd.ToShortDateString();
+                    T_REGDTEKS1.Text = monthEnd.ToShortDateString();
 
-                    kdte2.Text = tom.ToShortDateString();
-                    txtsdte2.Text = tom.ToShortDateString();
-                    txtkdte2.Text = tom.ToShortDateString();
-                    txthdte2.Text = tom.ToShortDateString();
+                    kdte2.Text = monthEnd.ToShortDateString();
+                    txtsdte2.Text = monthEnd.ToShortDateString();
+                    txtkdte2.Text = monthEnd.ToShortDateString();
+                    txthdte2.Text = monthEnd.ToShortDateString();
 
 
                     break;
