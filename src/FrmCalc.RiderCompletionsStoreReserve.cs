@@ -260,7 +260,7 @@ namespace ObnoRia
             {
                 for (int i = 0; i < dataSet.Tables[0].Rows.Count; i++)
                 {
-                    num += (double)Convert.ToInt32(dataSet.Tables[0].Rows[i]["s4"].ToString());
+                    num += Convert.ToInt32(dataSet.Tables[0].Rows[i]["s4"].ToString());
                 }
                 txtamtkc.Text = string.Format("{0:#,###}", num);
                 dataGridView15.Focus();
@@ -375,7 +375,6 @@ namespace ObnoRia
                     num3 += Convert.ToDouble(dataGridView14.Rows[i].Cells["outamt1c"].Value.ToString());
                     num4 += Convert.ToDouble(dataGridView14.Rows[i].Cells["addamt1c"].Value.ToString());
                     num5 += Convert.ToDouble(dataGridView14.Rows[i].Cells["aa11"].Value.ToString());
-                    Convert.ToDouble(dataGridView14.Rows[i].Cells["aa11"].Value.ToString());
                     if (dataSet.Tables[0].Rows[i]["gbn1c"].ToString() == "5")
                     {
                         for (int j = 0; j < dataGridView14.ColumnCount; j++)
