@@ -11,8 +11,6 @@ namespace ObnoRia
         {
             DBCONN dbconn = new DBCONN();
             dbconn.Open();
-            int num = Convert.ToInt32(this.dataGridView1.FirstDisplayedScrollingColumnIndex.ToString());
-            int num2 = Convert.ToInt32(this.dataGridView1.FirstDisplayedScrollingRowIndex.ToString());
             string text = " Select F_BRAN_GB ";
             text += "  ,[dbo].[FN_CODENM]('002',F_BRAN_GB) as F_BRAN_GBNM    ";
             text += " ,F_BRAN_CD ";
@@ -659,7 +657,7 @@ namespace ObnoRia
                 DataSet dataSet = dbconn.GetDataSet(queryString);
                 if (dataSet.Tables[0].Rows.Count > 0)
                 {
-                    int index = Convert.ToInt32(this.dataGridView1.CurrentRow.Index.ToString());
+                    int index = this.dataGridView1.CurrentRow.Index;
                     this.dataGridView1.Rows[index].Cells["F_BRAN_AMT"].Value = dataSet.Tables[0].Rows[0]["F_BRAN_AMT"].ToString();
                 }
                 dbconn.Close();

@@ -22,8 +22,6 @@ namespace ObnoRia
 
             d.Open();
 
-            int iCol = Convert.ToInt32(dataGridView1.FirstDisplayedScrollingColumnIndex.ToString());
-            int iRow = Convert.ToInt32(dataGridView1.FirstDisplayedScrollingRowIndex.ToString());
 
             string sSql = " Select F_BRAN_GB ";
             // Code-to-name lookups are done in SQL, so both the raw code and its display name

@@ -69,7 +69,7 @@ namespace ObnoRia
 			DataSet dataSet2 = dBCONN2.GetDataSet(cmdText2);
 			if (dataSet2.Tables[0].Rows.Count > 0)
 			{
-				int index = Convert.ToInt32(dataGridView1.CurrentRow.Index.ToString());
+				int index = dataGridView1.CurrentRow.Index;
 				dataGridView1.Rows[index].Cells["F_BRAN_AMT"].Value = dataSet2.Tables[0].Rows[0]["F_BRAN_AMT"].ToString();
 			}
 			dBCONN2.Close();
@@ -90,7 +90,7 @@ namespace ObnoRia
 					MessageBox.Show("업체를 선택하세요");
 					return;
 				}
-				int index = Convert.ToInt32(dataGridView1.CurrentRow.Index.ToString());
+				int index = dataGridView1.CurrentRow.Index;
 				string text = dataGridView1.Rows[index].Cells["F_BRAN_CD"].Value.ToString();
 				if (dataGridView1.Rows[index].Cells["F_BRAN_OUTMONEYGB"].Value.ToString() != "1")
 				{
