@@ -642,18 +642,18 @@ namespace ObnoRia
             }
             else
             {
-                string text = this.T_BRAN_CD.Text.Replace("'", "''");
-                string text2 = this.T_AMT.Text.Replace(",", "").Replace("'", "''");
-                string text3 = this.T_BIGO.Text.Replace("'", "''");
+                string branCd = this.T_BRAN_CD.Text.Replace("'", "''");
+                string amount = this.T_AMT.Text.Replace(",", "").Replace("'", "''");
+                string memo = this.T_BIGO.Text.Replace("'", "''");
                 DBCONN dbconn = new DBCONN();
                 dbconn.Open();
                 string queryString = " insert into N_ALLOWANCE (F_GBN,F_SEQ,F_AMT,F_BIGO,F_REGDTE) values";
-                queryString = (queryString + " ('3','" + text + "','" + text2 + "','" + text3 + "',convert(varchar,getdate(),112))") + " update N_COMPANY set F_BRAN_AMT = isnull(F_BRAN_AMT,0) + '" +
-                    text2 + "'";
-                queryString = (queryString + " where F_BRAN_CD = '" + text + "'");
+                queryString = (queryString + " ('3','" + branCd + "','" + amount + "','" + memo + "',convert(varchar,getdate(),112))") + " update N_COMPANY set F_BRAN_AMT = isnull(F_BRAN_AMT,0) + '" +
+                    amount + "'";
+                queryString = (queryString + " where F_BRAN_CD = '" + branCd + "'");
                 dbconn.ExecuteSQL(queryString);
                 queryString = " select F_BRAN_AMT from N_COMPANY with(nolock)";
-                queryString = queryString + " where F_BRAN_CD = '" + text + "' ";
+                queryString = queryString + " where F_BRAN_CD = '" + branCd + "' ";
                 DataSet dataSet = dbconn.GetDataSet(queryString);
                 if (dataSet.Tables[0].Rows.Count > 0)
                 {
@@ -684,8 +684,8 @@ namespace ObnoRia
             {
                 this.T_AMT.Text = "0";
             }
-            int num = Convert.ToInt32(this.T_AMT.Text.Replace(",", ""));
-            this.T_AMT.Text = $"{num:#,##0}";
+            int amount = Convert.ToInt32(this.T_AMT.Text.Replace(",", ""));
+            this.T_AMT.Text = $"{amount:#,##0}";
         }
 
         private void s_comp_nm_KeyDown(object sender, KeyEventArgs e)

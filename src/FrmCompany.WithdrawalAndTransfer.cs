@@ -10,14 +10,14 @@ namespace ObnoRia
 			DBCONN dBCONN = new DBCONN();
 			dBCONN.Open();
 			string cmdText = " select substring(replace(convert(varchar,getdate(),114),':',''),1,2) as outdte";
-			string text = "";
+			string hour = "";
 			DataSet dataSet = dBCONN.GetDataSet(cmdText);
 			if (dataSet.Tables[0].Rows.Count > 0)
 			{
-				text = dataSet.Tables[0].Rows[0]["outdte"].ToString();
+				hour = dataSet.Tables[0].Rows[0]["outdte"].ToString();
 			}
 			dBCONN.Close();
-			if (text == "01" || text == "02" || text == "03" || text == "04" || text == "05")
+			if (hour == "01" || hour == "02" || hour == "03" || hour == "04" || hour == "05")
 			{
 				MessageBox.Show("01시부터 06시까지는 출금요청할수없습니다.");
 				return;
@@ -27,22 +27,22 @@ namespace ObnoRia
 				MessageBox.Show("업체를 선택하세요");
 				return;
 			}
-			string text2 = T_BRAN_CD.Text;
-			string text3 = T_AMT1.Text.Replace(",", "");
-			string text4 = "출금요청";
-			if (!IsNumeric(text3))
+			string branCd = T_BRAN_CD.Text;
+			string amount = T_AMT1.Text.Replace(",", "");
+			string memo = "출금요청";
+			if (!IsNumeric(amount))
 			{
 				MessageBox.Show("숫자를 입력하세요");
 				return;
 			}
-			if (Convert.ToDouble(text3) < 0.0)
+			if (Convert.ToDouble(amount) < 0.0)
 			{
 				MessageBox.Show("마이너스 금액은 입력할 수 없습니다");
 				T_AMT1.Text = "0";
 				T_AMT1.Focus();
 				return;
 			}
-			if (Convert.ToDouble(T_BRAN_AMT.Text.Replace(",", "")) - Convert.ToDouble(text3) < Convert.ToDouble(frmlogin.global.v_SAVE_COMPAMT))
+			if (Convert.ToDouble(T_BRAN_AMT.Text.Replace(",", "")) - Convert.ToDouble(amount) < Convert.ToDouble(frmlogin.global.v_SAVE_COMPAMT))
 			{
 				MessageBox.Show("적립금한도액을 초과하였습니다 적립금한도액:" + frmlogin.global.v_SAVE_COMPAMT);
 				return;
@@ -50,22 +50,22 @@ namespace ObnoRia
 			DBCONN dBCONN2 = new DBCONN();
 			dBCONN2.Open();
 			string cmdText2 = " insert into N_COMPANYAMT_OUT (F_BRAN_CD,F_REG_DTE,F_AMT,F_BIGO,F_YN) values";
-			cmdText2 = cmdText2 + " ('" + SqlText(text2) + "',getdate(),'" + SqlText(text3) + "','" + text4 + "','N')";
-			cmdText2 = cmdText2 + " update N_COMPANY set F_BRAN_AMT = isnull(F_BRAN_AMT,0) - '" + SqlText(text3) + "'";
-			cmdText2 = cmdText2 + " where F_BRAN_CD = '" + SqlText(text2) + "'";
+			cmdText2 = cmdText2 + " ('" + SqlText(branCd) + "',getdate(),'" + SqlText(amount) + "','" + memo + "','N')";
+			cmdText2 = cmdText2 + " update N_COMPANY set F_BRAN_AMT = isnull(F_BRAN_AMT,0) - '" + SqlText(amount) + "'";
+			cmdText2 = cmdText2 + " where F_BRAN_CD = '" + SqlText(branCd) + "'";
 			dBCONN2.ExecuteSQL(cmdText2);
 			cmdText2 = " insert into N_KISAAMT_OUT_W (F_SEQ,F_AMT,F_GBN) values ";
-			cmdText2 = cmdText2 + " ('" + SqlText(text2) + "','" + SqlText(text3) + "','C')  ";
+			cmdText2 = cmdText2 + " ('" + SqlText(branCd) + "','" + SqlText(amount) + "','C')  ";
 			dBCONN2.ExecuteSQL(cmdText2);
-			text3 = "500";
-			text4 = "출금수수료";
+			amount = "500";
+			memo = "출금수수료";
 			cmdText2 = " insert into N_COMPANYAMT_OUT (F_BRAN_CD,F_REG_DTE,F_AMT,F_BIGO,F_YN) values";
-			cmdText2 = cmdText2 + " ('" + SqlText(text2) + "',getdate(),'" + text3 + "','" + text4 + "','N')";
-			cmdText2 = cmdText2 + " update N_COMPANY set F_BRAN_AMT = isnull(F_BRAN_AMT,0) - '" + text3 + "'";
-			cmdText2 = cmdText2 + " where F_BRAN_CD = '" + SqlText(text2) + "'";
+			cmdText2 = cmdText2 + " ('" + SqlText(branCd) + "',getdate(),'" + amount + "','" + memo + "','N')";
+			cmdText2 = cmdText2 + " update N_COMPANY set F_BRAN_AMT = isnull(F_BRAN_AMT,0) - '" + amount + "'";
+			cmdText2 = cmdText2 + " where F_BRAN_CD = '" + SqlText(branCd) + "'";
 			dBCONN2.ExecuteSQL(cmdText2);
 			cmdText2 = " select F_BRAN_AMT from N_COMPANY with(nolock)";
-			cmdText2 = cmdText2 + " where F_BRAN_CD = '" + SqlText(text2) + "' ";
+			cmdText2 = cmdText2 + " where F_BRAN_CD = '" + SqlText(branCd) + "' ";
 			DataSet dataSet2 = dBCONN2.GetDataSet(cmdText2);
 			if (dataSet2.Tables[0].Rows.Count > 0)
 			{
@@ -91,13 +91,13 @@ namespace ObnoRia
 					return;
 				}
 				int index = dataGridView1.CurrentRow.Index;
-				string text = dataGridView1.Rows[index].Cells["F_BRAN_CD"].Value.ToString();
+				string branCd = dataGridView1.Rows[index].Cells["F_BRAN_CD"].Value.ToString();
 				if (dataGridView1.Rows[index].Cells["F_BRAN_OUTMONEYGB"].Value.ToString() != "1")
 				{
 					MessageBox.Show("출금요청 권한이 없습니다");
 					return;
 				}
-				if (text != frmlogin.global.o_bran_cd)
+				if (branCd != frmlogin.global.o_bran_cd)
 				{
 					MessageBox.Show("출금요청 권한이 없습니다");
 					return;
@@ -135,9 +135,9 @@ namespace ObnoRia
 			{
 				for (int i = 0; i < s_company.Items.Count; i++)
 				{
-					string text = s_company.Items[i].ToString();
-					string text2 = s_company.Text;
-					if (text.IndexOf(text2) != -1)
+					string item = s_company.Items[i].ToString();
+					string typed = s_company.Text;
+					if (item.IndexOf(typed) != -1)
 					{
 						s_company.DropDownStyle = ComboBoxStyle.DropDownList;
 						s_company.SelectedIndex = i;
@@ -166,16 +166,16 @@ namespace ObnoRia
 				MessageBox.Show("업체를 선택하세요");
 				return;
 			}
-			string text = T_BRAN_CD.Text;
-			string text2 = T_CALLCENTERCD.Text;
+			string branCd = T_BRAN_CD.Text;
+			string centerCd = T_CALLCENTERCD.Text;
 			DBCONN dBCONN = new DBCONN();
 			dBCONN.Open();
-			string cmdText = " update N_COMPANY set F_CALLCENTERCD = '" + SqlText(text2) + "'";
-			cmdText = cmdText + " where F_BRAN_CD = '" + SqlText(text) + "'";
+			string cmdText = " update N_COMPANY set F_CALLCENTERCD = '" + SqlText(centerCd) + "'";
+			cmdText = cmdText + " where F_BRAN_CD = '" + SqlText(branCd) + "'";
 			dBCONN.ExecuteSQL(cmdText);
 			dBCONN.Close();
 			MessageBox.Show("저장되었습니다");
-			dataview1_one(text);
+			dataview1_one(branCd);
 		}
 
 		private void button15_Click_1(object sender, EventArgs e)
@@ -191,16 +191,16 @@ namespace ObnoRia
 				MessageBox.Show("업체를 선택하세요");
 				return;
 			}
-			string text = T_BRAN_CD.Text;
-			string text2 = T_KISACENTERCD.Text;
+			string branCd = T_BRAN_CD.Text;
+			string centerCd = T_KISACENTERCD.Text;
 			DBCONN dBCONN = new DBCONN();
 			dBCONN.Open();
-			string cmdText = " update N_COMPANY set F_KISACENTERCD = '" + SqlText(text2) + "'";
-			cmdText = cmdText + " where F_BRAN_CD = '" + SqlText(text) + "'";
+			string cmdText = " update N_COMPANY set F_KISACENTERCD = '" + SqlText(centerCd) + "'";
+			cmdText = cmdText + " where F_BRAN_CD = '" + SqlText(branCd) + "'";
 			dBCONN.ExecuteSQL(cmdText);
 			dBCONN.Close();
 			MessageBox.Show("저장되었습니다");
-			dataview1_one(text);
+			dataview1_one(branCd);
 		}
 
 		private void button18_Click(object sender, EventArgs e)
@@ -230,36 +230,36 @@ namespace ObnoRia
 				MessageBox.Show("회원사를 선택하세요");
 				return;
 			}
-			string text = T_BRAN_CD.Text;
-			string text2 = T_AMT2.Text.Replace(",", "");
-			string text3 = "회원사 적립금 이체 " + textBox1.Text;
-			if (!IsNumeric(text2))
+			string branCd = T_BRAN_CD.Text;
+			string amount = T_AMT2.Text.Replace(",", "");
+			string memo = "회원사 적립금 이체 " + textBox1.Text;
+			if (!IsNumeric(amount))
 			{
 				MessageBox.Show("숫자를 입력하세요");
 				return;
 			}
-			if (Convert.ToDouble(text2) < 0.0)
+			if (Convert.ToDouble(amount) < 0.0)
 			{
 				MessageBox.Show("마이너스 금액은 입력할 수 없습니다");
 				T_AMT2.Text = "0";
 				T_AMT2.Focus();
 				return;
 			}
-			if (Convert.ToDouble(T_BRAN_AMT.Text.Replace(",", "")) - Convert.ToDouble(text2) < Convert.ToDouble(frmlogin.global.v_SAVE_COMPAMT))
+			if (Convert.ToDouble(T_BRAN_AMT.Text.Replace(",", "")) - Convert.ToDouble(amount) < Convert.ToDouble(frmlogin.global.v_SAVE_COMPAMT))
 			{
 				MessageBox.Show("적립금한도액을 초과하였습니다 적립금한도액:" + frmlogin.global.v_SAVE_COMPAMT);
 				return;
 			}
 			DBCONN dBCONN = new DBCONN();
 			dBCONN.Open();
-			text3 = T_BRAN_COMPNM.Text + "(" + T_BRAN_CD.Text + ")->" + s_companye.Text + "(" + s_companye.SelectedValue.ToString() + ")" + text3;
+			memo = T_BRAN_COMPNM.Text + "(" + T_BRAN_CD.Text + ")->" + s_companye.Text + "(" + s_companye.SelectedValue.ToString() + ")" + memo;
 			string cmdText = " insert into N_ALLOWANCE (F_GBN,F_SEQ,F_AMT,F_BIGO,F_REGDTE) values";
-			cmdText = cmdText + " ('3','" + SqlText(text) + "','" + SqlText(text2) + "'*-1,'" + SqlText(text3) + "',convert(varchar,getdate(),112))";
-			cmdText = cmdText + " update N_COMPANY set F_BRAN_AMT = isnull(F_BRAN_AMT,0) - '" + SqlText(text2) + "'";
-			cmdText = cmdText + " where F_BRAN_CD = '" + SqlText(text) + "'";
+			cmdText = cmdText + " ('3','" + SqlText(branCd) + "','" + SqlText(amount) + "'*-1,'" + SqlText(memo) + "',convert(varchar,getdate(),112))";
+			cmdText = cmdText + " update N_COMPANY set F_BRAN_AMT = isnull(F_BRAN_AMT,0) - '" + SqlText(amount) + "'";
+			cmdText = cmdText + " where F_BRAN_CD = '" + SqlText(branCd) + "'";
 			cmdText += " insert into N_ALLOWANCE (F_GBN,F_SEQ,F_AMT,F_BIGO,F_REGDTE) values";
-			cmdText = cmdText + " ('3','" + SqlText(s_companye.SelectedValue.ToString()) + "','" + SqlText(text2) + "','" + SqlText(text3) + "',convert(varchar,getdate(),112))";
-			cmdText = cmdText + " update N_COMPANY set F_BRAN_AMT = isnull(F_BRAN_AMT,0) + '" + SqlText(text2) + "'";
+			cmdText = cmdText + " ('3','" + SqlText(s_companye.SelectedValue.ToString()) + "','" + SqlText(amount) + "','" + SqlText(memo) + "',convert(varchar,getdate(),112))";
+			cmdText = cmdText + " update N_COMPANY set F_BRAN_AMT = isnull(F_BRAN_AMT,0) + '" + SqlText(amount) + "'";
 			cmdText = cmdText + " where F_BRAN_CD = '" + SqlText(s_companye.SelectedValue.ToString()) + "'";
 			dBCONN.ExecuteSQL(cmdText);
 			dBCONN.Close();
