@@ -282,7 +282,7 @@ namespace ObnoRia
         {
             this.T_BRAN_FEEOPT.SelectedIndex = 1;
             this.T_BRAN_COMPGB.SelectedIndex = 0;
-            this.T_CARGB.SelectedIndex = 0x12;
+            this.T_CARGB.SelectedIndex = 18;
             this.T_B_CHK.Checked = false;
             this.T_IDLOGIN.Checked = false;
             this.panel1.Visible = false;
