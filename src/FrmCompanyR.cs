@@ -2352,7 +2352,7 @@ namespace ObnoRia
         {
             if (T_RECV_ADDRDONGNM.Text != "")
             {
-                if (e.KeyChar == 13)
+                if (e.KeyChar == (char)Keys.Enter)
                 {
                     FrmPost fp = new FrmPost();
                     fp.p_Text = T_RECV_ADDRDONGNM.Text;
@@ -2369,7 +2369,7 @@ namespace ObnoRia
             }
             else
             {
-                if (e.KeyChar == 13)
+                if (e.KeyChar == (char)Keys.Enter)
                 {
                     T_RECV_ADDRDONGNM.Focus();
                 }
@@ -2549,7 +2549,7 @@ namespace ObnoRia
         private void s_company_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
 
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 for (int i = 0; i < this.s_company.Items.Count; i++)
                 {
