@@ -70,13 +70,13 @@ namespace ObnoRia
   			tempSql += " where a.F_BRAN_CD = '"+SqlText(frmlogin.global.v_bran_cd)+"'";
 			tempSql += " order by a.f_seq asc ";
 							
-			DataSet custom = DB.GetDataSet(tempSql);
+			DataSet areaCodes = DB.GetDataSet(tempSql);
 			
-			if (custom.Tables[0].Rows.Count > 0)
+			if (areaCodes.Tables[0].Rows.Count > 0)
 			{	
-				for(int i=0;i<custom.Tables[0].Rows.Count;i++)
+				for(int i=0;i<areaCodes.Tables[0].Rows.Count;i++)
 				{
-					ListBox1.Items.Add(custom.Tables[0].Rows[i]["f_code"].ToString());				
+					ListBox1.Items.Add(areaCodes.Tables[0].Rows[i]["f_code"].ToString());				
 				}
 			}
 
@@ -84,23 +84,23 @@ namespace ObnoRia
 			tempSql += " from N_COMPANY_SMS a with(nolock) ";
 			tempSql += " where a.F_BRAN_CD = '"+SqlText(frmlogin.global.v_bran_cd)+"'";
 							
-			DataSet log = DB.GetDataSet(tempSql);
+			DataSet sms = DB.GetDataSet(tempSql);
 
 			// With no SMS row for the branch, the message boxes and send flags keep their designer
 			// values.
-			if (log.Tables[0].Rows.Count > 0)
+			if (sms.Tables[0].Rows.Count > 0)
 			{	
-				T_B_MSG.Text = log.Tables[0].Rows[0]["F_B_MSG"].ToString();
-				T_E_MSG.Text = log.Tables[0].Rows[0]["F_E_MSG"].ToString();
+				T_B_MSG.Text = sms.Tables[0].Rows[0]["F_B_MSG"].ToString();
+				T_E_MSG.Text = sms.Tables[0].Rows[0]["F_E_MSG"].ToString();
 
 				// Any value other than "0", including an empty or NULL column, checks the box.
-				if(log.Tables[0].Rows[0]["F_CUSTOMER_B_GBN"].ToString() == "0") {
+				if(sms.Tables[0].Rows[0]["F_CUSTOMER_B_GBN"].ToString() == "0") {
 					T_CUSTOMER_B_GBN.Checked = false;
 				} else {
 					T_CUSTOMER_B_GBN.Checked = true;
 				}
 
-				if(log.Tables[0].Rows[0]["F_CUSTOMER_E_GBN"].ToString() == "0") {
+				if(sms.Tables[0].Rows[0]["F_CUSTOMER_E_GBN"].ToString() == "0") {
 					T_CUSTOMER_E_GBN.Checked = false;
 				} else {
 					T_CUSTOMER_E_GBN.Checked = true;
