@@ -275,15 +275,15 @@ namespace ObnoRia
 			// The delete and the insert go out together as one command text in a single ExecuteSQL
 			// call. Deleting by F_BRAN_CD first makes a save replace the branch's row instead of
 			// adding a second one beside it.
-			string kk = " delete N_COMPANY_FEE where F_BRAN_CD = '" + SqlText(branchCode) + "' ";
-			kk = kk + " INSERT INTO N_COMPANY_FEE ";
-			kk = kk + columns;
+			string sql = " delete N_COMPANY_FEE where F_BRAN_CD = '" + SqlText(branchCode) + "' ";
+			sql = sql + " INSERT INTO N_COMPANY_FEE ";
+			sql = sql + columns;
 			// The loop never closes its lists, so the closing parentheses are added here and on
 			// the final line of the command.
-			kk = kk + " ) VALUES ";
-			kk = kk + values;
-			kk = kk + " )  ";
-			dbconn.ExecuteSQL(kk);
+			sql = sql + " ) VALUES ";
+			sql = sql + values;
+			sql = sql + " )  ";
+			dbconn.ExecuteSQL(sql);
 			dbconn.Close();
 
 			// dataview1 runs only after the command has executed and the connection is closed.
