@@ -138,23 +138,23 @@ namespace ObnoRia
         }
 
         #region "엑셀"
-        private void ExportExcel(bool is_excel)
+        private void ExportCustomerStats(bool is_excel)
         {
             ExportGrid(dataGridView1, is_excel);
         }
 
-        private void ExportExcel1(bool is_excel)
+        private void ExportRiderReserve(bool is_excel)
         {
             ExportGrid(dataGridView2, is_excel);
         }
 
-        private void ExportExcel2(bool is_excel)
+        private void ExportCompanySettlement(bool is_excel)
         {
             ExportGrid(dataGridView3, is_excel);
         }
 
         // 출금요청 목록 (tabPage4)
-        private void dataview1_exl()
+        private void ExportWithdrawalRequests()
         {
             ExportGrid(dataGridView6, true);
         }

@@ -602,7 +602,7 @@ namespace ObnoRia
             LoadingForm loadingForm = new LoadingForm();
             loadingForm.Show();
             loadingForm.Refresh();
-            this.dataview1_exl();
+            this.ExportWithdrawalRequests();
             if (loadingForm != null)
             {
                 loadingForm.Close();

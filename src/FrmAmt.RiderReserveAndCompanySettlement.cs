@@ -444,15 +444,15 @@ namespace ObnoRia
 
 		private void button8_Click(object sender, System.EventArgs e)
 		{
-			ExportExcel(true);
+			ExportCustomerStats(true);
 		}
 		private void button1_Click(object sender, System.EventArgs e)
 		{	
-			ExportExcel1(true);
+			ExportRiderReserve(true);
 		}
 		private void button3_Click(object sender, System.EventArgs e)
 		{
-			ExportExcel2(true);
+			ExportCompanySettlement(true);
 		}
 
 		private void imgCalendar3_Click(object sender, System.EventArgs e)
