@@ -7,7 +7,7 @@ namespace ObnoRia
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.s_month10 = new System.Windows.Forms.TabControl();
+            this.tabControl1 = new System.Windows.Forms.TabControl();
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.panel10 = new System.Windows.Forms.Panel();
             this.panel11 = new System.Windows.Forms.Panel();
@@ -222,7 +222,7 @@ namespace ObnoRia
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView6)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView7)).BeginInit();
-            this.s_month10.SuspendLayout();
+            this.tabControl1.SuspendLayout();
             this.tabPage1.SuspendLayout();
             this.panel10.SuspendLayout();
             this.panel11.SuspendLayout();
@@ -249,17 +249,17 @@ namespace ObnoRia
             this.panel20.SuspendLayout();
             this.SuspendLayout();
             // 
-            // s_month10
+            // tabControl1
             // 
-            this.s_month10.Controls.Add(this.tabPage1);
-            this.s_month10.Controls.Add(this.tabPage3);
-            this.s_month10.Controls.Add(this.tabPage2);
-            this.s_month10.Controls.Add(this.tabPage4);
-            this.s_month10.Controls.Add(this.tabPage5);
-            this.s_month10.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.s_month10.Location = new System.Drawing.Point(0, 0);
-            this.s_month10.Name = "s_month10";
-            this.s_month10.TabIndex = 0;
+            this.tabControl1.Controls.Add(this.tabPage1);
+            this.tabControl1.Controls.Add(this.tabPage3);
+            this.tabControl1.Controls.Add(this.tabPage2);
+            this.tabControl1.Controls.Add(this.tabPage4);
+            this.tabControl1.Controls.Add(this.tabPage5);
+            this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControl1.Location = new System.Drawing.Point(0, 0);
+            this.tabControl1.Name = "tabControl1";
+            this.tabControl1.TabIndex = 0;
             // 
             // tabPage1
             // 
@@ -2044,7 +2044,7 @@ namespace ObnoRia
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1200, 760);
-            this.Controls.Add(this.s_month10);
+            this.Controls.Add(this.tabControl1);
             this.Name = "FrmAmt";
             this.Text = "입출금 관리";
             this.Load += new System.EventHandler(this.FrmAmt_Load);
@@ -2056,7 +2056,7 @@ namespace ObnoRia
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView6)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView7)).EndInit();
-            this.s_month10.ResumeLayout(false);
+            this.tabControl1.ResumeLayout(false);
             this.tabPage1.ResumeLayout(false);
             this.panel10.ResumeLayout(false);
             this.panel11.ResumeLayout(false);

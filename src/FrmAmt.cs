@@ -20,7 +20,7 @@ namespace ObnoRia
 
         private IContainer components;
 
-        private TabControl s_month10;
+        private TabControl tabControl1;
 
         private TabPage tabPage1;
 
