@@ -553,8 +553,8 @@ namespace ObnoRia
             }
             DataSet dataSet = dBCONN.GetDataSet(sQLString);
             int index = 0;
-            double num = 0.0;
-            double num2 = 0.0;
+            double depositCount = 0.0;
+            double depositSum = 0.0;
             if (dataSet.Tables[0].Rows.Count > 0)
             {
                 for (int i = 0; i < dataSet.Tables[0].Rows.Count; i++)
@@ -566,11 +566,11 @@ namespace ObnoRia
                     this.dataGridView7.Rows[index].Cells["F_DEPNO"].Value = dataSet.Tables[0].Rows[i]["F_DEPNO"].ToString();
                     this.dataGridView7.Rows[index].Cells["F_AMT1"].Value = string.Format("{0:#,###}", Convert.ToInt32(dataSet.Tables[0].Rows[i]["F_AMT1"].ToString()));
                     this.dataGridView7.Rows[index].Cells["F_REGDTE1"].Value = dataSet.Tables[0].Rows[i]["F_REGDTE1"].ToString();
-                    num2 += Convert.ToDouble(dataSet.Tables[0].Rows[i]["F_AMT1"].ToString());
-                    num += 1.0;
+                    depositSum += Convert.ToDouble(dataSet.Tables[0].Rows[i]["F_AMT1"].ToString());
+                    depositCount += 1.0;
                 }
-                this.textBox3.Text = string.Format("{0:#,###}", num);
-                this.textBox4.Text = string.Format("{0:#,###}", num2);
+                this.textBox3.Text = string.Format("{0:#,###}", depositCount);
+                this.textBox4.Text = string.Format("{0:#,###}", depositSum);
                 this.dataGridView7.Focus();
             }
             dBCONN.Close();
