@@ -7,19 +7,19 @@ namespace ObnoRia
     {
         #region "엑셀"
         // 고객별 주문내역 (tabPage1)
-        private void ExportExcel(bool is_excel)
+        private void ExportCustomerOrders(bool is_excel)
         {
             ExportGrid(dataGridView4, is_excel);
         }
 
         // 기사 정산 주문내역 (tabPage3)
-        private void ExportExcel1(bool is_excel)
+        private void ExportRiderSettlement(bool is_excel)
         {
             ExportGrid(dataGridView2, is_excel);
         }
 
         // 회사 정산 (tabPage2)
-        private void ExportExcel2(bool is_excel)
+        private void ExportCompanySettlement(bool is_excel)
         {
             ExportGrid(dataGridView3, is_excel);
         }

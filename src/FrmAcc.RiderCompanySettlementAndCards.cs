@@ -342,17 +342,17 @@ namespace ObnoRia
 
         private void button8_Click(object sender, EventArgs e)
         {
-            ExportExcel(true);
+            ExportCustomerOrders(true);
         }
 
         private void button1_Click(object sender, EventArgs e)
         {
-            ExportExcel1(true);
+            ExportRiderSettlement(true);
         }
 
         private void button3_Click(object sender, EventArgs e)
         {
-            ExportExcel2(true);
+            ExportCompanySettlement(true);
         }
 
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
