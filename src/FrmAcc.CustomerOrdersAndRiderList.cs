@@ -229,18 +229,18 @@ namespace ObnoRia
                     dataGridView4.Columns[i].ReadOnly = true;
                 }
 
-                String Check1;
-                String Check2;
-                String Check3;
+                String status;
+                String payType;
+                String totalFeeText;
 
                 for (int i = 0; i < dataGridView4.Rows.Count; ++i)
                 {
-                    Check1 = dataGridView4.Rows[i].Cells["s_STATUS"].Value.ToString();
-                    Check2 = dataGridView4.Rows[i].Cells["s_ETC4NM"].Value.ToString();
+                    status = dataGridView4.Rows[i].Cells["s_STATUS"].Value.ToString();
+                    payType = dataGridView4.Rows[i].Cells["s_ETC4NM"].Value.ToString();
                     // This is the formatted display text, not the raw number.
-                    Check3 = dataGridView4.Rows[i].Cells["s_ORDER_TOTFEE"].Value.ToString();
+                    totalFeeText = dataGridView4.Rows[i].Cells["s_ORDER_TOTFEE"].Value.ToString();
 
-                    switch (Check1)
+                    switch (status)
                     {
                         case "01":
                             // The colour goes on column index 6 by position, so reordering the
@@ -264,14 +264,14 @@ namespace ObnoRia
                     // This compares against the text formatted above, so it depends on the "#,###"
                     // pattern and on the current culture's group separator. It only matches a
                     // total of exactly 3000.
-                    if(Check3 == "3,000")
+                    if(totalFeeText == "3,000")
                     {
                         dataGridView4[18, i].Style.ForeColor = Color.Red;
                     }
 
                     // This matches the display name that FN_CODENM returns for code group '008',
                     // not the code itself. Renaming that code entry stops the highlight.
-                    if (Check2 == "신용")
+                    if (payType == "신용")
                     {
                         // Columns 8 and 11 are chosen by index, not by name.
                         dataGridView4[8, i].Style.ForeColor = Color.Red;
