@@ -495,10 +495,10 @@ namespace ObnoRia
             {
                 for (int i = 0; i < s_company10.Items.Count; i++)
                 {
-                    string A = s_company10.Items[i].ToString();
+                    string item = s_company10.Items[i].ToString();
 
-                    string B = s_company10.Text;
-                    if (A.IndexOf(B) != -1)
+                    string typed = s_company10.Text;
+                    if (item.IndexOf(typed) != -1)
                     {
                         s_company10.DropDownStyle = ComboBoxStyle.DropDownList;
                         s_company10.SelectedIndex = i;
@@ -549,10 +549,10 @@ namespace ObnoRia
             {
                 for (int i = 0; i < s_company11.Items.Count; i++)
                 {
-                    string A = s_company11.Items[i].ToString();
+                    string item = s_company11.Items[i].ToString();
 
-                    string B = s_company11.Text;
-                    if (A.IndexOf(B) != -1)
+                    string typed = s_company11.Text;
+                    if (item.IndexOf(typed) != -1)
                     {
                         s_company11.DropDownStyle = ComboBoxStyle.DropDownList;
                         s_company11.SelectedIndex = i;
@@ -577,10 +577,10 @@ namespace ObnoRia
             {
                 for (int i = 0; i < s_company12.Items.Count; i++)
                 {
-                    string A = s_company12.Items[i].ToString();
+                    string item = s_company12.Items[i].ToString();
 
-                    string B = s_company12.Text;
-                    if (A.IndexOf(B) != -1)
+                    string typed = s_company12.Text;
+                    if (item.IndexOf(typed) != -1)
                     {
                         s_company12.DropDownStyle = ComboBoxStyle.DropDownList;
                         s_company12.SelectedIndex = i;

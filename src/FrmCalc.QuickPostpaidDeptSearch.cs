@@ -328,11 +328,11 @@ namespace ObnoRia
                 // are.
                 for (int j = 0; j < s_company.Items.Count; j++)
                 {
-                    string l_query = s_company.Items[j].ToString();
+                    string l_item = s_company.Items[j].ToString();
                     string l_searchname = s_company.Text;
                     // An empty search text matches every item, so Enter on an empty box picks item
                     // 0.
-                    if (l_query.IndexOf(l_searchname) != -1)
+                    if (l_item.IndexOf(l_searchname) != -1)
                     {
                         s_company.DropDownStyle = ComboBoxStyle.DropDownList;
                         s_company.SelectedIndex = j;
@@ -375,9 +375,9 @@ namespace ObnoRia
             {
                 for (int j = 0; j < s_company1.Items.Count; j++)
                 {
-                    string l_query = s_company1.Items[j].ToString();
+                    string l_item = s_company1.Items[j].ToString();
                     string l_searchname = s_company1.Text;
-                    if (l_query.IndexOf(l_searchname) != -1)
+                    if (l_item.IndexOf(l_searchname) != -1)
                     {
                         s_company1.DropDownStyle = ComboBoxStyle.DropDownList;
                         s_company1.SelectedIndex = j;
@@ -417,9 +417,9 @@ namespace ObnoRia
             {
                 for (int j = 0; j < s_company2.Items.Count; j++)
                 {
-                    string l_query = s_company2.Items[j].ToString();
+                    string l_item = s_company2.Items[j].ToString();
                     string l_searchname = s_company2.Text;
-                    if (l_query.IndexOf(l_searchname) != -1)
+                    if (l_item.IndexOf(l_searchname) != -1)
                     {
                         s_company2.DropDownStyle = ComboBoxStyle.DropDownList;
                         s_company2.SelectedIndex = j;
@@ -457,9 +457,9 @@ namespace ObnoRia
             {
                 for (int j = 0; j < s_company4.Items.Count; j++)
                 {
-                    string l_query = s_company4.Items[j].ToString();
+                    string l_item = s_company4.Items[j].ToString();
                     string l_searchname = s_company4.Text;
-                    if (l_query.IndexOf(l_searchname) != -1)
+                    if (l_item.IndexOf(l_searchname) != -1)
                     {
                         s_company4.DropDownStyle = ComboBoxStyle.DropDownList;
                         s_company4.SelectedIndex = j;
@@ -497,9 +497,9 @@ namespace ObnoRia
             {
                 for (int j = 0; j < s_company3.Items.Count; j++)
                 {
-                    string l_query = s_company3.Items[j].ToString();
+                    string l_item = s_company3.Items[j].ToString();
                     string l_searchname = s_company3.Text;
-                    if (l_query.IndexOf(l_searchname) != -1)
+                    if (l_item.IndexOf(l_searchname) != -1)
                     {
                         s_company3.DropDownStyle = ComboBoxStyle.DropDownList;
                         s_company3.SelectedIndex = j;
@@ -547,9 +547,9 @@ namespace ObnoRia
             {
                 for (int j = 0; j < s_company5.Items.Count; j++)
                 {
-                    string l_query = s_company5.Items[j].ToString();
+                    string l_item = s_company5.Items[j].ToString();
                     string l_searchname = s_company5.Text;
-                    if (l_query.IndexOf(l_searchname) != -1)
+                    if (l_item.IndexOf(l_searchname) != -1)
                     {
                         s_company5.DropDownStyle = ComboBoxStyle.DropDownList;
                         s_company5.SelectedIndex = j;

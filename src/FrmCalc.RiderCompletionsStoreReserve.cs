@@ -93,9 +93,9 @@ namespace ObnoRia
             {
                 for (int i = 0; i < s_company7.Items.Count; i++)
                 {
-                    string text = s_company7.Items[i].ToString();
+                    string item = s_company7.Items[i].ToString();
                     string value = s_company7.Text;
-                    if (text.IndexOf(value) != -1)
+                    if (item.IndexOf(value) != -1)
                     {
                         s_company7.DropDownStyle = ComboBoxStyle.DropDownList;
                         s_company7.SelectedIndex = i;
@@ -179,9 +179,9 @@ namespace ObnoRia
             {
                 for (int i = 0; i < s_company1c.Items.Count; i++)
                 {
-                    string text = s_company1c.Items[i].ToString();
+                    string item = s_company1c.Items[i].ToString();
                     string value = s_company1c.Text;
-                    if (text.IndexOf(value) != -1)
+                    if (item.IndexOf(value) != -1)
                     {
                         s_company1c.DropDownStyle = ComboBoxStyle.DropDownList;
                         s_company1c.SelectedIndex = i;
@@ -476,9 +476,9 @@ namespace ObnoRia
             {
                 for (int i = 0; i < s_company8.Items.Count; i++)
                 {
-                    string text = s_company8.Items[i].ToString();
+                    string item = s_company8.Items[i].ToString();
                     string value = s_company8.Text;
-                    if (text.IndexOf(value) != -1)
+                    if (item.IndexOf(value) != -1)
                     {
                         s_company8.DropDownStyle = ComboBoxStyle.DropDownList;
                         s_company8.SelectedIndex = i;
@@ -502,9 +502,9 @@ namespace ObnoRia
             {
                 for (int i = 0; i < s_company9.Items.Count; i++)
                 {
-                    string text = s_company9.Items[i].ToString();
+                    string item = s_company9.Items[i].ToString();
                     string value = s_company9.Text;
-                    if (text.IndexOf(value) != -1)
+                    if (item.IndexOf(value) != -1)
                     {
                         s_company9.DropDownStyle = ComboBoxStyle.DropDownList;
                         s_company9.SelectedIndex = i;
