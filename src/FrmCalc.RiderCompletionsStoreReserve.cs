@@ -66,18 +66,18 @@ namespace ObnoRia
             text += "  order by a.f_order_dte asc";
             DataSet dataSet = dBCONN.GetDataSet(text);
             dataGridView13.DataSource = dataSet.Tables[0];
-            double num = 0.0;
-            double num2 = 0.0;
+            double totFeeSum = 0.0;
+            double rateSum = 0.0;
             if (dataSet.Tables[0].Rows.Count > 0)
             {
                 for (int i = 0; i < dataGridView13.Rows.Count; i++)
                 {
-                    num += Convert.ToDouble(dataGridView13.Rows[i].Cells["k_ORDER_TOTFEE"].Value.ToString());
-                    num2 += Convert.ToDouble(dataGridView13.Rows[i].Cells["k_ORDER_RATE"].Value.ToString());
+                    totFeeSum += Convert.ToDouble(dataGridView13.Rows[i].Cells["k_ORDER_TOTFEE"].Value.ToString());
+                    rateSum += Convert.ToDouble(dataGridView13.Rows[i].Cells["k_ORDER_RATE"].Value.ToString());
                 }
             }
-            textBox5.Text = string.Format("{0:#,###}", num);
-            textBox4.Text = string.Format("{0:#,###}", num2);
+            textBox5.Text = string.Format("{0:#,###}", totFeeSum);
+            textBox4.Text = string.Format("{0:#,###}", rateSum);
             dBCONN.Close();
             if (loadingForm != null)
             {
@@ -255,14 +255,14 @@ namespace ObnoRia
             text += " order by a.F_CUST_COMPNO asc";
             DataSet dataSet = dBCONN.GetDataSet(text);
             dataGridView15.DataSource = dataSet.Tables[0];
-            double num = 0.0;
+            double reserveSum = 0.0;
             if (dataSet.Tables[0].Rows.Count > 0)
             {
                 for (int i = 0; i < dataSet.Tables[0].Rows.Count; i++)
                 {
-                    num += Convert.ToInt32(dataSet.Tables[0].Rows[i]["s4"].ToString());
+                    reserveSum += Convert.ToInt32(dataSet.Tables[0].Rows[i]["s4"].ToString());
                 }
-                txtamtkc.Text = string.Format("{0:#,###}", num);
+                txtamtkc.Text = string.Format("{0:#,###}", reserveSum);
                 dataGridView15.Focus();
             }
             dBCONN.Close();
@@ -284,7 +284,7 @@ namespace ObnoRia
         {
             DBCONN dBCONN = new DBCONN();
             dBCONN.Open();
-            string text = dataGridView15.CurrentRow.Cells["s1"].Value.ToString();
+            string custSeq = dataGridView15.CurrentRow.Cells["s1"].Value.ToString();
             string text2 = "";
             text2 = " select a.gbn as gbn1c,a.F_BRAN_CD as F_BRAN_CD1c,a.F_BRAN_COMPNM as f_bran_nm1c,a.f_dte as f_dte1c ,a.f_order_dte as f_order_dte1c,a.f_day_seq as f_day_seqc1 ,a.f_cust_compnm as f_cust_compnm1c ";
             text2 += " ,a.f_cust_prs as f_cust_prs1c,a.f_cust_addr1 as f_cust_addrdongnm1c,a.f_cust_addr2 as f_cust_addrdongnm2c,a.F_KISA_FEE as F_KISA_FEE1c,a.f_order_rate as f_order_rate1c    ";
@@ -298,7 +298,7 @@ namespace ObnoRia
             text2 += " from n_customer_acc a with(nolock)     ";
             text2 += " join n_customer b with(nolock)  on a.f_seq = b.f_seq     ";
             text2 = text2 + " where  a.F_CAC_DTE between dateadd(dd,-1, '" + T_REGDTEKc.Value.ToString("yyyyMMdd") + "') and dateadd(dd,-1, '" + T_REGDTEK1c.Value.ToString("yyyyMMdd") + "')   ";
-            text2 = text2 + " and a.f_seq = '" + text + "'";
+            text2 = text2 + " and a.f_seq = '" + custSeq + "'";
             text2 += " union all    ";
             text2 += " select 4 as gbn    ,b.f_seq as F_BRAN_CD   ,b.f_cust_compnm as F_BRAN_COMPNM   ,a.f_reg_dte  as f_order_dte    ,[dbo].[FN_CONDTE](c.F_ORDER_DTE)   as f_dte ,c.f_day_seq     ";
             text2 += " ,c.f_cust_compnm as f_cust_compnm    ,c.f_cust_prs as f_cust_prs    ,c.f_cust_addrdongnm1 as f_cust_addr1    ,c.f_cust_addr2 as f_cust_addr2     ";
@@ -308,7 +308,7 @@ namespace ObnoRia
             text2 += " ,d.f_kisa_nm+'-'+d.f_kisa_bun as f_kisanm    ,'배달대행비'+' ('+[dbo].[FN_CONDTE](c.f_order_dte)+')' as  bigo    ,[dbo].[FN_BRANNM](c.F_BRAN_CD) as  F_BRAN_CDNM     ";
             text2 += " ,[dbo].[FN_BRANNM](d.F_BRAN_CD) as  K_BRAN_CDNM    ,[dbo].[FN_CODENM]('009',c.F_ORDER_GBN)  as  F_ORDER_GBN    ,d.f_seq as  kisaseq     ";
             text2 += " from n_order1 a with(nolock)     ";
-            text2 = text2 + " join n_order c with(nolock)  on c.f_seq = a.f_seq and c.f_customer_seq = '" + text + "' ";
+            text2 = text2 + " join n_order c with(nolock)  on c.f_seq = a.f_seq and c.f_customer_seq = '" + custSeq + "' ";
             text2 += " join n_customer b with(nolock)  on c.f_customer_seq = b.f_seq     ";
             text2 += " join n_kisa d with(nolock) on c.f_kisa_seq = d.f_seq     ";
             text2 = text2 + " where  a.f_order_dte between  '" + T_REGDTEKc.Value.ToString("yyyyMMdd") + "' and  '" + T_REGDTEK1c.Value.ToString("yyyyMMdd") + "'  and c.f_status = '16' and a.f_gbn = 'Y'   and a.f_reg_dte > dateadd(hh,5,'" + T_REGDTEKc.Value.ToString("yyyyMMdd") + "') ";
@@ -322,7 +322,7 @@ namespace ObnoRia
             text2 += " ,d.f_kisa_nm+'-'+d.f_kisa_bun as f_kisanm    ,'배달대행비 취소'+' ('+[dbo].[FN_CONDTE](c.f_order_dte)+')' as  bigo    ,[dbo].[FN_BRANNM](c.F_BRAN_CD) as  F_BRAN_CDNM     ";
             text2 += " ,[dbo].[FN_BRANNM](d.F_BRAN_CD) as  K_BRAN_CDNM    ,[dbo].[FN_CODENM]('009',c.F_ORDER_GBN)  as  F_ORDER_GBN    ,d.f_seq as  kisaseq     ";
             text2 += " from n_order1 a with(nolock)     ";
-            text2 = text2 + " join n_order c with(nolock)  on c.f_seq = a.f_seq and c.f_customer_seq = '" + text + "' and a.f_order_dte = c.f_order_dte ";
+            text2 = text2 + " join n_order c with(nolock)  on c.f_seq = a.f_seq and c.f_customer_seq = '" + custSeq + "' and a.f_order_dte = c.f_order_dte ";
             text2 += " join n_customer b with(nolock)  on c.f_customer_seq = b.f_seq      ";
             text2 += " join n_kisa d with(nolock) on c.f_kisa_seq = d.f_seq     ";
             text2 = text2 + " where  a.f_order_dte between  '" + T_REGDTEKc.Value.ToString("yyyyMMdd") + "' and  '" + T_REGDTEK1c.Value.ToString("yyyyMMdd") + "'  and c.f_status = '16' and a.f_gbn = 'C'  and a.f_reg_dte > dateadd(hh,5,'" + T_REGDTEKc.Value.ToString("yyyyMMdd") + "') ";
@@ -337,7 +337,7 @@ namespace ObnoRia
             text2 += " from N_ALLOWANCE a with(nolock)    join n_customer b with(nolock)  on a.f_seq = b.f_seq ";
             text2 += " left join n_order c with(nolock)   on a.f_seq = c.f_seq  ";
             text2 = text2 + " where a.f_delvgbn = 'Y' and a.f_regdte between  '" + T_REGDTEKc.Value.ToString("yyyyMMdd") + "' and  '" + T_REGDTEK1c.Value.ToString("yyyyMMdd") + "' ";
-            text2 = text2 + " and a.f_seq = '" + text + "' and a.F_GBN='2'  and a.f_reg_dte > dateadd(hh,5,'" + T_REGDTEKc.Value.ToString("yyyyMMdd") + "')  ";
+            text2 = text2 + " and a.f_seq = '" + custSeq + "' and a.F_GBN='2'  and a.f_reg_dte > dateadd(hh,5,'" + T_REGDTEKc.Value.ToString("yyyyMMdd") + "')  ";
             text2 += " and  substring(a.F_BIGO,0,6) != '부가세과금' ";
             text2 += " union all    ";
             text2 += " select 1 as gbn    ,b.f_seq as F_BRAN_CD   ,b.f_cust_compnm as F_BRAN_COMPNM   ,a.f_reg_dte  as f_order_dte    ,[dbo].[FN_CONDTE](a.f_order_dte)   as f_dte ,'0' as f_day_seq     ";
@@ -348,7 +348,7 @@ namespace ObnoRia
             text2 += " ,'0' as F_ORDER_TFEE    ,0 as addamt    ,'' as F_ETC4    ,'' as  F_ETC2    ,'' as  F_ETC1    ,'' as f_kisanm     ";
             text2 += " ,a.f_bigo+' ('+[dbo].[FN_CONDTE](a.f_order_dte)+')' as  bigo    ,'' as  F_BRAN_CDNM    ,'' as  K_BRAN_CDNM    ,'' as  F_ORDER_GBN    ,'' as  kisaseq     ";
             text2 += " from N_BRAN_AMTHIS a with(nolock)    join n_customer b with(nolock)  on a.o_seq = b.f_seq     ";
-            text2 = text2 + " where  a.f_order_dte  between  '" + T_REGDTEKc.Value.ToString("yyyyMMdd") + "' and  '" + T_REGDTEK1c.Value.ToString("yyyyMMdd") + "' and a.f_etc4 = 'x' and b.f_seq = '" + text + "' and a.f_reg_dte > dateadd(hh,5,'" + T_REGDTEKc.Value.ToString("yyyyMMdd") + "') ";
+            text2 = text2 + " where  a.f_order_dte  between  '" + T_REGDTEKc.Value.ToString("yyyyMMdd") + "' and  '" + T_REGDTEK1c.Value.ToString("yyyyMMdd") + "' and a.f_etc4 = 'x' and b.f_seq = '" + custSeq + "' and a.f_reg_dte > dateadd(hh,5,'" + T_REGDTEKc.Value.ToString("yyyyMMdd") + "') ";
             text2 += " union all    ";
             text2 += " select 0 as gbn    ,'' as F_BRAN_CD   ,'' as F_BRAN_COMPNM   ,'2100-01-01'   as f_order_dte    ,dateadd(hour,29,[dbo].[FN_CONDTE]('21000101')) as f_dte ,'0' as f_day_seq     ";
             text2 += " ,'' as f_cust_compnm    ,'' as f_cust_prs    ,'' as f_cust_addr1    ,''  as f_cust_addr2    ,'0' as F_KISA_FEE   ";
@@ -360,54 +360,54 @@ namespace ObnoRia
             text2 += " order by a.f_order_dte asc,a.gbn desc  ";
             DataSet dataSet = dBCONN.GetDataSet(text2);
             dataGridView14.DataSource = dataSet.Tables[0];
-            double num = 0.0;
-            double num2 = 0.0;
-            double num3 = 0.0;
-            double num4 = 0.0;
-            double num5 = 0.0;
-            double num6 = 0.0;
+            double kisaFeeSum = 0.0;
+            double inAmtSum = 0.0;
+            double outAmtSum = 0.0;
+            double addAmtSum = 0.0;
+            double vatSum = 0.0;
+            double balance = 0.0;
             if (dataSet.Tables[0].Rows.Count > 0)
             {
                 for (int i = 0; i < dataGridView14.Rows.Count; i++)
                 {
-                    num += Convert.ToDouble(dataGridView14.Rows[i].Cells["F_KISA_FEE1c"].Value.ToString());
-                    num2 += Convert.ToDouble(dataGridView14.Rows[i].Cells["inamt1c"].Value.ToString());
-                    num3 += Convert.ToDouble(dataGridView14.Rows[i].Cells["outamt1c"].Value.ToString());
-                    num4 += Convert.ToDouble(dataGridView14.Rows[i].Cells["addamt1c"].Value.ToString());
-                    num5 += Convert.ToDouble(dataGridView14.Rows[i].Cells["aa11"].Value.ToString());
+                    kisaFeeSum += Convert.ToDouble(dataGridView14.Rows[i].Cells["F_KISA_FEE1c"].Value.ToString());
+                    inAmtSum += Convert.ToDouble(dataGridView14.Rows[i].Cells["inamt1c"].Value.ToString());
+                    outAmtSum += Convert.ToDouble(dataGridView14.Rows[i].Cells["outamt1c"].Value.ToString());
+                    addAmtSum += Convert.ToDouble(dataGridView14.Rows[i].Cells["addamt1c"].Value.ToString());
+                    vatSum += Convert.ToDouble(dataGridView14.Rows[i].Cells["aa11"].Value.ToString());
                     if (dataSet.Tables[0].Rows[i]["gbn1c"].ToString() == "5")
                     {
                         for (int j = 0; j < dataGridView14.ColumnCount; j++)
                         {
                             dataGridView14[j, i].Style.BackColor = Color.LemonChiffon;
                         }
-                        num6 = Convert.ToDouble(dataGridView14.Rows[i].Cells["addamt1c"].Value.ToString());
+                        balance = Convert.ToDouble(dataGridView14.Rows[i].Cells["addamt1c"].Value.ToString());
                     }
                     else
                     {
-                        num6 -= Convert.ToDouble(dataGridView14.Rows[i].Cells["outamt1c"].Value.ToString());
-                        num6 += Convert.ToDouble(dataGridView14.Rows[i].Cells["inamt1c"].Value.ToString());
-                        num6 -= Convert.ToDouble(dataGridView14.Rows[i].Cells["aa11"].Value.ToString());
-                        dataGridView14.Rows[i].Cells["addamt1c"].Value = num6.ToString();
+                        balance -= Convert.ToDouble(dataGridView14.Rows[i].Cells["outamt1c"].Value.ToString());
+                        balance += Convert.ToDouble(dataGridView14.Rows[i].Cells["inamt1c"].Value.ToString());
+                        balance -= Convert.ToDouble(dataGridView14.Rows[i].Cells["aa11"].Value.ToString());
+                        dataGridView14.Rows[i].Cells["addamt1c"].Value = balance.ToString();
                     }
                 }
-                int num7 = dataGridView14.RowCount - 1;
-                dataGridView14.Rows[num7].Cells["f_dte1c"].Value = DBNull.Value;
-                dataGridView14.Rows[num7].Cells["f_order_dte1c"].Value = DBNull.Value;
-                dataGridView14.Rows[num7].Cells["bigo1c"].Value = "";
-                dataGridView14.Rows[num7].Cells["aa11"].Value = num5;
-                dataGridView14.Rows[num7].Cells["inamt1c"].Value = num2;
-                dataGridView14.Rows[num7].Cells["outamt1c"].Value = num3;
-                dataGridView14.Rows[num7].Cells["addamt1c"].Value = num6;
-                dataGridView14.Rows[num7].Cells["F_KISA_FEE1c"].Value = num;
+                int lastRow = dataGridView14.RowCount - 1;
+                dataGridView14.Rows[lastRow].Cells["f_dte1c"].Value = DBNull.Value;
+                dataGridView14.Rows[lastRow].Cells["f_order_dte1c"].Value = DBNull.Value;
+                dataGridView14.Rows[lastRow].Cells["bigo1c"].Value = "";
+                dataGridView14.Rows[lastRow].Cells["aa11"].Value = vatSum;
+                dataGridView14.Rows[lastRow].Cells["inamt1c"].Value = inAmtSum;
+                dataGridView14.Rows[lastRow].Cells["outamt1c"].Value = outAmtSum;
+                dataGridView14.Rows[lastRow].Cells["addamt1c"].Value = balance;
+                dataGridView14.Rows[lastRow].Cells["F_KISA_FEE1c"].Value = kisaFeeSum;
                 for (int k = 0; k < dataGridView14.ColumnCount; k++)
                 {
-                    dataGridView14[k, num7].Style.BackColor = Color.FromArgb(213, 213, 213);
+                    dataGridView14[k, lastRow].Style.BackColor = Color.FromArgb(213, 213, 213);
                 }
-                txtamt2c.Text = string.Format("{0:#,###}", num);
-                txtamt3c.Text = string.Format("{0:#,###}", num2);
-                txtamt4c.Text = string.Format("{0:#,###}", num3);
-                txtamt5c.Text = string.Format("{0:#,###}", num6);
+                txtamt2c.Text = string.Format("{0:#,###}", kisaFeeSum);
+                txtamt3c.Text = string.Format("{0:#,###}", inAmtSum);
+                txtamt4c.Text = string.Format("{0:#,###}", outAmtSum);
+                txtamt5c.Text = string.Format("{0:#,###}", balance);
             }
             dBCONN.Close();
         }
