@@ -27,7 +27,7 @@ namespace ObnoRia
             // on a closed connection. Setting StoredProcedure means SqlClient binds parameters by
             // name, not by position. So every name added below must match a parameter of
             // pr_order_proc exactly, and the order of the Add calls does not matter.
-            SqlCommand selectCMD = new SqlCommand("pr_order_proc", conn)
+            SqlCommand cmd = new SqlCommand("pr_order_proc", conn)
             {
                 CommandType = System.Data.CommandType.StoredProcedure
             };
@@ -43,310 +43,310 @@ namespace ObnoRia
             SqlParameter parameter;
             parameter = new SqlParameter("@F_SEQ", System.Data.SqlDbType.VarChar, 100);
             parameter.Value = F_SEQ;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_BRAN_CD", System.Data.SqlDbType.VarChar, 5);
             parameter.Value = F_BRAN_CD;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_ORDER_DTE", System.Data.SqlDbType.VarChar, 8);
             parameter.Value = F_ORDER_DTE;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_DAY_SEQ", System.Data.SqlDbType.VarChar, 100);
             parameter.Value = F_DAY_SEQ;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_STATUS", System.Data.SqlDbType.VarChar, 2);
             parameter.Value = F_STATUS;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUSTOMER_SEQ", System.Data.SqlDbType.VarChar, 100);
             parameter.Value = F_CUSTOMER_SEQ;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_COMPNM", System.Data.SqlDbType.VarChar, 50);
             parameter.Value = F_CUST_COMPNM;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_PRS", System.Data.SqlDbType.VarChar, 50);
             parameter.Value = F_CUST_PRS;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_HPNO", System.Data.SqlDbType.VarChar, 15);
             parameter.Value = F_CUST_HPNO;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_DEPT", System.Data.SqlDbType.VarChar, 50);
             parameter.Value = F_CUST_DEPT;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_TELNO", System.Data.SqlDbType.VarChar, 15);
             parameter.Value = F_CUST_TELNO;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_ADDRDONG", System.Data.SqlDbType.VarChar, 25);
             parameter.Value = F_CUST_ADDRDONG;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_ADDRDONGNM", System.Data.SqlDbType.VarChar, 50);
             parameter.Value = F_CUST_ADDRDONGNM;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_POSTNO", System.Data.SqlDbType.VarChar, 6);
             parameter.Value = F_CUST_POSTNO;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_ADDR", System.Data.SqlDbType.VarChar, 200);
             parameter.Value = F_CUST_ADDR;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_YAKDO", System.Data.SqlDbType.VarChar, 200);
             parameter.Value = F_CUST_YAKDO;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
 
             // Second stop. It uses the same fields and sizes as the first stop, with the suffix 1.
             // A stop that is not used still needs its parameters sent, as empty strings or with
             // defaults in the procedure.
             parameter = new SqlParameter("@F_CUSTOMER_SEQ1", System.Data.SqlDbType.VarChar, 100);
             parameter.Value = F_CUSTOMER_SEQ1;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_COMPNM1", System.Data.SqlDbType.VarChar, 50);
             parameter.Value = F_CUST_COMPNM1;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_PRS1", System.Data.SqlDbType.VarChar, 50);
             parameter.Value = F_CUST_PRS1;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_HPNO1", System.Data.SqlDbType.VarChar, 15);
             parameter.Value = F_CUST_HPNO1;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_DEPT1", System.Data.SqlDbType.VarChar, 50);
             parameter.Value = F_CUST_DEPT1;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_TELNO1", System.Data.SqlDbType.VarChar, 15);
             parameter.Value = F_CUST_TELNO1;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_ADDRDONG1", System.Data.SqlDbType.VarChar, 25);
             parameter.Value = F_CUST_ADDRDONG1;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_ADDRDONGNM1", System.Data.SqlDbType.VarChar, 50);
             parameter.Value = F_CUST_ADDRDONGNM1;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_POSTNO1", System.Data.SqlDbType.VarChar, 6);
             parameter.Value = F_CUST_POSTNO1;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_ADDR1", System.Data.SqlDbType.VarChar, 200);
             parameter.Value = F_CUST_ADDR1;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_YAKDO1", System.Data.SqlDbType.VarChar, 200);
             parameter.Value = F_CUST_YAKDO1;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
 
             // Third stop, with the suffix 2. It mirrors the first and second stops field for
             // field.
             parameter = new SqlParameter("@F_CUSTOMER_SEQ2", System.Data.SqlDbType.VarChar, 100);
             parameter.Value = F_CUSTOMER_SEQ2;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_COMPNM2", System.Data.SqlDbType.VarChar, 50);
             parameter.Value = F_CUST_COMPNM2;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_PRS2", System.Data.SqlDbType.VarChar, 50);
             parameter.Value = F_CUST_PRS2;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_HPNO2", System.Data.SqlDbType.VarChar, 15);
             parameter.Value = F_CUST_HPNO2;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_DEPT2", System.Data.SqlDbType.VarChar, 50);
             parameter.Value = F_CUST_DEPT2;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_TELNO2", System.Data.SqlDbType.VarChar, 15);
             parameter.Value = F_CUST_TELNO2;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_ADDRDONG2", System.Data.SqlDbType.VarChar, 25);
             parameter.Value = F_CUST_ADDRDONG2;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_ADDRDONGNM2", System.Data.SqlDbType.VarChar, 50);
             parameter.Value = F_CUST_ADDRDONGNM2;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_POSTNO2", System.Data.SqlDbType.VarChar, 6);
             parameter.Value = F_CUST_POSTNO2;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_ADDR2", System.Data.SqlDbType.VarChar, 200);
             parameter.Value = F_CUST_ADDR2;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
 
             parameter = new SqlParameter("@F_CUST_YAKDO2", System.Data.SqlDbType.VarChar, 200);
             parameter.Value = F_CUST_YAKDO2;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_ORDER_TONGB", System.Data.SqlDbType.VarChar, 2);
             parameter.Value = F_ORDER_TONGB;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_ORDER_DELV", System.Data.SqlDbType.VarChar, 2);
             parameter.Value = F_ORDER_DELV;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_ORDER_FEETYPE", System.Data.SqlDbType.VarChar, 2);
             parameter.Value = F_ORDER_FEETYPE;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             // The fee parts are passed as text of up to 18 characters each. This method does not
             // check that they add up to F_ORDER_TOTFEE. Whatever the caller computed is stored as
             // given.
             parameter = new SqlParameter("@F_ORDER_FEE", System.Data.SqlDbType.VarChar, 18);
             parameter.Value = F_ORDER_FEE;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_KISA_FEE", System.Data.SqlDbType.VarChar, 18);
             parameter.Value = F_KISA_FEE;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_ORDER_RATE", System.Data.SqlDbType.VarChar, 18);
             parameter.Value = F_ORDER_RATE;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_ORDER_ADDFEE", System.Data.SqlDbType.VarChar, 18);
             parameter.Value = F_ORDER_ADDFEE;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_ORDER_TFEE", System.Data.SqlDbType.VarChar, 18);
             parameter.Value = F_ORDER_TFEE;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_ORDER_DISFEE", System.Data.SqlDbType.VarChar, 18);
             parameter.Value = F_ORDER_DISFEE;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_ORDER_CARDFEE", System.Data.SqlDbType.VarChar, 18);
             parameter.Value = F_ORDER_CARDFEE;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_ORDER_HALFEE", System.Data.SqlDbType.VarChar, 18);
             parameter.Value = F_ORDER_HALFEE;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_ORDER_TOTFEE", System.Data.SqlDbType.VarChar, 18);
             parameter.Value = F_ORDER_TOTFEE;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_ORDER_BIGO", System.Data.SqlDbType.VarChar, 500);
             parameter.Value = F_ORDER_BIGO;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_KISA_SEQ", System.Data.SqlDbType.VarChar, 100);
             parameter.Value = F_KISA_SEQ;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_KISA_NM", System.Data.SqlDbType.VarChar, 50);
             parameter.Value = F_KISA_NM;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_KISA_GROUPCD", System.Data.SqlDbType.VarChar, 2);
             parameter.Value = F_KISA_GROUPCD;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_ORDER_BARCODE", System.Data.SqlDbType.VarChar, 20);
             parameter.Value = F_ORDER_BARCODE;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             // The reservation is sent as separate parts: a 1-character flag, an 8-character date,
             // a 4-character time and a 2-character minute field. The caller must format each part
             // to fit its size, or it will be cut.
             parameter = new SqlParameter("@F_ORDER_RSVCHK", System.Data.SqlDbType.VarChar, 1);
             parameter.Value = F_ORDER_RSVCHK;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_ORDER_RSVDTE", System.Data.SqlDbType.VarChar, 8);
             parameter.Value = F_ORDER_RSVDTE;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_ORDER_RSVTIME", System.Data.SqlDbType.VarChar, 4);
             parameter.Value = F_ORDER_RSVTIME;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_ORDER_RSVMINUTE", System.Data.SqlDbType.VarChar, 2);
             parameter.Value = F_ORDER_RSVMINUTE;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_ETC1", System.Data.SqlDbType.VarChar, 2);
             parameter.Value = F_ETC1;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_ETC2", System.Data.SqlDbType.VarChar, 2);
             parameter.Value = F_ETC2;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_ETC3", System.Data.SqlDbType.VarChar, 2);
             parameter.Value = F_ETC3;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_ETC4", System.Data.SqlDbType.VarChar, 2);
             parameter.Value = F_ETC4;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_RECV_SEQ", System.Data.SqlDbType.VarChar, 100);
             parameter.Value = F_RECV_SEQ;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_ORDER_GBN", System.Data.SqlDbType.VarChar, 1);
             parameter.Value = F_ORDER_GBN;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
 
             // The lot-number and original dong-name fields are sent for all three stops as
             // separate parameters. They are not grouped with the other fields of each stop.
             parameter = new SqlParameter("@F_CUST_BUNGI", System.Data.SqlDbType.VarChar, 10);
             parameter.Value = F_CUST_BUNGI;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_BUNGI1", System.Data.SqlDbType.VarChar, 10);
             parameter.Value = F_CUST_BUNGI1;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_BUNGI2", System.Data.SqlDbType.VarChar, 10);
             parameter.Value = F_CUST_BUNGI2;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_ADDRDONGNM_O", System.Data.SqlDbType.VarChar, 50);
             parameter.Value = F_CUST_ADDRDONGNM_O;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_ADDRDONGNM_O1", System.Data.SqlDbType.VarChar, 50);
             parameter.Value = F_CUST_ADDRDONGNM_O1;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_ADDRDONGNM_O2", System.Data.SqlDbType.VarChar, 50);
             parameter.Value = F_CUST_ADDRDONGNM_O2;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_MILEAGE", System.Data.SqlDbType.VarChar, 18);
             parameter.Value = F_CUST_MILEAGE;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             // The procedure parameter is @O_BRAN_CD, but it is fed from v_o_brancd. It is a
             // separate value from @F_BRAN_CD. Like @F_BRAN_CD, it is capped at 5 characters.
             parameter = new SqlParameter("@O_BRAN_CD", System.Data.SqlDbType.VarChar, 5);
             parameter.Value = v_o_brancd;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_FARE", System.Data.SqlDbType.VarChar, 18);
             parameter.Value = F_CUST_FARE;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CREDIT", System.Data.SqlDbType.VarChar, 1);
             parameter.Value = F_CREDIT;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_B_GBN", System.Data.SqlDbType.VarChar, 1);
             parameter.Value = F_CUST_B_GBN;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_CUST_E_GBN", System.Data.SqlDbType.VarChar, 1);
             parameter.Value = F_CUST_E_GBN;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_DISTANCE", System.Data.SqlDbType.VarChar, 10);
             parameter.Value = F_DISTANCE;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_DISTANCEK", System.Data.SqlDbType.VarChar, 10);
             parameter.Value = F_DISTANCEK;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_FOOD_AMT", System.Data.SqlDbType.VarChar, 20);
             parameter.Value = F_FOOD_AMT;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_REQ_TIME", System.Data.SqlDbType.VarChar, 2);
             parameter.Value = F_REQ_TIME;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_LAT", System.Data.SqlDbType.VarChar, 20);
             parameter.Value = F_LAT;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_LNG", System.Data.SqlDbType.VarChar, 20);
             parameter.Value = F_LNG;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             // @g_lat and @g_lng are fed from the d_lat and d_lng arguments, not from F_LAT and
             // F_LNG. Coordinates travel as text of up to 20 characters, so extra decimal places
             // beyond that are cut.
             parameter = new SqlParameter("@g_lat", System.Data.SqlDbType.VarChar, 20);
             parameter.Value = d_lat;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@g_lng", System.Data.SqlDbType.VarChar, 20);
             parameter.Value = d_lng;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             // @F_DELV is always sent as an empty string. No argument of this method feeds it, and
             // it is a separate parameter from @F_ORDER_DELV.
             parameter = new SqlParameter("@F_DELV", System.Data.SqlDbType.VarChar, 1);
             parameter.Value = "";
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_BLD", System.Data.SqlDbType.VarChar, 100);
             parameter.Value = F_BLD;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_BUNGI", System.Data.SqlDbType.VarChar, 50);
             parameter.Value = F_BUNGI;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@F_DONGHO", System.Data.SqlDbType.VarChar, 50);
             parameter.Value = F_DONGHO;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
 
             // The spelling @F_SUCCCESS, with three Cs, must match both the procedure's output
             // parameter and the lookup after execution. Output values longer than 100 characters
             // are cut to 100.
             parameter = new SqlParameter("@F_SUCCCESS", System.Data.SqlDbType.VarChar, 100);
             parameter.Direction = System.Data.ParameterDirection.Output;
-            selectCMD.Parameters.Add(parameter);
+            cmd.Parameters.Add(parameter);
 
             // A SqlException from the procedure propagates to the caller. In that case the
             // assignment below never runs, and G_ORDER_SEQ keeps its previous value.
-            selectCMD.ExecuteNonQuery();
+            cmd.ExecuteNonQuery();
             // If the procedure leaves the output NULL, Value is DBNull.Value, and this cast throws
             // InvalidCastException. Each successful call overwrites G_ORDER_SEQ for the rest of
             // the application.
-            Common.order_global.G_ORDER_SEQ= (string)selectCMD.Parameters["@F_SUCCCESS"].Value;
+            Common.order_global.G_ORDER_SEQ= (string)cmd.Parameters["@F_SUCCCESS"].Value;
 
         }
     }
