@@ -30,50 +30,50 @@ namespace ObnoRia
                 txtdsamt2.Text = "0";
                 DBCONN DB = new DBCONN();
                 DB.Open();
-                string _wraning;
-                _wraning = "";
-                _wraning += " Select ";
-                _wraning += "  a.f_custseq2,a.f_cust_prsnm2,a.f_cust1_compnm2   ";
-                _wraning += "  ,a.F_CUST_DEPT2 ,a.f_hpphone2 ";
-                _wraning += "  ,a.f_pay2,a.cnt2,a.f_s_amt2 ";
-                _wraning += "  from ( ";
-                _wraning += " Select ";
-                _wraning += "  a.f_seq as f_custseq2,a.f_cust_prs as f_cust_prsnm2,a.f_cust_compnm as f_cust1_compnm2   ";
-                _wraning += "  ,a.F_CUST_DEPT as F_CUST_DEPT2 ,[dbo].[FN_HANDPH](a.F_CUST_HPNO) as f_hpphone2 ";
+                string sql;
+                sql = "";
+                sql += " Select ";
+                sql += "  a.f_custseq2,a.f_cust_prsnm2,a.f_cust1_compnm2   ";
+                sql += "  ,a.F_CUST_DEPT2 ,a.f_hpphone2 ";
+                sql += "  ,a.f_pay2,a.cnt2,a.f_s_amt2 ";
+                sql += "  from ( ";
+                sql += " Select ";
+                sql += "  a.f_seq as f_custseq2,a.f_cust_prs as f_cust_prsnm2,a.f_cust_compnm as f_cust1_compnm2   ";
+                sql += "  ,a.F_CUST_DEPT as F_CUST_DEPT2 ,[dbo].[FN_HANDPH](a.F_CUST_HPNO) as f_hpphone2 ";
                 // F_PAY_GBN is a column of the customer row, so MAX only collapses identical
                 // values inside each group and yields the customer's single payment name.
-                _wraning += "  ,max([dbo].[FN_CODENM]('008',a.F_PAY_GBN)) as f_pay2,COUNT(*) as cnt2,sum(b.F_ORDER_TOTFEE) as f_s_amt2 ";
-                _wraning += " from N_CUSTOMER a with(nolock) ";
-                _wraning += "    join N_ORDER b with(nolock) on a.F_SEQ = b.F_CUSTOMER_SEQ   ";
+                sql += "  ,max([dbo].[FN_CODENM]('008',a.F_PAY_GBN)) as f_pay2,COUNT(*) as cnt2,sum(b.F_ORDER_TOTFEE) as f_s_amt2 ";
+                sql += " from N_CUSTOMER a with(nolock) ";
+                sql += "    join N_ORDER b with(nolock) on a.F_SEQ = b.F_CUSTOMER_SEQ   ";
                 // Order dates are compared as yyyyMMdd strings, so BETWEEN works by text order and
                 // includes both end days. For example, 20240101 to 20240131 covers the whole of
                 // January.
-                _wraning += " where B.F_ORDER_DTE between '" + T_REGDTED.Value.ToString("yyyyMMdd") + "' and '" + T_REGDTED1.Value.ToString("yyyyMMdd") + "'";
+                sql += " where B.F_ORDER_DTE between '" + T_REGDTED.Value.ToString("yyyyMMdd") + "' and '" + T_REGDTED1.Value.ToString("yyyyMMdd") + "'";
                 // The first half of the union takes the selected client's own orders, matched
                 // directly on its own sequence number.
-                _wraning += "    and b.f_status = '16' and a.F_SEQ = '" + SqlEscape(dataGridView8.CurrentRow.Cells["f_custseq1"].Value.ToString()) + "'";
-                _wraning += " group by a.f_seq,a.f_cust_prs,a.f_cust_compnm,a.F_CUST_DEPT,a.F_CUST_HPNO ";
-                _wraning += " union all ";
-                _wraning += " Select ";
-                _wraning += "  a.f_seq as f_custseq2,a.f_cust_prs as f_cust_prsnm2,a.f_cust_compnm as f_cust1_compnm2   ";
-                _wraning += "  ,a.F_CUST_DEPT as F_CUST_DEPT2 ,[dbo].[FN_HANDPH](a.F_CUST_HPNO) as f_hpphone2 ";
-                _wraning += "  ,max([dbo].[FN_CODENM]('008',a.F_PAY_GBN)) as f_pay2,COUNT(*) as cnt2,sum(b.F_ORDER_TOTFEE) as f_s_amt2 ";
-                _wraning += " from N_CUSTOMER a with(nolock) ";
-                _wraning += "    join N_ORDER b with(nolock) on a.F_SEQ = b.F_CUSTOMER_SEQ ";
+                sql += "    and b.f_status = '16' and a.F_SEQ = '" + SqlEscape(dataGridView8.CurrentRow.Cells["f_custseq1"].Value.ToString()) + "'";
+                sql += " group by a.f_seq,a.f_cust_prs,a.f_cust_compnm,a.F_CUST_DEPT,a.F_CUST_HPNO ";
+                sql += " union all ";
+                sql += " Select ";
+                sql += "  a.f_seq as f_custseq2,a.f_cust_prs as f_cust_prsnm2,a.f_cust_compnm as f_cust1_compnm2   ";
+                sql += "  ,a.F_CUST_DEPT as F_CUST_DEPT2 ,[dbo].[FN_HANDPH](a.F_CUST_HPNO) as f_hpphone2 ";
+                sql += "  ,max([dbo].[FN_CODENM]('008',a.F_PAY_GBN)) as f_pay2,COUNT(*) as cnt2,sum(b.F_ORDER_TOTFEE) as f_s_amt2 ";
+                sql += " from N_CUSTOMER a with(nolock) ";
+                sql += "    join N_ORDER b with(nolock) on a.F_SEQ = b.F_CUSTOMER_SEQ ";
                 // The second half takes orders placed by people linked to the selected client
                 // through N_CUSTOMER_DEPT, where that client is F_ADMIN_SEQ and the linked person
                 // is F_SAWON_SEQ. The two halves are joined with UNION ALL, so an order that
                 // qualifies under both is counted twice.
-                _wraning += "    join N_CUSTOMER_DEPT c with(nolock) on c.F_SAWON_SEQ = a.F_SEQ and c.F_ADMIN_SEQ = '" + SqlEscape(dataGridView8.CurrentRow.Cells["f_custseq1"].Value.ToString()) + "' ";
-                _wraning += " where B.F_ORDER_DTE between '" + T_REGDTED.Value.ToString("yyyyMMdd") + "' and '" + T_REGDTED1.Value.ToString("yyyyMMdd") + "'";
-                _wraning += "    and b.f_status = '16' ";
-                _wraning += " group by a.f_seq,a.f_cust_prs,a.f_cust_compnm,a.F_CUST_DEPT,a.F_CUST_HPNO ";
-                _wraning += "  ) a ";
-                _wraning += " order by a.f_custseq2 desc";
+                sql += "    join N_CUSTOMER_DEPT c with(nolock) on c.F_SAWON_SEQ = a.F_SEQ and c.F_ADMIN_SEQ = '" + SqlEscape(dataGridView8.CurrentRow.Cells["f_custseq1"].Value.ToString()) + "' ";
+                sql += " where B.F_ORDER_DTE between '" + T_REGDTED.Value.ToString("yyyyMMdd") + "' and '" + T_REGDTED1.Value.ToString("yyyyMMdd") + "'";
+                sql += "    and b.f_status = '16' ";
+                sql += " group by a.f_seq,a.f_cust_prs,a.f_cust_compnm,a.F_CUST_DEPT,a.F_CUST_HPNO ";
+                sql += "  ) a ";
+                sql += " order by a.f_custseq2 desc";
                
                
                 
-                DataSet dtSearch = DB.GetDataSet(_wraning);
+                DataSet dtSearch = DB.GetDataSet(sql);
                 int irow = 0; double tcnt = 0; double tdelamt = 0; 
                 if (dtSearch.Tables[0].Rows.Count > 0)
                 {
@@ -117,58 +117,58 @@ namespace ObnoRia
                 tcnt1.Text = "0"; tcnt2.Text = "0"; tcnt3.Text = "0"; tcnt4.Text = "0"; 
                 DBCONN DB = new DBCONN();
                 DB.Open();
-                string v_custseq; string _wraning;
+                string v_custseq; string sql;
                 v_custseq = dataGridView8.CurrentRow.Cells["f_custseq1"].Value.ToString();
-                _wraning = " select a.d_cust_cd ";
-                _wraning += "  ,a.d_cust_compnm ";
-                _wraning += "  ,a.d_cust_dept ";
-                _wraning += "  ,a.d_cust_prs ";
-                _wraning += "  ,a.d_amt1 ";
-                _wraning += "  ,a.d_cnt1 ";
-                _wraning += "  ,a.d_amt2 ";
-                _wraning += "  ,a.d_cnt2 ";
-                _wraning += "  ,a.d_amt3 ";
-                _wraning += "  ,a.d_cnt3 ";
-                _wraning += "  ,a.d_amt4 ";
-                _wraning += "  ,a.d_cnt4 ";
-                _wraning += "  ,a.dc_amt ";
-                _wraning += "  ,a.dc_totamt ";
-                _wraning += "  ,a.dc_vat ";
-                _wraning += "  ,a.req_amt ";
-                _wraning += "  ,a.dc_camt ";
-                _wraning += "  ,a.d_cust_seq ";
+                sql = " select a.d_cust_cd ";
+                sql += "  ,a.d_cust_compnm ";
+                sql += "  ,a.d_cust_dept ";
+                sql += "  ,a.d_cust_prs ";
+                sql += "  ,a.d_amt1 ";
+                sql += "  ,a.d_cnt1 ";
+                sql += "  ,a.d_amt2 ";
+                sql += "  ,a.d_cnt2 ";
+                sql += "  ,a.d_amt3 ";
+                sql += "  ,a.d_cnt3 ";
+                sql += "  ,a.d_amt4 ";
+                sql += "  ,a.d_cnt4 ";
+                sql += "  ,a.dc_amt ";
+                sql += "  ,a.dc_totamt ";
+                sql += "  ,a.dc_vat ";
+                sql += "  ,a.req_amt ";
+                sql += "  ,a.dc_camt ";
+                sql += "  ,a.d_cust_seq ";
                 
-                _wraning += "  from ( ";
-                _wraning += " select b.f_cust_cd as d_cust_cd ";
-                _wraning += "  ,b.f_cust_compnm as d_cust_compnm ";
-                _wraning += "  ,b.f_cust_dept as d_cust_dept ";
-                _wraning += "  ,b.f_cust_prs as d_cust_prs ";
-                _wraning += "  ,b.f_seq as d_cust_seq  ";
+                sql += "  from ( ";
+                sql += " select b.f_cust_cd as d_cust_cd ";
+                sql += "  ,b.f_cust_compnm as d_cust_compnm ";
+                sql += "  ,b.f_cust_dept as d_cust_dept ";
+                sql += "  ,b.f_cust_prs as d_cust_prs ";
+                sql += "  ,b.f_seq as d_cust_seq  ";
                 // The f_etc4 codes 1, 2 and 3 each get their own amount and count. Columns 4 and
                 // dc_totamt hold the sum over those three codes only, so orders with any other
                 // code appear in no column. For example, amounts of 10,000, 5,000 and 3,000 under
                 // codes 1, 2 and 3 give d_amt4 = dc_totamt = 18,000.
-                _wraning += "  ,sum(case when a.f_etc4 = '1' then a.F_ORDER_TOTFEE else 0 end) as d_amt1 ";
-                _wraning += "  ,sum(case when a.f_etc4 = '1' then 1 else 0 end) as d_cnt1 ";
-                _wraning += "  ,sum(case when a.f_etc4 = '2' then a.F_ORDER_TOTFEE else 0 end) as d_amt2 ";
-                _wraning += "  ,sum(case when a.f_etc4 = '2' then 1 else 0 end) as d_cnt2 ";
-                _wraning += "  ,sum(case when a.f_etc4 = '3' then a.F_ORDER_TOTFEE else 0 end) as d_amt3 ";
-                _wraning += "  ,sum(case when a.f_etc4 = '3' then 1 else 0 end) as d_cnt3 ";
-                _wraning += "  ,sum(case when a.f_etc4 in ('1','2','3') then a.F_ORDER_TOTFEE else 0 end) as d_amt4 ";
-                _wraning += "  ,sum(case when a.f_etc4 in ('1','2','3') then 1 else 0 end) as d_cnt4 ";
+                sql += "  ,sum(case when a.f_etc4 = '1' then a.F_ORDER_TOTFEE else 0 end) as d_amt1 ";
+                sql += "  ,sum(case when a.f_etc4 = '1' then 1 else 0 end) as d_cnt1 ";
+                sql += "  ,sum(case when a.f_etc4 = '2' then a.F_ORDER_TOTFEE else 0 end) as d_amt2 ";
+                sql += "  ,sum(case when a.f_etc4 = '2' then 1 else 0 end) as d_cnt2 ";
+                sql += "  ,sum(case when a.f_etc4 = '3' then a.F_ORDER_TOTFEE else 0 end) as d_amt3 ";
+                sql += "  ,sum(case when a.f_etc4 = '3' then 1 else 0 end) as d_cnt3 ";
+                sql += "  ,sum(case when a.f_etc4 in ('1','2','3') then a.F_ORDER_TOTFEE else 0 end) as d_amt4 ";
+                sql += "  ,sum(case when a.f_etc4 in ('1','2','3') then 1 else 0 end) as d_cnt4 ";
                 // dc_amt, dc_vat and req_amt are fixed at zero in both halves of the union, so
                 // their totals are always 0.
-                _wraning += "  ,0 as dc_amt ";
-                _wraning += "  ,sum(case when a.f_etc4 in ('1','2','3') then a.F_ORDER_TOTFEE else 0 end)  as dc_totamt ";
-                _wraning += "  ,0 as dc_vat ";
-                _wraning += "  ,0 as req_amt ";
+                sql += "  ,0 as dc_amt ";
+                sql += "  ,sum(case when a.f_etc4 in ('1','2','3') then a.F_ORDER_TOTFEE else 0 end)  as dc_totamt ";
+                sql += "  ,0 as dc_vat ";
+                sql += "  ,0 as req_amt ";
                 // The add-on fee is negated, so a positive F_ORDER_ADDFEE shows here as a
                 // deduction. For example, an add-on of 2,000 gives dc_camt = -2,000.
-                _wraning += "  ,sum(a.F_ORDER_ADDFEE*-1) as dc_camt ";
-                _wraning += "  from n_order a with(nolock) ";
-                _wraning += "    join n_customer b with(nolock) on a.f_customer_seq  = b.f_seq ";
-                _wraning += "  where a.f_status = '16' and a.f_customer_seq = '" + SqlEscape(v_custseq) + "' ";
-                _wraning += "    and a.F_ORDER_DTE between '" + T_REGDTED.Value.ToString("yyyyMMdd") + "' and '" + T_REGDTED1.Value.ToString("yyyyMMdd") + "'";
+                sql += "  ,sum(a.F_ORDER_ADDFEE*-1) as dc_camt ";
+                sql += "  from n_order a with(nolock) ";
+                sql += "    join n_customer b with(nolock) on a.f_customer_seq  = b.f_seq ";
+                sql += "  where a.f_status = '16' and a.f_customer_seq = '" + SqlEscape(v_custseq) + "' ";
+                sql += "    and a.F_ORDER_DTE between '" + T_REGDTED.Value.ToString("yyyyMMdd") + "' and '" + T_REGDTED1.Value.ToString("yyyyMMdd") + "'";
                                
                 // When v_BRAN_CALLGB is "1", an empty branch choice widens the filter to the
                 // user's own branch plus every branch listed for it in N_COMPANY_CALL. A chosen
@@ -178,16 +178,16 @@ namespace ObnoRia
                     // SelectedValue.ToString() throws when the combo box has nothing selected, so
                     // s_company5 must always hold a selection when this runs.
                     if (s_company5.SelectedValue.ToString() == "") { 
-                        _wraning += " and a.F_BRAN_CD in (select '" + SqlEscape(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + SqlEscape(frmlogin.global.o_bran_cd) + "')"; }
+                        sql += " and a.F_BRAN_CD in (select '" + SqlEscape(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + SqlEscape(frmlogin.global.o_bran_cd) + "')"; }
                     else {
-                        _wraning += " and a.F_BRAN_CD = '" + SqlEscape(s_company5.SelectedValue.ToString()) + "'";
+                        sql += " and a.F_BRAN_CD = '" + SqlEscape(s_company5.SelectedValue.ToString()) + "'";
                     }
                 }
                     // This is a separate if, not an else branch. If v_BRAN_CALLGB is neither "1"
                     // nor "2", no branch filter is added at all.
                     if (frmlogin.global.v_BRAN_CALLGB == "2"){
                         if (s_company5.SelectedValue.ToString() != "") {
-                             _wraning = _wraning + "    and a.f_bran_cd = '" + SqlEscape(s_company5.SelectedValue.ToString()) + "'  ";
+                             sql = sql + "    and a.f_bran_cd = '" + SqlEscape(s_company5.SelectedValue.ToString()) + "'  ";
                         }
                         else
                          {
@@ -197,7 +197,7 @@ namespace ObnoRia
                           // user's own branch only. Any other value adds no filter.
                           if (frmlogin.global.v_bran_gb == "03")
                           {
-                              _wraning += " and a.f_bran_cd in (select '" + SqlEscape(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + SqlEscape(frmlogin.global.o_bran_cd) + "')";
+                              sql += " and a.f_bran_cd in (select '" + SqlEscape(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + SqlEscape(frmlogin.global.o_bran_cd) + "')";
                           }
 
                           if (frmlogin.global.v_bran_gb == "02")
@@ -205,45 +205,45 @@ namespace ObnoRia
                               // Unlike the other branches, this one filters on the customer's
                               // branch (b.f_bran_cd), not on the order's branch. Inside the
                               // subquery, a and b are new aliases that hide the outer ones.
-                              _wraning += " and b.f_bran_cd in (select '" + SqlEscape(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select b.F_BRAN_BDCD from N_COMPANY_GP a join N_COMPANY_DP b on a.F_BRAN_DPCD = b.F_BRAN_DPCD where a.F_BRAN_GPCD = '" + SqlEscape(frmlogin.global.o_bran_cd) + "')";
+                              sql += " and b.f_bran_cd in (select '" + SqlEscape(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select b.F_BRAN_BDCD from N_COMPANY_GP a join N_COMPANY_DP b on a.F_BRAN_DPCD = b.F_BRAN_DPCD where a.F_BRAN_GPCD = '" + SqlEscape(frmlogin.global.o_bran_cd) + "')";
                           }
 
                           if (frmlogin.global.v_bran_gb == "04" || frmlogin.global.v_bran_gb == "05")
                           {
-                              _wraning += " and a.F_BRAN_CD = '" + SqlEscape(frmlogin.global.o_bran_cd) + "'";
+                              sql += " and a.F_BRAN_CD = '" + SqlEscape(frmlogin.global.o_bran_cd) + "'";
                           }  
                         }
                     }
 
-                _wraning += "  group by b.f_cust_cd,b.f_cust_compnm,b.f_cust_dept,b.f_cust_prs,b.f_seq ";
-                _wraning += " union all ";
-                _wraning += " select b.f_cust_cd as d_cust_cd ";
-                _wraning += "  ,b.f_cust_compnm as d_cust_compnm ";
-                _wraning += "  ,b.f_cust_dept as d_cust_dept ";
-                _wraning += "  ,b.f_cust_prs as d_cust_prs ";
-                _wraning += "  ,b.f_seq as d_cust_seq  ";
-                _wraning += "  ,sum(case when a.f_etc4 = '1' then a.F_ORDER_TOTFEE else 0 end) as d_amt1 ";
-                _wraning += "  ,sum(case when a.f_etc4 = '1' then 1 else 0 end) as d_cnt1 ";
-                _wraning += "  ,sum(case when a.f_etc4 = '2' then a.F_ORDER_TOTFEE else 0 end) as d_amt2 ";
-                _wraning += "  ,sum(case when a.f_etc4 = '2' then 1 else 0 end) as d_cnt2 ";
-                _wraning += "  ,sum(case when a.f_etc4 = '3' then a.F_ORDER_TOTFEE else 0 end) as d_amt3 ";
-                _wraning += "  ,sum(case when a.f_etc4 = '3' then 1 else 0 end) as d_cnt3 ";
-                _wraning += "  ,sum(case when a.f_etc4 in ('1','2','3') then a.F_ORDER_TOTFEE else 0 end) as d_amt4 ";
-                _wraning += "  ,sum(case when a.f_etc4 in ('1','2','3') then 1 else 0 end) as d_cnt4 ";
-                _wraning += "  ,0 as dc_amt ";
-                _wraning += "  ,sum(case when a.f_etc4 in ('1','2','3') then a.F_ORDER_TOTFEE else 0 end)  as dc_totamt ";
-                _wraning += "  ,0 as dc_vat ";
-                _wraning += "  ,0 as req_amt ";
-                _wraning += "  ,sum(a.F_ORDER_ADDFEE*-1) as dc_camt ";
-                _wraning += "  from n_order a with(nolock) ";
-                _wraning += "    join N_CUSTOMER_DEPT c with(nolock) on a.F_CUSTOMER_SEQ = c.F_SAWON_SEQ ";
-                _wraning += "    join n_customer b with(nolock) on b.F_SEQ = c.F_SAWON_SEQ ";
+                sql += "  group by b.f_cust_cd,b.f_cust_compnm,b.f_cust_dept,b.f_cust_prs,b.f_seq ";
+                sql += " union all ";
+                sql += " select b.f_cust_cd as d_cust_cd ";
+                sql += "  ,b.f_cust_compnm as d_cust_compnm ";
+                sql += "  ,b.f_cust_dept as d_cust_dept ";
+                sql += "  ,b.f_cust_prs as d_cust_prs ";
+                sql += "  ,b.f_seq as d_cust_seq  ";
+                sql += "  ,sum(case when a.f_etc4 = '1' then a.F_ORDER_TOTFEE else 0 end) as d_amt1 ";
+                sql += "  ,sum(case when a.f_etc4 = '1' then 1 else 0 end) as d_cnt1 ";
+                sql += "  ,sum(case when a.f_etc4 = '2' then a.F_ORDER_TOTFEE else 0 end) as d_amt2 ";
+                sql += "  ,sum(case when a.f_etc4 = '2' then 1 else 0 end) as d_cnt2 ";
+                sql += "  ,sum(case when a.f_etc4 = '3' then a.F_ORDER_TOTFEE else 0 end) as d_amt3 ";
+                sql += "  ,sum(case when a.f_etc4 = '3' then 1 else 0 end) as d_cnt3 ";
+                sql += "  ,sum(case when a.f_etc4 in ('1','2','3') then a.F_ORDER_TOTFEE else 0 end) as d_amt4 ";
+                sql += "  ,sum(case when a.f_etc4 in ('1','2','3') then 1 else 0 end) as d_cnt4 ";
+                sql += "  ,0 as dc_amt ";
+                sql += "  ,sum(case when a.f_etc4 in ('1','2','3') then a.F_ORDER_TOTFEE else 0 end)  as dc_totamt ";
+                sql += "  ,0 as dc_vat ";
+                sql += "  ,0 as req_amt ";
+                sql += "  ,sum(a.F_ORDER_ADDFEE*-1) as dc_camt ";
+                sql += "  from n_order a with(nolock) ";
+                sql += "    join N_CUSTOMER_DEPT c with(nolock) on a.F_CUSTOMER_SEQ = c.F_SAWON_SEQ ";
+                sql += "    join n_customer b with(nolock) on b.F_SEQ = c.F_SAWON_SEQ ";
                 // This second half repeats the same branch and date filter for the linked people's
                 // orders. The IN list and the join on N_CUSTOMER_DEPT choose the same people, but
                 // the join has no F_ADMIN_SEQ condition, so a person linked to several admins
                 // repeats each order once per link.
-                _wraning += "  where a.f_status = '16' and a.f_customer_seq in (select F_SAWON_SEQ from N_CUSTOMER_DEPT with(nolock) where F_ADMIN_SEQ=  '" + SqlEscape(v_custseq) + "') ";
-                _wraning += "    and a.F_ORDER_DTE between '" + T_REGDTED.Value.ToString("yyyyMMdd") + "' and '" + T_REGDTED1.Value.ToString("yyyyMMdd") + "'";
+                sql += "  where a.f_status = '16' and a.f_customer_seq in (select F_SAWON_SEQ from N_CUSTOMER_DEPT with(nolock) where F_ADMIN_SEQ=  '" + SqlEscape(v_custseq) + "') ";
+                sql += "    and a.F_ORDER_DTE between '" + T_REGDTED.Value.ToString("yyyyMMdd") + "' and '" + T_REGDTED1.Value.ToString("yyyyMMdd") + "'";
                 
 
 
@@ -254,41 +254,41 @@ namespace ObnoRia
                 {
                     if (s_company5.SelectedValue.ToString() == "")
                     {
-                        _wraning += " and a.F_BRAN_CD in (select '" + SqlEscape(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + SqlEscape(frmlogin.global.o_bran_cd) + "')";
+                        sql += " and a.F_BRAN_CD in (select '" + SqlEscape(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + SqlEscape(frmlogin.global.o_bran_cd) + "')";
                     }
                     else
                     {
-                        _wraning += " and a.F_BRAN_CD = '" + SqlEscape(s_company5.SelectedValue.ToString()) + "'";
+                        sql += " and a.F_BRAN_CD = '" + SqlEscape(s_company5.SelectedValue.ToString()) + "'";
                     }
                 }
                     if (frmlogin.global.v_BRAN_CALLGB == "2"){
                         if (s_company5.SelectedValue.ToString() != "") {
-                             _wraning = _wraning + "    and a.f_bran_cd = '" + SqlEscape(s_company5.SelectedValue.ToString()) + "'  ";
+                             sql = sql + "    and a.f_bran_cd = '" + SqlEscape(s_company5.SelectedValue.ToString()) + "'  ";
                         }
                         else
                          {
                           if (frmlogin.global.v_bran_gb == "03")
                           {
-                              _wraning += " and a.f_bran_cd in (select '" + SqlEscape(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + SqlEscape(frmlogin.global.o_bran_cd) + "')";
+                              sql += " and a.f_bran_cd in (select '" + SqlEscape(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + SqlEscape(frmlogin.global.o_bran_cd) + "')";
                           }
 
                           if (frmlogin.global.v_bran_gb == "02")
                           {
-                              _wraning += " and b.f_bran_cd in (select '" + SqlEscape(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select b.F_BRAN_BDCD from N_COMPANY_GP a join N_COMPANY_DP b on a.F_BRAN_DPCD = b.F_BRAN_DPCD where a.F_BRAN_GPCD = '" + SqlEscape(frmlogin.global.o_bran_cd) + "')";
+                              sql += " and b.f_bran_cd in (select '" + SqlEscape(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select b.F_BRAN_BDCD from N_COMPANY_GP a join N_COMPANY_DP b on a.F_BRAN_DPCD = b.F_BRAN_DPCD where a.F_BRAN_GPCD = '" + SqlEscape(frmlogin.global.o_bran_cd) + "')";
                           }
 
                           if (frmlogin.global.v_bran_gb == "04" || frmlogin.global.v_bran_gb == "05")
                           {
-                              _wraning += " and a.F_BRAN_CD = '" + SqlEscape(frmlogin.global.o_bran_cd) + "'";
+                              sql += " and a.F_BRAN_CD = '" + SqlEscape(frmlogin.global.o_bran_cd) + "'";
                           } 
                         }
                     }
                 // Each half is grouped on its own, so one customer can come back as two rows, one
                 // from each half.
-                _wraning += "  group by b.f_cust_cd,b.f_cust_compnm,b.f_cust_dept,b.f_cust_prs,b.f_seq  ";
-                _wraning += "  ) a ";
-                _wraning += " order by a.d_cust_compnm";
-                DataSet dtSearch = DB.GetDataSet(_wraning);
+                sql += "  group by b.f_cust_cd,b.f_cust_compnm,b.f_cust_dept,b.f_cust_prs,b.f_seq  ";
+                sql += "  ) a ";
+                sql += " order by a.d_cust_compnm";
+                DataSet dtSearch = DB.GetDataSet(sql);
                 int irow = 0; double vamt1 = 0; double vamt2 = 0; double vamt3 = 0; double vamt4 = 0; double vamt5 = 0; double vamt6 = 0; double vamt7 = 0; double vamt8 = 0;
                 double vamt9 = 0;
                 double vcnt1 = 0; double vcnt2 = 0; double vcnt3 = 0; double vcnt4 = 0;
@@ -360,69 +360,69 @@ namespace ObnoRia
                 tbamt1.Text = "0"; tbamt2.Text = "0"; tbamt3.Text = "0"; 
                 DBCONN DB = new DBCONN();
                 DB.Open();
-                string _wraning;
+                string sql;
                 
-                 _wraning = " select [dbo].[FN_CONDTE](a.f_order_dte) as d_ORDER_DTE ";
+                 sql = " select [dbo].[FN_CONDTE](a.f_order_dte) as d_ORDER_DTE ";
                  // Turns the stored HHmm time into HH:mm. For example, 0930 becomes 09:30.
-                 _wraning += "  ,SUBSTRING(a.F_ORDER_TIME,1,2)+':'+SUBSTRING(a.F_ORDER_TIME,3,2)  as d_ORDER_TIME ";
-                 _wraning += "  ,b.f_cust_cd as d_cust_cd1    ";
-                 _wraning += "  ,a.f_day_seq as d_DAY_SEQ    ";
-                 _wraning += "  ,b.f_cust_compnm as d_CUST_COMPNM1    ";
-                 _wraning += "  ,b.f_cust_dept as d_CUST_DEPT1    ";
-                 _wraning += "  ,b.f_cust_prs as d_CUST_PRS1 ";
-                 _wraning += "  ,[dbo].[FN_HANDPH](a.F_CUST_HPNO) as d_CUST_HPNO1 ";
-                 _wraning += "  ,a.f_cust_telno as d_CUST_TELNO1 ";
-                 _wraning += "  ,[dbo].[FN_CODENM]('008',a.F_ETC4) as d_ETC4NM ";
-                 _wraning += "  ,[dbo].[FN_CODENM]('024',a.F_ETC2) as d_ETC2NM ";
-                 _wraning += "  ,a.F_CUST_ADDRDONGNM1 as d_CUST_ADDRDONGNM1 ";
-                 _wraning += "  ,a.F_CUST_ADDRDONGNM2 as d_CUST_ADDRDONGNM2 ";
-                 _wraning += "  ,a.F_ORDER_TOTFEE as d_ORDER_TOTFEE ";
-                 _wraning += "  ,a.F_ORDER_TFEE as d_ORDER_TFEE ";
-                 _wraning += "  ,a.F_ORDER_ADDFEE as d_ORDER_ADDFEE ";
-                 _wraning += "  ,[dbo].[FN_KISANM](a.F_KISA_PSEQ)  AS d_kisanm ";
-                 _wraning += "  ,a.f_order_bigo as d_order_bigo ";
-                 _wraning += "  from n_order a with(nolock) ";
-                 _wraning += "    join n_customer b with(nolock) on a.f_customer_seq  = b.f_seq ";
-                 _wraning += "  where a.f_status = '16' and a.f_customer_seq = '" + SqlEscape(f_custseq) + "' ";
-                 _wraning += "    and a.F_ORDER_DTE between '" + T_REGDTED.Value.ToString("yyyyMMdd") + "' and '" + T_REGDTED1.Value.ToString("yyyyMMdd") + "'";
+                 sql += "  ,SUBSTRING(a.F_ORDER_TIME,1,2)+':'+SUBSTRING(a.F_ORDER_TIME,3,2)  as d_ORDER_TIME ";
+                 sql += "  ,b.f_cust_cd as d_cust_cd1    ";
+                 sql += "  ,a.f_day_seq as d_DAY_SEQ    ";
+                 sql += "  ,b.f_cust_compnm as d_CUST_COMPNM1    ";
+                 sql += "  ,b.f_cust_dept as d_CUST_DEPT1    ";
+                 sql += "  ,b.f_cust_prs as d_CUST_PRS1 ";
+                 sql += "  ,[dbo].[FN_HANDPH](a.F_CUST_HPNO) as d_CUST_HPNO1 ";
+                 sql += "  ,a.f_cust_telno as d_CUST_TELNO1 ";
+                 sql += "  ,[dbo].[FN_CODENM]('008',a.F_ETC4) as d_ETC4NM ";
+                 sql += "  ,[dbo].[FN_CODENM]('024',a.F_ETC2) as d_ETC2NM ";
+                 sql += "  ,a.F_CUST_ADDRDONGNM1 as d_CUST_ADDRDONGNM1 ";
+                 sql += "  ,a.F_CUST_ADDRDONGNM2 as d_CUST_ADDRDONGNM2 ";
+                 sql += "  ,a.F_ORDER_TOTFEE as d_ORDER_TOTFEE ";
+                 sql += "  ,a.F_ORDER_TFEE as d_ORDER_TFEE ";
+                 sql += "  ,a.F_ORDER_ADDFEE as d_ORDER_ADDFEE ";
+                 sql += "  ,[dbo].[FN_KISANM](a.F_KISA_PSEQ)  AS d_kisanm ";
+                 sql += "  ,a.f_order_bigo as d_order_bigo ";
+                 sql += "  from n_order a with(nolock) ";
+                 sql += "    join n_customer b with(nolock) on a.f_customer_seq  = b.f_seq ";
+                 sql += "  where a.f_status = '16' and a.f_customer_seq = '" + SqlEscape(f_custseq) + "' ";
+                 sql += "    and a.F_ORDER_DTE between '" + T_REGDTED.Value.ToString("yyyyMMdd") + "' and '" + T_REGDTED1.Value.ToString("yyyyMMdd") + "'";
 
 
                 if (frmlogin.global.v_BRAN_CALLGB == "1")
                 {
                     if (s_company5.SelectedValue.ToString() == "")
                     {
-                        _wraning += " and a.F_BRAN_CD in (select '" + SqlEscape(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + SqlEscape(frmlogin.global.o_bran_cd) + "')";
+                        sql += " and a.F_BRAN_CD in (select '" + SqlEscape(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + SqlEscape(frmlogin.global.o_bran_cd) + "')";
                     }
                     else
                     {
-                        _wraning += " and a.F_BRAN_CD = '" + SqlEscape(s_company5.SelectedValue.ToString()) + "'";
+                        sql += " and a.F_BRAN_CD = '" + SqlEscape(s_company5.SelectedValue.ToString()) + "'";
                     }
                 }
                     if (frmlogin.global.v_BRAN_CALLGB == "2"){
                         if (s_company5.SelectedValue.ToString() != "") {
-                             _wraning = _wraning + "    and a.f_bran_cd = '" + SqlEscape(s_company5.SelectedValue.ToString()) + "'  ";
+                             sql = sql + "    and a.f_bran_cd = '" + SqlEscape(s_company5.SelectedValue.ToString()) + "'  ";
                         }
                         else
                          {
                           if (frmlogin.global.v_bran_gb == "03")
                           {
-                               _wraning += " and a.f_bran_cd in (select '" + SqlEscape(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + SqlEscape(frmlogin.global.o_bran_cd) + "')";
+                               sql += " and a.f_bran_cd in (select '" + SqlEscape(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + SqlEscape(frmlogin.global.o_bran_cd) + "')";
                           }
 
                           if (frmlogin.global.v_bran_gb == "02")
                           {
-                              _wraning += " and b.f_bran_cd in (select '" + SqlEscape(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select b.F_BRAN_BDCD from N_COMPANY_GP a join N_COMPANY_DP b on a.F_BRAN_DPCD = b.F_BRAN_DPCD where a.F_BRAN_GPCD = '" + SqlEscape(frmlogin.global.o_bran_cd) + "')";
+                              sql += " and b.f_bran_cd in (select '" + SqlEscape(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select b.F_BRAN_BDCD from N_COMPANY_GP a join N_COMPANY_DP b on a.F_BRAN_DPCD = b.F_BRAN_DPCD where a.F_BRAN_GPCD = '" + SqlEscape(frmlogin.global.o_bran_cd) + "')";
                           }
 
                           if (frmlogin.global.v_bran_gb == "04" || frmlogin.global.v_bran_gb == "05")
                           {
-                              _wraning += " and a.F_BRAN_CD = '" + SqlEscape(frmlogin.global.o_bran_cd) + "'";
+                              sql += " and a.F_BRAN_CD = '" + SqlEscape(frmlogin.global.o_bran_cd) + "'";
                           } 
                         }
                     }
-                 _wraning += " order by a.f_order_dte";
+                 sql += " order by a.f_order_dte";
               
-                DataSet dtSearch = DB.GetDataSet(_wraning);
+                DataSet dtSearch = DB.GetDataSet(sql);
                 int irow = 0; double vbamt1 = 0; double vbamt2 = 0; double vbamt3 = 0; 
                 if (dtSearch.Tables[0].Rows.Count > 0)
                 {
