@@ -602,12 +602,12 @@ namespace ObnoRia
         private void button38_Click(object sender, EventArgs e)
         {
 
-            // The total is cleared first because dataview11_cmdInq1 only writes it when rows come
+            // The total is cleared first because dataGridView19_cmdInq only writes it when rows come
             // back.
             textBox21.Text = "0";
-            dataview11_cmdInq1();
+            dataGridView19_cmdInq();
         }
-        private void dataview11_cmdInq1()
+        private void dataGridView19_cmdInq()
         {
 
             DBCONN daConn = new DBCONN();
