@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace ObnoRia
 {
     /// <summary>
-    /// 접수창의 컨트롤 필드(InitializeComponent 가 만드는 것 가운데 .3.cs 에 없는 것)와 그 밖의 폼 필드.
+    /// 접수창의 컨트롤 필드(InitializeComponent 가 만드는 것 가운데 FrmOrderPop.GridMenu.cs 에 없는 것)와 그 밖의 폼 필드.
     /// </summary>
     public partial class FrmOrderPop : Form
     {
