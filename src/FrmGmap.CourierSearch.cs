@@ -40,8 +40,8 @@ namespace ObnoRia
             String sql = "";
             String v_kisa = s_kisa.Text.Replace("'", "''");
 
-            DBCONN1 MyOraDB = new DBCONN1();
-            MyOraDB.Open();
+            DBCONN1 db = new DBCONN1();
+            db.Open();
           
             if (checkBox4.Checked == true)
             {
@@ -379,7 +379,7 @@ namespace ObnoRia
                 }
             }
             sql += "  order by convert(decimal,a.f_lat) desc ,convert(int,replace(b.f_kisa_bun,' ','')) asc ";
-            DataSet dscheck1 = MyOraDB.GetDataSet(sql);
+            DataSet dscheck1 = db.GetDataSet(sql);
             int cnt = 0;
 
             String v_lat;
@@ -421,15 +421,15 @@ namespace ObnoRia
                     }
                 }               
             }
-            MyOraDB.Close();
+            db.Close();
             dataview_title();
             dataview1();
         }
 
         private void dataview1()
         {
-            DBCONN1 MyOraDB = new DBCONN1();
-            MyOraDB.Open();
+            DBCONN1 db = new DBCONN1();
+            db.Open();
 
             String sql = " Select  ";
             sql += "  A.F_CUST_COMPNM AS F_COMPNM,A.F_CUST_HPNO AS F_C_HPNO ";
@@ -445,11 +445,11 @@ namespace ObnoRia
             {
                 sql += " and A.F_BRAN_CD = '" + s_company.SelectedValue.ToString() + "'";
             }
-            DataSet ds = MyOraDB.GetDataSet(sql);
+            DataSet ds = db.GetDataSet(sql);
 
             dataGridView3.DataSource = ds.Tables[0];
 
-            MyOraDB.Close();
+            db.Close();
         }
 
         private void dataGridView2_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
@@ -620,8 +620,8 @@ namespace ObnoRia
             string sql = "";
             DataSet ds;
 
-            DBCONN1 MyOraDB = new DBCONN1();
-            MyOraDB.Open();
+            DBCONN1 db = new DBCONN1();
+            db.Open();
 
             sql = " Select ";
             sql += "  sum(case when a.f_kisa_status != '8' then 1 else 0 end) as  cnt1    ";
@@ -654,7 +654,7 @@ namespace ObnoRia
                 }
             }
             
-            ds = MyOraDB.GetDataSet(sql);
+            ds = db.GetDataSet(sql);
 
             if (ds.Tables[0].Rows.Count > 0)
             {
@@ -701,7 +701,7 @@ namespace ObnoRia
                     }
                 }
             }
-            ds = MyOraDB.GetDataSet(sql);
+            ds = db.GetDataSet(sql);
 
             if (ds.Tables[0].Rows.Count > 0)
             {
@@ -710,7 +710,7 @@ namespace ObnoRia
                     label16.Text = "운행 " + ds.Tables[0].Rows[i]["cnt1"].ToString() + " 건";
                 }
             }
-            MyOraDB.Close();
+            db.Close();
         }
     }
 }
