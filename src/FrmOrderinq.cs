@@ -555,8 +555,8 @@ namespace ObnoRia
                 string status = "";
                 string etc4 = "";
                 string amt1 = "";
-                string kisa = "";
-                string kkisa = "";
+                string branNm = "";
+                string kisaBranNm = "";
                 string order_gbn = "";
 
                 // icnt and amt hold the cash count and sum, icnt1 and itot the credit count and
@@ -578,21 +578,21 @@ namespace ObnoRia
                     status = dataGridView1.Rows[i].Cells["F_STATUS"].Value.ToString();
                     etc4 = dataGridView1.Rows[i].Cells["F_ETC4NM"].Value.ToString();
                     amt1 = dataGridView1.Rows[i].Cells["F_ORDER_TOTFEE"].Value.ToString();
-                    kisa = dataGridView1.Rows[i].Cells["F_BRAN_CDNM"].Value.ToString();
-                    kkisa = dataGridView1.Rows[i].Cells["K_BRAN_CDNM"].Value.ToString();
+                    branNm = dataGridView1.Rows[i].Cells["F_BRAN_CDNM"].Value.ToString();
+                    kisaBranNm = dataGridView1.Rows[i].Cells["K_BRAN_CDNM"].Value.ToString();
                     order_gbn = dataGridView1.Rows[i].Cells["F_ORDER_GBN"].Value.ToString();
 
                     if (amt1 == "")
                     {
                         amt1 = "0";
                     }
-                    string obras = dataGridView1.Rows[i].Cells["O_BRAN_CD"].Value.ToString();
+                    string oBranCd = dataGridView1.Rows[i].Cells["O_BRAN_CD"].Value.ToString();
 
-                    string kkpass = dataGridView1.Rows[i].Cells["F_STATUSNM"].Value.ToString();
+                    string statusNm = dataGridView1.Rows[i].Cells["F_STATUSNM"].Value.ToString();
                     // A non-empty O_BRAN_CD paints the whole row first. The whole-row status
                     // colours for 01, 02, 03, 17 and 18 replace it, while the single-cell statuses
                     // leave it visible around their cell.
-                    if (obras != "")
+                    if (oBranCd != "")
                     {
                         for (int j = 0; j < dataGridView1.ColumnCount; j++)
                         {
@@ -669,13 +669,13 @@ namespace ObnoRia
                     // differs from the driver's branch name, both names are known, and the row is
                     // not an "xx" row. Names are compared, not codes, so two branches with the
                     // same name count as one.
-                    if (kisa != kkisa && kisa != "" && kkisa != "" && dataGridView1.Rows[i].Cells["F_DAY_SEQ"].Value.ToString() != "xx")
+                    if (branNm != kisaBranNm && branNm != "" && kisaBranNm != "" && dataGridView1.Rows[i].Cells["F_DAY_SEQ"].Value.ToString() != "xx")
                     {
                         dataGridView1[21, i].Style.BackColor = Color.LightCyan;
                     }
                     // Set in the fill loop when a 자사 order already has a driver. Its end-time cell
                     // turns pink, the same colour as status 14, over any status colour set above.
-                    if (kkpass == "직권")
+                    if (statusNm == "직권")
                     {
                         dataGridView1[7, i].Style.BackColor = Color.LightPink;
                     }
