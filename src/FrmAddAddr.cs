@@ -48,7 +48,7 @@ namespace ObnoRia
         {
             // Needs a selected row. If the grid has no rows, CurrentRow is null and this line
             // throws.
-            string Query = SqlText(d_grid.CurrentRow.Cells["d_code"].Value.ToString());
+            string sidoCode = SqlText(d_grid.CurrentRow.Cells["d_code"].Value.ToString());
 
             DBCONN19 dbconn = new DBCONN19();
 
@@ -57,7 +57,7 @@ namespace ObnoRia
             // The constant 0 fills the hidden d_chk1 checkbox column, whose FalseValue is "0". The
             // other aliases match the d_grid1 columns.
             string strQuery = " Select 0 as d_chk1,f_addr_code_1 as d_code1,rtrim(f_addr_gu_gun) as d_gu";
-            strQuery = strQuery + " from N_ADDR_SIGU with(nolock) where f_seq = '" + Query + "' order by f_seq";
+            strQuery = strQuery + " from N_ADDR_SIGU with(nolock) where f_seq = '" + sidoCode + "' order by f_seq";
             
             DataSet dataset1 = dbconn.GetDataSet(strQuery);
 
@@ -72,8 +72,8 @@ namespace ObnoRia
 
             // This value is only compared in C# and never placed in SQL, so it is not passed
             // through SqlText.
-            string S_Query = d_grid.CurrentRow.Cells["d_sido"].Value.ToString();
-            string Query = SqlText(d_grid1.CurrentRow.Cells["d_code1"].Value.ToString());
+            string sido = d_grid.CurrentRow.Cells["d_sido"].Value.ToString();
+            string guCode = SqlText(d_grid1.CurrentRow.Cells["d_code1"].Value.ToString());
 
             DBCONN19 dbconn = new DBCONN19();
 
@@ -81,7 +81,7 @@ namespace ObnoRia
 
             string strQuery = "";
 
-            if (S_Query == "세종시")
+            if (sido == "세종시")
             {
                 strQuery = " select f_seq";
                 strQuery += " ,f_addr_code ";
@@ -97,7 +97,7 @@ namespace ObnoRia
                 strQuery += " ,f_buildingbun ";
                 strQuery += " ,f_lat ";
                 strQuery += " ,f_lng ";
-                strQuery += "  from dbo.n_addr_code_2 where f_addr_code_1='" + Query + "' ";
+                strQuery += "  from dbo.n_addr_code_2 where f_addr_code_1='" + guCode + "' ";
             }
             else
             {
@@ -115,7 +115,7 @@ namespace ObnoRia
                 strQuery += " ,f_buildingbun ";
                 strQuery += " ,f_lat ";
                 strQuery += " ,f_lng ";
-                strQuery += "  from dbo.n_addr_code_2 where f_addr_code_1='" + Query + "' ";
+                strQuery += "  from dbo.n_addr_code_2 where f_addr_code_1='" + guCode + "' ";
             }
             // Each fragment starts with a space so the clauses stay separated once appended to
             // either branch.
@@ -168,7 +168,7 @@ namespace ObnoRia
 
             // The new row copies every field of the selected row except dong, address and building
             // number, which come from the text boxes. Latitude and longitude start empty.
-            string Query = SqlText(d_grid2.CurrentRow.Cells["f_seq"].Value.ToString());
+            string seq = SqlText(d_grid2.CurrentRow.Cells["f_seq"].Value.ToString());
 
             a_code = SqlText(t_addr_code.Text);
             a_dong = SqlText(t_dong_name.Text);
@@ -177,9 +177,9 @@ namespace ObnoRia
             // Building numbers must be unique across the whole table. A match stops the insert and
             // closes the connection first.
             strQuery = "Select f_buildingbun from n_addr_code_2 with(nolock) where f_buildingbun = '" + a_code + "'";
-            DataSet db = dbconn.GetDataSet(strQuery);
+            DataSet ds = dbconn.GetDataSet(strQuery);
 
-            if (db.Tables[0].Rows.Count > 0)
+            if (ds.Tables[0].Rows.Count > 0)
             {
                 MessageBox.Show("중복된 코드가 있습니다");
                 dbconn.Close();
@@ -188,7 +188,7 @@ namespace ObnoRia
 
             strQuery = " insert into n_addr_code_2 (f_addr_code,f_addr_code_1,f_addr_code_2,f_dong_name,f_addr_si_do,f_addr_gu_gun,f_addr_name_1,f_addr_name_2,f_zip_code,f_test,f_buildingbun,f_area_cd,f_lat,f_lng,f_addr_codebak) ";
             strQuery = strQuery + " select f_addr_code,f_addr_code_1,f_addr_code_2,'" + a_dong + "',f_addr_si_do,f_addr_gu_gun,f_addr_name_1,'" + a_addr + "',f_zip_code,f_test,'" + a_code + "',f_area_cd,'','',f_addr_codebak ";
-            strQuery = strQuery + " from n_addr_code_2 where f_seq = '" + Query + "'";
+            strQuery = strQuery + " from n_addr_code_2 where f_seq = '" + seq + "'";
 
             if (strQuery != "")
             {
@@ -221,7 +221,7 @@ namespace ObnoRia
             dbconn.Open();
 
 
-            string Query = SqlText(d_grid2.CurrentRow.Cells["f_seq"].Value.ToString());
+            string seq = SqlText(d_grid2.CurrentRow.Cells["f_seq"].Value.ToString());
 
             a_code = SqlText(t_addr_code.Text);
             a_dong = SqlText(t_dong_name.Text);
@@ -230,7 +230,7 @@ namespace ObnoRia
 
             // Changes only the row with the selected f_seq.
             strQuery = " update n_addr_code_2 set f_dong_name = '" + a_dong + "', f_addr_name_2 = '" + a_addr + "', f_buildingbun = '" + a_code + "'";
-            strQuery = strQuery + " from n_addr_code_2 where f_seq = '" + Query + "'";
+            strQuery = strQuery + " from n_addr_code_2 where f_seq = '" + seq + "'";
 
             if (strQuery != "")
             {
@@ -259,7 +259,7 @@ namespace ObnoRia
             dbconn.Open();
 
 
-            string Query = SqlText(d_grid2.CurrentRow.Cells["f_seq"].Value.ToString());
+            string seq = SqlText(d_grid2.CurrentRow.Cells["f_seq"].Value.ToString());
 
             a_code = t_addr_code.Text;
             a_dong = t_dong_name.Text;
@@ -267,7 +267,7 @@ namespace ObnoRia
 
 
             strQuery = " delete n_addr_code_2 ";
-            strQuery = strQuery + " from n_addr_code_2 where f_seq = '" + Query + "'";
+            strQuery = strQuery + " from n_addr_code_2 where f_seq = '" + seq + "'";
 
             if (strQuery != "")
             {
@@ -324,10 +324,10 @@ namespace ObnoRia
 
                 // Coordinates go to the row selected in d_grid2, not to the address typed in the
                 // box.
-                string Query = SqlText(d_grid2.CurrentRow.Cells["f_seq"].Value.ToString());
+                string seq = SqlText(d_grid2.CurrentRow.Cells["f_seq"].Value.ToString());
 
                 strQuery = " update n_addr_code_2 set f_lat = '" + SqlText(txtlat.Text) + "', f_lng = '" + SqlText(txtlng.Text) + "'";
-                strQuery = strQuery + " from n_addr_code_2 where f_seq = '" + Query + "'";
+                strQuery = strQuery + " from n_addr_code_2 where f_seq = '" + seq + "'";
 
                 if (strQuery != "")
                 {
