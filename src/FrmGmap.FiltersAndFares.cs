@@ -56,29 +56,29 @@ namespace ObnoRia
         {
             FrmKisaInfo frm = new FrmKisaInfo();
 
-            string rcvStr;
-            string rcvStr33 = "";
+            string kisaName;
+            string kisaSeq = "";
 
-            rcvStr = t_kisa.Text.ToString();
-            int idx = rcvStr.IndexOf("-");
+            kisaName = t_kisa.Text.ToString();
+            int idx = kisaName.IndexOf("-");
 
             
             if (idx == -1)
             {
-                rcvStr = t_kisa.Text.ToString();
+                kisaName = t_kisa.Text.ToString();
             }
             else
             {
-                rcvStr33 = t_seq.Text.ToString();
-                rcvStr = rcvStr.ToString().Substring(0, idx);
+                kisaSeq = t_seq.Text.ToString();
+                kisaName = kisaName.ToString().Substring(0, idx);
             }
 
 
            
 
-            frm.Order_kisa = rcvStr;
+            frm.Order_kisa = kisaName;
 
-            frm.Order_kisaseq = rcvStr33;
+            frm.Order_kisaseq = kisaSeq;
 
             var result = frm.ShowDialog(this);
         }
