@@ -33,13 +33,13 @@ namespace ObnoRia
 
             string sql;
 
-            string T_TEST1 = t_dong.Text.Trim();
+            string lastChar = t_dong.Text.Trim();
             // Keeps only the last character of the trimmed search text. The text must have at
             // least one non-space character. A final 로 or 길 sends the search to the road-name
             // table.
-            T_TEST1 = T_TEST1.Substring(T_TEST1.Length - 1, 1);
+            lastChar = lastChar.Substring(lastChar.Length - 1, 1);
 
-            if (T_TEST1 != "로" && T_TEST1 != "길")
+            if (lastChar != "로" && lastChar != "길")
             {
                 // When v_ADDR_GBN is "1", the customer rows and area ranking are skipped, even if
                 // p_custseq is set.
