@@ -253,10 +253,10 @@ namespace ObnoRia
                 setColumn(f_ORDER_DTEorder, "F_ORDER_DTE");
                 int f_ORDER_TIMEorder = dataGridView1.Columns["F_ORDER_TIME"].DisplayIndex;
                 setColumn(f_ORDER_TIMEorder, "F_ORDER_TIME");
-                int f_PICK_TIMEorder = dataGridView1.Columns["F_SELECT_TIME"].DisplayIndex;
-                setColumn(f_PICK_TIMEorder, "F_SELECT_TIME");
-                int f_SELECT_TIMEorder = dataGridView1.Columns["F_PICK_TIME"].DisplayIndex;
-                setColumn(f_SELECT_TIMEorder, "F_PICK_TIME");
+                int f_SELECT_TIMEorder = dataGridView1.Columns["F_SELECT_TIME"].DisplayIndex;
+                setColumn(f_SELECT_TIMEorder, "F_SELECT_TIME");
+                int f_PICK_TIMEorder = dataGridView1.Columns["F_PICK_TIME"].DisplayIndex;
+                setColumn(f_PICK_TIMEorder, "F_PICK_TIME");
                 int f_END_TIMEorder = dataGridView1.Columns["F_END_TIME"].DisplayIndex;
                 setColumn(f_END_TIMEorder, "F_END_TIME");
                 int f_DAY_SEQorder = dataGridView1.Columns["F_DAY_SEQ"].DisplayIndex;
