@@ -704,34 +704,34 @@ namespace ObnoRia
             if (Common.order_global.G_DAY_SEQ != "")
             {
                 string sqla = "";
-                string tag3s = "";
+                string openedBy = "";
                 // Single quotes are doubled because these values are pasted into SQL string
                 // literals.
                 string s_seq = f_seq.Replace("'", "''");
                 string s_recvseq = Convert.ToString(frmlogin.global.v_recv_seq).Replace("'", "''");
                 string s_recvnm = Convert.ToString(frmlogin.global.v_recv_nm).Replace("'", "''");
-                DBCONN cmd = new DBCONN();
-                cmd.Open();
+                DBCONN db = new DBCONN();
+                db.Open();
                 // Any existing N_ORDER_MOD row for this order means another operator has it open.
                 // The first row's f_recvnm names that operator.
                 sqla = " select f_recvnm from N_ORDER_MOD with(nolock) where f_seq = '" + s_seq + "' ";
-                DataSet result = cmd.GetDataSet(sqla);
+                DataSet result = db.GetDataSet(sqla);
                 if (result.Tables[0].Rows.Count > 0)
                 {
-                    tag3s = result.Tables[0].Rows[0]["f_recvnm"].ToString();
+                    openedBy = result.Tables[0].Rows[0]["f_recvnm"].ToString();
                 }
-                if (tag3s != "")
+                if (openedBy != "")
                 {
                     // When v_F_BRAN_COMPGB is "4", no prompt appears and no row is inserted. sqla
                     // still holds the non-empty select text, so the edit window opens anyway.
                     if (frmlogin.global.v_F_BRAN_COMPGB != "4")
                     {
-                        if (DialogResult.OK == MessageBox.Show(tag3s + " 사용중 접수창을 실행하시겠습니까?", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning))
+                        if (DialogResult.OK == MessageBox.Show(openedBy + " 사용중 접수창을 실행하시겠습니까?", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning))
                         {
                             // Once the operator confirms, this operator's own usage row is added
                             // alongside the existing one.
                             sqla = " insert into N_ORDER_MOD (f_seq,f_recvseq,f_recvnm) values ('" + s_seq + "','" + s_recvseq + "', '" + s_recvnm + "')";
-                            cmd.ExecuteSQL(sqla);
+                            db.ExecuteSQL(sqla);
                         }
                         else
                         {
@@ -746,9 +746,9 @@ namespace ObnoRia
                     // If no one holds the order, this operator's usage row is recorded before the
                     // window opens.
                     sqla = " insert into N_ORDER_MOD (f_seq,f_recvseq,f_recvnm) values ('" + s_seq + "','" + s_recvseq + "', '" + s_recvnm + "')";
-                    cmd.ExecuteSQL(sqla);
+                    db.ExecuteSQL(sqla);
                 }
-                cmd.Close();
+                db.Close();
                 // A non-empty sqla is the signal to open the edit window. It is non-empty after an
                 // insert, and after the skipped prompt for branch type "4".
                 if (sqla != "")
