@@ -217,7 +217,7 @@ namespace ObnoRia
 
             String SQL = "";
 
-            String KISA_SAN = "";
+            String STORE_SAN = "";
             String ORDER_WAIT = "";
             String INTERNET_STOP = "";
 
@@ -238,7 +238,7 @@ namespace ObnoRia
 
             if (ds.Tables[0].Rows.Count > 0)
             {
-                KISA_SAN = ds.Tables[0].Rows[0]["F_STOREKONGI"].ToString();
+                STORE_SAN = ds.Tables[0].Rows[0]["F_STOREKONGI"].ToString();
                 ORDER_WAIT = ds.Tables[0].Rows[0]["F_ORDERWAIT"].ToString();
                 INTERNET_STOP = ds.Tables[0].Rows[0]["F_INTERNETSTOP_TIMENM1"].ToString();
                 textBox2.Text = ds.Tables[0].Rows[0]["F_ADD_DELAY"].ToString();
@@ -249,7 +249,7 @@ namespace ObnoRia
                 db.Close();
             }
 
-            cmdstorekongi.Text = KISA_SAN + "분";
+            cmdstorekongi.Text = STORE_SAN + "분";
             T_ORDERWAIT.Text = ORDER_WAIT;
             T_INTERNETSTOP_TIME1.Text = INTERNET_STOP;
 
