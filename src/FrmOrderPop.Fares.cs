@@ -41,30 +41,30 @@ namespace ObnoRia
             // value and "00" falls back to "01". A highlighted delivery button then overrides it.
             // The checks run in order, so if several buttons were yellow, the last one (cmddelv2d,
             // "05") would win.
-            string b = "01";
+            string carGb = "01";
             if (this.T_ORDER_TONGB.SelectedValue.ToString() != "00")
             {
-                b = this.T_ORDER_TONGB.SelectedValue.ToString();
+                carGb = this.T_ORDER_TONGB.SelectedValue.ToString();
             }
             if (this.cmddelv2.BackColor == Color.Yellow)
             {
-                b = "01";
+                carGb = "01";
             }
             if (this.cmddelv2a.BackColor == Color.Yellow)
             {
-                b = "02";
+                carGb = "02";
             }
             if (this.cmddelv2b.BackColor == Color.Yellow)
             {
-                b = "03";
+                carGb = "03";
             }
             if (this.cmddelv2c.BackColor == Color.Yellow)
             {
-                b = "04";
+                carGb = "04";
             }
             if (this.cmddelv2d.BackColor == Color.Yellow)
             {
-                b = "05";
+                carGb = "05";
             }
             string strSQL;
             // Customer fares are looked up only when a customer is selected. Otherwise v_CUST_FARE
@@ -74,7 +74,7 @@ namespace ObnoRia
                 strSQL = " SELECT isnull(F_CUST_FARE,0) as CUST_FARE,isnull(F_CUST_FAREMILE,0) as F_CUST_FAREMILE,isnull(F_ORDER_ADDFEE,0) as F_ORDER_ADDFEE ";
                 strSQL += "  FROM N_CUSTOMER_FARE WITH(NOLOCK) ";
                 strSQL = strSQL + "  WHERE F_CUSTOMER_SEQ = '" + this.T_CUSTOMER_SEQ.Text.Replace("'", "''") + "' and F_CUST_ADDRDONG1 = '" + this.T_CUST_ADDRDONG1.Text.Replace("'", "''") + "' and F_CUST_ADDRDONG2 = '" + this.T_CUST_ADDRDONG2.Text.Replace("'", "''") + "' ";
-                strSQL = strSQL + "  AND F_CUST_CARGB = '" + b.Replace("'", "''") + "' ";
+                strSQL = strSQL + "  AND F_CUST_CARGB = '" + carGb.Replace("'", "''") + "' ";
                 DataSet dataSet = dBCONN.GetDataSet(strSQL);
                 if (dataSet.Tables[0].Rows.Count > 0)
                 {
@@ -392,10 +392,10 @@ namespace ObnoRia
         {
             string s_lat = "37.555244";
             string s_lng = "126.970882";
-            string text = "";
-            string text2 = "3";
-            string text3 = "";
-            text3 += this.T_CUST_ADDR2.Text;
+            string person = "";
+            string position = "3";
+            string address = "";
+            address += this.T_CUST_ADDR2.Text;
             // Stored coordinates are used only when lat/lng use is enabled and s_lat1/s_lng1 are
             // nonempty and not "0". They are refreshed from the order's arrival point first when a
             // t_seq is set.
@@ -414,7 +414,7 @@ namespace ObnoRia
                     }
                     dBCONN.Close();
                 }
-                this.webBrowser1.Navigate("http://maps.example/gmap/gmapdelv_lat1224.php", "", Encoding.UTF8.GetBytes("address=" + text3 + "&strperson=" + text + "&position=" + text2 + "&s_lat=" + this.s_lat1 + "&s_lng=" + this.s_lng1), "Content-Type: application/x-www-form-urlencoded");
+                this.webBrowser1.Navigate("http://maps.example/gmap/gmapdelv_lat1224.php", "", Encoding.UTF8.GetBytes("address=" + address + "&strperson=" + person + "&position=" + position + "&s_lat=" + this.s_lat1 + "&s_lng=" + this.s_lng1), "Content-Type: application/x-www-form-urlencoded");
                 while (this.webBrowser1.ReadyState != WebBrowserReadyState.Complete)
                 {
                     Application.DoEvents();
@@ -423,7 +423,7 @@ namespace ObnoRia
             }
             // Without usable coordinates, the map opens at the fixed default point with the typed
             // address as the search target.
-            this.webBrowser1.Navigate("http://maps.example/gmap/gmapdelv_lat1225new.php", "", Encoding.UTF8.GetBytes("address=" + text3 + "&strperson=" + text + "&position=" + text2 + "&s_lat=" + s_lat + "&s_lng=" + s_lng), "Content-Type: application/x-www-form-urlencoded");
+            this.webBrowser1.Navigate("http://maps.example/gmap/gmapdelv_lat1225new.php", "", Encoding.UTF8.GetBytes("address=" + address + "&strperson=" + person + "&position=" + position + "&s_lat=" + s_lat + "&s_lng=" + s_lng), "Content-Type: application/x-www-form-urlencoded");
             while (this.webBrowser1.ReadyState != WebBrowserReadyState.Complete)
             {
                 Application.DoEvents();
@@ -486,89 +486,89 @@ namespace ObnoRia
             }
             DBCONN dBCONN = new DBCONN();
             dBCONN.Open();
-            string text2 = "";
-            string text3 = "";
-            string text4 = "";
-            string text5 = "";
-            string text6 = "";
-            string text24 = "";
-            string text7 = "";
-            string text8 = "";
-            string text9 = "";
-            string text10 = "N";
-            string text11 = "";
-            string text12 = "";
-            string text13 = "";
-            string text17 = "";
-            string text14 = "";
-            string text20 = "";
-            string text19 = "";
-            string text25 = "";
-            string text21 = "";
-            string text15 = "";
-            string text16 = "";
+            string rainSnowAmt = "";
+            string rainSnowYn = "";
+            string holidayAmt = "";
+            string holidayYn = "";
+            string nightAmt = "";
+            string nightYn = "";
+            string rainSnowGbn = "";
+            string holidayGbn = "";
+            string nightGbn = "";
+            string nightNow = "N";
+            string cardAmt = "";
+            string cardGbn = "";
+            string feeMode = "";
+            string fare = "";
+            string delvYn = "";
+            string basicAmt = "";
+            string basicKm = "";
+            string basicExtraM = "";
+            string addMeter = "";
+            string addAmt = "";
+            string halNames = "";
             // Defaults of "0" for the add-amount threshold and add-fee keep Convert.ToInt32 valid
             // if no condition row is found.
-            string text22 = "0";
-            string text23 = "0";
+            string addAmtLimit = "0";
+            string addFee = "0";
             string strSQL = "  exec [dbo].[pr_cust_conditionm] '" + this.T_CUSTOMER_SEQ.Text.Replace("'", "''") + "'";
             DataSet dataSet = dBCONN.GetDataSet(strSQL);
             if (dataSet.Tables[0].Rows.Count > 0)
             {
-                text2 = dataSet.Tables[0].Rows[0]["R_HAL_RAIN"].ToString();
-                text7 = dataSet.Tables[0].Rows[0]["R_HAL_RSGBN"].ToString();
-                text3 = dataSet.Tables[0].Rows[0]["R_HAL_SNOW"].ToString();
-                text4 = dataSet.Tables[0].Rows[0]["R_HAL_K"].ToString();
-                text8 = dataSet.Tables[0].Rows[0]["R_HAL_KHGBN"].ToString();
-                text5 = dataSet.Tables[0].Rows[0]["R_HAL_H"].ToString();
-                text6 = dataSet.Tables[0].Rows[0]["R_HAL_KONG"].ToString();
-                text9 = dataSet.Tables[0].Rows[0]["R_HAL_KNGBN"].ToString();
-                text24 = dataSet.Tables[0].Rows[0]["R_HAL_NHT"].ToString();
-                text11 = dataSet.Tables[0].Rows[0]["R_HAL_C"].ToString();
-                text12 = dataSet.Tables[0].Rows[0]["R_HAL_CGBN"].ToString();
-                string source = dataSet.Tables[0].Rows[0]["R_NHT1_TIMEF"].ToString();
-                string source2 = dataSet.Tables[0].Rows[0]["R_NHT1_TIMEE"].ToString();
-                string source3 = dataSet.Tables[0].Rows[0]["curtime"].ToString();
-                text10 = dataSet.Tables[0].Rows[0]["nhtyn"].ToString();
+                rainSnowAmt = dataSet.Tables[0].Rows[0]["R_HAL_RAIN"].ToString();
+                rainSnowGbn = dataSet.Tables[0].Rows[0]["R_HAL_RSGBN"].ToString();
+                rainSnowYn = dataSet.Tables[0].Rows[0]["R_HAL_SNOW"].ToString();
+                holidayAmt = dataSet.Tables[0].Rows[0]["R_HAL_K"].ToString();
+                holidayGbn = dataSet.Tables[0].Rows[0]["R_HAL_KHGBN"].ToString();
+                holidayYn = dataSet.Tables[0].Rows[0]["R_HAL_H"].ToString();
+                nightAmt = dataSet.Tables[0].Rows[0]["R_HAL_KONG"].ToString();
+                nightGbn = dataSet.Tables[0].Rows[0]["R_HAL_KNGBN"].ToString();
+                nightYn = dataSet.Tables[0].Rows[0]["R_HAL_NHT"].ToString();
+                cardAmt = dataSet.Tables[0].Rows[0]["R_HAL_C"].ToString();
+                cardGbn = dataSet.Tables[0].Rows[0]["R_HAL_CGBN"].ToString();
+                string nightFrom = dataSet.Tables[0].Rows[0]["R_NHT1_TIMEF"].ToString();
+                string nightTo = dataSet.Tables[0].Rows[0]["R_NHT1_TIMEE"].ToString();
+                string curTime = dataSet.Tables[0].Rows[0]["curtime"].ToString();
+                nightNow = dataSet.Tables[0].Rows[0]["nhtyn"].ToString();
                 this.v_lat = dataSet.Tables[0].Rows[0]["F_LAT"].ToString();
                 this.v_lng = dataSet.Tables[0].Rows[0]["F_LNG"].ToString();
-                text13 = dataSet.Tables[0].Rows[0]["R_FEE_YN"].ToString();
-                text19 = dataSet.Tables[0].Rows[0]["R_BASIC_DISTANCE"].ToString();
-                text25 = dataSet.Tables[0].Rows[0]["R_BASIC_DISTANCEM"].ToString();
-                text20 = dataSet.Tables[0].Rows[0]["R_BASIC_AMT"].ToString();
-                text14 = dataSet.Tables[0].Rows[0]["R_DELV_YN"].ToString();
-                text21 = dataSet.Tables[0].Rows[0]["R_ADD_METER"].ToString();
-                text15 = dataSet.Tables[0].Rows[0]["R_ADD_AMT"].ToString();
-                // text16 collects the surcharge labels, but it is not read again in this method.
-                if (text3 == "1")
+                feeMode = dataSet.Tables[0].Rows[0]["R_FEE_YN"].ToString();
+                basicKm = dataSet.Tables[0].Rows[0]["R_BASIC_DISTANCE"].ToString();
+                basicExtraM = dataSet.Tables[0].Rows[0]["R_BASIC_DISTANCEM"].ToString();
+                basicAmt = dataSet.Tables[0].Rows[0]["R_BASIC_AMT"].ToString();
+                delvYn = dataSet.Tables[0].Rows[0]["R_DELV_YN"].ToString();
+                addMeter = dataSet.Tables[0].Rows[0]["R_ADD_METER"].ToString();
+                addAmt = dataSet.Tables[0].Rows[0]["R_ADD_AMT"].ToString();
+                // halNames collects the surcharge labels, but it is not read again in this method.
+                if (rainSnowYn == "1")
                 {
-                    text16 += " 비/눈할증";
+                    halNames += " 비/눈할증";
                 }
-                if (text5 == "1")
+                if (holidayYn == "1")
                 {
-                    text16 += " 휴일할증";
+                    halNames += " 휴일할증";
                 }
-                if (text24 == "1" && text10 == "Y")
+                if (nightYn == "1" && nightNow == "Y")
                 {
-                    text16 += " 심야할증";
+                    halNames += " 심야할증";
                 }
-                if (text11 == "")
+                if (cardAmt == "")
                 {
-                    text11 = "0";
+                    cardAmt = "0";
                 }
-                if (Convert.ToDouble(text11) > 0.0 && this.cmddelv4b.BackColor == Color.Yellow)
+                if (Convert.ToDouble(cardAmt) > 0.0 && this.cmddelv4b.BackColor == Color.Yellow)
                 {
-                    text16 += " 카드할증";
+                    halNames += " 카드할증";
                 }
-                text22 = dataSet.Tables[0].Rows[0]["F_ADDAMT1"].ToString();
-                text23 = dataSet.Tables[0].Rows[0]["F_ADDFEE1"].ToString();
+                addAmtLimit = dataSet.Tables[0].Rows[0]["F_ADDAMT1"].ToString();
+                addFee = dataSet.Tables[0].Rows[0]["F_ADDFEE1"].ToString();
             }
             dBCONN.Close();
             if (this.v_lat == "")
             {
                 return;
             }
-            string strInvokeScript = "";
+            string distance = "";
             // When the passed coordinates can't be used, the destination is taken from the map
             // page's fnlat/fnlng script functions.
             if (!(frmlogin.global.v_F_LATYN == "Y") || !(s_lat1 != "0") || !(s_lng1 != "0") || !(s_lat1 != "") || !(s_lng1 != ""))
@@ -582,77 +582,77 @@ namespace ObnoRia
             {
                 // Distance is the computed origin-to-destination distance plus R_BASIC_DISTANCEM
                 // metres converted to km. For example, 3.2 + 500/1000 gives 3.7.
-                strInvokeScript = Convert.ToString(this.Distance(Convert.ToDouble(this.v_lat), Convert.ToDouble(this.v_lng), Convert.ToDouble(s_lat1), Convert.ToDouble(s_lng1)) + Convert.ToDouble(text25) / 1000.0);
-                this.T_DISTANCE.Text = strInvokeScript;
+                distance = Convert.ToString(this.Distance(Convert.ToDouble(this.v_lat), Convert.ToDouble(this.v_lng), Convert.ToDouble(s_lat1), Convert.ToDouble(s_lng1)) + Convert.ToDouble(basicExtraM) / 1000.0);
+                this.T_DISTANCE.Text = distance;
                 // Fee mode "1" always uses the distance formula. Modes "3", "4" and "5" use it
                 // only when no delivery amount was passed in.
-                if (text13 == "1" || (text13 == "3" && this.p_delv_AMT == "0" || (text13 == "4" && this.p_delv_AMT == "0") || (text13 == "5" && this.p_delv_AMT == "0")))
+                if (feeMode == "1" || (feeMode == "3" && this.p_delv_AMT == "0" || (feeMode == "4" && this.p_delv_AMT == "0") || (feeMode == "5" && this.p_delv_AMT == "0")))
                 {
                     // Within the basic distance, the fare is the basic amount. Beyond it, every
                     // started R_ADD_METER step adds R_ADD_AMT.
-                    if (Convert.ToDouble(text19) > Convert.ToDouble(strInvokeScript))
+                    if (Convert.ToDouble(basicKm) > Convert.ToDouble(distance))
                     {
-                        text17 = text20;
+                        fare = basicAmt;
                         // Surcharges are applied in a fixed order: rain/snow, holiday, night,
                         // card. Kind "1" adds a flat amount and kind "2" adds a percent of the
                         // running total. Because the percents compound, changing the order changes
                         // the result. For example, 10000 +10% +10% gives 12100.
-                        if (text3 == "1")
+                        if (rainSnowYn == "1")
                         {
-                            if (text7 == "1")
+                            if (rainSnowGbn == "1")
                             {
-                                text17 = Convert.ToString(Convert.ToDouble(text17) + Convert.ToDouble(text2));
+                                fare = Convert.ToString(Convert.ToDouble(fare) + Convert.ToDouble(rainSnowAmt));
                             }
-                            if (text7 == "2")
+                            if (rainSnowGbn == "2")
                             {
-                                text17 = Convert.ToString(Convert.ToDouble(text17) + Convert.ToDouble(text17) * (Convert.ToDouble(text2) * 0.01));
+                                fare = Convert.ToString(Convert.ToDouble(fare) + Convert.ToDouble(fare) * (Convert.ToDouble(rainSnowAmt) * 0.01));
                             }
                         }
-                        if (text5 == "1")
+                        if (holidayYn == "1")
                         {
-                            if (text8 == "1")
+                            if (holidayGbn == "1")
                             {
-                                text17 = Convert.ToString(Convert.ToDouble(text17) + Convert.ToDouble(text4));
+                                fare = Convert.ToString(Convert.ToDouble(fare) + Convert.ToDouble(holidayAmt));
                             }
-                            if (text8 == "2")
+                            if (holidayGbn == "2")
                             {
-                                text17 = Convert.ToString(Convert.ToDouble(text17) + Convert.ToDouble(text17) * (Convert.ToDouble(text4) * 0.01));
+                                fare = Convert.ToString(Convert.ToDouble(fare) + Convert.ToDouble(fare) * (Convert.ToDouble(holidayAmt) * 0.01));
                             }
                         }
-                        if (text24 == "1" && text10 == "Y")
+                        if (nightYn == "1" && nightNow == "Y")
                         {
-                            if (text9 == "1")
+                            if (nightGbn == "1")
                             {
-                                text17 = Convert.ToString(Convert.ToDouble(text17) + Convert.ToDouble(text6));
+                                fare = Convert.ToString(Convert.ToDouble(fare) + Convert.ToDouble(nightAmt));
                             }
-                            if (text9 == "2")
+                            if (nightGbn == "2")
                             {
-                                text17 = Convert.ToString(Convert.ToDouble(text17) + Convert.ToDouble(text17) * (Convert.ToDouble(text6) * 0.01));
+                                fare = Convert.ToString(Convert.ToDouble(fare) + Convert.ToDouble(fare) * (Convert.ToDouble(nightAmt) * 0.01));
                             }
                         }
-                        if (Convert.ToDouble(text11) > 0.0 && this.cmddelv4b.BackColor == Color.Yellow)
+                        if (Convert.ToDouble(cardAmt) > 0.0 && this.cmddelv4b.BackColor == Color.Yellow)
                         {
-                            if (text12 == "1")
+                            if (cardGbn == "1")
                             {
-                                text17 = Convert.ToString(Convert.ToDouble(text17) + Convert.ToDouble(text11));
+                                fare = Convert.ToString(Convert.ToDouble(fare) + Convert.ToDouble(cardAmt));
                             }
-                            if (text12 == "2")
+                            if (cardGbn == "2")
                             {
-                                text17 = Convert.ToString(Convert.ToDouble(text17) + Convert.ToDouble(text17) * (Convert.ToDouble(text11) * 0.01));
+                                fare = Convert.ToString(Convert.ToDouble(fare) + Convert.ToDouble(fare) * (Convert.ToDouble(cardAmt) * 0.01));
                             }
                         }
                         // Once the fare reaches the F_ADDAMT1 threshold, F_ADDFEE1 is added a
                         // single time. Convert.ToInt32 throws if a percent surcharge left a
                         // fractional string.
-                        if (Convert.ToInt32(text17) >= Convert.ToInt32(text22))
+                        if (Convert.ToInt32(fare) >= Convert.ToInt32(addAmtLimit))
                         {
-                            text17 = (Convert.ToInt32(text17) + Convert.ToInt32(text23)).ToString();
+                            fare = (Convert.ToInt32(fare) + Convert.ToInt32(addFee)).ToString();
                         }
                         // R_DELV_YN "1" forces the fare to 0, and a 0 result leaves the displayed
                         // fee untouched.
-                        if (text14 == "1")
+                        if (delvYn == "1")
                         {
-                            text17 = "0";
+                            fare = "0";
                         }
                     }
                     else
@@ -662,164 +662,164 @@ namespace ObnoRia
                         // rounded up to 3, so 3000 is added to the basic amount. A distance that
                         // exceeds the basic distance by no more than one step still charges one
                         // full step.
-                        double num = (Convert.ToDouble(strInvokeScript) - Convert.ToDouble(text19)) * 1000.0;
-                        double num2 = 0.0;
-                        double num3 = 0.0;
-                        num2 = num / Convert.ToDouble(text21);
-                        if (num <= Convert.ToDouble(text21))
+                        double overMeters = (Convert.ToDouble(distance) - Convert.ToDouble(basicKm)) * 1000.0;
+                        double steps = 0.0;
+                        double stepCharge = 0.0;
+                        steps = overMeters / Convert.ToDouble(addMeter);
+                        if (overMeters <= Convert.ToDouble(addMeter))
                         {
-                            num3 = Convert.ToDouble(text15);
+                            stepCharge = Convert.ToDouble(addAmt);
                         }
                         else
                         {
-                            num3 = Math.Ceiling(num2) * Convert.ToDouble(text15);
+                            stepCharge = Math.Ceiling(steps) * Convert.ToDouble(addAmt);
                         }
                         // A zero step length with zero excess distance gives NaN, and this resets
                         // it to 0.
-                        if (double.IsNaN(num2))
+                        if (double.IsNaN(steps))
                         {
-                            num2 = 0.0;
+                            steps = 0.0;
                         }
-                        if (double.IsNaN(num3))
+                        if (double.IsNaN(stepCharge))
                         {
-                            num3 = 0.0;
+                            stepCharge = 0.0;
                         }
-                        if (text2 == "")
+                        if (rainSnowAmt == "")
                         {
-                            text2 = "0";
+                            rainSnowAmt = "0";
                         }
-                        text17 = Convert.ToString(Convert.ToDouble(text20) + Math.Round(num3));
-                        if (text3 == "1")
+                        fare = Convert.ToString(Convert.ToDouble(basicAmt) + Math.Round(stepCharge));
+                        if (rainSnowYn == "1")
                         {
-                            if (text7 == "1")
+                            if (rainSnowGbn == "1")
                             {
-                                text17 = Convert.ToString(Convert.ToDouble(text17) + Convert.ToDouble(text2));
+                                fare = Convert.ToString(Convert.ToDouble(fare) + Convert.ToDouble(rainSnowAmt));
                             }
-                            if (text7 == "2")
+                            if (rainSnowGbn == "2")
                             {
-                                text17 = Convert.ToString(Convert.ToDouble(text17) + Convert.ToDouble(text17) * (Convert.ToDouble(text2) * 0.01));
-                            }
-                        }
-                        if (text5 == "1")
-                        {
-                            if (text8 == "1")
-                            {
-                                text17 = Convert.ToString(Convert.ToDouble(text17) + Convert.ToDouble(text4));
-                            }
-                            if (text8 == "2")
-                            {
-                                text17 = Convert.ToString(Convert.ToDouble(text17) + Convert.ToDouble(text17) * (Convert.ToDouble(text4) * 0.01));
+                                fare = Convert.ToString(Convert.ToDouble(fare) + Convert.ToDouble(fare) * (Convert.ToDouble(rainSnowAmt) * 0.01));
                             }
                         }
-                        if (text24 == "1" && text10 == "Y")
+                        if (holidayYn == "1")
                         {
-                            if (text9 == "1")
+                            if (holidayGbn == "1")
                             {
-                                text17 = Convert.ToString(Convert.ToDouble(text17) + Convert.ToDouble(text6));
+                                fare = Convert.ToString(Convert.ToDouble(fare) + Convert.ToDouble(holidayAmt));
                             }
-                            if (text9 == "2")
+                            if (holidayGbn == "2")
                             {
-                                text17 = Convert.ToString(Convert.ToDouble(text17) + Convert.ToDouble(text17) * (Convert.ToDouble(text6) * 0.01));
-                            }
-                        }
-                        if (Convert.ToDouble(text11) > 0.0 && this.cmddelv4b.BackColor == Color.Yellow)
-                        {
-                            if (text12 == "1")
-                            {
-                                text17 = Convert.ToString(Convert.ToDouble(text17) + Convert.ToDouble(text11));
-                            }
-                            if (text12 == "2")
-                            {
-                                text17 = Convert.ToString(Convert.ToDouble(text17) + Convert.ToDouble(text17) * (Convert.ToDouble(text11) * 0.01));
+                                fare = Convert.ToString(Convert.ToDouble(fare) + Convert.ToDouble(fare) * (Convert.ToDouble(holidayAmt) * 0.01));
                             }
                         }
-                        if (string.IsNullOrEmpty(text17))
+                        if (nightYn == "1" && nightNow == "Y")
                         {
-                            text17 = "0";
+                            if (nightGbn == "1")
+                            {
+                                fare = Convert.ToString(Convert.ToDouble(fare) + Convert.ToDouble(nightAmt));
+                            }
+                            if (nightGbn == "2")
+                            {
+                                fare = Convert.ToString(Convert.ToDouble(fare) + Convert.ToDouble(fare) * (Convert.ToDouble(nightAmt) * 0.01));
+                            }
                         }
-                        if (Convert.ToInt32(text17) >= Convert.ToInt32(text22))
+                        if (Convert.ToDouble(cardAmt) > 0.0 && this.cmddelv4b.BackColor == Color.Yellow)
                         {
-                            text17 = (Convert.ToInt32(text17) + Convert.ToInt32(text23)).ToString();
+                            if (cardGbn == "1")
+                            {
+                                fare = Convert.ToString(Convert.ToDouble(fare) + Convert.ToDouble(cardAmt));
+                            }
+                            if (cardGbn == "2")
+                            {
+                                fare = Convert.ToString(Convert.ToDouble(fare) + Convert.ToDouble(fare) * (Convert.ToDouble(cardAmt) * 0.01));
+                            }
                         }
-                        if (text14 == "1")
+                        if (string.IsNullOrEmpty(fare))
                         {
-                            text17 = "0";
+                            fare = "0";
+                        }
+                        if (Convert.ToInt32(fare) >= Convert.ToInt32(addAmtLimit))
+                        {
+                            fare = (Convert.ToInt32(fare) + Convert.ToInt32(addFee)).ToString();
+                        }
+                        if (delvYn == "1")
+                        {
+                            fare = "0";
                         }
                     }
-                    if (text17 != "0")
+                    if (fare != "0")
                     {
-                        this.v_CUST_FARE = text17;
-                        this.T_ORDER_FEE.Text = string.Format("{0:#,###}", Convert.ToInt32(text17));
+                        this.v_CUST_FARE = fare;
+                        this.T_ORDER_FEE.Text = string.Format("{0:#,###}", Convert.ToInt32(fare));
                         this.totamt();
                     }
                 }
                 // Modes "2" and "7" take the base fare from the distance band table in
                 // pr_cust_condition1. In mode "7", the block below can overwrite the fare again.
-                if (text13 == "2" || text13 == "7")
+                if (feeMode == "2" || feeMode == "7")
                 {
                     DBCONN dBCONN2 = new DBCONN();
                     dBCONN2.Open();
-                    strSQL = "  exec [dbo].[pr_cust_condition1] '" + this.T_CUSTOMER_SEQ.Text.Replace("'", "''") + "','" + strInvokeScript + "'";
+                    strSQL = "  exec [dbo].[pr_cust_condition1] '" + this.T_CUSTOMER_SEQ.Text.Replace("'", "''") + "','" + distance + "'";
                     DataSet dataSet2 = dBCONN2.GetDataSet(strSQL);
                     if (dataSet2.Tables[0].Rows.Count > 0)
                     {
-                        text17 = dataSet2.Tables[0].Rows[0]["f_amt"].ToString();
-                        if (text3 == "1")
+                        fare = dataSet2.Tables[0].Rows[0]["f_amt"].ToString();
+                        if (rainSnowYn == "1")
                         {
-                            if (text7 == "1")
+                            if (rainSnowGbn == "1")
                             {
-                                text17 = Convert.ToString(Convert.ToDouble(text17) + Convert.ToDouble(text2));
+                                fare = Convert.ToString(Convert.ToDouble(fare) + Convert.ToDouble(rainSnowAmt));
                             }
-                            if (text7 == "2")
+                            if (rainSnowGbn == "2")
                             {
-                                text17 = Convert.ToString(Convert.ToDouble(text17) + Convert.ToDouble(text17) * (Convert.ToDouble(text2) * 0.01));
+                                fare = Convert.ToString(Convert.ToDouble(fare) + Convert.ToDouble(fare) * (Convert.ToDouble(rainSnowAmt) * 0.01));
                             }
                         }
-                        if (text5 == "1")
+                        if (holidayYn == "1")
                         {
-                            if (text8 == "1")
+                            if (holidayGbn == "1")
                             {
-                                text17 = Convert.ToString(Convert.ToDouble(text17) + Convert.ToDouble(text4));
+                                fare = Convert.ToString(Convert.ToDouble(fare) + Convert.ToDouble(holidayAmt));
                             }
-                            if (text8 == "2")
+                            if (holidayGbn == "2")
                             {
-                                text17 = Convert.ToString(Convert.ToDouble(text17) + Convert.ToDouble(text17) * (Convert.ToDouble(text4) * 0.01));
-                            }
-                        }
-                        if (text24 == "1" && text10 == "Y")
-                        {
-                            if (text9 == "1")
-                            {
-                                text17 = Convert.ToString(Convert.ToDouble(text17) + Convert.ToDouble(text6));
-                            }
-                            if (text9 == "2")
-                            {
-                                text17 = Convert.ToString(Convert.ToDouble(text17) + Convert.ToDouble(text17) * (Convert.ToDouble(text6) * 0.01));
+                                fare = Convert.ToString(Convert.ToDouble(fare) + Convert.ToDouble(fare) * (Convert.ToDouble(holidayAmt) * 0.01));
                             }
                         }
-                        if (Convert.ToDouble(text11) > 0.0 && this.cmddelv4b.BackColor == Color.Yellow)
+                        if (nightYn == "1" && nightNow == "Y")
                         {
-                            if (text12 == "1")
+                            if (nightGbn == "1")
                             {
-                                text17 = Convert.ToString(Convert.ToDouble(text17) + Convert.ToDouble(text11));
+                                fare = Convert.ToString(Convert.ToDouble(fare) + Convert.ToDouble(nightAmt));
                             }
-                            if (text12 == "2")
+                            if (nightGbn == "2")
                             {
-                                text17 = Convert.ToString(Convert.ToDouble(text17) + Convert.ToDouble(text17) * (Convert.ToDouble(text11) * 0.01));
+                                fare = Convert.ToString(Convert.ToDouble(fare) + Convert.ToDouble(fare) * (Convert.ToDouble(nightAmt) * 0.01));
                             }
                         }
-                        if (string.IsNullOrEmpty(text17))
+                        if (Convert.ToDouble(cardAmt) > 0.0 && this.cmddelv4b.BackColor == Color.Yellow)
                         {
-                            text17 = "0";
+                            if (cardGbn == "1")
+                            {
+                                fare = Convert.ToString(Convert.ToDouble(fare) + Convert.ToDouble(cardAmt));
+                            }
+                            if (cardGbn == "2")
+                            {
+                                fare = Convert.ToString(Convert.ToDouble(fare) + Convert.ToDouble(fare) * (Convert.ToDouble(cardAmt) * 0.01));
+                            }
                         }
-                        if (Convert.ToInt32(text17) >= Convert.ToInt32(text22))
+                        if (string.IsNullOrEmpty(fare))
                         {
-                            text17 = (Convert.ToInt32(text17) + Convert.ToInt32(text23)).ToString();
+                            fare = "0";
                         }
-                        if (text17 != "0")
+                        if (Convert.ToInt32(fare) >= Convert.ToInt32(addAmtLimit))
                         {
-                            this.v_CUST_FARE = text17;
-                            this.T_ORDER_FEE.Text = string.Format("{0:#,###}", Convert.ToInt32(text17));
+                            fare = (Convert.ToInt32(fare) + Convert.ToInt32(addFee)).ToString();
+                        }
+                        if (fare != "0")
+                        {
+                            this.v_CUST_FARE = fare;
+                            this.T_ORDER_FEE.Text = string.Format("{0:#,###}", Convert.ToInt32(fare));
                             this.totamt();
                         }
                     }
@@ -827,12 +827,12 @@ namespace ObnoRia
                 }
                 // Modes "3", "4" and "7" start from the passed delivery amount, or from the
                 // store's district amount when that amount is "0". If neither gives a value,
-                // text17 keeps its earlier value.
-                if (text13 == "3" || text13 == "4" || text13 == "7")
+                // fare keeps its earlier value.
+                if (feeMode == "3" || feeMode == "4" || feeMode == "7")
                 {
                     if (this.p_delv_AMT != "0")
                     {
-                        text17 = this.p_delv_AMT;
+                        fare = this.p_delv_AMT;
                     }
                     else
                     {
@@ -842,7 +842,7 @@ namespace ObnoRia
                         DataSet dataSet3 = dBCONN2.GetDataSet(strSQL);
                         if (dataSet3.Tables[0].Rows.Count > 0)
                         {
-                            text17 = dataSet3.Tables[0].Rows[0]["f_amt1"].ToString();
+                            fare = dataSet3.Tables[0].Rows[0]["f_amt1"].ToString();
                             dBCONN2.Close();
                         }
                         else
@@ -850,62 +850,62 @@ namespace ObnoRia
                             dBCONN2.Close();
                         }
                     }
-                    if (text3 == "1")
+                    if (rainSnowYn == "1")
                     {
-                        if (text7 == "1")
+                        if (rainSnowGbn == "1")
                         {
-                            text17 = Convert.ToString(Convert.ToDouble(text17) + Convert.ToDouble(text2));
+                            fare = Convert.ToString(Convert.ToDouble(fare) + Convert.ToDouble(rainSnowAmt));
                         }
-                        if (text7 == "2")
+                        if (rainSnowGbn == "2")
                         {
-                            text17 = Convert.ToString(Convert.ToDouble(text17) + Convert.ToDouble(text17) * (Convert.ToDouble(text2) * 0.01));
+                            fare = Convert.ToString(Convert.ToDouble(fare) + Convert.ToDouble(fare) * (Convert.ToDouble(rainSnowAmt) * 0.01));
                         }
                     }
-                    if (text5 == "1")
+                    if (holidayYn == "1")
                     {
-                        if (text8 == "1")
+                        if (holidayGbn == "1")
                         {
-                            text17 = Convert.ToString(Convert.ToDouble(text17) + Convert.ToDouble(text4));
+                            fare = Convert.ToString(Convert.ToDouble(fare) + Convert.ToDouble(holidayAmt));
                         }
-                        if (text8 == "2")
+                        if (holidayGbn == "2")
                         {
-                            text17 = Convert.ToString(Convert.ToDouble(text17) + Convert.ToDouble(text17) * (Convert.ToDouble(text4) * 0.01));
-                        }
-                    }
-                    if (text24 == "1" && text10 == "Y")
-                    {
-                        if (text9 == "1")
-                        {
-                            text17 = Convert.ToString(Convert.ToDouble(text17) + Convert.ToDouble(text6));
-                        }
-                        if (text9 == "2")
-                        {
-                            text17 = Convert.ToString(Convert.ToDouble(text17) + Convert.ToDouble(text17) * (Convert.ToDouble(text6) * 0.01));
+                            fare = Convert.ToString(Convert.ToDouble(fare) + Convert.ToDouble(fare) * (Convert.ToDouble(holidayAmt) * 0.01));
                         }
                     }
-                    if (Convert.ToDouble(text11) > 0.0 && this.cmddelv4b.BackColor == Color.Yellow)
+                    if (nightYn == "1" && nightNow == "Y")
                     {
-                        if (text12 == "1")
+                        if (nightGbn == "1")
                         {
-                            text17 = Convert.ToString(Convert.ToDouble(text17) + Convert.ToDouble(text11));
+                            fare = Convert.ToString(Convert.ToDouble(fare) + Convert.ToDouble(nightAmt));
                         }
-                        if (text12 == "2")
+                        if (nightGbn == "2")
                         {
-                            text17 = Convert.ToString(Convert.ToDouble(text17) + Convert.ToDouble(text17) * (Convert.ToDouble(text11) * 0.01));
+                            fare = Convert.ToString(Convert.ToDouble(fare) + Convert.ToDouble(fare) * (Convert.ToDouble(nightAmt) * 0.01));
                         }
                     }
-                    if (string.IsNullOrEmpty(text17))
+                    if (Convert.ToDouble(cardAmt) > 0.0 && this.cmddelv4b.BackColor == Color.Yellow)
                     {
-                        text17 = "0";
+                        if (cardGbn == "1")
+                        {
+                            fare = Convert.ToString(Convert.ToDouble(fare) + Convert.ToDouble(cardAmt));
+                        }
+                        if (cardGbn == "2")
+                        {
+                            fare = Convert.ToString(Convert.ToDouble(fare) + Convert.ToDouble(fare) * (Convert.ToDouble(cardAmt) * 0.01));
+                        }
                     }
-                    if (Convert.ToInt32(text17) >= Convert.ToInt32(text22))
+                    if (string.IsNullOrEmpty(fare))
                     {
-                        text17 = (Convert.ToInt32(text17) + Convert.ToInt32(text23)).ToString();
+                        fare = "0";
                     }
-                    if (text17 != "0")
+                    if (Convert.ToInt32(fare) >= Convert.ToInt32(addAmtLimit))
                     {
-                        v_CUST_FARE = text17;
-                        T_ORDER_FEE.Text = string.Format("{0:#,###}", Convert.ToInt32(text17));
+                        fare = (Convert.ToInt32(fare) + Convert.ToInt32(addFee)).ToString();
+                    }
+                    if (fare != "0")
+                    {
+                        v_CUST_FARE = fare;
+                        T_ORDER_FEE.Text = string.Format("{0:#,###}", Convert.ToInt32(fare));
                         totamt();
                     }
                 }
