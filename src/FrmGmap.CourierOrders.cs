@@ -25,27 +25,27 @@ namespace ObnoRia
 			int currentRow = this.dataGridView2.CurrentCellAddress.Y;
 			// Every driver cell is read with Value.ToString(), so a null cell in any of these
 			// columns throws before the form is filled.
-			string text = this.dataGridView2.Rows[currentRow].Cells["f_kisa_seq"].Value.ToString();
-			string text2 = this.dataGridView2.Rows[currentRow].Cells["F_KISA"].Value.ToString();
-			string text3 = this.dataGridView2.Rows[currentRow].Cells["F_BRANNM"].Value.ToString();
-			string text4 = this.dataGridView2.Rows[currentRow].Cells["F_KISA_CARGBNM"].Value.ToString();
-			string text5 = this.dataGridView2.Rows[currentRow].Cells["f_phone"].Value.ToString();
-			string text6 = this.dataGridView2.Rows[currentRow].Cells["f_telno"].Value.ToString();
-			string text7 = this.dataGridView2.Rows[currentRow].Cells["f_addr"].Value.ToString();
-			string text8 = this.dataGridView2.Rows[currentRow].Cells["F_BRAN_CD1"].Value.ToString();
-			string text9 = this.dataGridView2.Rows[currentRow].Cells["F_KISA_SCORE"].Value.ToString();
-			// v_kisa_seq holds the same value as text. It is kept on the form so the selected
+			string kisaSeq = this.dataGridView2.Rows[currentRow].Cells["f_kisa_seq"].Value.ToString();
+			string kisaName = this.dataGridView2.Rows[currentRow].Cells["F_KISA"].Value.ToString();
+			string branName = this.dataGridView2.Rows[currentRow].Cells["F_BRANNM"].Value.ToString();
+			string carName = this.dataGridView2.Rows[currentRow].Cells["F_KISA_CARGBNM"].Value.ToString();
+			string phone = this.dataGridView2.Rows[currentRow].Cells["f_phone"].Value.ToString();
+			string telNo = this.dataGridView2.Rows[currentRow].Cells["f_telno"].Value.ToString();
+			string addr = this.dataGridView2.Rows[currentRow].Cells["f_addr"].Value.ToString();
+			string branCd = this.dataGridView2.Rows[currentRow].Cells["F_BRAN_CD1"].Value.ToString();
+			string score = this.dataGridView2.Rows[currentRow].Cells["F_KISA_SCORE"].Value.ToString();
+			// v_kisa_seq holds the same value as kisaSeq. It is kept on the form so the selected
 			// driver's key is still there after this method returns.
 			this.v_kisa_seq = this.dataGridView2.Rows[currentRow].Cells["f_kisa_seq"].Value.ToString();
-			this.t_kisa.Text = text2;
-			this.t_comp.Text = text3;
-			this.t_car.Text = text4;
-			this.t_hpno.Text = text5;
-			this.t_telno.Text = text6;
-			this.t_addr.Text = text7;
+			this.t_kisa.Text = kisaName;
+			this.t_comp.Text = branName;
+			this.t_car.Text = carName;
+			this.t_hpno.Text = phone;
+			this.t_telno.Text = telNo;
+			this.t_addr.Text = addr;
 			this.t_seq.Text = this.v_kisa_seq;
-			this.T_BRAN_CD1.Text = text8;
-			this.T_KISA_SCORE.Text = text9;
+			this.T_BRAN_CD1.Text = branCd;
+			this.T_KISA_SCORE.Text = score;
 			this.dataGridView1.Rows.Clear();
 			// Each field must be selected under the alias the fill loop reads, because DataRow
 			// lookups by a missing name throw. Rename a column here and in the loop together.
@@ -160,7 +160,7 @@ namespace ObnoRia
 			// database server's clock are listed, whatever the client clock says.
 			text10 += "  where a.f_order_dte = convert(varchar,getdate(),112) ";
 			// Doubling single quotes keeps the driver key inside its string literal.
-			text10 = text10 + "  and a.f_kisa_seq = '" + text.Replace("'", "''") + "'";
+			text10 = text10 + "  and a.f_kisa_seq = '" + kisaSeq.Replace("'", "''") + "'";
 			// Status '18' orders are never returned, so no row in this grid carries that status.
 			text10 += "  and a.f_status != '18' ";
 			// Newest orders come first. The times sort as text, which matches time order only
@@ -300,24 +300,24 @@ namespace ObnoRia
 					// cell, while a non-numeric stored value still throws.
 					this.dataGridView1.Rows[num].Cells["F_CUST_FARE"].Value = string.Format("{0:#,###}", Convert.ToInt32(dataSet.Tables[0].Rows[i]["F_CUST_FARE"].ToString()));
 				}
-				string text11 = "";
+				string status = "";
 				// Colouring runs only after all rows are added, so every row index j already
 				// exists.
 				for (int j = 0; j < this.dataGridView1.Rows.Count; j++)
 				{
-					text11 = this.dataGridView1.Rows[j].Cells["F_STATUS"].Value.ToString();
+					status = this.dataGridView1.Rows[j].Cells["F_STATUS"].Value.ToString();
 					this.dataGridView1.Rows[j].Cells["F_ETC4NM"].Value.ToString();
 					this.dataGridView1.Rows[j].Cells["F_ORDER_TOTFEE"].Value.ToString();
 					this.dataGridView1.Rows[j].Cells["F_BRAN_CDNM"].Value.ToString();
 					this.dataGridView1.Rows[j].Cells["F_ORDER_GBN"].Value.ToString();
 					// O_BRAN_CD is never null here because the SQL coalesces it to ''. Any
 					// non-empty value means the order was passed on from another branch.
-					string text13 = this.dataGridView1.Rows[j].Cells["O_BRAN_CD"].Value.ToString();
+					string oBranCd = this.dataGridView1.Rows[j].Cells["O_BRAN_CD"].Value.ToString();
 					this.dataGridView1.Rows[j].Cells["F_STATUSNM"].Value.ToString();
 					// The passed-on colour is applied first. A status that paints the whole row
 					// then replaces it, while statuses that touch only column 2 keep it on the
 					// other cells.
-					if (text13 != "")
+					if (oBranCd != "")
 					{
 						for (int k = 0; k < this.dataGridView1.ColumnCount; k++)
 						{
@@ -328,23 +328,23 @@ namespace ObnoRia
 					// and 14 colour only the cell at position 2, 16 changes the text colour and
 					// locks column 0, and 17 paints the row pink. Any other code keeps the default
 					// or the passed-on colour.
-					if (text11 != null)
+					if (status != null)
 					{
-						if (!(text11 == "01"))
+						if (!(status == "01"))
 						{
-							if (!(text11 == "02"))
+							if (!(status == "02"))
 							{
-								if (!(text11 == "03"))
+								if (!(status == "03"))
 								{
-									if (!(text11 == "04"))
+									if (!(status == "04"))
 									{
-										if (!(text11 == "14"))
+										if (!(status == "14"))
 										{
-											if (!(text11 == "16"))
+											if (!(status == "16"))
 											{
-												if (!(text11 == "18"))
+												if (!(status == "18"))
 												{
-													if (text11 == "17")
+													if (status == "17")
 													{
 														for (int l = 0; l < this.dataGridView1.ColumnCount; l++)
 														{
