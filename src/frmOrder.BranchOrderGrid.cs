@@ -601,16 +601,16 @@ namespace ObnoRia
                         switch (v_ORDER_GBN)
                         {
                             case "인터넷":
-                                dataGridView1[12, z].Style.BackColor = System.Drawing.Color.Silver;
+                                dataGridView1[(int)dcolumn.CUST_COMPNM, z].Style.BackColor = System.Drawing.Color.Silver;
                                 break;
                             case "모바일":
-                                dataGridView1[12, z].Style.BackColor = System.Drawing.Color.Silver;
+                                dataGridView1[(int)dcolumn.CUST_COMPNM, z].Style.BackColor = System.Drawing.Color.Silver;
                                 break;
                             case "CS":
-                                dataGridView1[12, z].Style.BackColor = System.Drawing.Color.Silver;
+                                dataGridView1[(int)dcolumn.CUST_COMPNM, z].Style.BackColor = System.Drawing.Color.Silver;
                                 break;
                             case "포스":
-                                dataGridView1[12, z].Style.BackColor = System.Drawing.Color.Silver;
+                                dataGridView1[(int)dcolumn.CUST_COMPNM, z].Style.BackColor = System.Drawing.Color.Silver;
                                 break;
                         }
 
@@ -693,12 +693,12 @@ namespace ObnoRia
                                         dataGridView1[v, z].Style.BackColor = successColor;
                                     }
                                 }
-                                dataGridView1[7, z].Style.BackColor = System.Drawing.Color.Orange;
+                                dataGridView1[(int)dcolumn.STATUSNM, z].Style.BackColor = System.Drawing.Color.Orange;
                                 break;
                             // For "14", only column 7 turns pink, and the rest of the row keeps
                             // its earlier colours.
                             case "14":
-                                dataGridView1[7, z].Style.BackColor = System.Drawing.Color.LightPink;
+                                dataGridView1[(int)dcolumn.STATUSNM, z].Style.BackColor = System.Drawing.Color.LightPink;
                                 break;
                             // For "16", the row is recoloured only when bt6 is set. The text of
                             // column 7 turns sea green, and cell 0 is made read-only so it can no
@@ -711,8 +711,8 @@ namespace ObnoRia
                                         dataGridView1[v, z].Style.BackColor = cancleColor;
                                     }
                                 }
-                                dataGridView1[7, z].Style.ForeColor = System.Drawing.Color.LightSeaGreen;
-                                dataGridView1[0, z].ReadOnly = true;
+                                dataGridView1[(int)dcolumn.STATUSNM, z].Style.ForeColor = System.Drawing.Color.LightSeaGreen;
+                                dataGridView1[(int)dcolumn.FMARK, z].ReadOnly = true;
                                 break;
                             case "18":
                                 if (getReg2("bt8") != "")
@@ -753,7 +753,7 @@ namespace ObnoRia
                         {
                             if (v_F_BRAN_CDNM != "" && v_K_BRAN_CDNM != "")
                             {
-                                dataGridView1[21, z].Style.BackColor = System.Drawing.Color.LightCyan;
+                                dataGridView1[(int)dcolumn.LBRANCNM, z].Style.BackColor = System.Drawing.Color.LightCyan;
                             }
                         }
 
@@ -762,14 +762,14 @@ namespace ObnoRia
                         // that switch gave column 7.
                         if (v_STATUSNM == "직권")
                         {
-                            dataGridView1[7, z].Style.BackColor = System.Drawing.Color.LightPink;
+                            dataGridView1[(int)dcolumn.STATUSNM, z].Style.BackColor = System.Drawing.Color.LightPink;
                         }
                         // For "신용" the text turns red, and the switch below sets the same red
                         // again.
                         if (V_ETC4NM == "신용")
                         {
-                            dataGridView1[12, z].Style.ForeColor = System.Drawing.Color.Red;
-                            dataGridView1[11, z].Style.ForeColor = System.Drawing.Color.Red;
+                            dataGridView1[(int)dcolumn.CUST_COMPNM, z].Style.ForeColor = System.Drawing.Color.Red;
+                            dataGridView1[(int)dcolumn.CUST_DEPT1, z].Style.ForeColor = System.Drawing.Color.Red;
 
                         }
 
@@ -787,20 +787,20 @@ namespace ObnoRia
                                 break;
 
                             case "착불":
-                                dataGridView1[11, z].Style.ForeColor = System.Drawing.Color.Blue;
+                                dataGridView1[(int)dcolumn.CUST_DEPT1, z].Style.ForeColor = System.Drawing.Color.Blue;
 
                                 v_cnt1g += 1;
                                 v_amt1g = v_amt1g + Convert.ToDouble(V_amt.Replace(",", ""));
                                 break;
                             case "송금":
 
-                                dataGridView1[11, z].Style.ForeColor = System.Drawing.Color.Green;
+                                dataGridView1[(int)dcolumn.CUST_DEPT1, z].Style.ForeColor = System.Drawing.Color.Green;
                                 v_cnt1g += 1;
                                 v_amt1g = v_amt1g + Convert.ToDouble(V_amt.Replace(",", ""));
                                 break;
                             case "신용":
-                                dataGridView1[12, z].Style.ForeColor = System.Drawing.Color.Red;
-                                dataGridView1[11, z].Style.ForeColor = System.Drawing.Color.Red;
+                                dataGridView1[(int)dcolumn.CUST_COMPNM, z].Style.ForeColor = System.Drawing.Color.Red;
+                                dataGridView1[(int)dcolumn.CUST_DEPT1, z].Style.ForeColor = System.Drawing.Color.Red;
                                 v_cnt2g += 1;
                                 v_amt2g = v_amt2g + Convert.ToDouble(V_amt.Replace(",", ""));
                                 break;

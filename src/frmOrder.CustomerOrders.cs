@@ -425,16 +425,16 @@ namespace ObnoRia
                     switch (v_gbn)
                     {
                         case "인터넷":
-                            dataGridView1[12, i].Style.BackColor = System.Drawing.Color.Silver;
+                            dataGridView1[(int)dcolumn.CUST_COMPNM, i].Style.BackColor = System.Drawing.Color.Silver;
                             break;
                         case "모바일":
-                            dataGridView1[12, i].Style.BackColor = System.Drawing.Color.Silver;
+                            dataGridView1[(int)dcolumn.CUST_COMPNM, i].Style.BackColor = System.Drawing.Color.Silver;
                             break;
                         case "CS":
-                            dataGridView1[12, i].Style.BackColor = System.Drawing.Color.Silver;
+                            dataGridView1[(int)dcolumn.CUST_COMPNM, i].Style.BackColor = System.Drawing.Color.Silver;
                             break;
                         case "포스":
-                            dataGridView1[12, i].Style.BackColor = System.Drawing.Color.Silver;
+                            dataGridView1[(int)dcolumn.CUST_COMPNM, i].Style.BackColor = System.Drawing.Color.Silver;
                             break;
                     }
                     // Statuses 01, 02, 03, 17 and 18 recolour the whole row. Statuses 04 and 14
@@ -460,16 +460,16 @@ namespace ObnoRia
                             }
                             break;
                         case "04":
-                            dataGridView1[7, i].Style.BackColor = System.Drawing.Color.Orange;
+                            dataGridView1[(int)dcolumn.STATUSNM, i].Style.BackColor = System.Drawing.Color.Orange;
                             break;
                         case "14":
-                            dataGridView1[7, i].Style.BackColor = System.Drawing.Color.LightPink;
+                            dataGridView1[(int)dcolumn.STATUSNM, i].Style.BackColor = System.Drawing.Color.LightPink;
                             break;
                         // Status 16 changes only the text colour of column 7. It also makes the
                         // checkbox in column 0 read-only, so the row cannot be selected.
                         case "16":
-                            dataGridView1[7, i].Style.ForeColor = System.Drawing.Color.LightSeaGreen;
-                            dataGridView1[0, i].ReadOnly = true;
+                            dataGridView1[(int)dcolumn.STATUSNM, i].Style.ForeColor = System.Drawing.Color.LightSeaGreen;
+                            dataGridView1[(int)dcolumn.FMARK, i].ReadOnly = true;
                             break;
                         case "18":
                             for (int bc = 0; bc < dataGridView1.ColumnCount; bc++)
@@ -488,13 +488,13 @@ namespace ObnoRia
                     // both known and differ, except for rows whose F_DAY_SEQ is "xx".
                     if (v_branchk != v_branchk1 && v_branchk != "" && v_branchk1 != "" && dataGridView1.Rows[i].Cells["F_DAY_SEQ"].Value.ToString() != "xx")
                     {
-                        dataGridView1[21, i].Style.BackColor = System.Drawing.Color.LightCyan;
+                        dataGridView1[(int)dcolumn.LBRANCNM, i].Style.BackColor = System.Drawing.Color.LightCyan;
                     }
                     // This check runs after the status switch, so a '직권' status name always ends
                     // with pink in column 7, whatever the status colouring set there.
                     if (v_statusnm == "직권")
                     {
-                        dataGridView1[7, i].Style.BackColor = System.Drawing.Color.LightPink;
+                        dataGridView1[(int)dcolumn.STATUSNM, i].Style.BackColor = System.Drawing.Color.LightPink;
                     }
                     // Payment tallies: 현금, 착불 and 송금 count as cash (v_cnt1); 신용 and 캐쉬 count into
                     // v_cnt2; 카드 and 선결제 have their own counters. Any other payment name is
@@ -510,19 +510,19 @@ namespace ObnoRia
                         case "착불":
                             // 착불 shows the payment column in blue and 송금 shows it in green; both
                             // are still counted as cash.
-                            dataGridView1[11, i].Style.ForeColor = System.Drawing.Color.Blue;
+                            dataGridView1[(int)dcolumn.CUST_DEPT1, i].Style.ForeColor = System.Drawing.Color.Blue;
                             v_cnt1 = v_cnt1 + 1;
                             v_amt1 = v_amt1 + System.Convert.ToDouble(v_order_amt.Replace(",", ""));
                             break;
                         case "송금":
-                            dataGridView1[11, i].Style.ForeColor = System.Drawing.Color.Green;
+                            dataGridView1[(int)dcolumn.CUST_DEPT1, i].Style.ForeColor = System.Drawing.Color.Green;
                             v_cnt1 = v_cnt1 + 1;
                             v_amt1 = v_amt1 + System.Convert.ToDouble(v_order_amt.Replace(",", ""));
                             break;
                         case "신용":
                             // 신용 orders turn both column 11 and column 12 red.
-                            dataGridView1[12, i].Style.ForeColor = System.Drawing.Color.Red;
-                            dataGridView1[11, i].Style.ForeColor = System.Drawing.Color.Red;
+                            dataGridView1[(int)dcolumn.CUST_COMPNM, i].Style.ForeColor = System.Drawing.Color.Red;
+                            dataGridView1[(int)dcolumn.CUST_DEPT1, i].Style.ForeColor = System.Drawing.Color.Red;
                             v_cnt2 = v_cnt2 + 1;
                             v_amt2 = v_amt2 + System.Convert.ToDouble(v_order_amt.Replace(",", ""));
                             break;

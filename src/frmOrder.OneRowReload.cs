@@ -509,18 +509,18 @@ namespace ObnoRia
 
                             // Columns 7, 11, 12 and 21 are addressed by position. Reordering the
                             // grid columns moves these colours onto other fields.
-                            dataGridView1[7, i].Style.BackColor = System.Drawing.Color.Orange;
+                            dataGridView1[(int)dcolumn.STATUSNM, i].Style.BackColor = System.Drawing.Color.Orange;
                             break;
                         case "14": //취소
 
-                            dataGridView1[7, i].Style.BackColor = System.Drawing.Color.LightPink;
+                            dataGridView1[(int)dcolumn.STATUSNM, i].Style.BackColor = System.Drawing.Color.LightPink;
                             break;
                         case "16": //완료
 
-                            dataGridView1[7, i].Style.ForeColor = System.Drawing.Color.LightSeaGreen;
+                            dataGridView1[(int)dcolumn.STATUSNM, i].Style.ForeColor = System.Drawing.Color.LightSeaGreen;
                             // A completed order's column-0 cell is locked here, since the column
                             // loop above leaves column 0 alone.
-                            dataGridView1[0, i].ReadOnly = true;
+                            dataGridView1[(int)dcolumn.FMARK, i].ReadOnly = true;
                             break;
                         case "18": //보류
                             
@@ -548,7 +548,7 @@ namespace ObnoRia
                         {
                             if (st_k_brannm != "")
                             {
-                                dataGridView1[21, i].Style.BackColor = System.Drawing.Color.LightCyan;
+                                dataGridView1[(int)dcolumn.LBRANCNM, i].Style.BackColor = System.Drawing.Color.LightCyan;
                             }
                         }
                         
@@ -558,7 +558,7 @@ namespace ObnoRia
                     // when status 04 set that cell to orange.
                     if (st_statusnm == "직권")
                     {
-                        dataGridView1[7, i].Style.BackColor = System.Drawing.Color.LightPink;
+                        dataGridView1[(int)dcolumn.STATUSNM, i].Style.BackColor = System.Drawing.Color.LightPink;
                     }              
                     // 현금, 착불 and 송금 count toward d_cash and d_hamt. 신용, 선결제, 카드 and 캐쉬 count
                     // toward d_hyb and d_camt. Any other value is not counted.
@@ -571,18 +571,18 @@ namespace ObnoRia
                             d_hamt = d_hamt + Convert.ToDouble(st_str.Replace(",", ""));
                             break;
                         case "착불":
-                            dataGridView1[11, i].Style.ForeColor = System.Drawing.Color.Blue;
+                            dataGridView1[(int)dcolumn.CUST_DEPT1, i].Style.ForeColor = System.Drawing.Color.Blue;
                             d_cash = d_cash + 1;
                             d_hamt = d_hamt + Convert.ToDouble(st_str.Replace(",", ""));
                             break;
                         case "송금":
-                            dataGridView1[11, i].Style.ForeColor = System.Drawing.Color.Green;
+                            dataGridView1[(int)dcolumn.CUST_DEPT1, i].Style.ForeColor = System.Drawing.Color.Green;
                             d_cash = d_cash + 1;
                             d_hamt = d_hamt + Convert.ToDouble(st_str.Replace(",", ""));
                             break;
                         case "신용":
-                            dataGridView1[12, i].Style.ForeColor = System.Drawing.Color.Red;
-                            dataGridView1[11, i].Style.ForeColor = System.Drawing.Color.Red;
+                            dataGridView1[(int)dcolumn.CUST_COMPNM, i].Style.ForeColor = System.Drawing.Color.Red;
+                            dataGridView1[(int)dcolumn.CUST_DEPT1, i].Style.ForeColor = System.Drawing.Color.Red;
                             d_hyb = d_hyb + 1;
                             d_camt = d_camt + Convert.ToDouble(st_str.Replace(",", ""));
                             break;

@@ -531,7 +531,7 @@ namespace ObnoRia
 						// it.
 						if (v_ORDER_GBN2 == "인터넷" || v_ORDER_GBN2 == "모바일" || v_ORDER_GBN2 == "CS" || v_ORDER_GBN2 == "포스")
 						{
-							dataGridView1[12, k].Style.BackColor = Color.Silver;
+							dataGridView1[(int)dcolumn.CUST_COMPNM, k].Style.BackColor = Color.Silver;
 						}
 						// Each status has a saved colour (bt1–bt8) with a built-in default. The
 						// exceptions are "04" and "16", which have no default fill and keep
@@ -612,10 +612,10 @@ namespace ObnoRia
 									dataGridView1[l, k].Style.BackColor = color5;
 								}
 							}
-							dataGridView1[7, k].Style.BackColor = Color.Orange;
+							dataGridView1[(int)dcolumn.STATUSNM, k].Style.BackColor = Color.Orange;
 							break;
 						case "14":
-							dataGridView1[7, k].Style.BackColor = Color.LightPink;
+							dataGridView1[(int)dcolumn.STATUSNM, k].Style.BackColor = Color.LightPink;
 							break;
 						case "16":
 							if (getReg2("bt6") != "")
@@ -625,10 +625,10 @@ namespace ObnoRia
 									dataGridView1[l, k].Style.BackColor = color6;
 								}
 							}
-							dataGridView1[7, k].Style.ForeColor = Color.LightSeaGreen;
+							dataGridView1[(int)dcolumn.STATUSNM, k].Style.ForeColor = Color.LightSeaGreen;
 							// Rows with status "16" lock their tick-box cell. Column 0 is the only
 							// one left editable by the loop above, so these rows cannot be ticked.
-							dataGridView1[0, k].ReadOnly = true;
+							dataGridView1[(int)dcolumn.FMARK, k].ReadOnly = true;
 							break;
 						case "18":
 							if (getReg2("bt8") != "")
@@ -668,17 +668,17 @@ namespace ObnoRia
 						// not "xx".
 						if (v_F_BRAN_CDNM != v_K_BRAN_CDNM && v_F_BRAN_CDNM != "" && v_K_BRAN_CDNM != "" && dataGridView1.Rows[k].Cells["F_DAY_SEQ"].Value.ToString() != "xx")
 						{
-							dataGridView1[21, k].Style.BackColor = Color.LightCyan;
+							dataGridView1[(int)dcolumn.LBRANCNM, k].Style.BackColor = Color.LightCyan;
 						}
 						if (v_STATUSNM == "직권")
 						{
-							dataGridView1[7, k].Style.BackColor = Color.LightPink;
+							dataGridView1[(int)dcolumn.STATUSNM, k].Style.BackColor = Color.LightPink;
 						}
 						string v_ETC4NM2 = V_ETC4NM;
 						if (v_ETC4NM2 == "신용")
 						{
-							dataGridView1[12, k].Style.ForeColor = Color.Red;
-							dataGridView1[11, k].Style.ForeColor = Color.Red;
+							dataGridView1[(int)dcolumn.CUST_COMPNM, k].Style.ForeColor = Color.Red;
+							dataGridView1[(int)dcolumn.CUST_DEPT1, k].Style.ForeColor = Color.Red;
 						}
 						// Each payment type is counted into one bucket. "현금", "착불" and "송금" go to
 						// bucket 1. "신용" and "캐쉬" go to bucket 2. "카드" and "선결제" each have their
@@ -692,18 +692,18 @@ namespace ObnoRia
 							v_amt1g += Convert.ToDouble(V_amt.Replace(",", ""));
 							break;
 						case "착불":
-							dataGridView1[11, k].Style.ForeColor = Color.Blue;
+							dataGridView1[(int)dcolumn.CUST_DEPT1, k].Style.ForeColor = Color.Blue;
 							v_cnt1g += 1.0;
 							v_amt1g += Convert.ToDouble(V_amt.Replace(",", ""));
 							break;
 						case "송금":
-							dataGridView1[11, k].Style.ForeColor = Color.Green;
+							dataGridView1[(int)dcolumn.CUST_DEPT1, k].Style.ForeColor = Color.Green;
 							v_cnt1g += 1.0;
 							v_amt1g += Convert.ToDouble(V_amt.Replace(",", ""));
 							break;
 						case "신용":
-							dataGridView1[12, k].Style.ForeColor = Color.Red;
-							dataGridView1[11, k].Style.ForeColor = Color.Red;
+							dataGridView1[(int)dcolumn.CUST_COMPNM, k].Style.ForeColor = Color.Red;
+							dataGridView1[(int)dcolumn.CUST_DEPT1, k].Style.ForeColor = Color.Red;
 							v_cnt2g += 1.0;
 							v_amt2g += Convert.ToDouble(V_amt.Replace(",", ""));
 							break;
