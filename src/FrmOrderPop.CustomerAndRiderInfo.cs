@@ -648,12 +648,12 @@ namespace ObnoRia
             dbconn.Open();
 
             string strStmt;
-            double row_cnt = 0;
+            double bran_amt = 0;
             strStmt = "Select f_bran_amt from n_company with(nolock) where f_bran_cd = '" + s_company.SelectedValue.ToString().Replace("'", "''") + "'";
             DataSet DS = dbconn.GetDataSet(strStmt);
             if (DS.Tables[0].Rows.Count > 0)
             {
-                row_cnt = Convert.ToDouble(DS.Tables[0].Rows[0]["f_bran_amt"].ToString());
+                bran_amt = Convert.ToDouble(DS.Tables[0].Rows[0]["f_bran_amt"].ToString());
                 dbconn.Close();
             }
             else
@@ -663,7 +663,7 @@ namespace ObnoRia
 
             // Only a balance of exactly zero, or no matching company row, stops the save here. The
             // amount is not compared with the fare at this point.
-            if (row_cnt == 0)
+            if (bran_amt == 0)
             {
                 MessageBox.Show("회사적립금이 부족합니다");
                 return;

@@ -353,9 +353,9 @@ namespace ObnoRia
                 string ls_bran = "";
                 string rate = "";
 
-                DBCONN OraSQL = new DBCONN();
+                DBCONN db = new DBCONN();
 
-                OraSQL.Open();
+                db.Open();
 
                 string lQuery = "Select f_bran_cd,F_KISA_JFEE,f_one,f_one1,F_KISA_JFEEYN,F_KISA_JFEE1\t";
 
@@ -363,33 +363,33 @@ namespace ObnoRia
                 // without shared locks and can see uncommitted rows.
                 lQuery = lQuery + " from N_KISA with(nolock) where f_seq = '" + T_KISA_SEQ.Text.Replace("'", "''") + "' ";
 
-                DataSet OraDS = OraSQL.GetDataSet(lQuery);
+                DataSet ds = db.GetDataSet(lQuery);
 
-                if (OraDS.Tables[0].Rows.Count > 0)
+                if (ds.Tables[0].Rows.Count > 0)
                 {
-                    ls_bran = OraDS.Tables[0].Rows[0]["f_bran_cd"].ToString();
-                    p_KISA_JFEE = OraDS.Tables[0].Rows[0]["F_KISA_JFEE"].ToString();
+                    ls_bran = ds.Tables[0].Rows[0]["f_bran_cd"].ToString();
+                    p_KISA_JFEE = ds.Tables[0].Rows[0]["F_KISA_JFEE"].ToString();
                     // "배달대행" orders use f_one and F_KISA_JFEE, and every other order type uses
                     // f_one1 and F_KISA_JFEE1.
                     if (T_ORDER_TONGB.Text == "배달대행")
                     {
-                        p_f_one = OraDS.Tables[0].Rows[0]["f_one"].ToString();
+                        p_f_one = ds.Tables[0].Rows[0]["f_one"].ToString();
                     }
                     else
                     {
-                        p_f_one = OraDS.Tables[0].Rows[0]["f_one1"].ToString();
+                        p_f_one = ds.Tables[0].Rows[0]["f_one1"].ToString();
                     }
-                    p_KISA_BRAN_CD = OraDS.Tables[0].Rows[0]["f_bran_cd"].ToString();
+                    p_KISA_BRAN_CD = ds.Tables[0].Rows[0]["f_bran_cd"].ToString();
                     if (T_ORDER_TONGB.Text == "배달대행")
                     {
-                        p_KISA_JFEE = OraDS.Tables[0].Rows[0]["F_KISA_JFEE"].ToString();
+                        p_KISA_JFEE = ds.Tables[0].Rows[0]["F_KISA_JFEE"].ToString();
                     }
                     else
                     {
-                        p_KISA_JFEE = OraDS.Tables[0].Rows[0]["F_KISA_JFEE1"].ToString();
+                        p_KISA_JFEE = ds.Tables[0].Rows[0]["F_KISA_JFEE1"].ToString();
                     }
 
-                    p_KISA_JFEEYN = OraDS.Tables[0].Rows[0]["F_KISA_JFEEYN"].ToString();
+                    p_KISA_JFEEYN = ds.Tables[0].Rows[0]["F_KISA_JFEEYN"].ToString();
                     // A NULL column reads back as "" and is turned into "0", because totamt
                     // converts this value to a number.
                     if (p_KISA_JFEE == "")
@@ -402,7 +402,7 @@ namespace ObnoRia
                     ls_bran = "";
                     rate = "";
                 }
-                OraSQL.Close();
+                db.Close();
 
                 if (rate != "")
                 {

@@ -437,8 +437,8 @@ namespace ObnoRia
             // intended row is current before calling.
             string f_order_seq = dataGridView1.Rows[rowtemp].Cells["F_ORDER_SEQ"].Value.ToString();
 
-            DBCONN OraDB = new DBCONN();
-            OraDB.Open();
+            DBCONN db = new DBCONN();
+            db.Open();
 
             // The driver is re-read from the database instead of taken from the grid, so a driver
             // assigned since the grid was loaded still triggers the warning. Quotes are doubled so
@@ -446,17 +446,17 @@ namespace ObnoRia
             // means "no driver" below.
             SQL = "Select isnull(f_kisa_nm,'') as f_kisa_nm from n_order with(nolock) where f_seq = '" + f_order_seq.Replace("'", "''") + "'";
 
-            DataSet ds = OraDB.GetDataSet(SQL);
+            DataSet ds = db.GetDataSet(SQL);
             // The connection is closed on both paths before any dialog is shown, so it isn't held
             // open while the message box waits. If GetDataSet throws, neither Close call runs.
             if (ds.Tables[0].Rows.Count > 0)
             {
                 kisanm = ds.Tables[0].Rows[0]["f_kisa_nm"].ToString();
-                OraDB.Close();
+                db.Close();
             }
             else
             {
-                OraDB.Close();
+                db.Close();
             }
 
             if (kisanm != "")
