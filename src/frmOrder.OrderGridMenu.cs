@@ -55,18 +55,18 @@ namespace ObnoRia
                 return;
             }
 
-            DBCONN PgSQLDB = new DBCONN();
-            PgSQLDB.Open();
+            DBCONN db = new DBCONN();
+            db.Open();
 
             string exists = "";
-            string PgSQL;
+            string sql;
             DataSet DSet;
 
             // The status is re-read from N_ORDER rather than trusted from the grid, because the
             // grid row can be stale; a missing row leaves exists empty and the handler carries on.
-            PgSQL = "Select f_status	";
-            PgSQL = PgSQL + " from N_ORDER with(nolock) where f_seq = '" + f_seq.Replace("'", "''") + "' ";
-            DSet = PgSQLDB.GetDataSet(PgSQL);
+            sql = "Select f_status	";
+            sql = sql + " from N_ORDER with(nolock) where f_seq = '" + f_seq.Replace("'", "''") + "' ";
+            DSet = db.GetDataSet(sql);
 
             if (DSet.Tables[0].Rows.Count > 0)
             {
@@ -77,7 +77,7 @@ namespace ObnoRia
             {
                 exists = "";
             }
-            PgSQLDB.Close();
+            db.Close();
             // Status "18" is the code this handler writes for 취소, so a cancelled order needs an
             // explicit OK before any menu action, including non-status ones such as 서명보기 or 오더복제,
             // goes further.
@@ -356,8 +356,8 @@ namespace ObnoRia
                             {
                                 string SEQ = dataGridView1.Rows[rowindex].Cells["f_seq"].Value.ToString();
                                 string KISASEQ = dataGridView1.Rows[rowindex].Cells["F_KISA_SEQ"].Value.ToString();
-                                PgSQLDB = new DBCONN();
-                                PgSQLDB.Open();
+                                db = new DBCONN();
+                                db.Open();
                                 string v_ORDER_KISA_SEQ = "";
                                 string v_ORDER_KISA_NM = "";
                                 string v_ORDER_KISA_BUN = "";
@@ -366,11 +366,11 @@ namespace ObnoRia
                                 // The inner join on n_kisa returns no row when the order has no
                                 // driver yet, leaving v_ORDER_KISA_SEQ empty, which the reassign
                                 // prompt below treats as "no current driver".
-                                PgSQL = "Select isnull(a.F_KISA_SEQ,0) as F_KISA_SEQ,b.f_kisa_nm	as f_kisa_nm,isnull(b.F_KISA_BUN,0) as F_KISA_BUN";
-                                PgSQL = PgSQL + " from n_order a with(nolock) ";
-                                PgSQL = PgSQL + " join n_kisa b with(nolock) on a.f_kisa_seq = b.f_seq ";
-                                PgSQL = PgSQL + " where a.f_seq = '" + SEQ.Replace("'", "''") + "' ";
-                                DSet = PgSQLDB.GetDataSet(PgSQL);
+                                sql = "Select isnull(a.F_KISA_SEQ,0) as F_KISA_SEQ,b.f_kisa_nm	as f_kisa_nm,isnull(b.F_KISA_BUN,0) as F_KISA_BUN";
+                                sql = sql + " from n_order a with(nolock) ";
+                                sql = sql + " join n_kisa b with(nolock) on a.f_kisa_seq = b.f_seq ";
+                                sql = sql + " where a.f_seq = '" + SEQ.Replace("'", "''") + "' ";
+                                DSet = db.GetDataSet(sql);
                                 if (DSet.Tables[0].Rows.Count > 0)
                                 {
                                     v_ORDER_KISA_SEQ = DSet.Tables[0].Rows[0]["F_KISA_SEQ"].ToString();
@@ -381,22 +381,22 @@ namespace ObnoRia
                                 // A row in N_STORE_KISALIMIT for this store and the chosen driver
                                 // marks a restricted driver; dispatch goes on only if the user
                                 // confirms.
-                                PgSQL = "Select * ";
-                                PgSQL = PgSQL + " from N_STORE_KISALIMIT a with(nolock) ";
-                                PgSQL = PgSQL + " where a.f_store_seq = '" + v_ORDER_STORE_SEQ.Replace("'", "''") + "' and f_kisa_seq  = '" + frm.p_KISA_SEQ.Trim().Replace("'", "''") + "' ";
-                                DataSet rset = PgSQLDB.GetDataSet(PgSQL);
+                                sql = "Select * ";
+                                sql = sql + " from N_STORE_KISALIMIT a with(nolock) ";
+                                sql = sql + " where a.f_store_seq = '" + v_ORDER_STORE_SEQ.Replace("'", "''") + "' and f_kisa_seq  = '" + frm.p_KISA_SEQ.Trim().Replace("'", "''") + "' ";
+                                DataSet rset = db.GetDataSet(sql);
                                 if (rset.Tables[0].Rows.Count > 0)
                                 {
                                     if (DialogResult.OK != MessageBox.Show("기사 제한 등록된 기사입니다 지정배차 진행 하시겠습니까?", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning))
                                     {
                                         timer1.Enabled = true;
-                                        PgSQLDB.Close();
+                                        db.Close();
                                         checkBox8.Checked = false;
                                         return;
                                     }
 
                                 }
-                                PgSQLDB.Close();
+                                db.Close();
 
 
                                 // The DB driver is compared with the grid's F_KISA_SEQ. When they
@@ -495,13 +495,13 @@ namespace ObnoRia
 
                                     if (BRANCD != frm.p_KISA_BRAN_CD)
                                     {
-                                        DBCONN PgSQLDB2 = new DBCONN();
-                                        PgSQLDB2.Open();
-                                        string PgSQL2;
+                                        DBCONN db2 = new DBCONN();
+                                        db2.Open();
+                                        string sql2;
                                         string F_BRAN_AMT = "0";
-                                        PgSQL2 = "Select f_bran_amt	";
-                                        PgSQL2 = PgSQL2 + " from N_COMPANY with(nolock) where f_bran_cd = '" + BRANCD.Replace("'", "''") + "' ";
-                                        DataSet DSet2 = PgSQLDB2.GetDataSet(PgSQL2);
+                                        sql2 = "Select f_bran_amt	";
+                                        sql2 = sql2 + " from N_COMPANY with(nolock) where f_bran_cd = '" + BRANCD.Replace("'", "''") + "' ";
+                                        DataSet DSet2 = db2.GetDataSet(sql2);
                                         if (DSet2.Tables[0].Rows.Count > 0)
                                         {
                                             F_BRAN_AMT = DSet2.Tables[0].Rows[0]["f_bran_amt"].ToString();
@@ -510,7 +510,7 @@ namespace ObnoRia
                                         {
                                             F_BRAN_AMT = "0";
                                         }
-                                        PgSQLDB2.Close();
+                                        db2.Close();
                                         if (Convert.ToDouble(F_BRAN_AMT) < Convert.ToDouble(ORDER_RATE))
                                         {
                                             dataGridView1.Rows[rowindex].Cells["F_KISA_NM"].Value = "";
@@ -532,8 +532,8 @@ namespace ObnoRia
 
                                 #endregion
 
-                                DBCONN PgSQLDB1 = new DBCONN();
-                                PgSQLDB1.Open();
+                                DBCONN db1 = new DBCONN();
+                                db1.Open();
 
                                 #region 기사 적용
                                 // For vehicle code 01 the status and driver are written but
@@ -714,8 +714,8 @@ namespace ObnoRia
                                 // the grid and the database disagree until the next refresh.
                                 dataGridView1.Rows[rowindex].Cells["F_STATUSNM"].Value = "접수";
                                 dataGridView1.Rows[rowindex].Cells["F_STATUS"].Value = "01";
-                                PgSQLDB1.ExecuteSQL(v_order1);
-                                PgSQLDB1.Close();
+                                db1.ExecuteSQL(v_order1);
+                                db1.Close();
 
 
                                 checkBox8.Checked = false;
@@ -779,24 +779,24 @@ namespace ObnoRia
                         }
                         string v_k_hpno = this.dataGridView1.CurrentRow.Cells["f_kisa_hpno"].Value.ToString();
                         string v_k_telno = this.dataGridView1.CurrentRow.Cells["f_bran_telno"].Value.ToString();
-                        DBCONN PgSQLDB1 = new DBCONN();
-                        PgSQLDB1.Open();
-                        string PgSQL1 = "";
+                        DBCONN db1 = new DBCONN();
+                        db1.Open();
+                        string sql1 = "";
                         string v_k_comp = "";
                         string BRAN_CD = "";
-                        PgSQL1 = " Select b.f_bran_cd,b.f_bran_compnm from n_kisa a with(nolock) ";
-                        PgSQL1 += " join n_company b with(nolock) on a.f_bran_cd = b.f_bran_cd ";
-                        PgSQL1 = PgSQL1 + " where a.f_seq = '" + v_k_seq.Replace("'", "''") + "'";
-                        DataSet DSet1 = PgSQLDB1.GetDataSet(PgSQL1);
+                        sql1 = " Select b.f_bran_cd,b.f_bran_compnm from n_kisa a with(nolock) ";
+                        sql1 += " join n_company b with(nolock) on a.f_bran_cd = b.f_bran_cd ";
+                        sql1 = sql1 + " where a.f_seq = '" + v_k_seq.Replace("'", "''") + "'";
+                        DataSet DSet1 = db1.GetDataSet(sql1);
                         if (DSet1.Tables[0].Rows.Count > 0)
                         {
                             v_k_comp = DSet1.Tables[0].Rows[0]["f_bran_compnm"].ToString();
                             BRAN_CD = DSet1.Tables[0].Rows[0]["f_bran_cd"].ToString();
-                            PgSQLDB1.Close();
+                            db1.Close();
                         }
                         else
                         {
-                            PgSQLDB1.Close();
+                            db1.Close();
                             v_k_comp = "";
                         }
 
