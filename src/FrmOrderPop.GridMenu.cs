@@ -34,7 +34,7 @@ namespace ObnoRia
 
         private void GridClickEventHandler(object sender, EventArgs e)
         {
-            String aa = (sender as MenuItem).Text;
+            String caption = (sender as MenuItem).Text;
             int CurrentRow;
             string seq;
             string Status;
@@ -56,13 +56,13 @@ namespace ObnoRia
             // The menu caption is compared as text with the label cn.Status gives for the row's
             // status code, so the two must match character for character. A match stops here with
             // a message and nothing is written.
-            if (sgubun == aa)
+            if (sgubun == caption)
             {
                 MessageBox.Show("현재 " + sgubun + " 상태입니다");
                 return;
             }
 
-            switch (aa)
+            switch (caption)
             {
                 case "접수": //접수
                     {
