@@ -12,14 +12,14 @@ namespace ObnoRia
 	{
         private void GridClickEventHandler1(object sender, System.EventArgs e)
         {
-            string text = (sender as MenuItem).Text;
+            string caption = (sender as MenuItem).Text;
             string o_bran_cd = frmlogin.@global.o_bran_cd;
             // CurrentRow must be non-null here. Every menu action reads the selected side-grid row
             // first.
-            string text2 = dataGridView2.CurrentRow.Cells["F_SEQ1"].Value.ToString();
+            string custSeq = dataGridView2.CurrentRow.Cells["F_SEQ1"].Value.ToString();
             string custNM = dataGridView2.CurrentRow.Cells["F_CUSTCOMPNM"].Value.ToString();
 
-            if (text == "상점접수하기")
+            if (caption == "상점접수하기")
             {
                 // v_inq_gbn "3" or "1" means the side grid lists customers or stores. Only then
                 // are F_SEQ1 and F_CUSTCOMPNM a store key and name.
@@ -29,7 +29,7 @@ namespace ObnoRia
                     FormIsExist_Order(myFormOrderPops.GetType());
                     myFormOrderPops.Location = new System.Drawing.Point(order_global.P_ORDERPOP_POS, 10);
                     myFormOrderPops.p_brancd = s_company.SelectedValue.ToString();
-                    myFormOrderPops.p_seq = text2;
+                    myFormOrderPops.p_seq = custSeq;
                     myFormOrderPops.p_seqnm = custNM;
                     myFormOrderPops.pf_seq = "";
                     myFormOrderPops.p_gbn = "신규";
@@ -43,7 +43,7 @@ namespace ObnoRia
             }
             else
             {
-                if (text == "고객/상점공지")
+                if (caption == "고객/상점공지")
                 {
                     if (v_inq_gbn == "3" || v_inq_gbn == "1")
                     {
@@ -51,7 +51,7 @@ namespace ObnoRia
                         // does.
                         cmddel_Click(null, null);
                         var formkong = new FrmKongstore();
-                        formkong.p_cust_SEQ = text2;
+                        formkong.p_cust_SEQ = custSeq;
                         formkong.p_cust_NM = custNM;
                         formkong.Show(this);
                     }
@@ -64,7 +64,7 @@ namespace ObnoRia
                 }
                 else
                 {
-                    if (!(text == "기사sms/공지"))
+                    if (!(caption == "기사sms/공지"))
                     {
                         return;
                     }
@@ -87,7 +87,7 @@ namespace ObnoRia
                             FrmSmsKisa myFormSmsKisa = new FrmSmsKisa();
                             string kisaseq = dataGridView2.CurrentRow.Cells["F_SEQ1"].Value.ToString();
                             string p_kisanm = dataGridView2.CurrentRow.Cells["F_CUSTCOMPNM"].Value.ToString();
-                            string text3 = "";
+                            string kisaHpno = "";
                             string telno = "";
                             DBCONN dBCONN = new DBCONN();
                             dBCONN.Open();
@@ -105,7 +105,7 @@ namespace ObnoRia
                             {
                                 comp = dataSet.Tables[0].Rows[0]["f_bran_compnm"].ToString();
                                 BranCD = dataSet.Tables[0].Rows[0]["f_bran_cd"].ToString();
-                                text3 = dataSet.Tables[0].Rows[0]["f_kisa_hpno"].ToString();
+                                kisaHpno = dataSet.Tables[0].Rows[0]["f_kisa_hpno"].ToString();
                                 telno = dataSet.Tables[0].Rows[0]["f_bran_telno"].ToString();
                                 dBCONN.Close();
                             }
@@ -115,7 +115,7 @@ namespace ObnoRia
                             }
                             myFormSmsKisa.p_kisaseq = kisaseq;
                             myFormSmsKisa.p_kisanm = p_kisanm;
-                            myFormSmsKisa.p_hpno = text3;
+                            myFormSmsKisa.p_hpno = kisaHpno;
                             myFormSmsKisa.p_telno = telno;
                             myFormSmsKisa.p_comp = comp;
                             myFormSmsKisa.p_BRAN_CD = BranCD;
@@ -145,11 +145,11 @@ namespace ObnoRia
             dBCONN.Open();
             string cmdText;
             int currentRow = dataGridView1.CurrentCellAddress.Y;
-            string text = dataGridView1.Rows[currentRow].Cells["F_STATUS"].Value.ToString();
-            string text2 = dataGridView1.Rows[currentRow].Cells["F_ORDER_DTE"].Value.ToString().Replace("-", "");
+            string rowStatus = dataGridView1.Rows[currentRow].Cells["F_STATUS"].Value.ToString();
+            string orderDte = dataGridView1.Rows[currentRow].Cells["F_ORDER_DTE"].Value.ToString().Replace("-", "");
             string o_kisa_seq = dataGridView1.Rows[currentRow].Cells["F_KISA_SEQ"].Value.ToString();
             string o_bran_cd = dataGridView1.Rows[currentRow].Cells["F_BRAN_CD"].Value.ToString();
-            string text3 = dataGridView1.Rows[currentRow].Cells["F_CUSTOMER_SEQ"].Value.ToString();
+            string customerSeq = dataGridView1.Rows[currentRow].Cells["F_CUSTOMER_SEQ"].Value.ToString();
             bool mileageEmpty = dataGridView1.Rows[currentRow].Cells["F_CUST_MILEAGE"].Value.ToString().Replace(",", "") == "";
             // Sets the status and clears O_BRAN_CD, recording the current user as receiver. Unlike
             // Status_chg, there is no balance check and no courier fields are reset.
@@ -163,8 +163,8 @@ namespace ObnoRia
         private void Status_chg(string Seq, string Status)
         {
             int currentRow = this.dataGridView1.CurrentCellAddress.Y;
-            string text = this.dataGridView1.Rows[currentRow].Cells["F_STATUS"].Value.ToString();
-            string text2 = this.dataGridView1.Rows[currentRow].Cells["F_ORDER_DTE"].Value.ToString().Replace("-", "");
+            string rowStatus = this.dataGridView1.Rows[currentRow].Cells["F_STATUS"].Value.ToString();
+            string orderDte = this.dataGridView1.Rows[currentRow].Cells["F_ORDER_DTE"].Value.ToString().Replace("-", "");
             DBCONN dBCONN = new DBCONN();
             dBCONN.Open();
             string customer_gb;
@@ -543,10 +543,10 @@ namespace ObnoRia
                 // prefilled with the selected store.
                 if (panel3.Visible)
                 {
-                    string text = this.dataGridView2.CurrentRow.Cells["F_SEQ1"].Value.ToString();
-                    string text2 = this.dataGridView2.CurrentRow.Cells["F_CUSTCOMPNM"].Value.ToString();
-                    myFormOrderPops.p_seq = text;
-                    myFormOrderPops.p_seqnm = text2;
+                    string custSeq = this.dataGridView2.CurrentRow.Cells["F_SEQ1"].Value.ToString();
+                    string custNm = this.dataGridView2.CurrentRow.Cells["F_CUSTCOMPNM"].Value.ToString();
+                    myFormOrderPops.p_seq = custSeq;
+                    myFormOrderPops.p_seqnm = custNm;
                 }
             }
             myFormOrderPops.pf_seq = "";
@@ -581,18 +581,18 @@ namespace ObnoRia
             // bypassed.
             if (this.s_sgbn.Text != "수동")
             {
-                bool flag = false;
-                flag = false;
+                bool popupOpen = false;
+                popupOpen = false;
                 frmlogin.@global.v_cust_seq = "";
                 isStop = false;
                 foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms)
                 {
                     if (form.GetType() == this.myFormOrderPop.GetType())
                     {
-                        flag = true;
+                        popupOpen = true;
                     }
                 }
-                if (flag)
+                if (popupOpen)
                 {
                     return;
                 }
@@ -600,10 +600,10 @@ namespace ObnoRia
                 {
                     if (form2.GetType() == this.myFormCustInfo.GetType())
                     {
-                        flag = true;
+                        popupOpen = true;
                     }
                 }
-                if (flag)
+                if (popupOpen)
                 {
                     return;
                 }
@@ -611,10 +611,10 @@ namespace ObnoRia
                 {
                     if (form3.GetType() == this.myFormKisaInfo.GetType())
                     {
-                        flag = true;
+                        popupOpen = true;
                     }
                 }
-                if (flag)
+                if (popupOpen)
                 {
                     return;
                 }
@@ -622,10 +622,10 @@ namespace ObnoRia
                 {
                     if (form4.GetType() == this.myFormOrderHistory.GetType())
                     {
-                        flag = true;
+                        popupOpen = true;
                     }
                 }
-                if (flag)
+                if (popupOpen)
                 {
                     return;
                 }
