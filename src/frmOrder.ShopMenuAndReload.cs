@@ -731,8 +731,6 @@ namespace ObnoRia
             }
             this.bellgbnseq = "";
             this.v_cmdInqgbn = "";
-            System.Convert.ToInt32(this.dataGridView1.FirstDisplayedScrollingColumnIndex.ToString());
-            System.Convert.ToInt32(this.dataGridView1.FirstDisplayedScrollingRowIndex.ToString());
             if (!this.worker5.IsBusy)
             {
                 this.worker5.RunWorkerAsync();
