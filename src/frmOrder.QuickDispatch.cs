@@ -144,15 +144,15 @@ namespace ObnoRia
 
                     string Sql = "";
 
-                    string S_Kisanm = dataGridView1.Rows[i].Cells["F_KISA_SEQ"].Value.ToString();
+                    string kisaSeq = dataGridView1.Rows[i].Cells["F_KISA_SEQ"].Value.ToString();
                     string branchcd = dataGridView1.Rows[i].Cells["F_BRAN_CD"].Value.ToString();
-                    string valrec = dataGridView1.Rows[i].Cells["F_KISA_NM"].Value.ToString();
+                    string kisaNm = dataGridView1.Rows[i].Cells["F_KISA_NM"].Value.ToString();
 
                     Sql = "";
                     Sql = Sql + " UPDATE N_ORDER";
                     // Assigning a driver here always sets status 08. The grid cells are updated to
                     // match after the write.
-                    Sql = Sql + " set f_status = '08' ,F_MYSQL_DELV='2', F_KISA_NM = '" + SqlText(valrec) + "',F_KISA_SEQ = '" + SqlText(S_Kisanm) + "',f_regdte = getdate()  ";
+                    Sql = Sql + " set f_status = '08' ,F_MYSQL_DELV='2', F_KISA_NM = '" + SqlText(kisaNm) + "',F_KISA_SEQ = '" + SqlText(kisaSeq) + "',f_regdte = getdate()  ";
                     // This records the logged-in receiver on the order.
                     Sql = Sql + " ,F_RECV_SEQ = '" + frmlogin.@global.v_recv_seq + "'";
                     Sql = Sql + " where f_seq = '" + SqlText(s_orderno) + "'";
@@ -268,7 +268,7 @@ namespace ObnoRia
 
                         p_orderno = dataGridView1.Rows[row.Index].Cells["f_seq"].Value.ToString();
 
-                        string j_val = dataGridView1.Rows[row.Index].Cells["F_RECV_SEQNM"].Value.ToString();
+                        string recvSeqNm = dataGridView1.Rows[row.Index].Cells["F_RECV_SEQNM"].Value.ToString();
 
                         // The UPDATE for each checked row is added to one batch, and the whole
                         // batch runs in a single ExecuteSQL call after the loop.
@@ -313,7 +313,7 @@ namespace ObnoRia
 
                         // F_RECV_SEQ1 is filled only while the row shows no receiver. The first
                         // receiver is kept, while F_RECV_SEQ above is overwritten each time.
-                        if (j_val == "")
+                        if (recvSeqNm == "")
                         {
                             sql = sql + " ,F_RECV_SEQ1 = '" + frmlogin.@global.v_recv_seq + "'";
                         }

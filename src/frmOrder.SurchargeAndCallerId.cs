@@ -793,11 +793,11 @@ namespace ObnoRia
                 if (panel3.Visible == true)
                 {
 
-                    string sobj = dataGridView2.CurrentRow.Cells["F_SEQ1"].Value.ToString();
-                    string sobj1 = dataGridView2.CurrentRow.Cells["F_CUSTCOMPNM"].Value.ToString();
+                    string custSeq = dataGridView2.CurrentRow.Cells["F_SEQ1"].Value.ToString();
+                    string custNm = dataGridView2.CurrentRow.Cells["F_CUSTCOMPNM"].Value.ToString();
 
-                    lngfrm.p_seq = sobj;
-                    lngfrm.p_seqnm = sobj1;
+                    lngfrm.p_seq = custSeq;
+                    lngfrm.p_seqnm = custNm;
                 }
             }
             lngfrm.pf_seq = "";
