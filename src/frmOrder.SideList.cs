@@ -186,9 +186,9 @@ namespace ObnoRia
             dataGridView2.Rows.Clear();
             DBCONN db = new DBCONN();
             db.Open();
-            int r = Convert.ToInt32(dataGridView2.FirstDisplayedScrollingColumnIndex.ToString());
-            int displayihstgviewrows = Convert.ToInt32(dataGridView2.FirstDisplayedScrollingRowIndex.ToString());
-            if (displayihstgviewrows < 0) { displayihstgviewrows = 0; }
+            int firstCol = Convert.ToInt32(dataGridView2.FirstDisplayedScrollingColumnIndex.ToString());
+            int firstRow = Convert.ToInt32(dataGridView2.FirstDisplayedScrollingRowIndex.ToString());
+            if (firstRow < 0) { firstRow = 0; }
 
             string strSql = "";           
             string compnm = s_compnm.Text.Replace("'", "''");
@@ -515,8 +515,8 @@ namespace ObnoRia
                     dataGridView2.Columns[i].ReadOnly = true;
                 }
 
-                dataGridView2.FirstDisplayedCell = dataGridView2[r, displayihstgviewrows];
-                dataGridView2[r, displayihstgviewrows].Selected = true;
+                dataGridView2.FirstDisplayedCell = dataGridView2[firstCol, firstRow];
+                dataGridView2[firstCol, firstRow].Selected = true;
             }
 
             db.Close();
