@@ -186,8 +186,8 @@ namespace ObnoRia
             dataGridView2.Rows.Clear();
             DBCONN db = new DBCONN();
             db.Open();
-            int firstCol = Convert.ToInt32(dataGridView2.FirstDisplayedScrollingColumnIndex.ToString());
-            int firstRow = Convert.ToInt32(dataGridView2.FirstDisplayedScrollingRowIndex.ToString());
+            int firstCol = dataGridView2.FirstDisplayedScrollingColumnIndex;
+            int firstRow = dataGridView2.FirstDisplayedScrollingRowIndex;
             if (firstRow < 0) { firstRow = 0; }
 
             string strSql = "";           
