@@ -59,18 +59,18 @@ namespace ObnoRia
             string kisaName;
             string kisaSeq = "";
 
-            kisaName = t_kisa.Text.ToString();
+            kisaName = t_kisa.Text;
             int idx = kisaName.IndexOf("-");
 
             
             if (idx == -1)
             {
-                kisaName = t_kisa.Text.ToString();
+                kisaName = t_kisa.Text;
             }
             else
             {
-                kisaSeq = t_seq.Text.ToString();
-                kisaName = kisaName.ToString().Substring(0, idx);
+                kisaSeq = t_seq.Text;
+                kisaName = kisaName.Substring(0, idx);
             }
 
 
