@@ -426,57 +426,57 @@ namespace ObnoRia
         {
             DBCONN dBCONN = new DBCONN();
             dBCONN.Open();
-            string empty = " ";
+            string sql = " ";
             if (frmlogin.global.v_BRAN_CALLGB == "1")
             {
-                object obj = empty;
+                object obj = sql;
                 // The literal '19000101' in the third column makes this "전체" row sort first under
                 // "order by 3 asc".
-                empty = string.Concat(obj, " Select '' as F_BRAN_CD\t,'전체' as F_BRAN_COMPNM,'19000101' as F_REGDTE");
-                empty += " union all";
-                empty += " Select F_BRAN_CD\t,F_BRAN_COMPNM,F_REGDTE";
-                empty += " from N_COMPANY with(nolock) ";
-                empty = empty + " where F_BRAN_CD = '" + SqlQuote(frmlogin.global.o_bran_cd) + "'";
-                empty += " union all";
-                empty += " Select a.F_BRAN_BDCD as F_BRAN_CD\t,b.f_bran_compnm,b.F_REGDTE";
-                empty += " from N_COMPANY_CALL a with(nolock) ";
-                empty += " join  N_COMPANY b with(nolock) on a.F_BRAN_BDCD = b.f_bran_cd ";
-                empty = empty + " where a.F_BRAN_DPCD = '" + SqlQuote(frmlogin.global.o_bran_cd) + "' ";
+                sql = string.Concat(obj, " Select '' as F_BRAN_CD\t,'전체' as F_BRAN_COMPNM,'19000101' as F_REGDTE");
+                sql += " union all";
+                sql += " Select F_BRAN_CD\t,F_BRAN_COMPNM,F_REGDTE";
+                sql += " from N_COMPANY with(nolock) ";
+                sql = sql + " where F_BRAN_CD = '" + SqlQuote(frmlogin.global.o_bran_cd) + "'";
+                sql += " union all";
+                sql += " Select a.F_BRAN_BDCD as F_BRAN_CD\t,b.f_bran_compnm,b.F_REGDTE";
+                sql += " from N_COMPANY_CALL a with(nolock) ";
+                sql += " join  N_COMPANY b with(nolock) on a.F_BRAN_BDCD = b.f_bran_cd ";
+                sql = sql + " where a.F_BRAN_DPCD = '" + SqlQuote(frmlogin.global.o_bran_cd) + "' ";
                 // "order by 3" is positional and sorts on F_REGDTE. Inserting a column before it
                 // changes what the list is sorted by.
-                empty += " order by 3 asc";
+                sql += " order by 3 asc";
             }
             if (frmlogin.global.v_BRAN_CALLGB == "2")
             {
                 if (frmlogin.global.v_bran_gb == "01")
                 {
-                    empty += " Select F_BRAN_CD\t,F_BRAN_COMPNM,F_REGDTE";
-                    empty += " from N_COMPANY with(nolock)  ";
-                    empty += " order by 3 asc";
+                    sql += " Select F_BRAN_CD\t,F_BRAN_COMPNM,F_REGDTE";
+                    sql += " from N_COMPANY with(nolock)  ";
+                    sql += " order by 3 asc";
                 }
                 if (frmlogin.global.v_bran_gb == "03")
                 {
-                    empty += " Select F_BRAN_CD\t,F_BRAN_COMPNM,F_REGDTE";
-                    empty += " from N_COMPANY with(nolock) ";
-                    empty = empty + " where f_bran_cd in (select '" + SqlQuote(frmlogin.global.o_bran_cd) + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + SqlQuote(frmlogin.global.o_bran_cd) + "')";
-                    empty += " order by 3 asc";
+                    sql += " Select F_BRAN_CD\t,F_BRAN_COMPNM,F_REGDTE";
+                    sql += " from N_COMPANY with(nolock) ";
+                    sql = sql + " where f_bran_cd in (select '" + SqlQuote(frmlogin.global.o_bran_cd) + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + SqlQuote(frmlogin.global.o_bran_cd) + "')";
+                    sql += " order by 3 asc";
                 }
                 if (frmlogin.global.v_bran_gb == "02")
                 {
-                    empty += " Select F_BRAN_CD\t,F_BRAN_COMPNM,F_REGDTE";
-                    empty += " from N_COMPANY with(nolock) ";
-                    empty = empty + " where f_bran_cd in (select '" + SqlQuote(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + SqlQuote(frmlogin.global.o_bran_cd) + "')";
-                    empty += " order by 3 asc";
+                    sql += " Select F_BRAN_CD\t,F_BRAN_COMPNM,F_REGDTE";
+                    sql += " from N_COMPANY with(nolock) ";
+                    sql = sql + " where f_bran_cd in (select '" + SqlQuote(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + SqlQuote(frmlogin.global.o_bran_cd) + "')";
+                    sql += " order by 3 asc";
                 }
                 if (frmlogin.global.v_bran_gb == "04" || frmlogin.global.v_bran_gb == "05")
                 {
-                    empty += " Select F_BRAN_CD\t,F_BRAN_COMPNM,F_REGDTE";
-                    empty += " from N_COMPANY with(nolock) ";
-                    empty = empty + " where F_BRAN_CD = '" + SqlQuote(frmlogin.global.o_bran_cd) + "'";
-                    empty += " order by 3 asc";
+                    sql += " Select F_BRAN_CD\t,F_BRAN_COMPNM,F_REGDTE";
+                    sql += " from N_COMPANY with(nolock) ";
+                    sql = sql + " where F_BRAN_CD = '" + SqlQuote(frmlogin.global.o_bran_cd) + "'";
+                    sql += " order by 3 asc";
                 }
             }
-            System.Data.DataSet dataSet = dBCONN.GetDataSet(empty);
+            System.Data.DataSet dataSet = dBCONN.GetDataSet(sql);
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
             dictionary.Clear();
             // With no rows, s_company is left without a data source.
@@ -512,233 +512,233 @@ namespace ObnoRia
             DBCONN dBCONN = new DBCONN();
             dBCONN.Open();
             this.dataGridView1.Rows.Clear();
-            string empty = string.Empty;
-            empty = " Select  ";
-            object obj = empty;
-            empty = string.Concat(obj, "  a.F_SEQ    ");
-            empty += "  ,a.F_STATUS    ";
-            empty += "  ,'' as gbn    ";
-            empty += "  ,a.F_BRAN_CD    ";
-            empty += "  ,[dbo].[FN_CONDTE](a.F_ORDER_DTE) as F_ORDER_DTE   ";
+            string sql = string.Empty;
+            sql = " Select  ";
+            object obj = sql;
+            sql = string.Concat(obj, "  a.F_SEQ    ");
+            sql += "  ,a.F_STATUS    ";
+            sql += "  ,'' as gbn    ";
+            sql += "  ,a.F_BRAN_CD    ";
+            sql += "  ,[dbo].[FN_CONDTE](a.F_ORDER_DTE) as F_ORDER_DTE   ";
             // Stored times are four-character text such as "0915", shown as "09:15". Pick, end and
             // select times that are NULL or empty are shown as "".
-            empty += "  ,SUBSTRING(a.F_ORDER_TIME,1,2)+':'+SUBSTRING(a.F_ORDER_TIME,3,2) AS F_ORDER_TIME    ";
-            empty += "  ,case when isnull(a.F_PICK_TIME,'') = '' then '' else SUBSTRING(a.F_PICK_TIME,1,2)+':'+SUBSTRING(a.F_PICK_TIME,3,2) end AS F_PICK_TIME    ";
-            empty += "  ,case when isnull(a.F_END_TIME,'') = '' then '' else SUBSTRING(a.F_END_TIME,1,2)+':'+SUBSTRING(a.F_END_TIME,3,2) end AS F_END_TIME    ";
-            empty += "  ,case when isnull(a.F_SELECT_TIME,'') = '' then '' else SUBSTRING(a.F_SELECT_TIME,1,2)+':'+SUBSTRING(a.F_SELECT_TIME,3,2) end AS F_SELECT_TIME    ";
+            sql += "  ,SUBSTRING(a.F_ORDER_TIME,1,2)+':'+SUBSTRING(a.F_ORDER_TIME,3,2) AS F_ORDER_TIME    ";
+            sql += "  ,case when isnull(a.F_PICK_TIME,'') = '' then '' else SUBSTRING(a.F_PICK_TIME,1,2)+':'+SUBSTRING(a.F_PICK_TIME,3,2) end AS F_PICK_TIME    ";
+            sql += "  ,case when isnull(a.F_END_TIME,'') = '' then '' else SUBSTRING(a.F_END_TIME,1,2)+':'+SUBSTRING(a.F_END_TIME,3,2) end AS F_END_TIME    ";
+            sql += "  ,case when isnull(a.F_SELECT_TIME,'') = '' then '' else SUBSTRING(a.F_SELECT_TIME,1,2)+':'+SUBSTRING(a.F_SELECT_TIME,3,2) end AS F_SELECT_TIME    ";
             // Status '00' on a booking with an o_bran_cd gets the suffix '-콜패스' after its code
             // name.
-            empty += "  ,case when isnull(a.o_bran_cd,'') <> '' and a.F_STATUS = '00' then [dbo].[FN_CODENM]('022',a.F_STATUS)+'-콜패스' else [dbo].[FN_CODENM]('022',a.F_STATUS) end as F_STATUSNM    ";
-            empty += "  ,[dbo].[FN_CODENM]('023',a.F_ETC1) as F_ETC1NM";
-            empty += "  ,[dbo].[FN_CODENM]('024',a.F_ETC2) as F_ETC2NM";
-            empty += "  ,[dbo].[FN_CODENM]('025',a.F_ETC3) as F_ETC3NM";
-            empty += "  ,[dbo].[FN_CODENM]('008',a.F_ETC4) as F_ETC4NM";
-            empty += "  ,a.F_DAY_SEQ    ";
-            empty += "  ,a.F_CUSTOMER_SEQ   ";
-            empty += "  ,a.F_CUST_COMPNM";
-            empty += "  ,a.F_CUST_DEPT";
-            empty += "  ,a.F_CUST_PRS";
-            empty += "  ,[dbo].[FN_HANDPH](a.F_CUST_HPNO) as F_CUST_HPNO";
-            empty += "  ,a.F_CUST_ADDRDONGNM1";
-            empty += "  ,a.F_CUST_ADDRDONGNM2";
-            empty += "  ,isnull(a.F_ORDER_TOTFEE,0) as F_ORDER_TOTFEE";
-            empty += "  ,[dbo].[FN_KISANM](a.F_KISA_SEQ)  AS F_KISA_NM";
-            empty += "  ,a.F_ORDER_BIGO";
-            empty += "  ,a.F_RECV_NM1 AS F_RECV_SEQNM";
-            empty += "  ,a.F_CUST_TELNO";
-            empty += "  ,a.F_CUST_ADDRDONG";
-            empty += "  ,a.F_CUST_POSTNO";
-            empty += "  ,a.F_CUST_ADDR";
-            empty += "  ,a.F_CUST_YAKDO";
-            empty += "  ,a.F_CUST_COMPNM1";
-            empty += "  ,a.F_CUST_PRS1";
-            empty += "  ,[dbo].[FN_HANDPH](a.F_CUST_HPNO1) as F_CUST_HPNO1 ";
-            empty += "  ,a.F_CUST_DEPT1";
-            empty += "  ,a.F_CUST_TELNO1";
-            empty += "  ,a.F_CUST_ADDRDONG1";
-            empty += "  ,a.F_CUST_POSTNO1";
-            empty += "  ,a.F_CUST_ADDR1";
-            empty += "  ,a.F_CUST_YAKDO1";
-            empty += "  ,a.F_ORDER_TONGB";
-            empty += "  ,a.F_ORDER_DELV";
-            empty += "  ,a.F_ORDER_FEETYPE";
-            empty += "  ,a.F_ORDER_FEE";
-            empty += "  ,a.F_ORDER_ADDFEE";
-            empty += "  ,a.F_ORDER_TFEE";
-            empty += "  ,a.F_ORDER_DISFEE";
-            empty += "  ,a.F_ORDER_CARDFEE";
-            empty += "  ,isnull(a.F_ORDER_HALFEE,0) as F_ORDER_HALFEE";
-            empty += "  ,a.F_KISA_SEQ";
-            empty += "  ,a.F_KISA_GROUPCD";
-            empty += "  ,a.F_ORDER_BARCODE";
-            empty += "  ,a.F_REGDTE";
-            empty += "  ,B.F_KISA_CARGB";
-            empty += "  ,''   F_PAY_GBN";
-            empty += "  ,[dbo].[FN_BRANNM](a.F_BRAN_CD) AS F_BRAN_CDNM";
-            empty += "  ,a.F_CUST_ADDRDONGNM";
-            empty += "  ,a.F_CUSTOMER_SEQ1";
-            empty += "  ,a.F_CUSTOMER_SEQ2";
-            empty += "  ,a.F_CUST_COMPNM2";
-            empty += "  ,a.F_CUST_PRS2";
-            empty += "  ,[dbo].[FN_HANDPH](a.F_CUST_HPNO2) as F_CUST_HPNO2";
-            empty += "  ,a.F_CUST_DEPT2";
-            empty += "  ,[dbo].[FN_HANDPH](a.F_CUST_TELNO2) as F_CUST_TELNO2";
-            empty += "  ,a.F_CUST_ADDRDONG2";
-            empty += "  ,a.F_CUST_POSTNO2";
-            empty += "  ,a.F_CUST_ADDR2";
-            empty += "  ,a.F_CUST_YAKDO2";
-            empty += "  ,a.F_KISA_FEE";
-            empty += "  ,a.F_ORDER_RSVCHK";
-            empty += "  ,a.F_ORDER_RSVDTE";
+            sql += "  ,case when isnull(a.o_bran_cd,'') <> '' and a.F_STATUS = '00' then [dbo].[FN_CODENM]('022',a.F_STATUS)+'-콜패스' else [dbo].[FN_CODENM]('022',a.F_STATUS) end as F_STATUSNM    ";
+            sql += "  ,[dbo].[FN_CODENM]('023',a.F_ETC1) as F_ETC1NM";
+            sql += "  ,[dbo].[FN_CODENM]('024',a.F_ETC2) as F_ETC2NM";
+            sql += "  ,[dbo].[FN_CODENM]('025',a.F_ETC3) as F_ETC3NM";
+            sql += "  ,[dbo].[FN_CODENM]('008',a.F_ETC4) as F_ETC4NM";
+            sql += "  ,a.F_DAY_SEQ    ";
+            sql += "  ,a.F_CUSTOMER_SEQ   ";
+            sql += "  ,a.F_CUST_COMPNM";
+            sql += "  ,a.F_CUST_DEPT";
+            sql += "  ,a.F_CUST_PRS";
+            sql += "  ,[dbo].[FN_HANDPH](a.F_CUST_HPNO) as F_CUST_HPNO";
+            sql += "  ,a.F_CUST_ADDRDONGNM1";
+            sql += "  ,a.F_CUST_ADDRDONGNM2";
+            sql += "  ,isnull(a.F_ORDER_TOTFEE,0) as F_ORDER_TOTFEE";
+            sql += "  ,[dbo].[FN_KISANM](a.F_KISA_SEQ)  AS F_KISA_NM";
+            sql += "  ,a.F_ORDER_BIGO";
+            sql += "  ,a.F_RECV_NM1 AS F_RECV_SEQNM";
+            sql += "  ,a.F_CUST_TELNO";
+            sql += "  ,a.F_CUST_ADDRDONG";
+            sql += "  ,a.F_CUST_POSTNO";
+            sql += "  ,a.F_CUST_ADDR";
+            sql += "  ,a.F_CUST_YAKDO";
+            sql += "  ,a.F_CUST_COMPNM1";
+            sql += "  ,a.F_CUST_PRS1";
+            sql += "  ,[dbo].[FN_HANDPH](a.F_CUST_HPNO1) as F_CUST_HPNO1 ";
+            sql += "  ,a.F_CUST_DEPT1";
+            sql += "  ,a.F_CUST_TELNO1";
+            sql += "  ,a.F_CUST_ADDRDONG1";
+            sql += "  ,a.F_CUST_POSTNO1";
+            sql += "  ,a.F_CUST_ADDR1";
+            sql += "  ,a.F_CUST_YAKDO1";
+            sql += "  ,a.F_ORDER_TONGB";
+            sql += "  ,a.F_ORDER_DELV";
+            sql += "  ,a.F_ORDER_FEETYPE";
+            sql += "  ,a.F_ORDER_FEE";
+            sql += "  ,a.F_ORDER_ADDFEE";
+            sql += "  ,a.F_ORDER_TFEE";
+            sql += "  ,a.F_ORDER_DISFEE";
+            sql += "  ,a.F_ORDER_CARDFEE";
+            sql += "  ,isnull(a.F_ORDER_HALFEE,0) as F_ORDER_HALFEE";
+            sql += "  ,a.F_KISA_SEQ";
+            sql += "  ,a.F_KISA_GROUPCD";
+            sql += "  ,a.F_ORDER_BARCODE";
+            sql += "  ,a.F_REGDTE";
+            sql += "  ,B.F_KISA_CARGB";
+            sql += "  ,''   F_PAY_GBN";
+            sql += "  ,[dbo].[FN_BRANNM](a.F_BRAN_CD) AS F_BRAN_CDNM";
+            sql += "  ,a.F_CUST_ADDRDONGNM";
+            sql += "  ,a.F_CUSTOMER_SEQ1";
+            sql += "  ,a.F_CUSTOMER_SEQ2";
+            sql += "  ,a.F_CUST_COMPNM2";
+            sql += "  ,a.F_CUST_PRS2";
+            sql += "  ,[dbo].[FN_HANDPH](a.F_CUST_HPNO2) as F_CUST_HPNO2";
+            sql += "  ,a.F_CUST_DEPT2";
+            sql += "  ,[dbo].[FN_HANDPH](a.F_CUST_TELNO2) as F_CUST_TELNO2";
+            sql += "  ,a.F_CUST_ADDRDONG2";
+            sql += "  ,a.F_CUST_POSTNO2";
+            sql += "  ,a.F_CUST_ADDR2";
+            sql += "  ,a.F_CUST_YAKDO2";
+            sql += "  ,a.F_KISA_FEE";
+            sql += "  ,a.F_ORDER_RSVCHK";
+            sql += "  ,a.F_ORDER_RSVDTE";
             // An empty stored time stays empty. Otherwise "1530" is shown as "15:30".
             // button18_Click relies on this shape when it strips the colon again.
-            empty += "  ,case when A.F_ORDER_RSVTIME = '' then '' else substring(A.F_ORDER_RSVTIME,1,2) + ':' + substring(A.F_ORDER_RSVTIME,3,2) end as F_ORDER_RSVTIME";
-            empty += "  ,a.F_ORDER_RSVMINUTE";
-            empty += "  ,isnull(a.F_ORDER_RATE,0) as F_ORDER_RATE";
-            empty += "  ,[dbo].[FN_CODENM]('020',A.F_ORDER_DELV) as F_ORDER_DELVNM";
-            empty += "  ,[dbo].[FN_CODENM]('019',A.F_ORDER_TONGB) as F_ORDER_TONGBNM";
-            empty += "  ,[dbo].[FN_CODENM]('018',A.F_ORDER_FEETYPE) as F_ORDER_FEETYPENM";
-            empty += "  ,a.F_ETC1\t";
-            empty += "  ,a.F_ETC2\t";
-            empty += "  ,a.F_ETC3   ";
-            empty += "  ,a.F_ETC4\t";
-            empty += "  ,a.F_RECV_SEQ\t";
-            empty += "  ,[dbo].[FN_CODENM]('021',a.F_KISA_GROUPCD) as F_KISA_GROUPCDNM";
-            empty += "  ,[dbo].[FN_KISA_JOBGBNM](a.F_KISA_SEQ) as F_KISA_JOBGBNM";
-            empty += "  ,a.F_ORDER_BUNGI   ";
-            empty += "  ,a.F_ORDER_BUNGI1   ";
-            empty += "  ,a.F_ORDER_BUNGI2   ";
-            empty += "  ,a.F_CUST_ADDRDONGNM_O   ";
-            empty += "  ,a.F_CUST_ADDRDONGNM_O1   ";
-            empty += "  ,a.F_CUST_ADDRDONGNM_O2   ";
-            empty += "  ,[dbo].[FN_CODENM]('009',a.F_ORDER_GBN) as F_ORDER_GBN";
-            empty += "  ,[dbo].[FN_CUSTOMER_AMT](a.F_CUSTOMER_SEQ)  as CUSTOMER_AMT";
-            empty += "  ,F_CUST_ADDR_DETAIL ";
-            empty += "  ,F_CUST_ADDR1_DETAIL ";
-            empty += "  ,F_CUST_ADDR2_DETAIL ";
-            empty += "  ,isnull(F_CUST_MILEAGE,0) as F_CUST_MILEAGE";
-            empty += "  ,isnull(F_CUST_MILEAGE,0) as F_CUST_MILEAGE";
-            empty += "  ,isnull(F_SIGN,'') as F_SIGN ";
-            empty += "  ,isnull(O_BRAN_CD,'') as O_BRAN_CD ";
-            empty += "  ,isnull(a.F_CUST_FARE,'0') as F_CUST_FARE";
-            empty += "  ,isnull([dbo].[FN_BRANNM](b.F_BRAN_CD),'')  AS F_BRAN_KNM";
-            empty += "  ,isnull([dbo].[FN_CODENM]('024',B.F_KISA_CARGB),'') as F_KISA_CARGBNM";
-            empty += "  ,isnull(c.f_bran_telno,'') as f_bran_telno ";
-            empty += "  ,isnull(d.f_bran_telno,'') as f_bran_ktelno";
-            empty += "  ,isnull(b.f_kisa_hpno,'') as f_kisa_hpno";
-            empty += "  ,isnull(e.f_SUBWAY_FEE,'0') as f_SUBWAY_FEE";
-            empty += "  ,isnull(e.f_AUTO_FEE,'0') as f_AUTO_FEE";
-            empty += "  ,isnull(e.f_DAMAS_FEE,'0') as f_DAMAS_FEE";
-            empty += "  ,isnull(e.f_VAN_FEE,'0') as f_VAN_FEE";
-            empty += "  ,isnull(e.f_STON_FEE,'0') as f_STON_FEE";
-            empty += "  ,isnull(e.f_LTON_FEE,'0') as f_LTON_FEE";
-            empty += "  ,isnull(e.f_QUICK_FEE,'0') as f_QUICK_FEE";
-            empty += "  ,isnull(e.F_FOOD_FEE,'0') as F_FOOD_FEE";
-            empty += "  ,isnull(e.F_DEPART_FEE,'0') as F_DEPART_FEE";
-            empty += "  ,isnull(e.F_DAERI_FEE,'0') as F_DAERI_FEE";
-            empty += "  ,isnull(e.F_CYCLE_FEE,'0') as F_CYCLE_FEE";
-            empty += "  ,isnull(e.F_PROV_FEE,'0') as F_PROV_FEE";
-            empty += "  ,isnull(e.F_DOCU_FEE,'0') as F_DOCU_FEE";
-            empty += "  ,isnull(e.F_DAYDELV_FEE,'0') as F_DAYDELV_FEE";
-            empty += "  ,isnull(e.F_HANG_FEE,'0') as F_HANG_FEE";
-            empty += "  ,isnull(e.F_FOREGIN_FEE,'0') as F_FOREGIN_FEE";
-            empty += "  ,isnull(e.F_MOVE_FEE,'0') as F_MOVE_FEE";
-            empty += "  ,isnull(e.F_FLOWER_FEE,'0') as F_FLOWER_FEE";
-            empty += "  ,isnull(a.F_CREDIT,'') as F_CREDIT";
-            empty += "  ,case when isnull(b.f_bran_cd,'') = '' then '' else [dbo].[FN_BRANNM](b.f_bran_cd) end as K_BRAN_CDNM ";
-            empty += "  ,a.F_SIGN ";
-            empty += "  ,isnull(a.F_CUST_B_GBN,'0') as F_CUST_B_GBN";
-            empty += "  ,isnull(a.F_CUST_E_GBN,'0') as F_CUST_E_GBN";
-            empty += "  ,[dbo].[FN_OBRANNM](a.O_BRAN_CD) as O_BRAN_NM ";
-            empty += "  ,a.F_DISTANCE ";
-            empty += "  ,a.F_DISTANCEK ";
-            empty += "  ,a.F_DISTANCE   ";
-            empty += "  ,a.F_DISTANCEK   ";
-            empty += "  ,isnull(a.F_FOOD_AMT,0) as F_FOOD_AMT  ";
-            empty += "  ,a.F_REQ_TIME  ";
-            empty += "  ,[dbo].[FN_REQ_TIMENM](a.F_REQ_TIME) as F_REQ_TIMENM  ";
-            empty += "  ,a.F_DELV_GBN  ";
-            empty += "  ,a.F_FOOD_NM  ";
-            empty += "  ,a.F_FOOD_PRICE  ";
-            empty += "  ,case when a.F_DELV_GBN = '1' then '자체배달' else '배달대행' end as F_DELV_GBNNM  ";
-            empty += "  ,isnull(a.pay8023,'0') as F_CARD_AMT ";
-            empty += "  ,case when isnull(a.ok_num,'') = '' then '' else isnull(replace(a.ok_num,' ',''),'')+'/'+isnull(a.card_num,'') end as F_APPR_NO ";
-            empty += "  ,isnull(a.F_LAT,'0') as F_LAT";
-            empty += "  ,isnull(a.F_LNG,'0') as F_LNG";
-            empty += "  ,isnull(a.G_LAT,'0') as G_LAT";
-            empty += "  ,isnull(a.G_LNG,'0') as G_LNG";
-            empty += "  ,a.F_BUNGI ";
-            empty += "  ,a.F_DONGHO ";
-            empty += "  ,a.F_BLD ";
-            empty += "  , [dbo].[FN_CONDTE](a.F_RSV_ENDDTE)  as F_RSV_ENDDTE ";
-            empty += "  ,a.F_RSV_DTECHK1 ";
-            empty += "  ,a.F_RSV_DTECHK2 ";
-            empty += "  ,a.F_RSV_DTECHK3 ";
-            empty += "  ,a.F_RSV_DTECHK4 ";
-            empty += "  ,a.F_RSV_DTECHK5 ";
-            empty += "  ,a.F_RSV_DTECHK6 ";
-            empty += "  ,a.F_RSV_DTECHK7 ";
-            empty += "  ,a.F_RSV_USEYN ";
+            sql += "  ,case when A.F_ORDER_RSVTIME = '' then '' else substring(A.F_ORDER_RSVTIME,1,2) + ':' + substring(A.F_ORDER_RSVTIME,3,2) end as F_ORDER_RSVTIME";
+            sql += "  ,a.F_ORDER_RSVMINUTE";
+            sql += "  ,isnull(a.F_ORDER_RATE,0) as F_ORDER_RATE";
+            sql += "  ,[dbo].[FN_CODENM]('020',A.F_ORDER_DELV) as F_ORDER_DELVNM";
+            sql += "  ,[dbo].[FN_CODENM]('019',A.F_ORDER_TONGB) as F_ORDER_TONGBNM";
+            sql += "  ,[dbo].[FN_CODENM]('018',A.F_ORDER_FEETYPE) as F_ORDER_FEETYPENM";
+            sql += "  ,a.F_ETC1\t";
+            sql += "  ,a.F_ETC2\t";
+            sql += "  ,a.F_ETC3   ";
+            sql += "  ,a.F_ETC4\t";
+            sql += "  ,a.F_RECV_SEQ\t";
+            sql += "  ,[dbo].[FN_CODENM]('021',a.F_KISA_GROUPCD) as F_KISA_GROUPCDNM";
+            sql += "  ,[dbo].[FN_KISA_JOBGBNM](a.F_KISA_SEQ) as F_KISA_JOBGBNM";
+            sql += "  ,a.F_ORDER_BUNGI   ";
+            sql += "  ,a.F_ORDER_BUNGI1   ";
+            sql += "  ,a.F_ORDER_BUNGI2   ";
+            sql += "  ,a.F_CUST_ADDRDONGNM_O   ";
+            sql += "  ,a.F_CUST_ADDRDONGNM_O1   ";
+            sql += "  ,a.F_CUST_ADDRDONGNM_O2   ";
+            sql += "  ,[dbo].[FN_CODENM]('009',a.F_ORDER_GBN) as F_ORDER_GBN";
+            sql += "  ,[dbo].[FN_CUSTOMER_AMT](a.F_CUSTOMER_SEQ)  as CUSTOMER_AMT";
+            sql += "  ,F_CUST_ADDR_DETAIL ";
+            sql += "  ,F_CUST_ADDR1_DETAIL ";
+            sql += "  ,F_CUST_ADDR2_DETAIL ";
+            sql += "  ,isnull(F_CUST_MILEAGE,0) as F_CUST_MILEAGE";
+            sql += "  ,isnull(F_CUST_MILEAGE,0) as F_CUST_MILEAGE";
+            sql += "  ,isnull(F_SIGN,'') as F_SIGN ";
+            sql += "  ,isnull(O_BRAN_CD,'') as O_BRAN_CD ";
+            sql += "  ,isnull(a.F_CUST_FARE,'0') as F_CUST_FARE";
+            sql += "  ,isnull([dbo].[FN_BRANNM](b.F_BRAN_CD),'')  AS F_BRAN_KNM";
+            sql += "  ,isnull([dbo].[FN_CODENM]('024',B.F_KISA_CARGB),'') as F_KISA_CARGBNM";
+            sql += "  ,isnull(c.f_bran_telno,'') as f_bran_telno ";
+            sql += "  ,isnull(d.f_bran_telno,'') as f_bran_ktelno";
+            sql += "  ,isnull(b.f_kisa_hpno,'') as f_kisa_hpno";
+            sql += "  ,isnull(e.f_SUBWAY_FEE,'0') as f_SUBWAY_FEE";
+            sql += "  ,isnull(e.f_AUTO_FEE,'0') as f_AUTO_FEE";
+            sql += "  ,isnull(e.f_DAMAS_FEE,'0') as f_DAMAS_FEE";
+            sql += "  ,isnull(e.f_VAN_FEE,'0') as f_VAN_FEE";
+            sql += "  ,isnull(e.f_STON_FEE,'0') as f_STON_FEE";
+            sql += "  ,isnull(e.f_LTON_FEE,'0') as f_LTON_FEE";
+            sql += "  ,isnull(e.f_QUICK_FEE,'0') as f_QUICK_FEE";
+            sql += "  ,isnull(e.F_FOOD_FEE,'0') as F_FOOD_FEE";
+            sql += "  ,isnull(e.F_DEPART_FEE,'0') as F_DEPART_FEE";
+            sql += "  ,isnull(e.F_DAERI_FEE,'0') as F_DAERI_FEE";
+            sql += "  ,isnull(e.F_CYCLE_FEE,'0') as F_CYCLE_FEE";
+            sql += "  ,isnull(e.F_PROV_FEE,'0') as F_PROV_FEE";
+            sql += "  ,isnull(e.F_DOCU_FEE,'0') as F_DOCU_FEE";
+            sql += "  ,isnull(e.F_DAYDELV_FEE,'0') as F_DAYDELV_FEE";
+            sql += "  ,isnull(e.F_HANG_FEE,'0') as F_HANG_FEE";
+            sql += "  ,isnull(e.F_FOREGIN_FEE,'0') as F_FOREGIN_FEE";
+            sql += "  ,isnull(e.F_MOVE_FEE,'0') as F_MOVE_FEE";
+            sql += "  ,isnull(e.F_FLOWER_FEE,'0') as F_FLOWER_FEE";
+            sql += "  ,isnull(a.F_CREDIT,'') as F_CREDIT";
+            sql += "  ,case when isnull(b.f_bran_cd,'') = '' then '' else [dbo].[FN_BRANNM](b.f_bran_cd) end as K_BRAN_CDNM ";
+            sql += "  ,a.F_SIGN ";
+            sql += "  ,isnull(a.F_CUST_B_GBN,'0') as F_CUST_B_GBN";
+            sql += "  ,isnull(a.F_CUST_E_GBN,'0') as F_CUST_E_GBN";
+            sql += "  ,[dbo].[FN_OBRANNM](a.O_BRAN_CD) as O_BRAN_NM ";
+            sql += "  ,a.F_DISTANCE ";
+            sql += "  ,a.F_DISTANCEK ";
+            sql += "  ,a.F_DISTANCE   ";
+            sql += "  ,a.F_DISTANCEK   ";
+            sql += "  ,isnull(a.F_FOOD_AMT,0) as F_FOOD_AMT  ";
+            sql += "  ,a.F_REQ_TIME  ";
+            sql += "  ,[dbo].[FN_REQ_TIMENM](a.F_REQ_TIME) as F_REQ_TIMENM  ";
+            sql += "  ,a.F_DELV_GBN  ";
+            sql += "  ,a.F_FOOD_NM  ";
+            sql += "  ,a.F_FOOD_PRICE  ";
+            sql += "  ,case when a.F_DELV_GBN = '1' then '자체배달' else '배달대행' end as F_DELV_GBNNM  ";
+            sql += "  ,isnull(a.pay8023,'0') as F_CARD_AMT ";
+            sql += "  ,case when isnull(a.ok_num,'') = '' then '' else isnull(replace(a.ok_num,' ',''),'')+'/'+isnull(a.card_num,'') end as F_APPR_NO ";
+            sql += "  ,isnull(a.F_LAT,'0') as F_LAT";
+            sql += "  ,isnull(a.F_LNG,'0') as F_LNG";
+            sql += "  ,isnull(a.G_LAT,'0') as G_LAT";
+            sql += "  ,isnull(a.G_LNG,'0') as G_LNG";
+            sql += "  ,a.F_BUNGI ";
+            sql += "  ,a.F_DONGHO ";
+            sql += "  ,a.F_BLD ";
+            sql += "  , [dbo].[FN_CONDTE](a.F_RSV_ENDDTE)  as F_RSV_ENDDTE ";
+            sql += "  ,a.F_RSV_DTECHK1 ";
+            sql += "  ,a.F_RSV_DTECHK2 ";
+            sql += "  ,a.F_RSV_DTECHK3 ";
+            sql += "  ,a.F_RSV_DTECHK4 ";
+            sql += "  ,a.F_RSV_DTECHK5 ";
+            sql += "  ,a.F_RSV_DTECHK6 ";
+            sql += "  ,a.F_RSV_DTECHK7 ";
+            sql += "  ,a.F_RSV_USEYN ";
             // The inner join on n_company drops bookings whose F_BRAN_CD has no company row. The
             // driver, the driver's branch and the branch fee table are left joins, so those
             // columns may be NULL; the query wraps most of them in isnull.
-            empty += " from N_ORDER_RSV a with(nolock) ";
-            empty += "    left join N_KISA b with(nolock) on a.F_KISA_SEQ = b.F_SEQ ";
-            empty += "    join n_company c with(nolock) on a.F_BRAN_CD = c.F_BRAN_CD ";
-            empty += "    left join n_company d with(nolock) on b.F_BRAN_CD = d.F_BRAN_CD ";
-            empty += "    left join N_COMPANY_BRANFEE e with(nolock) on a.F_BRAN_CD = e.F_BRAN_CD ";
+            sql += " from N_ORDER_RSV a with(nolock) ";
+            sql += "    left join N_KISA b with(nolock) on a.F_KISA_SEQ = b.F_SEQ ";
+            sql += "    join n_company c with(nolock) on a.F_BRAN_CD = c.F_BRAN_CD ";
+            sql += "    left join n_company d with(nolock) on b.F_BRAN_CD = d.F_BRAN_CD ";
+            sql += "    left join N_COMPANY_BRANFEE e with(nolock) on a.F_BRAN_CD = e.F_BRAN_CD ";
             // The branch filter has a fixed precedence. A branch picked in s_company wins.
             // Otherwise a call-center login (v_BRAN_CALLGB "1") sees its own branch plus the
             // branches linked in N_COMPANY_CALL. Otherwise the scope follows v_bran_gb.
             if (this.s_company.SelectedValue.ToString() != "")
             {
-                object obj1 = empty;
-                empty = string.Concat(obj1, " where a.F_BRAN_CD = '", SqlQuote(this.s_company.SelectedValue.ToString()), "' ");
+                object obj1 = sql;
+                sql = string.Concat(obj1, " where a.F_BRAN_CD = '", SqlQuote(this.s_company.SelectedValue.ToString()), "' ");
             }
             else if (frmlogin.global.v_BRAN_CALLGB == "1")
             {
-                object obj2 = empty;
-                empty = string.Concat(obj2, " where a.F_BRAN_CD in (select '", SqlQuote(frmlogin.global.o_bran_cd), "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '", SqlQuote(frmlogin.global.o_bran_cd), "') ");
+                object obj2 = sql;
+                sql = string.Concat(obj2, " where a.F_BRAN_CD in (select '", SqlQuote(frmlogin.global.o_bran_cd), "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '", SqlQuote(frmlogin.global.o_bran_cd), "') ");
             }
             else
             {
                 if (frmlogin.global.v_bran_gb == "03")
                 {
-                    object obj3 = empty;
-                    empty = string.Concat(obj3, " where a.f_bran_cd in (select '", SqlQuote(frmlogin.global.o_bran_cd), "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '", SqlQuote(frmlogin.global.o_bran_cd), "')");
+                    object obj3 = sql;
+                    sql = string.Concat(obj3, " where a.f_bran_cd in (select '", SqlQuote(frmlogin.global.o_bran_cd), "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '", SqlQuote(frmlogin.global.o_bran_cd), "')");
                 }
                 if (frmlogin.global.v_bran_gb == "02")
                 {
-                    object obj4 = empty;
+                    object obj4 = sql;
                     // For a group login, bookings are reached in two steps: from the group code
                     // through N_COMPANY_GP, then through N_COMPANY_DP to the branches under each
                     // of those codes.
-                    empty = string.Concat(obj4, " where a.f_bran_cd in (select '", SqlQuote(frmlogin.global.o_bran_cd), "' as F_BRAN_BDCD union all select b.F_BRAN_BDCD from N_COMPANY_GP a join N_COMPANY_DP b on a.F_BRAN_DPCD = b.F_BRAN_DPCD where a.F_BRAN_GPCD = '", SqlQuote(frmlogin.global.o_bran_cd), "')");
+                    sql = string.Concat(obj4, " where a.f_bran_cd in (select '", SqlQuote(frmlogin.global.o_bran_cd), "' as F_BRAN_BDCD union all select b.F_BRAN_BDCD from N_COMPANY_GP a join N_COMPANY_DP b on a.F_BRAN_DPCD = b.F_BRAN_DPCD where a.F_BRAN_GPCD = '", SqlQuote(frmlogin.global.o_bran_cd), "')");
                 }
                 if (frmlogin.global.v_bran_gb == "04" || frmlogin.global.v_bran_gb == "05")
                 {
-                    object obj5 = empty;
-                    empty = string.Concat(obj5, " where a.F_BRAN_CD = '", SqlQuote(frmlogin.global.o_bran_cd), "'");
+                    object obj5 = sql;
+                    sql = string.Concat(obj5, " where a.F_BRAN_CD = '", SqlQuote(frmlogin.global.o_bran_cd), "'");
                 }
             }
             // The company filter is a substring match on F_CUST_COMPNM. SqlQuote only doubles
             // quotes, so a typed % or _ keeps its LIKE meaning.
             if (this.s_comp_nm2.Text != "")
             {
-                object obj6 = empty;
-                empty = string.Concat(obj6, " and a.F_CUST_COMPNM like '%", SqlQuote(this.s_comp_nm2.Text), "%' ");
+                object obj6 = sql;
+                sql = string.Concat(obj6, " and a.F_CUST_COMPNM like '%", SqlQuote(this.s_comp_nm2.Text), "%' ");
             }
             // Newest bookings come first: by order date, then by order time, both descending.
-            empty += " order by a.F_ORDER_DTE desc, a.F_ORDER_TIME desc";
-            System.Data.DataSet dataSet = dBCONN.GetDataSet(empty);
+            sql += " order by a.F_ORDER_DTE desc, a.F_ORDER_TIME desc";
+            System.Data.DataSet dataSet = dBCONN.GetDataSet(sql);
             int num = 0;
-            string empty1 = string.Empty;
+            string days = string.Empty;
             if (dataSet.Tables[0].Rows.Count > 0)
             {
                 for (int i = 0; i < dataSet.Tables[0].Rows.Count; i++)
                 {
                     num = this.dataGridView1.Rows.Add();
-                    empty1 = "";
+                    days = "";
                     this.dataGridView1.Rows[num].Cells["f_chk"].Value = false;
                     // f_bun is a 1-based running number in display order, not a stored value.
                     this.dataGridView1.Rows[num].Cells["f_bun"].Value = Convert.ToString(i + 1);
@@ -907,35 +907,35 @@ namespace ObnoRia
                     // counts. Example: flags 2, 4 and 6 set gives "월수금". No flag set gives "".
                     if (dataSet.Tables[0].Rows[i]["F_RSV_DTECHK1"].ToString() == "1")
                     {
-                        empty1 += "일";
+                        days += "일";
                     }
                     if (dataSet.Tables[0].Rows[i]["F_RSV_DTECHK2"].ToString() == "1")
                     {
-                        empty1 += "월";
+                        days += "월";
                     }
                     if (dataSet.Tables[0].Rows[i]["F_RSV_DTECHK3"].ToString() == "1")
                     {
-                        empty1 += "화";
+                        days += "화";
                     }
                     if (dataSet.Tables[0].Rows[i]["F_RSV_DTECHK4"].ToString() == "1")
                     {
-                        empty1 += "수";
+                        days += "수";
                     }
                     if (dataSet.Tables[0].Rows[i]["F_RSV_DTECHK5"].ToString() == "1")
                     {
-                        empty1 += "목";
+                        days += "목";
                     }
                     if (dataSet.Tables[0].Rows[i]["F_RSV_DTECHK6"].ToString() == "1")
                     {
-                        empty1 += "금";
+                        days += "금";
                     }
                     if (dataSet.Tables[0].Rows[i]["F_RSV_DTECHK7"].ToString() == "1")
                     {
-                        empty1 += "토";
+                        days += "토";
                     }
                     // F_RSV_IL is filled only here, from the seven flags; it is not a database
                     // column.
-                    this.dataGridView1.Rows[num].Cells["F_RSV_IL"].Value = empty1;
+                    this.dataGridView1.Rows[num].Cells["F_RSV_IL"].Value = days;
                 }
                 dBCONN.Close();
             }
@@ -963,72 +963,72 @@ namespace ObnoRia
             int columnIndex = this.dataGridView1.CurrentCell.ColumnIndex;
             // The hidden f_seq cell is the key for the update. A current row and cell must exist
             // when the button is pressed.
-            string str = this.dataGridView1.CurrentRow.Cells["f_seq"].Value.ToString().Trim();
-            string str1 = "0";
-            string str2 = "0";
-            string str3 = "0";
-            string str4 = "0";
-            string str5 = "0";
-            string str6 = "0";
-            string str7 = "0";
-            string str8 = "0";
-            string str9 = this.T_ORDER_DTE.Value.ToString("yyyyMMdd");
+            string seq = this.dataGridView1.CurrentRow.Cells["f_seq"].Value.ToString().Trim();
+            string dteChk1 = "0";
+            string dteChk2 = "0";
+            string dteChk3 = "0";
+            string dteChk4 = "0";
+            string dteChk5 = "0";
+            string dteChk6 = "0";
+            string dteChk7 = "0";
+            string useYn = "0";
+            string endDte = this.T_ORDER_DTE.Value.ToString("yyyyMMdd");
             // The grid shows the time as "HH:mm" because the query splits the stored text after
             // two characters. Removing the colon stores it back in the same shape: "15:30" becomes
             // "1530". The text is not otherwise checked; MaxLength 5 only limits its length.
-            string str10 = this.T_ORDER_RSVTIME.Text.Replace(":", "");
+            string rsvTime = this.T_ORDER_RSVTIME.Text.Replace(":", "");
             if (this.T_RSV_DTECHK1.Checked)
             {
-                str1 = "1";
+                dteChk1 = "1";
             }
             if (this.T_RSV_DTECHK2.Checked)
             {
-                str2 = "1";
+                dteChk2 = "1";
             }
             if (this.T_RSV_DTECHK3.Checked)
             {
-                str3 = "1";
+                dteChk3 = "1";
             }
             if (this.T_RSV_DTECHK4.Checked)
             {
-                str4 = "1";
+                dteChk4 = "1";
             }
             if (this.T_RSV_DTECHK5.Checked)
             {
-                str5 = "1";
+                dteChk5 = "1";
             }
             if (this.T_RSV_DTECHK6.Checked)
             {
-                str6 = "1";
+                dteChk6 = "1";
             }
             if (this.T_RSV_DTECHK7.Checked)
             {
-                str7 = "1";
+                dteChk7 = "1";
             }
             if (this.T_RSV_USEYN.Checked)
             {
-                str8 = "1";
+                useYn = "1";
             }
-            string empty = string.Empty;
+            string sql = string.Empty;
             DBCONN dBCONN = new DBCONN();
             dBCONN.Open();
-            object obj = empty;
+            object obj = sql;
             // Each flag is written as '1' for ticked and '0' otherwise, the same values the grid
             // and the weekday text test for.
-            empty = string.Concat(obj, " update N_ORDER_RSV set F_RSV_DTECHK1 = '", str1, "', F_RSV_DTECHK2 ='", str2, "' ");
-            object obj1 = empty;
-            empty = string.Concat(obj1, " ,  F_RSV_DTECHK3 = '", str3, "', F_RSV_DTECHK4 = '", str4, "', F_RSV_DTECHK5 = '", str5, "'  ");
-            object obj2 = empty;
-            empty = string.Concat(obj2, " ,  F_RSV_DTECHK6 ='", str6, "', F_RSV_DTECHK7 ='", str7, "', F_RSV_USEYN ='", str8, "'");
-            object obj3 = empty;
+            sql = string.Concat(obj, " update N_ORDER_RSV set F_RSV_DTECHK1 = '", dteChk1, "', F_RSV_DTECHK2 ='", dteChk2, "' ");
+            object obj1 = sql;
+            sql = string.Concat(obj1, " ,  F_RSV_DTECHK3 = '", dteChk3, "', F_RSV_DTECHK4 = '", dteChk4, "', F_RSV_DTECHK5 = '", dteChk5, "'  ");
+            object obj2 = sql;
+            sql = string.Concat(obj2, " ,  F_RSV_DTECHK6 ='", dteChk6, "', F_RSV_DTECHK7 ='", dteChk7, "', F_RSV_USEYN ='", useYn, "'");
+            object obj3 = sql;
             // Every save from this screen sets F_ORDER_RSVMINUTE to '02', whatever the row held
             // before. The end date is written as eight digits (yyyyMMdd) from the picker.
-            empty = string.Concat(obj3, " ,  F_ORDER_RSVTIME ='", SqlQuote(str10), "', F_RSV_ENDDTE ='", str9, "', F_ORDER_RSVMINUTE ='02'");
-            object obj4 = empty;
+            sql = string.Concat(obj3, " ,  F_ORDER_RSVTIME ='", SqlQuote(rsvTime), "', F_RSV_ENDDTE ='", endDte, "', F_ORDER_RSVMINUTE ='02'");
+            object obj4 = sql;
             // Exactly the booking shown in the current row is changed; the grid is then reloaded
             // so the new flags and time appear.
-            empty = string.Concat(obj4, " where  f_seq = '", SqlQuote(str), "' ");
-            dBCONN.ExecuteSQL(empty);
+            sql = string.Concat(obj4, " where  f_seq = '", SqlQuote(seq), "' ");
+            dBCONN.ExecuteSQL(sql);
             dBCONN.Close();
             DBCONN dBCONN1 = new DBCONN();
             dBCONN1.Open();
@@ -1056,53 +1056,53 @@ namespace ObnoRia
                 // CurrentCellAddress is used instead of e.RowIndex because dataview1 calls this
                 // handler with e set to null.
                 int num = this.dataGridView1.CurrentCellAddress.Y;
-                string str = this.dataGridView1.Rows[num].Cells["F_RSV_ENDDTE"].Value.ToString();
-                string str1 = this.dataGridView1.Rows[num].Cells["F_RSV_DTECHK1"].Value.ToString();
-                string str2 = this.dataGridView1.Rows[num].Cells["F_RSV_DTECHK2"].Value.ToString();
-                string str3 = this.dataGridView1.Rows[num].Cells["F_RSV_DTECHK3"].Value.ToString();
-                string str4 = this.dataGridView1.Rows[num].Cells["F_RSV_DTECHK4"].Value.ToString();
-                string str5 = this.dataGridView1.Rows[num].Cells["F_RSV_DTECHK5"].Value.ToString();
-                string str6 = this.dataGridView1.Rows[num].Cells["F_RSV_DTECHK6"].Value.ToString();
-                string str7 = this.dataGridView1.Rows[num].Cells["F_RSV_DTECHK7"].Value.ToString();
-                string str8 = this.dataGridView1.Rows[num].Cells["F_RSV_USEYN"].Value.ToString();
-                string str9 = this.dataGridView1.Rows[num].Cells["F_ORDER_RSVTIME"].Value.ToString();
-                if (str1 == "1")
+                string endDte = this.dataGridView1.Rows[num].Cells["F_RSV_ENDDTE"].Value.ToString();
+                string dteChk1 = this.dataGridView1.Rows[num].Cells["F_RSV_DTECHK1"].Value.ToString();
+                string dteChk2 = this.dataGridView1.Rows[num].Cells["F_RSV_DTECHK2"].Value.ToString();
+                string dteChk3 = this.dataGridView1.Rows[num].Cells["F_RSV_DTECHK3"].Value.ToString();
+                string dteChk4 = this.dataGridView1.Rows[num].Cells["F_RSV_DTECHK4"].Value.ToString();
+                string dteChk5 = this.dataGridView1.Rows[num].Cells["F_RSV_DTECHK5"].Value.ToString();
+                string dteChk6 = this.dataGridView1.Rows[num].Cells["F_RSV_DTECHK6"].Value.ToString();
+                string dteChk7 = this.dataGridView1.Rows[num].Cells["F_RSV_DTECHK7"].Value.ToString();
+                string useYn = this.dataGridView1.Rows[num].Cells["F_RSV_USEYN"].Value.ToString();
+                string rsvTime = this.dataGridView1.Rows[num].Cells["F_ORDER_RSVTIME"].Value.ToString();
+                if (dteChk1 == "1")
                 {
                     this.T_RSV_DTECHK1.Checked = true;
                 }
-                if (str2 == "1")
+                if (dteChk2 == "1")
                 {
                     this.T_RSV_DTECHK2.Checked = true;
                 }
-                if (str3 == "1")
+                if (dteChk3 == "1")
                 {
                     this.T_RSV_DTECHK3.Checked = true;
                 }
-                if (str4 == "1")
+                if (dteChk4 == "1")
                 {
                     this.T_RSV_DTECHK4.Checked = true;
                 }
-                if (str5 == "1")
+                if (dteChk5 == "1")
                 {
                     this.T_RSV_DTECHK5.Checked = true;
                 }
-                if (str6 == "1")
+                if (dteChk6 == "1")
                 {
                     this.T_RSV_DTECHK6.Checked = true;
                 }
-                if (str7 == "1")
+                if (dteChk7 == "1")
                 {
                     this.T_RSV_DTECHK7.Checked = true;
                 }
-                if (str8 == "1")
+                if (useYn == "1")
                 {
                     this.T_RSV_USEYN.Checked = true;
                 }
                 // Setting DateTimePicker.Text parses the string as a date in the current culture,
                 // so the format produced by FN_CONDTE must be parseable. An empty string resets
                 // the picker to the current date instead of leaving the previous row's date.
-                this.T_ORDER_DTE.Text = str;
-                this.T_ORDER_RSVTIME.Text = str9;
+                this.T_ORDER_DTE.Text = endDte;
+                this.T_ORDER_RSVTIME.Text = rsvTime;
             }
         }
 
@@ -1165,9 +1165,9 @@ namespace ObnoRia
             int columnIndex = this.dataGridView1.CurrentCell.ColumnIndex;
             // F_SEQ of the current row becomes v_t_seq. An empty key stops here without opening
             // the window.
-            string str = this.dataGridView1.CurrentRow.Cells["F_SEQ"].Value.ToString();
+            string seq = this.dataGridView1.CurrentRow.Cells["F_SEQ"].Value.ToString();
             frmlogin.global.v_cust_seq = "";
-            frmlogin.global.v_t_seq = str;
+            frmlogin.global.v_t_seq = seq;
             if (frmlogin.global.v_t_seq == "")
             {
                 return;
@@ -1364,15 +1364,15 @@ namespace ObnoRia
             int columnIndex = this.dataGridView1.CurrentCell.ColumnIndex;
             // The hidden f_seq cell is the key of the booking to remove. A current row and cell
             // must exist.
-            string str = this.dataGridView1.CurrentRow.Cells["f_seq"].Value.ToString().Trim();
-            string empty = string.Empty;
+            string seq = this.dataGridView1.CurrentRow.Cells["f_seq"].Value.ToString().Trim();
+            string sql = string.Empty;
             DBCONN dBCONN = new DBCONN();
             dBCONN.Open();
             // The delete runs as soon as the button is pressed and affects every N_ORDER_RSV row
             // with this f_seq. The grid is reloaded afterwards.
-            empty = " delete N_ORDER_RSV ";
-            empty = string.Concat(empty, " where  f_seq = '", SqlQuote(str), "' ");
-            dBCONN.ExecuteSQL(empty);
+            sql = " delete N_ORDER_RSV ";
+            sql = string.Concat(sql, " where  f_seq = '", SqlQuote(seq), "' ");
+            dBCONN.ExecuteSQL(sql);
             dBCONN.Close();
             DBCONN dBCONN1 = new DBCONN();
             dBCONN1.Open();
