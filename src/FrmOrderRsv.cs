@@ -429,10 +429,9 @@ namespace ObnoRia
             string sql = " ";
             if (frmlogin.global.v_BRAN_CALLGB == "1")
             {
-                object obj = sql;
                 // The literal '19000101' in the third column makes this "전체" row sort first under
                 // "order by 3 asc".
-                sql = string.Concat(obj, " Select '' as F_BRAN_CD\t,'전체' as F_BRAN_COMPNM,'19000101' as F_REGDTE");
+                sql = string.Concat(sql, " Select '' as F_BRAN_CD\t,'전체' as F_BRAN_COMPNM,'19000101' as F_REGDTE");
                 sql += " union all";
                 sql += " Select F_BRAN_CD\t,F_BRAN_COMPNM,F_REGDTE";
                 sql += " from N_COMPANY with(nolock) ";
@@ -514,8 +513,7 @@ namespace ObnoRia
             this.dataGridView1.Rows.Clear();
             string sql = string.Empty;
             sql = " Select  ";
-            object obj = sql;
-            sql = string.Concat(obj, "  a.F_SEQ    ");
+            sql = string.Concat(sql, "  a.F_SEQ    ");
             sql += "  ,a.F_STATUS    ";
             sql += "  ,'' as gbn    ";
             sql += "  ,a.F_BRAN_CD    ";
@@ -692,41 +690,35 @@ namespace ObnoRia
             // branches linked in N_COMPANY_CALL. Otherwise the scope follows v_bran_gb.
             if (this.s_company.SelectedValue.ToString() != "")
             {
-                object obj1 = sql;
-                sql = string.Concat(obj1, " where a.F_BRAN_CD = '", SqlQuote(this.s_company.SelectedValue.ToString()), "' ");
+                sql = string.Concat(sql, " where a.F_BRAN_CD = '", SqlQuote(this.s_company.SelectedValue.ToString()), "' ");
             }
             else if (frmlogin.global.v_BRAN_CALLGB == "1")
             {
-                object obj2 = sql;
-                sql = string.Concat(obj2, " where a.F_BRAN_CD in (select '", SqlQuote(frmlogin.global.o_bran_cd), "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '", SqlQuote(frmlogin.global.o_bran_cd), "') ");
+                sql = string.Concat(sql, " where a.F_BRAN_CD in (select '", SqlQuote(frmlogin.global.o_bran_cd), "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '", SqlQuote(frmlogin.global.o_bran_cd), "') ");
             }
             else
             {
                 if (frmlogin.global.v_bran_gb == "03")
                 {
-                    object obj3 = sql;
-                    sql = string.Concat(obj3, " where a.f_bran_cd in (select '", SqlQuote(frmlogin.global.o_bran_cd), "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '", SqlQuote(frmlogin.global.o_bran_cd), "')");
+                    sql = string.Concat(sql, " where a.f_bran_cd in (select '", SqlQuote(frmlogin.global.o_bran_cd), "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '", SqlQuote(frmlogin.global.o_bran_cd), "')");
                 }
                 if (frmlogin.global.v_bran_gb == "02")
                 {
-                    object obj4 = sql;
                     // For a group login, bookings are reached in two steps: from the group code
                     // through N_COMPANY_GP, then through N_COMPANY_DP to the branches under each
                     // of those codes.
-                    sql = string.Concat(obj4, " where a.f_bran_cd in (select '", SqlQuote(frmlogin.global.o_bran_cd), "' as F_BRAN_BDCD union all select b.F_BRAN_BDCD from N_COMPANY_GP a join N_COMPANY_DP b on a.F_BRAN_DPCD = b.F_BRAN_DPCD where a.F_BRAN_GPCD = '", SqlQuote(frmlogin.global.o_bran_cd), "')");
+                    sql = string.Concat(sql, " where a.f_bran_cd in (select '", SqlQuote(frmlogin.global.o_bran_cd), "' as F_BRAN_BDCD union all select b.F_BRAN_BDCD from N_COMPANY_GP a join N_COMPANY_DP b on a.F_BRAN_DPCD = b.F_BRAN_DPCD where a.F_BRAN_GPCD = '", SqlQuote(frmlogin.global.o_bran_cd), "')");
                 }
                 if (frmlogin.global.v_bran_gb == "04" || frmlogin.global.v_bran_gb == "05")
                 {
-                    object obj5 = sql;
-                    sql = string.Concat(obj5, " where a.F_BRAN_CD = '", SqlQuote(frmlogin.global.o_bran_cd), "'");
+                    sql = string.Concat(sql, " where a.F_BRAN_CD = '", SqlQuote(frmlogin.global.o_bran_cd), "'");
                 }
             }
             // The company filter is a substring match on F_CUST_COMPNM. SqlQuote only doubles
             // quotes, so a typed % or _ keeps its LIKE meaning.
             if (this.s_comp_nm2.Text != "")
             {
-                object obj6 = sql;
-                sql = string.Concat(obj6, " and a.F_CUST_COMPNM like '%", SqlQuote(this.s_comp_nm2.Text), "%' ");
+                sql = string.Concat(sql, " and a.F_CUST_COMPNM like '%", SqlQuote(this.s_comp_nm2.Text), "%' ");
             }
             // Newest bookings come first: by order date, then by order time, both descending.
             sql += " order by a.F_ORDER_DTE desc, a.F_ORDER_TIME desc";
@@ -1012,22 +1004,17 @@ namespace ObnoRia
             string sql = string.Empty;
             DBCONN dBCONN = new DBCONN();
             dBCONN.Open();
-            object obj = sql;
             // Each flag is written as '1' for ticked and '0' otherwise, the same values the grid
             // and the weekday text test for.
-            sql = string.Concat(obj, " update N_ORDER_RSV set F_RSV_DTECHK1 = '", dteChk1, "', F_RSV_DTECHK2 ='", dteChk2, "' ");
-            object obj1 = sql;
-            sql = string.Concat(obj1, " ,  F_RSV_DTECHK3 = '", dteChk3, "', F_RSV_DTECHK4 = '", dteChk4, "', F_RSV_DTECHK5 = '", dteChk5, "'  ");
-            object obj2 = sql;
-            sql = string.Concat(obj2, " ,  F_RSV_DTECHK6 ='", dteChk6, "', F_RSV_DTECHK7 ='", dteChk7, "', F_RSV_USEYN ='", useYn, "'");
-            object obj3 = sql;
+            sql = string.Concat(sql, " update N_ORDER_RSV set F_RSV_DTECHK1 = '", dteChk1, "', F_RSV_DTECHK2 ='", dteChk2, "' ");
+            sql = string.Concat(sql, " ,  F_RSV_DTECHK3 = '", dteChk3, "', F_RSV_DTECHK4 = '", dteChk4, "', F_RSV_DTECHK5 = '", dteChk5, "'  ");
+            sql = string.Concat(sql, " ,  F_RSV_DTECHK6 ='", dteChk6, "', F_RSV_DTECHK7 ='", dteChk7, "', F_RSV_USEYN ='", useYn, "'");
             // Every save from this screen sets F_ORDER_RSVMINUTE to '02', whatever the row held
             // before. The end date is written as eight digits (yyyyMMdd) from the picker.
-            sql = string.Concat(obj3, " ,  F_ORDER_RSVTIME ='", SqlQuote(rsvTime), "', F_RSV_ENDDTE ='", endDte, "', F_ORDER_RSVMINUTE ='02'");
-            object obj4 = sql;
+            sql = string.Concat(sql, " ,  F_ORDER_RSVTIME ='", SqlQuote(rsvTime), "', F_RSV_ENDDTE ='", endDte, "', F_ORDER_RSVMINUTE ='02'");
             // Exactly the booking shown in the current row is changed; the grid is then reloaded
             // so the new flags and time appear.
-            sql = string.Concat(obj4, " where  f_seq = '", SqlQuote(seq), "' ");
+            sql = string.Concat(sql, " where  f_seq = '", SqlQuote(seq), "' ");
             dBCONN.ExecuteSQL(sql);
             dBCONN.Close();
             DBCONN dBCONN1 = new DBCONN();
