@@ -1,7 +1,6 @@
 namespace ObnoRia
 {
     using System;
-    using System.Collections;
     using System.ComponentModel;
     using System.Data;
     using System.Drawing;
@@ -594,7 +593,7 @@ namespace ObnoRia
             // Delete and inserts go to the server as one batch. The shop's districts for this
             // region are replaced, not merged.
             str = str + " delete N_DELV_GU where f_bran_cd = '" + SqlText(this.s_company.SelectedValue.ToString()) + "' and f_seq = '" + str2 + "' and f_sigu = '" + SqlText(this.S_SIDO.SelectedValue.ToString()) + "'";
-            foreach (DataGridViewRow row in (IEnumerable)this.dataGridView2.Rows)
+            foreach (DataGridViewRow row in this.dataGridView2.Rows)
             {
                 // Compares with "1" because the query yields 1/0 and s_chk1 uses TrueValue "1" and
                 // FalseValue "0", so a ticked cell reads "1" either way.
@@ -683,7 +682,7 @@ namespace ObnoRia
             // Replaces, in one batch, this shop's saved neighbourhoods for the selected district.
             // If no row is ticked, the shop simply loses them all.
             str = str + " delete N_DELV_DONG where f_bran_cd = '" + SqlText(this.s_company.SelectedValue.ToString()) + "' and f_custseq = '" + str2 + "'  and f_addr_code_1 = '" + str7 + "' ";
-            foreach (DataGridViewRow row in (IEnumerable)this.dataGridView3.Rows)
+            foreach (DataGridViewRow row in this.dataGridView3.Rows)
             {
                 if (this.dataGridView3.Rows[row.Index].Cells[0].Value.ToString() == "1")
                 {
@@ -924,7 +923,7 @@ namespace ObnoRia
         {
             string str = "";
             string str2 = "";
-            foreach (DataGridViewRow row in (IEnumerable)this.dataGridView4.Rows)
+            foreach (DataGridViewRow row in this.dataGridView4.Rows)
             {
                 if (this.dataGridView4.Rows[row.Index].Cells[0].Value.ToString() == "1")
                 {
@@ -953,7 +952,7 @@ namespace ObnoRia
             // re-inserts the ticked districts for each shop listed in dataGridView1. After a name
             // search, shops not in the list lose their rows for this region and get none back.
             str = str + " delete N_DELV_GU where f_bran_cd = '" + SqlText(this.s_company.SelectedValue.ToString()) + "' and f_sigu = '" + SqlText(this.S_SIDO.SelectedValue.ToString()) + "' ";
-            foreach (DataGridViewRow row in (IEnumerable)this.dataGridView2.Rows)
+            foreach (DataGridViewRow row in this.dataGridView2.Rows)
             {
                 if (this.dataGridView2.Rows[row.Index].Cells[0].Value.ToString() == "1")
                 {
@@ -961,7 +960,7 @@ namespace ObnoRia
                     str4 = SqlText(this.dataGridView2.Rows[row.Index].Cells["s_gu"].Value.ToString());
                     // Inner loop over all listed shops. Example: 3 ticked districts with 20 listed
                     // shops produce 60 inserts in one batch.
-                    foreach (DataGridViewRow row2 in (IEnumerable)this.dataGridView1.Rows)
+                    foreach (DataGridViewRow row2 in this.dataGridView1.Rows)
                     {
                         str2 = SqlText(this.dataGridView1.Rows[row2.Index].Cells["s_seq"].Value.ToString());
                         str = str + " insert into N_DELV_GU (f_bran_cd,f_seq,f_sigu,f_addr_code_1,f_addr_gu_gun) values ";
@@ -996,13 +995,13 @@ namespace ObnoRia
             // For each listed shop, removes the rows saved under the selected district (matched on
             // f_bun) and re-inserts every ticked neighbourhood. Example: 2 ticked rows with 10
             // shops produce 20 inserts.
-            foreach (DataGridViewRow row in (IEnumerable)this.dataGridView1.Rows)
+            foreach (DataGridViewRow row in this.dataGridView1.Rows)
             {
                 str2 = SqlText(this.dataGridView1.Rows[row.Index].Cells["s_seq"].Value.ToString());
                 // Matches on f_bun, which button6 and this method both fill with the district
                 // code. This removes the same rows that button6 replaces through f_addr_code_1.
                 str = str + " delete N_DELV_DONG where f_bran_cd = '" + SqlText(this.s_company.SelectedValue.ToString()) + "' and f_custseq = '" + str2 + "'  and f_bun = '" + str7 + "'  ";
-                foreach (DataGridViewRow row2 in (IEnumerable)this.dataGridView3.Rows)
+                foreach (DataGridViewRow row2 in this.dataGridView3.Rows)
                 {
                     if (this.dataGridView3.Rows[row2.Index].Cells[0].Value.ToString() == "1")
                     {
