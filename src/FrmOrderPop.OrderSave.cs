@@ -670,29 +670,29 @@ namespace ObnoRia
                     DBCONN dbconn = new DBCONN();
                     dbconn.Open();
                     String v_sql;
-                    String v_kisa_amt = "0";
+                    String v_bran_amt = "0";
                     v_sql = "Select f_bran_amt	";
                     v_sql = v_sql + " from N_COMPANY with(nolock) where f_bran_cd = '" + SqlText(s_company.SelectedValue.ToString()) + "' ";
                     DataSet ds = dbconn.GetDataSet(v_sql);
                     if (ds.Tables[0].Rows.Count > 0)
                     {
-                        v_kisa_amt = ds.Tables[0].Rows[0]["f_bran_amt"].ToString();
+                        v_bran_amt = ds.Tables[0].Rows[0]["f_bran_amt"].ToString();
 
                     }
                     else
                     {
-                        v_kisa_amt = "0";
+                        v_bran_amt = "0";
                     }
                     dbconn.Close();
-                    if (v_kisa_amt == "")
+                    if (v_bran_amt == "")
                     {
-                        v_kisa_amt = "0";
+                        v_bran_amt = "0";
                     }
                     if (v_rate == "")
                     {
                         v_rate = "0";
                     }
-                    if (Convert.ToDouble(v_kisa_amt) < Convert.ToDouble(v_rate))
+                    if (Convert.ToDouble(v_bran_amt) < Convert.ToDouble(v_rate))
                     {
                         MessageBox.Show("회사적립금이 부족합니다");
                         return;
