@@ -534,18 +534,18 @@ namespace ObnoRia
             strlatlng = "";
             String lat;
             String lng;
-            String phone;
-            String kisa;
+            String orderCnt;
+            String carName;
             foreach (DataGridViewRow row in dataGridView2.Rows)
             {
                 if (Convert.ToBoolean(dataGridView2.Rows[row.Index].Cells[0].Value) == true && dataGridView2.Rows[row.Index].Cells[0].Value.ToString() != "0")
                 {
                     lat = dataGridView2.Rows[row.Index].Cells[4].Value.ToString();
                     lng = dataGridView2.Rows[row.Index].Cells[5].Value.ToString();
-                    phone = dataGridView2.Rows[row.Index].Cells[6].Value.ToString();
-                    kisa = dataGridView2.Rows[row.Index].Cells[2].Value.ToString();
+                    orderCnt = dataGridView2.Rows[row.Index].Cells[6].Value.ToString();
+                    carName = dataGridView2.Rows[row.Index].Cells[2].Value.ToString();
 
-                    strlatlng = strlatlng + dataGridView2.Rows[row.Index].Cells[1].Value.ToString() + "(" + dataGridView2.Rows[row.Index].Cells[2].Value.ToString().Substring(0,1) + ")" +  "^" + lat + "^" + lng + "^" + phone + "^" + dataGridView2.Rows[row.Index].Cells[8].Value.ToString() + "^" + kisa + "|";
+                    strlatlng = strlatlng + dataGridView2.Rows[row.Index].Cells[1].Value.ToString() + "(" + dataGridView2.Rows[row.Index].Cells[2].Value.ToString().Substring(0,1) + ")" +  "^" + lat + "^" + lng + "^" + orderCnt + "^" + dataGridView2.Rows[row.Index].Cells[8].Value.ToString() + "^" + carName + "|";
                 }            
             }
 
