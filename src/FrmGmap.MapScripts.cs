@@ -522,12 +522,12 @@ namespace ObnoRia
             // The lower panel is refreshed before the checked-row test, so it updates even when
             // nothing is checked.
             databottom_inq();
-            String user_id;
+            String branCd;
 
             // Uses CurrentRow, not e, so callers may pass null arguments.
-            user_id = dataGridView2.CurrentRow.Cells["F_BRAN_CD1"].Value.ToString();
+            branCd = dataGridView2.CurrentRow.Cells["F_BRAN_CD1"].Value.ToString();
 
-            T_BRAN_CD1.Text = user_id;
+            T_BRAN_CD1.Text = branCd;
 
             foreach (DataGridViewRow r in dataGridView2.Rows)
             {
