@@ -91,11 +91,11 @@ namespace ObnoRia
             // The "전체" row has an empty code and gbn '1', so "order by 1" keeps it at the top.
             // Choosing it leaves SelectedValue empty, and dataarea_sigu then skips the region
             // filter.
-            string str = " Select '1' as gbn,'0' as f_seq, '' as f_code,'전체' as f_sigu";
-            str = str + " union all ";
-            str = str + " Select '2' as gbn,f_seq,rtrim(f_addr_code_1) as f_code,rtrim(f_addr_si_do)+'/'+rtrim(f_addr_gu_gun) as f_sigu";
-            str = str + " from N_ADDR_SIGU with(nolock) where f_seq in ('1','2','3') order by 1 , 2 ";
-            DataSet set = dbconn.GetDataSet(str);
+            string sql = " Select '1' as gbn,'0' as f_seq, '' as f_code,'전체' as f_sigu";
+            sql = sql + " union all ";
+            sql = sql + " Select '2' as gbn,f_seq,rtrim(f_addr_code_1) as f_code,rtrim(f_addr_si_do)+'/'+rtrim(f_addr_gu_gun) as f_sigu";
+            sql = sql + " from N_ADDR_SIGU with(nolock) where f_seq in ('1','2','3') order by 1 , 2 ";
+            DataSet set = dbconn.GetDataSet(sql);
             this.cbosigun.DataSource = set.Tables[0];
             this.cbosigun.DisplayMember = "f_sigu";
             this.cbosigun.ValueMember = "f_code";
@@ -106,12 +106,12 @@ namespace ObnoRia
         {
             DBCONN dbconn = new DBCONN();
             dbconn.Open();
-            string str = " select f_addr_si_do,f_addr_gu_gun,f_addr_code_1 from dbo.N_ADDR_SIGU with(nolock) where f_seq in (1,2,3) ";
-            str = str + " order by f_seq ";
-            str = str + " select f_addr_si_do as f_addr_si_do1,f_addr_gu_gun as f_addr_gu_gun1,f_addr_code_1 as f_addr_code_2";
-            str = str + " from dbo.N_ADDR_SIGU where f_seq in (1,2,3) ";
-            str = str + " order by f_seq ";
-            DataSet set = dbconn.GetDataSet(str);
+            string sql = " select f_addr_si_do,f_addr_gu_gun,f_addr_code_1 from dbo.N_ADDR_SIGU with(nolock) where f_seq in (1,2,3) ";
+            sql = sql + " order by f_seq ";
+            sql = sql + " select f_addr_si_do as f_addr_si_do1,f_addr_gu_gun as f_addr_gu_gun1,f_addr_code_1 as f_addr_code_2";
+            sql = sql + " from dbo.N_ADDR_SIGU where f_seq in (1,2,3) ";
+            sql = sql + " order by f_seq ";
+            DataSet set = dbconn.GetDataSet(sql);
             // Only the second result set is bound, because its aliases (f_addr_si_do1,
             // f_addr_gu_gun1, f_addr_code_2) match the DataPropertyName of the grid's columns.
             this.dataGridSigu1.DataSource = set.Tables[1];
@@ -125,8 +125,8 @@ namespace ObnoRia
 
         private void btnAreaDel_Click(object sender, EventArgs e)
         {
-            string str = "";
-            string str2 = "";
+            string sql = "";
+            string addrCode = "";
             DBCONN dbconn = new DBCONN();
             dbconn.Open();
             foreach (DataGridViewRow row in this.dataGridarea1.Rows)
@@ -135,17 +135,17 @@ namespace ObnoRia
                 // ticked rows are collected. Cells[1] is the hidden address code column.
                 if (Convert.ToBoolean(this.dataGridarea1.Rows[row.Index].Cells[0].Value))
                 {
-                    str2 = this.dataGridarea1.Rows[row.Index].Cells[1].Value.ToString();
-                    str = str + " delete N_COMPANY_AREA where f_bran_cd = '" + SqlText(this.p_Brancd) + "' and F_ADDR_CODE = '" + SqlText(str2) + "' ";
+                    addrCode = this.dataGridarea1.Rows[row.Index].Cells[1].Value.ToString();
+                    sql = sql + " delete N_COMPANY_AREA where f_bran_cd = '" + SqlText(this.p_Brancd) + "' and F_ADDR_CODE = '" + SqlText(addrCode) + "' ";
                 }
             }
             // All deletes go in one batch, which runs only if at least one row was ticked.
-            if (str != "")
+            if (sql != "")
             {
-                dbconn.ExecuteSQL(str);
+                dbconn.ExecuteSQL(sql);
             }
             dbconn.Close();
-            if (str != "")
+            if (sql != "")
             {
                 MessageBox.Show("삭제되었습니다");
             }
@@ -159,9 +159,9 @@ namespace ObnoRia
 
         private void cmdAreaSave_Click(object sender, EventArgs e)
         {
-            string str = "";
-            string str2 = "";
-            string str3 = "";
+            string sql = "";
+            string addrCode = "";
+            string dongName = "";
             int y = this.dataGridarea.CurrentCellAddress.Y;
             if (DialogResult.OK == MessageBox.Show("저장 하시겠습니까?", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
             {
@@ -172,20 +172,20 @@ namespace ObnoRia
                 {
                     if (Convert.ToBoolean(this.dataGridarea.Rows[row.Index].Cells[0].Value))
                     {
-                        str2 = this.dataGridarea.Rows[row.Index].Cells["f_addr_code1"].Value.ToString();
-                        str3 = this.dataGridarea.Rows[row.Index].Cells["f_addr_name_2"].Value.ToString();
+                        addrCode = this.dataGridarea.Rows[row.Index].Cells["f_addr_code1"].Value.ToString();
+                        dongName = this.dataGridarea.Rows[row.Index].Cells["f_addr_name_2"].Value.ToString();
                         // Deleting before inserting means saving an address the branch already
                         // holds replaces the row instead of duplicating it.
-                        str = str + " delete N_COMPANY_AREA where f_bran_cd = '" + SqlText(this.p_Brancd) + "' and f_addr_code = '" + SqlText(str2) + "'";
-                        str = str + " insert into N_COMPANY_AREA (f_bran_cd,f_addr_code,f_dong_name) values";
+                        sql = sql + " delete N_COMPANY_AREA where f_bran_cd = '" + SqlText(this.p_Brancd) + "' and f_addr_code = '" + SqlText(addrCode) + "'";
+                        sql = sql + " insert into N_COMPANY_AREA (f_bran_cd,f_addr_code,f_dong_name) values";
                         // The dong name has its quotes removed rather than doubled, so the stored
                         // text can differ from the grid text.
-                        str = str + " ('" + SqlText(this.p_Brancd) + "','" + SqlText(str2) + "','" + str3.Replace("'", "") + "')";
+                        sql = sql + " ('" + SqlText(this.p_Brancd) + "','" + SqlText(addrCode) + "','" + dongName.Replace("'", "") + "')";
                     }
                 }
-                if (str != "")
+                if (sql != "")
                 {
-                    dbconn.ExecuteSQL(str);
+                    dbconn.ExecuteSQL(sql);
                 }
                 dbconn.Close();
                 this.dataGridarea_view();
@@ -236,30 +236,30 @@ namespace ObnoRia
         {
             DBCONN dbconn = new DBCONN();
             dbconn.Open();
-            string str = this.cbosigun.SelectedValue.ToString();
-            string str2 = this.s_road.Text;
+            string sigu = this.cbosigun.SelectedValue.ToString();
+            string road = this.s_road.Text;
             // The zip code is split after its third digit, e.g. "123456" becomes "123-456". The
             // building numbers are joined with a hyphen, e.g. 12 and 3 become "12-3".
-            string str3 = " select a.F_ADDR_CODE as f_addr_code2," + " rtrim(b.f_Sido)+' '+rtrim(b.f_SiGunGu)+' '+rtrim(b.f_roadnm)+' '+rtrim(b.f_buildingb)+'-'+rtrim(b.f_buildingb1)+' ' +rtrim(b.f_buildingnm)  as f_addr_name_3 " + " ,substring(b.f_postno,1,3)+'-'+substring(b.f_postno,4,3) as f_zip_code1 " + " from dbo.N_COMPANY_AREA a with(nolock)" + " join dbo.n_newaddr b with(nolock) on a.F_ADDR_CODE = b.f_buildingbun ";
-            if (str != "")
+            string sql = " select a.F_ADDR_CODE as f_addr_code2," + " rtrim(b.f_Sido)+' '+rtrim(b.f_SiGunGu)+' '+rtrim(b.f_roadnm)+' '+rtrim(b.f_buildingb)+'-'+rtrim(b.f_buildingb1)+' ' +rtrim(b.f_buildingnm)  as f_addr_name_3 " + " ,substring(b.f_postno,1,3)+'-'+substring(b.f_postno,4,3) as f_zip_code1 " + " from dbo.N_COMPANY_AREA a with(nolock)" + " join dbo.n_newaddr b with(nolock) on a.F_ADDR_CODE = b.f_buildingbun ";
+            if (sigu != "")
             {
-                str3 = str3 + " and b.f_addr_code_1 = '" + SqlText(str) + "' ";
+                sql = sql + " and b.f_addr_code_1 = '" + SqlText(sigu) + "' ";
             }
-            if (str2 != "")
+            if (road != "")
             {
                 // This matches road or district exactly, while the left grid's search in
                 // dataGridarea_view matches by prefix.
-                str3 = str3 + " and (b.f_roadnm = '" + SqlText(str2) + "' or b.f_bupjungupdong = '" + SqlText(str2) + "') ";
+                sql = sql + " and (b.f_roadnm = '" + SqlText(road) + "' or b.f_bupjungupdong = '" + SqlText(road) + "') ";
             }
             if (this.txtbun2.Text != "")
             {
-                str3 = str3 + " and f_buildingb = '" + SqlText(this.txtbun2.Text) + "' ";
+                sql = sql + " and f_buildingb = '" + SqlText(this.txtbun2.Text) + "' ";
             }
             // The optional filters above are added to the join's ON clause, so WHERE must come
             // after them. With an inner join they narrow the rows just as a WHERE condition would.
-            str3 = str3 + " where a.f_bran_cd = '" + SqlText(this.p_Brancd) + "' ";
-            str3 = str3 + " order by b.f_SiGunGu ";
-            this.dataGridarea1.DataSource = dbconn.GetDataSet(str3).Tables[0];
+            sql = sql + " where a.f_bran_cd = '" + SqlText(this.p_Brancd) + "' ";
+            sql = sql + " order by b.f_SiGunGu ";
+            this.dataGridarea1.DataSource = dbconn.GetDataSet(sql).Tables[0];
             dbconn.Close();
         }
 
@@ -302,30 +302,30 @@ namespace ObnoRia
         private void dataGridarea_view()
         {
             string cellValue = this.dataGridSigu1.CurrentRow.Cells["f_addr_code_2"].Value.ToString();
-            string str2 = this.dataGridSigu1.CurrentRow.Cells["f_addr_si_do1"].Value.ToString().Trim();
-            string str3 = this.dataGridSigu1.CurrentRow.Cells["f_addr_gu_gun1"].Value.ToString().Trim();
-            string str4 = str2 + "/" + str3;
+            string sido = this.dataGridSigu1.CurrentRow.Cells["f_addr_si_do1"].Value.ToString().Trim();
+            string gugun = this.dataGridSigu1.CurrentRow.Cells["f_addr_gu_gun1"].Value.ToString().Trim();
+            string sigu = sido + "/" + gugun;
             // The text is built as "si_do/gu_gun", the same trimmed format as the combo's display
             // column from dataview, so the combo selects the matching region. Example: "A" and "B"
             // become "A/B".
-            this.cbosigun.Text = str4;
+            this.cbosigun.Text = sigu;
             DBCONN dbconn = new DBCONN();
             dbconn.Open();
-            string str5 = " select f_buildingbun as f_addr_code1, " + " rtrim(f_Sido)+' '+rtrim(f_SiGunGu)+' '+rtrim(f_roadnm)+' '+rtrim(f_buildingb)+'-'+rtrim(f_buildingb1)+' ' +rtrim(f_buildingnm) as  f_addr_name_2 " + " ,substring(f_postno,1,3)+'-'+substring(f_postno,4,3) as f_zip_code  " + " from dbo.n_newaddr with(nolock) ";
-            str5 = str5 + " where f_addr_code_1 = '" + SqlText(cellValue) + "'";
+            string sql = " select f_buildingbun as f_addr_code1, " + " rtrim(f_Sido)+' '+rtrim(f_SiGunGu)+' '+rtrim(f_roadnm)+' '+rtrim(f_buildingb)+'-'+rtrim(f_buildingb1)+' ' +rtrim(f_buildingnm) as  f_addr_name_2 " + " ,substring(f_postno,1,3)+'-'+substring(f_postno,4,3) as f_zip_code  " + " from dbo.n_newaddr with(nolock) ";
+            sql = sql + " where f_addr_code_1 = '" + SqlText(cellValue) + "'";
             // Addresses this branch already holds are left out, so the left grid only offers ones
             // it can still claim.
-            str5 = str5 + " and f_buildingbun not in (select f_addr_code from N_COMPANY_AREA with(nolock) where f_bran_cd = '" + SqlText(this.p_Brancd) + "' ) ";
+            sql = sql + " and f_buildingbun not in (select f_addr_code from N_COMPANY_AREA with(nolock) where f_bran_cd = '" + SqlText(this.p_Brancd) + "' ) ";
             if (this.s_road1.Text != "")
             {
-                str5 = str5 + " and (f_bupjungupdong like '" + SqlText(this.s_road1.Text) + "%' or f_roadnm like '" + SqlText(this.s_road1.Text) + "%')";
+                sql = sql + " and (f_bupjungupdong like '" + SqlText(this.s_road1.Text) + "%' or f_roadnm like '" + SqlText(this.s_road1.Text) + "%')";
             }
             if (this.txtbun1.Text != "")
             {
-                str5 = str5 + " and f_buildingb = '" + SqlText(this.txtbun1.Text) + "' ";
+                sql = sql + " and f_buildingb = '" + SqlText(this.txtbun1.Text) + "' ";
             }
-            str5 = str5 + " order by f_buildingbun ";
-            this.dataGridarea.DataSource = dbconn.GetDataSet(str5).Tables[0];
+            sql = sql + " order by f_buildingbun ";
+            this.dataGridarea.DataSource = dbconn.GetDataSet(sql).Tables[0];
             dbconn.Close();
         }
 
