@@ -677,8 +677,8 @@ namespace ObnoRia
 
             string v_slipbran = s_company.SelectedValue.ToString();
             string v_customer_seq = T_CUSTOMER_SEQ.Text;
-            string v_custgbn = "";
-            string v_tax_userdate = "";
+            string v_cust_cd = "";
+            string v_cust_pwd = "";
             string v_tcompnm = T_CUST_COMPNM.Text;
             string v_tprs = T_CUST_PRS.Text;
             string v_tdept = T_CUST_DEPT.Text;
@@ -694,7 +694,7 @@ namespace ObnoRia
             string v_T_CUST_ADDRDONGNM_O = T_CUST_ADDRDONGNM_O.Text;
             DBCONN db_c1 = new DBCONN();
             db_c1.Open();
-            db_c1.RegisterCustomer_1(v_customer_seq, v_slipbran, v_custgbn, v_tax_userdate, v_tcompnm
+            db_c1.RegisterCustomer_1(v_customer_seq, v_slipbran, v_cust_cd, v_cust_pwd, v_tcompnm
                 , v_tprs, v_tdept, v_ttelno, v_thpno, v_tadrdong, v_tadrdongnm, v_tpostno
                 , v_tadr, v_tadryakdo, v_T_CUST_ADDRDONGNM_O);
             db_c1.Close();
@@ -733,8 +733,8 @@ namespace ObnoRia
 
             string v_slipbran = s_company.SelectedValue.ToString();
             string v_customer_seq = T_CUSTOMER_SEQ1.Text;
-            string v_custgbn = "";
-            string v_tax_userdate = "";
+            string v_cust_cd = "";
+            string v_cust_pwd = "";
             string v_tcompnm = T_CUST_COMPNM1.Text;
             string v_tprs = T_CUST_PRS1.Text;
             string v_tdept = T_CUST_DEPT1.Text;
@@ -748,7 +748,7 @@ namespace ObnoRia
             string v_T_CUST_ADDRDONGNM_O = T_CUST_ADDRDONGNM_O1.Text;
             DBCONN db_c1 = new DBCONN();
             db_c1.Open();
-            db_c1.RegisterCustomer_1(v_customer_seq, v_slipbran, v_custgbn, v_tax_userdate, v_tcompnm
+            db_c1.RegisterCustomer_1(v_customer_seq, v_slipbran, v_cust_cd, v_cust_pwd, v_tcompnm
                 , v_tprs, v_tdept, v_ttelno, v_thpno, v_tadrdong, v_tadrdongnm, v_tpostno
                 , v_tadr, v_tadryakdo, v_T_CUST_ADDRDONGNM_O);
             db_c1.Close();
