@@ -26,9 +26,9 @@ namespace ObnoRia
             string strBRAN_CD = s_company.SelectedValue.ToString();
 
             string strSEQ = T_CUSTOMER_SEQ2.Text;
-            // The previous seq and group code are always sent empty from this form.
-            string strPREV_SEQ = "";
-            string strGROUP_CD = "";
+            // The customer code and password are always sent empty from this form.
+            string strCUST_CD = "";
+            string strCUST_PWD = "";
             string strCUST_COMPNM = T_CUST_COMPNM2.Text;
             string strCUST_PRS = T_CUST_PRS2.Text;
             string strCUST_DEPT = T_CUST_DEPT2.Text;
@@ -48,7 +48,7 @@ namespace ObnoRia
 
             dbconn.Open();
 
-            dbconn.RegisterCustomer_1(strSEQ, strBRAN_CD, strPREV_SEQ, strGROUP_CD, strCUST_COMPNM, strCUST_PRS, strCUST_DEPT,
+            dbconn.RegisterCustomer_1(strSEQ, strBRAN_CD, strCUST_CD, strCUST_PWD, strCUST_COMPNM, strCUST_PRS, strCUST_DEPT,
                                 strCUST_TELNO, strCUST_HPNO, strCUST_ADDRDONG, strCUST_ADDRDONGNM, strCUST_POSTNO, strCUST_ADDR, strCUST_YAKDO, strCUST_ADDRDONGNM_O);
             dbconn.Close();
             // A non-empty G_ORDER_CUSTCD after the call is taken as a successful save. Writing it
