@@ -410,8 +410,8 @@ namespace ObnoRia
             String v_addr2 = T_CUST_ADDR2.Text;
             String v_yak2 = T_CUST_YAKDO2.Text;
 
-            String v_bill = T_ORDER_TONGB.SelectedValue.ToString();
-            String v_envelop = T_ORDER_DELV.SelectedValue.ToString();
+            String v_tongb = T_ORDER_TONGB.SelectedValue.ToString();
+            String v_order_delv = T_ORDER_DELV.SelectedValue.ToString();
             String v_feetype = T_ORDER_FEETYPE.SelectedValue.ToString();
             String v_orderfee = T_ORDER_FEE.Text.Replace(",", "");
             String v_kisa_fee = T_KISA_FEE.Text.Replace(",", "");
@@ -423,27 +423,27 @@ namespace ObnoRia
             String v_halfee = T_ORDER_HALFEE.Text.Replace(",", "");
             String v_totfee = T_ORDER_TOTFEE.Text.Replace(",", "");
             String v_bigo = T_ORDER_BIGO.Text;
-            string v_code = T_KISA_NM.Text;
+            string v_kisa_nm = T_KISA_NM.Text;
             string v_kisa = T_KISA_SEQ.Text;
-            // Re-saving an existing order with gbn "00" and bill type 배달대행 clears the rate.
+            // Re-saving an existing order with gbn "00" and T_ORDER_TONGB 배달대행 clears the rate.
             if (gbn == "00" && v_seq != "" && T_ORDER_TONGB.Text == "배달대행")
             {
                 v_rate = "0";
             }
             // Without a rider name, the rider seq is cleared, so every rider balance check below
             // is skipped.
-            if (v_code == "")
+            if (v_kisa_nm == "")
             {
                 v_kisa = "";
             }
             string v_group = T_KISA_GROUPCD.SelectedValue.ToString();
             string v_barcode = T_ORDER_BARCODE.Text;
-            string v_is_sch = "N";
+            string v_rsvchk = "N";
             string v_rsv_date = "";
             string v_rsv_time = "";
             string v_rsv_min = "";
 
-            string v_mul = "1";
+            string v_order_gbn = "1";
             string v_bungi = T_CUST_BUNGI.Text;
             string v_bungi1 = T_CUST_BUNGI1.Text;
             string v_bungi2 = T_CUST_BUNGI2.Text;
@@ -453,85 +453,85 @@ namespace ObnoRia
             string v_adnm_o2 = T_CUST_ADDRDONGNM_O2.Text;
 
 
-            string v_ordermin = T_MILEAGE.Text.Replace(",", "");
-            string v_balefee = T_CUST_FARE.Text.Replace(",", "");
+            string v_cust_mileage = T_MILEAGE.Text.Replace(",", "");
+            string v_custfare = T_CUST_FARE.Text.Replace(",", "");
             string v_food = T_FOOD_AMT.Text.Replace(",", "");
-            string v_sign_yn = "";
-            string v_reback_yn = "";
-            string v_toll_yn = "";
+            string v_b_gbn = "";
+            string v_credit = "";
+            string v_e_gbn = "";
             if (checkBox1.Checked)
             {
-                v_sign_yn = "1";
+                v_b_gbn = "1";
             }
             else
             {
-                v_sign_yn = "0";
+                v_b_gbn = "0";
             }
             if (checkBox2.Checked)
             {
-                v_toll_yn = "1";
+                v_e_gbn = "1";
             }
             else
             {
-                v_toll_yn = "0";
+                v_e_gbn = "0";
             }
-            string v_tokm = T_DISTANCE.Text.Replace(",", "");
-            string v_tokmk = T_DISTANCEK.Text.Replace(",", "");
+            string v_distance = T_DISTANCE.Text.Replace(",", "");
+            string v_distancek = T_DISTANCEK.Text.Replace(",", "");
 
-            String v_qwk_time = "01";
+            String v_req_time = "01";
 
             // Only the listed texts map to codes 02 to 13. Any other text keeps "01".
             if (T_REQ_TIME.Text == "즉시")
             {
-                v_qwk_time = "01";
+                v_req_time = "01";
             }
             if (T_REQ_TIME.Text == "5분")
             {
-                v_qwk_time = "02";
+                v_req_time = "02";
             }
             if (T_REQ_TIME.Text == "10분")
             {
-                v_qwk_time = "03";
+                v_req_time = "03";
             }
             if (T_REQ_TIME.Text == "15분")
             {
-                v_qwk_time = "04";
+                v_req_time = "04";
             }
             if (T_REQ_TIME.Text == "20분")
             {
-                v_qwk_time = "05";
+                v_req_time = "05";
             }
             if (T_REQ_TIME.Text == "25분")
             {
-                v_qwk_time = "06";
+                v_req_time = "06";
             }
             if (T_REQ_TIME.Text == "30분")
             {
-                v_qwk_time = "07";
+                v_req_time = "07";
             }
             if (T_REQ_TIME.Text == "35분")
             {
-                v_qwk_time = "08";
+                v_req_time = "08";
             }
             if (T_REQ_TIME.Text == "40분")
             {
-                v_qwk_time = "09";
+                v_req_time = "09";
             }
             if (T_REQ_TIME.Text == "45분")
             {
-                v_qwk_time = "10";
+                v_req_time = "10";
             }
             if (T_REQ_TIME.Text == "50분")
             {
-                v_qwk_time = "11";
+                v_req_time = "11";
             }
             if (T_REQ_TIME.Text == "55분")
             {
-                v_qwk_time = "12";
+                v_req_time = "12";
             }
             if (T_REQ_TIME.Text == "60분")
             {
-                v_qwk_time = "13";
+                v_req_time = "13";
             }
 
             // For an existing order, this finds the rider already assigned. The join returns a row
@@ -782,10 +782,10 @@ namespace ObnoRia
             }
   
         
-            if (T_CREDIT.Checked) { v_reback_yn = "Y"; }
+            if (T_CREDIT.Checked) { v_credit = "Y"; }
             if (T_ORDER_RSVCHK.Checked)
             {
-                v_is_sch = "Y";
+                v_rsvchk = "Y";
                 v_rsv_date = T_ORDER_RSVDTE.Value.ToString("yyyyMMdd");
                 v_rsv_time = T_ORDER_RSVTIME.Text.Replace(":","");
                 v_rsv_min = T_ORDER_RSVMINUTE.Text;
@@ -823,7 +823,7 @@ namespace ObnoRia
             }
             else
             {
-                v_is_sch = "N";
+                v_rsvchk = "N";
                 v_rsv_date = "";
                 v_rsv_time = "";
                 v_rsv_min = "";
@@ -863,17 +863,17 @@ namespace ObnoRia
             {
                 v_totfee = "0";
             }
-            if (v_ordermin == "")
+            if (v_cust_mileage == "")
             {
-                v_ordermin = "0";
+                v_cust_mileage = "0";
             }
             if (v_halfee == "")
             {
                 v_halfee = "0";
             }
-            if (v_balefee == "")
+            if (v_custfare == "")
             {
-                v_balefee = "0";
+                v_custfare = "0";
             }
             if (v_food == "")
             {
@@ -888,16 +888,16 @@ namespace ObnoRia
                 v_dayseq = "";
             }
 
-            if (v_tokm == "")
+            if (v_distance == "")
             {
-                v_tokm = "0";
+                v_distance = "0";
             }
-            if (v_tokmk == "")
+            if (v_distancek == "")
             {
-                v_tokmk = "0";
+                v_distancek = "0";
             }
 
-            String v_sql3 = T_BUNGI1.Text;
+            String v_addr_bungi = T_BUNGI1.Text;
             String v_dongho = T_CUST_DONGHO.Text;
             String v_bld = T_CUST_BLD.Text;
 
@@ -906,11 +906,11 @@ namespace ObnoRia
                 v_name, v_hptel, v_deptnm, v_tel, v_adcode, v_adnm, v_post, v_addr, v_yak,
                 v_custseq1, v_custnm1, v_name1, v_hptel1, v_deptnm1, v_tel1, v_adcode1, v_adnm1, v_post1, v_addr1, v_yak1,
                 v_custseq2, v_custnm2, v_name2, v_hptel2, v_deptnm2, v_tel2, v_adcode2, v_adnm2, v_post2, v_addr2, v_yak2,
-                v_bill, v_envelop, v_feetype, v_orderfee, v_kisa_fee, v_rate, v_addfee, v_tfee, v_disfee,
-                v_cardfee, v_halfee, v_totfee, v_bigo, v_kisa, v_code, v_group, v_barcode,
-                v_is_sch, v_rsv_date, v_rsv_time, v_rsv_min, v_delv1, v_delv2, v_delv3, v_delv4, frmlogin.global.v_recv_seq,
-                v_mul, v_bungi, v_bungi1, v_bungi2, v_adnm_o, v_adnm_o1, v_adnm_o2, v_ordermin, v_o_brancd, v_balefee, v_reback_yn, v_sign_yn, v_toll_yn, v_tokm, v_tokmk, v_food, v_qwk_time,
-                v_lat,v_lng,d_lat,d_lng,v_sql3,v_dongho,v_bld);
+                v_tongb, v_order_delv, v_feetype, v_orderfee, v_kisa_fee, v_rate, v_addfee, v_tfee, v_disfee,
+                v_cardfee, v_halfee, v_totfee, v_bigo, v_kisa, v_kisa_nm, v_group, v_barcode,
+                v_rsvchk, v_rsv_date, v_rsv_time, v_rsv_min, v_delv1, v_delv2, v_delv3, v_delv4, frmlogin.global.v_recv_seq,
+                v_order_gbn, v_bungi, v_bungi1, v_bungi2, v_adnm_o, v_adnm_o1, v_adnm_o2, v_cust_mileage, v_o_brancd, v_custfare, v_credit, v_b_gbn, v_e_gbn, v_distance, v_distancek, v_food, v_req_time,
+                v_lat,v_lng,d_lat,d_lng,v_addr_bungi,v_dongho,v_bld);
 
             dbconn.Close();
             }
