@@ -7,7 +7,7 @@ using Xunit;
 
 namespace ObnoRia.Tests
 {
-    /// <summary>Settlements part: FrmCalc (정산관리), on one rider, one store and one completed order of today.</summary>
+    /// <summary>Tests of the settlement screen FrmCalc (정산관리), on one rider, one store and one completed order of today.</summary>
     [Collection("db")]
     public class SettlementsTests
     {
@@ -57,7 +57,7 @@ namespace ObnoRia.Tests
             else Call(f, cellEvent, null, EventArgs.Empty);
         }
 
-        // J1 filter lists (call-centre login: the SQL's own '전체' row only once) and J2 month presets
+        // Filter lists (call-centre login: the SQL's own '전체' row only once) and month presets
         // (each month box sets the dates from its own month).
         [Fact]
         public void Open_ListsBranchesOnce_MonthBoxesSetTheirOwnMonth()
@@ -87,7 +87,7 @@ namespace ObnoRia.Tests
             f.MdiParent.Close();
         }
 
-        // J3 calendar presets: "최근3일" is the three days before today, on every tab's dates.
+        // Calendar presets: "최근3일" is the three days before today, on every tab's dates.
         [Fact]
         public void CalendarMenu_RecentThreeDays_SetsEveryTabIncludingTheDailyTabs()
         {
@@ -101,7 +101,7 @@ namespace ObnoRia.Tests
             f.MdiParent.Close();
         }
 
-        // J5, J6 store reserve: list the store, then its ledger with the order's delivery fee.
+        // Store reserve: list the store, then its ledger with the order's delivery fee.
         [Fact]
         public void StoreReserve_ListsTheStoreAndItsLedger()
         {
@@ -118,7 +118,7 @@ namespace ObnoRia.Tests
             f.MdiParent.Close();
         }
 
-        // J8, J9 rider reserve: list the rider, then its ledger with the counts of pr_kisa_inoutamt.
+        // Rider reserve: list the rider, then its ledger with the counts of pr_kisa_inoutamt.
         [Fact]
         public void RiderReserve_ListsTheRiderAndItsLedgerWithCounts()
         {
@@ -134,7 +134,7 @@ namespace ObnoRia.Tests
             f.MdiParent.Close();
         }
 
-        // J12-J19 branch reserve: the full ledger and the seven reports of s_gbn1.
+        // Branch reserve: the full ledger and the seven reports of s_gbn1.
         [Fact]
         public void BranchReserve_LedgerAndReports()
         {
@@ -164,7 +164,7 @@ namespace ObnoRia.Tests
             f.MdiParent.Close();
         }
 
-        // J22, J23 daily deposits and withdrawals of one branch; '전체' is refused.
+        // Daily deposits and withdrawals of one branch; '전체' is refused.
         [Fact]
         public void DailyInAndOut_NeedOneBranch_ThenSplitByKind()
         {
@@ -186,7 +186,7 @@ namespace ObnoRia.Tests
             f.MdiParent.Close();
         }
 
-        // J24, J25 store order ledger (grid of the designer part 6).
+        // Store order ledger: pick the store, then its orders are listed.
         [Fact]
         public void StoreOrderLedger_ListsTheStoreOrders()
         {
@@ -201,7 +201,7 @@ namespace ObnoRia.Tests
             f.MdiParent.Close();
         }
 
-        // J26, J27 rider order ledger: its own period (txtkdte), not the store tab's.
+        // Rider order ledger: its own period (txtkdte), not the store tab's.
         [Fact]
         public void RiderOrderLedger_UsesItsOwnPeriod()
         {
