@@ -7,7 +7,7 @@ using Xunit;
 
 namespace ObnoRia.Tests
 {
-    /// <summary>Bookings part: FrmOrderRsv (recurring bookings) and FrmOrderinq (call-center day list).</summary>
+    /// <summary>Tests of the booking screens: FrmOrderRsv (recurring bookings) and FrmOrderinq (call-center day list).</summary>
     [Collection("db")]
     public class BookingsTests
     {
