@@ -7,7 +7,7 @@ using Xunit;
 
 namespace ObnoRia.Tests
 {
-    /// <summary>Branches part: FrmCompany, FrmCompanyR, frmcomp and the forms they open.</summary>
+    /// <summary>Tests of the company screens: FrmCompany, FrmCompanyR, frmcomp and the forms they open.</summary>
     [Collection("db")]
     public class BranchesTests
     {
