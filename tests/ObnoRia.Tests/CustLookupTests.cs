@@ -7,7 +7,7 @@ using Xunit;
 
 namespace ObnoRia.Tests
 {
-    /// <summary>Customer lookup part: FrmCustInfo, FrmCustPop, pr_cust_inq*.</summary>
+    /// <summary>Tests of the customer lookups: FrmCustInfo, FrmCustPop and the pr_cust_inq* procedures.</summary>
     [Collection("db")]
     public class CustLookupTests
     {
@@ -277,7 +277,7 @@ namespace ObnoRia.Tests
             Assert.NotNull(Seq("조회상사"));
             f.Close();
         }
-        // ---- DBCONN's own calls (no screen calls them yet) ----
+        // ---- DBCONN's own calls (no screen calls them) ----
 
         [Fact]
         public void Dbconn_RegisterOrderN_SavesTheDeliveryOrderAndPublishesItsNumber()
