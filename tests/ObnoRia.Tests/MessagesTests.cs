@@ -7,7 +7,7 @@ using Xunit;
 
 namespace ObnoRia.Tests
 {
-    /// <summary>Messages part: FrmMsg, FrmSms, FrmSmsKisa, FrmCompSms.</summary>
+    /// <summary>Tests of the message screens: FrmMsg, FrmSms, FrmSmsKisa, FrmCompSms.</summary>
     [Collection("db")]
     public class MessagesTests
     {
