@@ -7,7 +7,7 @@ using Xunit;
 
 namespace ObnoRia.Tests
 {
-    /// <summary>Money part: FrmAcc, FrmAmt, FrmAdjust, Frmblockamt, FrmjibunAmt, FrmInfo.</summary>
+    /// <summary>Tests of the money screens: FrmAcc (with its FrmInfo popup), FrmAmt, FrmAdjust and FrmjibunAmt.</summary>
     [Collection("db")]
     public class MoneyTests
     {
