@@ -7,7 +7,7 @@ using Xunit;
 
 namespace ObnoRia.Tests
 {
-    /// <summary>Rider lookup part: FrmKisaInfo (the order screens' rider lookup) and FrmKisapop.</summary>
+    /// <summary>Tests of the rider lookups: FrmKisaInfo (the order screens' rider lookup) and FrmKisapop.</summary>
     [Collection("db")]
     public class RiderLookupTests
     {
