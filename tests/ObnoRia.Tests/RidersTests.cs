@@ -7,7 +7,7 @@ using Xunit;
 
 namespace ObnoRia.Tests
 {
-    /// <summary>Riders part: FrmKisa, FrmKisaArea, Formkisaamthis, FrmKisaExl, FrmKisaaddfeeamt.</summary>
+    /// <summary>Tests of the rider screens: FrmKisa, FrmKisaArea, Formkisaamthis, FrmKisaExl, FrmKisaaddfeeamt.</summary>
     [Collection("db")]
     public class RidersTests
     {
@@ -60,7 +60,7 @@ namespace ObnoRia.Tests
             f.MdiParent.Close();
         }
 
-        // Opens FrmKisa, searches one rider by name and clicks its row (K3: fills the detail panel).
+        // Opens FrmKisa, searches one rider by name and clicks its row, which fills the detail panel.
         static FrmKisa OpenOn(string nm)
         {
             var f = Db.Open<FrmKisa>();
