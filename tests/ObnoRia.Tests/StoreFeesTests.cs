@@ -7,7 +7,7 @@ using Xunit;
 
 namespace ObnoRia.Tests
 {
-    /// <summary>Store fees and settings part: FrmStoreset, FrmConfig, FrmFarconfig.</summary>
+    /// <summary>Tests of the store fee and settings screens: FrmStoreset, FrmConfig, FrmFarconfig.</summary>
     [Collection("db")]
     public class StoreFeesTests
     {
