@@ -53,7 +53,7 @@ namespace ObnoRia.Tests
             return One("select F_SEQ from N_CUSTOMER where F_CUST_CD = '" + cd + "'");
         }
 
-        // A branch 09901 under the login branch (N_COMPANY_CALL) keeps the branch-wide jobs off other tests' stores.
+        // A branch 09901 under the login branch (N_COMPANY_CALL) keeps the buttons that act on a whole branch off other tests' stores.
         static void Branch09901()
         {
             Db.Execute("insert into N_COMPANY (F_BRAN_CD,F_BRAN_COMPNM,F_REGDTE,F_BRAN_DELYN) values ('09901','상점테스트지사','20240101','1')");
