@@ -49,7 +49,7 @@ namespace ObnoRia
 
         private void cmdall_Click1(object sender, EventArgs e)
         {
-            foreach (DataGridViewRow row in (IEnumerable)this.dataGridView2.Rows)
+            foreach (DataGridViewRow row in this.dataGridView2.Rows)
             {
                 row.Cells[0].Value = 1;
             }
@@ -69,7 +69,7 @@ namespace ObnoRia
             {
                 DBCONN dbconn = new DBCONN();
                 dbconn.Open();
-                foreach (DataGridViewRow row in (IEnumerable)this.dataGridView2.Rows)
+                foreach (DataGridViewRow row in this.dataGridView2.Rows)
                 {
                     if (this.dataGridView2.Rows[row.Index].Cells[0].Value.ToString() == "1")
                     {
@@ -94,7 +94,7 @@ namespace ObnoRia
 
         private void cmddel_Click1(object sender, EventArgs e)
         {
-            foreach (DataGridViewRow row in (IEnumerable)this.dataGridView2.Rows)
+            foreach (DataGridViewRow row in this.dataGridView2.Rows)
             {
                 row.Cells[0].Value = 0;
             }
