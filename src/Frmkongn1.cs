@@ -58,8 +58,8 @@ namespace ObnoRia
 
         private void cmdClose_Click(object sender, EventArgs e)
         {
-            string str = "";
-            string str2 = "";
+            string cmdstr = "";
+            string hpno = "";
             if (this.t_bigo.Text == "")
             {
                 MessageBox.Show("내용을 입력하세요");
@@ -73,13 +73,13 @@ namespace ObnoRia
                 {
                     if (this.dataGridView2.Rows[row.Index].Cells[0].Value.ToString() == "1")
                     {
-                        str2 = this.dataGridView2.Rows[row.Index].Cells["phone"].Value.ToString();
-                        str = str + " exec [dbo].[pr_kong_send]  '" + frmlogin.global.o_bran_cd + "', '" + frmlogin.global.v_BRAN_CALLGB + "','공지','" + this.t_bigo.Text.Replace("'", "''") + "','K','19','" + str2.Replace("'", "''") + "' ";
+                        hpno = this.dataGridView2.Rows[row.Index].Cells["phone"].Value.ToString();
+                        cmdstr = cmdstr + " exec [dbo].[pr_kong_send]  '" + frmlogin.global.o_bran_cd + "', '" + frmlogin.global.v_BRAN_CALLGB + "','공지','" + this.t_bigo.Text.Replace("'", "''") + "','K','19','" + hpno.Replace("'", "''") + "' ";
                     }
                 }
-                if (str != "")
+                if (cmdstr != "")
                 {
-                    dbconn.ExecuteSQL(str);
+                    dbconn.ExecuteSQL(cmdstr);
                 }
                 dbconn.Close();
                 MessageBox.Show("전송되었습니다");
