@@ -107,8 +107,7 @@ namespace ObnoRia
             {
                 this.dataGridView1.CurrentRow.Cells["f_seq"].Value.ToString();
                 this.dataGridView1.CurrentRow.Cells["f_title"].Value.ToString();
-                string str = this.dataGridView1.CurrentRow.Cells["f_bigo"].Value.ToString();
-                this.T_ORDER_BIGO.Text = str;
+                this.T_ORDER_BIGO.Text = this.dataGridView1.CurrentRow.Cells["f_bigo"].Value.ToString();
             }
         }
 
