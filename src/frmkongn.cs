@@ -51,7 +51,7 @@ namespace ObnoRia
         {
             foreach (DataGridViewRow row in this.dataGridView2.Rows)
             {
-                ((DataGridViewCheckBoxCell) row.Cells[0]).Value = 1;
+                row.Cells[0].Value = 1;
             }
             this.dataGridView2.EndEdit();
         }
@@ -70,7 +70,7 @@ namespace ObnoRia
             {
                 DBCONN dbconn = new DBCONN();
                 dbconn.Open();
-                foreach (DataGridViewRow row in (IEnumerable)this.dataGridView2.Rows)
+                foreach (DataGridViewRow row in this.dataGridView2.Rows)
                 {
                     if (this.dataGridView2.Rows[row.Index].Cells[0].Value.ToString() == "1")
                     {
@@ -98,7 +98,7 @@ namespace ObnoRia
         {
             foreach (DataGridViewRow row in this.dataGridView2.Rows)
             {
-                ((DataGridViewCheckBoxCell) row.Cells[0]).Value = 0;
+                row.Cells[0].Value = 0;
             }
             this.dataGridView2.EndEdit();
         }
