@@ -58,9 +58,9 @@ namespace ObnoRia
 
         private void cmdClose_Click(object sender, EventArgs e)
         {
-            string str2;
-            string text1 = "";
-            str2 = "";
+            string insertQuery;
+            string custseq = "";
+            insertQuery = "";
             if (this.t_bigo.Text == "")
             {
                 MessageBox.Show("내용을 입력하세요");
@@ -74,14 +74,14 @@ namespace ObnoRia
                 {
                     if (this.dataGridView2.Rows[row.Index].Cells[0].Value.ToString() == "1")
                     {
-                        text1 = this.dataGridView2.Rows[row.Index].Cells["code"].Value.ToString();
-                        str2 = str2 + " insert into N_CUSTKONGIR (f_custseq,f_bigo,f_gbn,f_bran_cd) values";
-                        str2 = str2 + " ('" + text1 + "','" + this.t_bigo.Text.Replace("'", "''") + "','','" + frmlogin.global.o_bran_cd + "')";
+                        custseq = this.dataGridView2.Rows[row.Index].Cells["code"].Value.ToString();
+                        insertQuery = insertQuery + " insert into N_CUSTKONGIR (f_custseq,f_bigo,f_gbn,f_bran_cd) values";
+                        insertQuery = insertQuery + " ('" + custseq + "','" + this.t_bigo.Text.Replace("'", "''") + "','','" + frmlogin.global.o_bran_cd + "')";
                     }
                 }
-                if (str2 != "")
+                if (insertQuery != "")
                 {
-                    dbconn.ExecuteSQL(str2);
+                    dbconn.ExecuteSQL(insertQuery);
                 }
                 dbconn.Close();
                 MessageBox.Show("전송되었습니다");
