@@ -109,8 +109,7 @@ namespace ObnoRia
             {
                 this.dataGridView1.CurrentRow.Cells["f_seq"].Value.ToString();
                 this.dataGridView1.CurrentRow.Cells["f_title"].Value.ToString();
-                string text1 = this.dataGridView1.CurrentRow.Cells["f_bigo"].Value.ToString();
-                this.T_ORDER_BIGO.Text = text1;
+                this.T_ORDER_BIGO.Text = this.dataGridView1.CurrentRow.Cells["f_bigo"].Value.ToString();
             }
         }
 
