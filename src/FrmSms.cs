@@ -711,7 +711,7 @@ namespace ObnoRia
 			// value so a cell still in edit mode shows the change.
 			foreach (DataGridViewRow item in dataGridView2.Rows)
 			{
-				((DataGridViewCheckBoxCell)(item.Cells[0])).Value = 1;
+				item.Cells[0].Value = 1;
 			}
 			dataGridView2.EndEdit();
 		}
@@ -720,7 +720,7 @@ namespace ObnoRia
 		{
 			foreach (DataGridViewRow item in dataGridView2.Rows)
 			{
-				((DataGridViewCheckBoxCell)(item.Cells[0])).Value = 0;
+				item.Cells[0].Value = 0;
 			}
 			dataGridView2.EndEdit();
 
