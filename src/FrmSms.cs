@@ -768,8 +768,8 @@ namespace ObnoRia
 
             string sSql = "";
             string msg_id = "";
-            string hidden_text = "";
-            string hidden_user = "";//핸드폰
+            string has_balance = "";
+            string hpno = "";//핸드폰
             string compnm = "";
             string f_bran_cd = "";
             string f_bran_telno = "";
@@ -789,7 +789,7 @@ namespace ObnoRia
                 if (Convert.ToBoolean(dataGridView2.Rows[W.Index].Cells[0].Value))
                 {
                     compnm = dataGridView2.Rows[W.Index].Cells["f_bran_compnm"].Value.ToString();
-                    hidden_user = dataGridView2.Rows[W.Index].Cells["f_phone"].Value.ToString();
+                    hpno = dataGridView2.Rows[W.Index].Cells["f_phone"].Value.ToString();
                     f_bran_cd = dataGridView2.Rows[W.Index].Cells["f_bran_cd"].Value.ToString();
                     f_bran_telno = dataGridView2.Rows[W.Index].Cells["f_bran_telno"].Value.ToString();//대표전화
                     // Convert.ToString turns the null cell of member and customer rows into "".
@@ -811,7 +811,7 @@ namespace ObnoRia
                         sSql = sSql + " where a.f_bran_cd = '" + SqlText(frmlogin.global.o_bran_cd) + "'";
                     }
                     DataSet DS_n_sms_jan = db.GetDataSet(sSql);
-                    hidden_text = "";
+                    has_balance = "";
 
                     if (DS_n_sms_jan.Tables[0].Rows.Count > 0)
                     {
@@ -820,19 +820,19 @@ namespace ObnoRia
                         // allows it.
                         if (DS_n_sms_jan.Tables[0].Rows[0]["f_sms_jan"].ToString() == "0")
                         {
-                            hidden_text = "";
+                            has_balance = "";
                         }
                         else
                         {
-                            hidden_text = "1";
+                            has_balance = "1";
                         }
                     }
 
-                    if (hidden_text == "1")
+                    if (has_balance == "1")
                     { 
                         // The recipient's phone is the destination and the branch's main number
                         // (f_bran_telno) is the callback. msg_type and stat are fixed literals.
-                        sSql = "  insert into msg_queue (msg_type,dstaddr,callback,stat,text,request_time)  values  ('1','" + SqlText(hidden_user) + "','" + SqlText(f_bran_telno) + "','0','" + SqlText(T_msg.Text) + "',getdate())  ";
+                        sSql = "  insert into msg_queue (msg_type,dstaddr,callback,stat,text,request_time)  values  ('1','" + SqlText(hpno) + "','" + SqlText(f_bran_telno) + "','0','" + SqlText(T_msg.Text) + "',getdate())  ";
                         
                         if (S_GBN.Text == "기사" || S_GBN.Text == "고객")
                         {
