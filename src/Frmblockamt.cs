@@ -120,22 +120,22 @@ namespace ObnoRia
             // Column 1 is the constant f_chk (always 0), so the rows are in fact ordered by
             // f_addr_code descending.
             sql = sql + "  order by 1 desc,f_addr_code desc ";
-            var rq_parms = conn.GetDataSet(sql);
+            var ds = conn.GetDataSet(sql);
 
-            if (rq_parms.Tables[0].Rows.Count > 0)
+            if (ds.Tables[0].Rows.Count > 0)
             {
-                for (int i = 0; i < rq_parms.Tables[0].Rows.Count; i++)
+                for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                 {
                     int rowAdded = dataGridView3.Rows.Add();
                     // The string "0" matches the checkbox column's FalseValue, so the box shows
                     // unchecked.
-                    dataGridView3.Rows[rowAdded].Cells["f_chk"].Value = rq_parms.Tables[0].Rows[i]["f_chk"].ToString();
-                    dataGridView3.Rows[rowAdded].Cells["d_addr_code"].Value = rq_parms.Tables[0].Rows[i]["d_addr_code"].ToString();
-                    dataGridView3.Rows[rowAdded].Cells["d_addr_code_1"].Value = rq_parms.Tables[0].Rows[i]["d_addr_code_1"].ToString();
-                    dataGridView3.Rows[rowAdded].Cells["d_addr_code_2"].Value = rq_parms.Tables[0].Rows[i]["d_addr_code_2"].ToString();
-                    dataGridView3.Rows[rowAdded].Cells["d_dong_name"].Value = rq_parms.Tables[0].Rows[i]["d_dong_name"].ToString();
-                    dataGridView3.Rows[rowAdded].Cells["d_bun"].Value = rq_parms.Tables[0].Rows[i]["d_bun"].ToString();
-                    dataGridView3.Rows[rowAdded].Cells["d_buildingbun"].Value = rq_parms.Tables[0].Rows[i]["d_buildingbun"].ToString();
+                    dataGridView3.Rows[rowAdded].Cells["f_chk"].Value = ds.Tables[0].Rows[i]["f_chk"].ToString();
+                    dataGridView3.Rows[rowAdded].Cells["d_addr_code"].Value = ds.Tables[0].Rows[i]["d_addr_code"].ToString();
+                    dataGridView3.Rows[rowAdded].Cells["d_addr_code_1"].Value = ds.Tables[0].Rows[i]["d_addr_code_1"].ToString();
+                    dataGridView3.Rows[rowAdded].Cells["d_addr_code_2"].Value = ds.Tables[0].Rows[i]["d_addr_code_2"].ToString();
+                    dataGridView3.Rows[rowAdded].Cells["d_dong_name"].Value = ds.Tables[0].Rows[i]["d_dong_name"].ToString();
+                    dataGridView3.Rows[rowAdded].Cells["d_bun"].Value = ds.Tables[0].Rows[i]["d_bun"].ToString();
+                    dataGridView3.Rows[rowAdded].Cells["d_buildingbun"].Value = ds.Tables[0].Rows[i]["d_buildingbun"].ToString();
                 }
                 // Runs only when at least one neighbourhood was loaded, because dataview1 reads
                 // CurrentRow, which is null on an empty grid. After the rows are added, CurrentRow
@@ -193,26 +193,26 @@ namespace ObnoRia
             // Column 1 is the constant s_chk, so f_addr_code decides the order. All rows here
             // share one f_addr_code, so they come back in no set order.
             sql = sql + "  order by 1 desc,f_addr_code desc ";
-            var rq_parms = conn.GetDataSet(sql);
+            var ds = conn.GetDataSet(sql);
 
-            if (rq_parms.Tables[0].Rows.Count > 0)
+            if (ds.Tables[0].Rows.Count > 0)
             {
-                for (int i = 0; i < rq_parms.Tables[0].Rows.Count; i++)
+                for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                 {
                     int rowAdded = dataGridView1.Rows.Add();
-                    dataGridView1.Rows[rowAdded].Cells["s_chk"].Value = rq_parms.Tables[0].Rows[i]["s_chk"].ToString();
-                    dataGridView1.Rows[rowAdded].Cells["f_bun"].Value = rq_parms.Tables[0].Rows[i]["f_bun"].ToString();
-                    dataGridView1.Rows[rowAdded].Cells["f_custseq"].Value = rq_parms.Tables[0].Rows[i]["f_custseq"].ToString();
-                    dataGridView1.Rows[rowAdded].Cells["f_addr_code_1"].Value = rq_parms.Tables[0].Rows[i]["f_addr_code_1"].ToString();
-                    dataGridView1.Rows[rowAdded].Cells["f_addr_code_2"].Value = rq_parms.Tables[0].Rows[i]["f_addr_code_2"].ToString();
-                    dataGridView1.Rows[rowAdded].Cells["f_dong_name"].Value = rq_parms.Tables[0].Rows[i]["f_dong_name"].ToString();
-                    dataGridView1.Rows[rowAdded].Cells["f_addr_code"].Value = rq_parms.Tables[0].Rows[i]["f_addr_code"].ToString();
-                    dataGridView1.Rows[rowAdded].Cells["f_buildingbun"].Value = rq_parms.Tables[0].Rows[i]["f_buildingbun"].ToString();
-                    dataGridView1.Rows[rowAdded].Cells["f_amt"].Value = rq_parms.Tables[0].Rows[i]["f_amt"].ToString();
-                    dataGridView1.Rows[rowAdded].Cells["f_fee"].Value = rq_parms.Tables[0].Rows[i]["f_fee"].ToString();
-                    dataGridView1.Rows[rowAdded].Cells["f_bungi1"].Value = rq_parms.Tables[0].Rows[i]["f_bungi1"].ToString();
-                    dataGridView1.Rows[rowAdded].Cells["f_bungi2"].Value = rq_parms.Tables[0].Rows[i]["f_bungi2"].ToString();
-                    dataGridView1.Rows[rowAdded].Cells["f_seq"].Value = rq_parms.Tables[0].Rows[i]["f_seq"].ToString();
+                    dataGridView1.Rows[rowAdded].Cells["s_chk"].Value = ds.Tables[0].Rows[i]["s_chk"].ToString();
+                    dataGridView1.Rows[rowAdded].Cells["f_bun"].Value = ds.Tables[0].Rows[i]["f_bun"].ToString();
+                    dataGridView1.Rows[rowAdded].Cells["f_custseq"].Value = ds.Tables[0].Rows[i]["f_custseq"].ToString();
+                    dataGridView1.Rows[rowAdded].Cells["f_addr_code_1"].Value = ds.Tables[0].Rows[i]["f_addr_code_1"].ToString();
+                    dataGridView1.Rows[rowAdded].Cells["f_addr_code_2"].Value = ds.Tables[0].Rows[i]["f_addr_code_2"].ToString();
+                    dataGridView1.Rows[rowAdded].Cells["f_dong_name"].Value = ds.Tables[0].Rows[i]["f_dong_name"].ToString();
+                    dataGridView1.Rows[rowAdded].Cells["f_addr_code"].Value = ds.Tables[0].Rows[i]["f_addr_code"].ToString();
+                    dataGridView1.Rows[rowAdded].Cells["f_buildingbun"].Value = ds.Tables[0].Rows[i]["f_buildingbun"].ToString();
+                    dataGridView1.Rows[rowAdded].Cells["f_amt"].Value = ds.Tables[0].Rows[i]["f_amt"].ToString();
+                    dataGridView1.Rows[rowAdded].Cells["f_fee"].Value = ds.Tables[0].Rows[i]["f_fee"].ToString();
+                    dataGridView1.Rows[rowAdded].Cells["f_bungi1"].Value = ds.Tables[0].Rows[i]["f_bungi1"].ToString();
+                    dataGridView1.Rows[rowAdded].Cells["f_bungi2"].Value = ds.Tables[0].Rows[i]["f_bungi2"].ToString();
+                    dataGridView1.Rows[rowAdded].Cells["f_seq"].Value = ds.Tables[0].Rows[i]["f_seq"].ToString();
                 }
             }
             conn.Close();
