@@ -6,7 +6,6 @@ namespace LGUBASEOPENAPILib { }
 namespace LGU.INI { }
 namespace LGU.BASEOPENAPILib { }
 namespace AsyncSocket.TcpClient { }
-namespace AsyncSocketSample { }
 namespace AsyncSocketApi { }
 namespace iTalk { }
 namespace SocketLibrary { }
