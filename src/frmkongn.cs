@@ -107,8 +107,6 @@ namespace ObnoRia
         {
             if (this.dataGridView1.Rows.Count != 0)
             {
-                this.dataGridView1.CurrentRow.Cells["f_seq"].Value.ToString();
-                this.dataGridView1.CurrentRow.Cells["f_title"].Value.ToString();
                 this.T_ORDER_BIGO.Text = this.dataGridView1.CurrentRow.Cells["f_bigo"].Value.ToString();
             }
         }
