@@ -134,7 +134,7 @@ namespace ObnoRia
             }
         }
 
-        private string v(DataGridViewRow row, string col)
+        private string CellText(DataGridViewRow row, string col)
         {
             if (!dataGridView1.Columns.Contains(col) || row.Cells[col].Value == null)
             {
@@ -157,53 +157,53 @@ namespace ObnoRia
             int cnt = 0;
             foreach (DataGridViewRow row in dataGridView1.Rows)
             {
-                string v_bran_cd = v(row, "F_BRAN_CD") == "" ? frmlogin.global.o_bran_cd : v(row, "F_BRAN_CD");
+                string v_bran_cd = CellText(row, "F_BRAN_CD") == "" ? frmlogin.global.o_bran_cd : CellText(row, "F_BRAN_CD");
                 dbconn.RegisterKisaexl(
-                        v(row, "F_SEQ"),
+                        CellText(row, "F_SEQ"),
                         v_bran_cd,
-                        v(row, "F_KISA_ID"),
-                        v(row, "F_KISA_PWD"),
-                        v(row, "F_KISA_NM"),
-                        v(row, "F_KISA_BUN"),
-                        v(row, "F_KISA_JUMIN1"),
-                        v(row, "F_KISA_JUMIN2"),
-                        v(row, "F_KISA_GROUP"),
-                        v(row, "F_KISA_TELNO"),
-                        v(row, "F_KISA_HPNO"),
-                        v(row, "F_KISA_DRVGB"),
-                        v(row, "F_KISA_JOBGB"),
-                        v(row, "F_KISA_CARGB"),
-                        v(row, "F_KISA_JOBTYPE"),
-                        v(row, "F_KISA_POSTNO"),
-                        v(row, "F_KISA_ADDR"),
-                        v(row, "F_KISA_BIGO"),
-                        v(row, "F_KISA_DEPNO"),
-                        v(row, "F_KISA_DEPNONM"),
-                        v(row, "F_KISA_BANKCD"),
-                        v(row, "F_KISA_FEE"),
-                        v(row, "F_KISA_OUTREQ"),
-                        v(row, "F_KISA_KDEPNO"),
-                        v(row, "F_KISA_MONEY"),
-                        v(row, "F_KISA_MEMO"),
-                        v(row, "F_KISA_RETIREDTE"),
-                        v(row, "F_KISA_STOPDTE"),
-                        v(row, "F_KISA_IPSADTE"),
-                        v(row, "F_DELYN"),
-                        v(row, "F_KISA_CARNUM"),
-                        v(row, "F_KISA_DEGREE"),
-                        v(row, "F_KISA_INS"),
-                        v(row, "F_KISA_SHINCARD"),
-                        v(row, "F_KISA_STOPCD"),
-                        v(row, "F_KISA_JUNGGP"),
-                        v(row, "F_KISA_DAYAMT"),
-                        v(row, "F_KISA_SEX"),
-                        v(row, "F_KISA_ADDRDONG"),
-                        v(row, "F_KISA_ADDRDONGNM"),
-                        v(row, "F_KISA_CERTI"),
-                        v(row, "F_KISA_BANKCD1"),
-                        v(row, "F_KISA_DEPNO_NAME1"),
-                        v(row, "F_KISA_ADDRDONGNM1"),
-                        v(row, "F_KISA_STATUS"));
+                        CellText(row, "F_KISA_ID"),
+                        CellText(row, "F_KISA_PWD"),
+                        CellText(row, "F_KISA_NM"),
+                        CellText(row, "F_KISA_BUN"),
+                        CellText(row, "F_KISA_JUMIN1"),
+                        CellText(row, "F_KISA_JUMIN2"),
+                        CellText(row, "F_KISA_GROUP"),
+                        CellText(row, "F_KISA_TELNO"),
+                        CellText(row, "F_KISA_HPNO"),
+                        CellText(row, "F_KISA_DRVGB"),
+                        CellText(row, "F_KISA_JOBGB"),
+                        CellText(row, "F_KISA_CARGB"),
+                        CellText(row, "F_KISA_JOBTYPE"),
+                        CellText(row, "F_KISA_POSTNO"),
+                        CellText(row, "F_KISA_ADDR"),
+                        CellText(row, "F_KISA_BIGO"),
+                        CellText(row, "F_KISA_DEPNO"),
+                        CellText(row, "F_KISA_DEPNONM"),
+                        CellText(row, "F_KISA_BANKCD"),
+                        CellText(row, "F_KISA_FEE"),
+                        CellText(row, "F_KISA_OUTREQ"),
+                        CellText(row, "F_KISA_KDEPNO"),
+                        CellText(row, "F_KISA_MONEY"),
+                        CellText(row, "F_KISA_MEMO"),
+                        CellText(row, "F_KISA_RETIREDTE"),
+                        CellText(row, "F_KISA_STOPDTE"),
+                        CellText(row, "F_KISA_IPSADTE"),
+                        CellText(row, "F_DELYN"),
+                        CellText(row, "F_KISA_CARNUM"),
+                        CellText(row, "F_KISA_DEGREE"),
+                        CellText(row, "F_KISA_INS"),
+                        CellText(row, "F_KISA_SHINCARD"),
+                        CellText(row, "F_KISA_STOPCD"),
+                        CellText(row, "F_KISA_JUNGGP"),
+                        CellText(row, "F_KISA_DAYAMT"),
+                        CellText(row, "F_KISA_SEX"),
+                        CellText(row, "F_KISA_ADDRDONG"),
+                        CellText(row, "F_KISA_ADDRDONGNM"),
+                        CellText(row, "F_KISA_CERTI"),
+                        CellText(row, "F_KISA_BANKCD1"),
+                        CellText(row, "F_KISA_DEPNO_NAME1"),
+                        CellText(row, "F_KISA_ADDRDONGNM1"),
+                        CellText(row, "F_KISA_STATUS"));
                 cnt++;
             }
             dbconn.Close();
