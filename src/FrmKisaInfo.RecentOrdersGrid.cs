@@ -30,7 +30,7 @@ namespace ObnoRia
             DBCONN db = new DBCONN();
             db.Open();
 
-            string sSQLWwww = "";
+            string sql = "";
 
             string v_comp_cd = "";
             string v_comp_cd1 = "";
@@ -38,16 +38,16 @@ namespace ObnoRia
             // Apostrophes are doubled so each value stays inside its SQL string literal. Both
             // values go through the same FN_CALLCENTERCD function, so the two results are compared
             // on the same terms.
-            sSQLWwww = " Select [dbo].[FN_CALLCENTERCD]('" + s_company.SelectedValue.ToString().Replace("'", "''") + "') as f_bran_cd";
-            sSQLWwww += ",[dbo].[FN_CALLCENTERCD]('" + dataGridView2.CurrentRow.Cells["F_BRAN_CD1"].Value.ToString().Replace("'", "''") + "') as f_bran_cd1";
+            sql = " Select [dbo].[FN_CALLCENTERCD]('" + s_company.SelectedValue.ToString().Replace("'", "''") + "') as f_bran_cd";
+            sql += ",[dbo].[FN_CALLCENTERCD]('" + dataGridView2.CurrentRow.Cells["F_BRAN_CD1"].Value.ToString().Replace("'", "''") + "') as f_bran_cd1";
 
-            var dsQuestion = db.GetDataSet(sSQLWwww);
+            var ds = db.GetDataSet(sql);
             // If the query returns no row, both codes stay empty and compare equal, so the order
             // opens in the detail window, not the history.
-            if (dsQuestion.Tables[0].Rows.Count > 0)
+            if (ds.Tables[0].Rows.Count > 0)
             {
-                v_comp_cd1 = dsQuestion.Tables[0].Rows[0]["f_bran_cd1"].ToString();
-                v_comp_cd = dsQuestion.Tables[0].Rows[0]["f_bran_cd"].ToString();
+                v_comp_cd1 = ds.Tables[0].Rows[0]["f_bran_cd1"].ToString();
+                v_comp_cd = ds.Tables[0].Rows[0]["f_bran_cd"].ToString();
             }
             db.Close();
 
@@ -556,25 +556,25 @@ namespace ObnoRia
             DBCONN db = new DBCONN();
             db.Open();
 
-            string sSQLWwww = "";
+            string sql = "";
 
             string v_comp = "";//기사의 회사명
             string v_BRAN_CD = "";//세터에 상시로 뿌리는 코드
 
-            sSQLWwww = " Select b.f_bran_cd,b.f_bran_compnm from n_kisa a with(nolock) ";
-            sSQLWwww += " join n_company b with(nolock) on a.f_bran_cd = b.f_bran_cd ";
+            sql = " Select b.f_bran_cd,b.f_bran_compnm from n_kisa a with(nolock) ";
+            sql += " join n_company b with(nolock) on a.f_bran_cd = b.f_bran_cd ";
             // The driver sequence is quoted with apostrophes doubled so it stays inside the string
             // literal.
-            sSQLWwww = sSQLWwww + " where a.f_seq = '" + v_kisaseq.Replace("'", "''") + "'";
+            sql = sql + " where a.f_seq = '" + v_kisaseq.Replace("'", "''") + "'";
 
-            var dsQuestion = db.GetDataSet(sSQLWwww);
+            var ds = db.GetDataSet(sql);
             // The connection is closed on both paths. If no row is found, the company name and
             // branch code stay empty and the window still opens with those empty values.
-            if (dsQuestion.Tables[0].Rows.Count > 0)
+            if (ds.Tables[0].Rows.Count > 0)
             {
 
-                v_comp = dsQuestion.Tables[0].Rows[0]["f_bran_compnm"].ToString();
-                v_BRAN_CD = dsQuestion.Tables[0].Rows[0]["f_bran_cd"].ToString();
+                v_comp = ds.Tables[0].Rows[0]["f_bran_compnm"].ToString();
+                v_BRAN_CD = ds.Tables[0].Rows[0]["f_bran_cd"].ToString();
                 db.Close();
             }
             else
