@@ -405,7 +405,7 @@ namespace ObnoRia
             DataSet ds = DbConn.GetDataSet(strSql);
             if (ds.Tables[0].Rows.Count > 0)
             {
-                int idx = Convert.ToInt32(dataGridView1.CurrentRow.Index.ToString());
+                int idx = dataGridView1.CurrentRow.Index;
                 dataGridView1.Rows[idx].Cells["F_KISA_AMT"].Value = ds.Tables[0].Rows[0]["F_KISA_AMT"].ToString();
             }
 

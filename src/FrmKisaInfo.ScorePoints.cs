@@ -75,7 +75,7 @@ namespace ObnoRia
                     if (dataSet.Tables[0].Rows.Count > 0)
                     {
                         // Shows the stored total in the selected grid row.
-                        int index = Convert.ToInt32(this.dataGridView1.CurrentRow.Index.ToString());
+                        int index = this.dataGridView1.CurrentRow.Index;
                         this.dataGridView1.Rows[index].Cells["F_KISA_SCORE"].Value = dataSet.Tables[0].Rows[0]["F_KISA_SCORE"].ToString();
                     }
                     dBCONN.Close();
