@@ -12,8 +12,8 @@ namespace ObnoRia
 
         private void dataview2()
         {
-            DBCONN unm = new DBCONN();
-            unm.Open();
+            DBCONN dbconn = new DBCONN();
+            dbconn.Open();
             string sql = " Select top 30 ";
             sql += "  a.F_SEQ    ";
             sql += "  ,a.F_STATUS    ";
@@ -70,9 +70,9 @@ namespace ObnoRia
             sql += "    join N_CUSTOMER C with(nolock) on a.F_CUSTOMER_SEQ = C.F_SEQ ";
             sql += " where a.F_CUSTOMER_SEQ = '" + T_SEQ.Text.Replace("'", "''") + "'";
             sql += " order by a.F_REGDTE desc";
-            DataSet dsUNM = unm.GetDataSet(sql);
+            DataSet ds = dbconn.GetDataSet(sql);
 
-            dataGridView2.DataSource = dsUNM.Tables[0];
+            dataGridView2.DataSource = ds.Tables[0];
 
             for (int i = 1; i <= dataGridView2.ColumnCount - 1; i++)
             {
@@ -186,7 +186,7 @@ namespace ObnoRia
                 }
 
             }
-            unm.Close();
+            dbconn.Close();
         }
 
         private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
