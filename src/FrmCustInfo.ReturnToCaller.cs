@@ -407,7 +407,7 @@ namespace ObnoRia
             {
                 // Only the current row of dataGridView1 is refreshed. It has to be the customer
                 // held in T_SEQ for the refreshed total to match.
-                int v_row = Convert.ToInt32(dataGridView1.CurrentRow.Index.ToString());
+                int v_row = dataGridView1.CurrentRow.Index;
                 dataGridView1.Rows[v_row].Cells["F_CUST_AMT"].Value = ds.Tables[0].Rows[0]["F_CUST_AMT"].ToString();
             }
             pDB.Close();
