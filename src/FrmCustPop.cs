@@ -609,7 +609,7 @@ namespace ObnoRia
                 string v_cust_seq = dataGridView1.CurrentRow.Cells["F_SEQ"].Value.ToString();
                 string v_dong = dataGridView1.CurrentRow.Cells["F_CUST_ADDRDONG"].Value.ToString();
                 string v_dongnm = dataGridView1.CurrentRow.Cells["F_CUST_ADDRDONGNM"].Value.ToString();
-                string v_gana = dataGridView1.CurrentRow.Cells["F_CUST_ADDR"].Value.ToString();
+                string v_addr = dataGridView1.CurrentRow.Cells["F_CUST_ADDR"].Value.ToString();
                 string v_yak = dataGridView1.CurrentRow.Cells["F_CUST_YAKDO"].Value.ToString();
                 string v_post = dataGridView1.CurrentRow.Cells["F_CUST_POSTNO"].Value.ToString();
 
@@ -646,7 +646,7 @@ namespace ObnoRia
                 p_CUST_ADDRDONG = v_dong.Trim();
                 p_CUST_ADDRDONGNM = v_dongnm.Trim();
                 p_CUST_ADDR_DETAIL = v_detail.Trim();
-                p_CUST_ADDR = v_gana.Trim();
+                p_CUST_ADDR = v_addr.Trim();
                 p_CUST_YAKDO = v_yak.Trim();
                 p_CUST_POSTNO = v_post.Trim();
 
@@ -744,7 +744,7 @@ namespace ObnoRia
             string v_cust_seq = dataGridView1.CurrentRow.Cells["F_SEQ"].Value.ToString();
             string v_dong = dataGridView1.CurrentRow.Cells["F_CUST_ADDRDONG"].Value.ToString();
             string v_dongnm = dataGridView1.CurrentRow.Cells["F_CUST_ADDRDONGNM"].Value.ToString();
-            string v_gana = dataGridView1.CurrentRow.Cells["F_CUST_ADDR"].Value.ToString();
+            string v_addr = dataGridView1.CurrentRow.Cells["F_CUST_ADDR"].Value.ToString();
             string v_yak = dataGridView1.CurrentRow.Cells["F_CUST_YAKDO"].Value.ToString();
             string v_post = dataGridView1.CurrentRow.Cells["F_CUST_POSTNO"].Value.ToString();
 
@@ -784,7 +784,7 @@ namespace ObnoRia
             p_CUST_ADDRDONG = v_dong.Trim();
             p_CUST_ADDRDONGNM = v_dongnm.Trim();
             p_CUST_ADDR_DETAIL = v_detail.Trim();
-            p_CUST_ADDR = v_gana.Trim();
+            p_CUST_ADDR = v_addr.Trim();
             p_CUST_YAKDO = v_yak.Trim();
             p_CUST_POSTNO = v_post.Trim();
 
