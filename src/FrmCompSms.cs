@@ -372,12 +372,12 @@ namespace ObnoRia
                 return;
             }
 
-            double cjan = System.Convert.ToDouble(T_JANGO.Text.Replace(",", ""));
-            double cjan1 = System.Convert.ToDouble(T_TOTAL.Text.Replace(",", ""));
+            double v_jango = System.Convert.ToDouble(T_JANGO.Text.Replace(",", ""));
+            double v_total = System.Convert.ToDouble(T_TOTAL.Text.Replace(",", ""));
 
             // Both values are the ones on screen, with the balance read when the purchase panel
             // opened.
-            if (cjan < cjan1)
+            if (v_jango < v_total)
             {
                 MessageBox.Show("회사현잔고가 부족합니다");
                 return;
@@ -400,7 +400,7 @@ namespace ObnoRia
             // F_SMSJANGO are the values from before this purchase. The cost is subtracted from
             // F_BRAN_AMT and the count is added to F_SMS_JAN, with NULL counting as 0. Example:
             // 3,000 messages at 13 deducts 39000.
-            selectCommand = selectCommand + " update N_COMPANY set F_BRAN_AMT = isnull(F_BRAN_AMT,0) - " + cjan1 + ",F_SMS_JAN = isnull(F_SMS_JAN,0) + " + T_BUYCNT.Text.Replace(",", "");
+            selectCommand = selectCommand + " update N_COMPANY set F_BRAN_AMT = isnull(F_BRAN_AMT,0) - " + v_total + ",F_SMS_JAN = isnull(F_SMS_JAN,0) + " + T_BUYCNT.Text.Replace(",", "");
             selectCommand = selectCommand + " where F_BRAN_CD = '" + SqlText(frmlogin.global.o_bran_cd) + "'";
 
             pub_dbCONN.ExecuteSQL(selectCommand);
