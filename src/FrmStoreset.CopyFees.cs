@@ -28,7 +28,7 @@ namespace ObnoRia
             {
 
                 string select;
-                string VEHICLE_NUM = "";
+                string v_bran_cd = "";
 
                 DBCONN DBcon = new DBCONN();
                 DBcon.Open();
@@ -40,16 +40,16 @@ namespace ObnoRia
                 select += " where f_seq = '"+ SqlValue(s_company1.SelectedValue) + "'";
 
 
-                DataSet car_ds = DBcon.GetDataSet(select);
+                DataSet ds = DBcon.GetDataSet(select);
                 // When the target store is not found, the branch code stays empty and the deletes
                 // and copies match only rows with an empty branch code.
-                if (car_ds.Tables[0].Rows.Count > 0)
+                if (ds.Tables[0].Rows.Count > 0)
                 {
-                    VEHICLE_NUM = car_ds.Tables[0].Rows[0]["f_bran_cd"].ToString();
+                    v_bran_cd = ds.Tables[0].Rows[0]["f_bran_cd"].ToString();
 
                 }
 
-                string branCd = SqlValue(VEHICLE_NUM);
+                string branCd = SqlValue(v_bran_cd);
                 string target = SqlValue(s_company1.SelectedValue);
                 string source = SqlValue(comboBox2.SelectedValue);
 
@@ -135,7 +135,7 @@ namespace ObnoRia
             if (DialogResult.OK == MessageBox.Show("" + "선택 상점에 선택블럭복사 하시겠습니까?", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
             {
                 string select;
-                string VEHICLE_NUM = "";
+                string v_seq = "";
 
 
                 DBCONN19 DBcon = new DBCONN19();
@@ -143,13 +143,13 @@ namespace ObnoRia
 
                 select = "";
                 select = " exec [dbo].[pr_pbun] ";
-                DataSet car_ds = DBcon.GetDataSet(select);
-                if (car_ds.Tables[0].Rows.Count > 0)
+                DataSet ds = DBcon.GetDataSet(select);
+                if (ds.Tables[0].Rows.Count > 0)
                 {
                     // Only the last row's f_seq is kept after the loop.
-                    for (int i = 0; i < car_ds.Tables[0].Rows.Count; i++)
+                    for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                     {
-                        VEHICLE_NUM = car_ds.Tables[0].Rows[i]["f_seq"].ToString();
+                        v_seq = ds.Tables[0].Rows[i]["f_seq"].ToString();
 
 
                     }

@@ -487,11 +487,11 @@ namespace ObnoRia
             }
             double s_km1 = s_km;        // 시작키로
             double a_km1 = a_km;        // 증가키로
-            double data10 = 0;
+            double tier_cnt = 0;
             // The count is rounded up, so the last tier can end past e_km. Worked example: s_km =
             // 3, e_km = 10, a_km = 2 gives Ceiling(3.5) = 4 tiers. These are 3.001–5, 5.001–7,
             // 7.001–9 and 9.001–11.
-            data10 = Math.Ceiling((e_km - s_km) / a_km);
+            tier_cnt = Math.Ceiling((e_km - s_km) / a_km);
             string strQuery = "";
 
             DBCONN19 dbconn = new DBCONN19();
@@ -514,7 +514,7 @@ namespace ObnoRia
                 s_km1 = s_km1 + 0.001;
             }
 
-            for (int i = 0; i < data10; i++)
+            for (int i = 0; i < tier_cnt; i++)
             {
                 strQuery = " insert into N_CUSTOMER_dts (F_SEQ,F_S_KM,F_E_KM,F_AMT" +
                                                                                  " )  VALUES " +
