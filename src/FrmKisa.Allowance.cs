@@ -110,7 +110,7 @@ namespace ObnoRia
             DataSet ds = db.GetDataSet(SQL);
             if (ds.Tables[0].Rows.Count > 0)
             {
-                int rowIndex = System.Convert.ToInt32(dataGridView1.CurrentRow.Index.ToString());
+                int rowIndex = dataGridView1.CurrentRow.Index;
                 this.dataGridView1.Rows[rowIndex].Cells["F_KISA_AMT"].Value = ds.Tables[0].Rows[0]["F_KISA_AMT"].ToString();
             }
 
@@ -671,7 +671,7 @@ namespace ObnoRia
             DataSet ds = db.GetDataSet(SQL);
             if (ds.Tables[0].Rows.Count > 0)
             {
-                int rowIndex = System.Convert.ToInt32(dataGridView6.CurrentRow.Index.ToString());
+                int rowIndex = dataGridView6.CurrentRow.Index;
                 this.dataGridView6.Rows[rowIndex].Cells["s1_amt"].Value = ds.Tables[0].Rows[0]["F_KISA_AMT"].ToString();
             }
 

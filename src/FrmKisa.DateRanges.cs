@@ -35,8 +35,8 @@ namespace ObnoRia
                     // 1 - Day steps back to the 1st: on the 15th, 15 + (1 - 15) = 1. Adding a
                     // month and then subtracting a day gives that month's last day, 28 to 31 as
                     // the month requires.
-                    T_DTE.Text = now.AddDays((double)(1 - now.Day)).ToShortDateString();
-                    T_DTE1.Text = now.AddDays((double)(1 - now.Day)).AddMonths(1).AddDays(-1.0).ToShortDateString();
+                    T_DTE.Text = now.AddDays(1 - now.Day).ToShortDateString();
+                    T_DTE1.Text = now.AddDays(1 - now.Day).AddMonths(1).AddDays(-1.0).ToShortDateString();
                     break;
                 case "내일":
                     T_DTE.Text = dateTime2.ToShortDateString();
@@ -55,8 +55,8 @@ namespace ObnoRia
                     // into a 30-day month it lands on the 30th, and the 1 - Day step still reaches
                     // the 1st.
                     DateTime dateTime3 = now.AddMonths(-1);
-                    T_DTE.Text = dateTime3.AddDays((double)(1 - dateTime3.Day)).ToShortDateString();
-                    DateTime dateTime4 = dateTime3.AddDays((double)(1 - dateTime3.Day)).AddMonths(1);
+                    T_DTE.Text = dateTime3.AddDays(1 - dateTime3.Day).ToShortDateString();
+                    DateTime dateTime4 = dateTime3.AddDays(1 - dateTime3.Day).AddMonths(1);
                     T_DTE1.Text = dateTime4.AddDays(-1.0).ToShortDateString();
                     break;
                 case "최근3개월":
@@ -90,8 +90,8 @@ namespace ObnoRia
             switch (text1)
             {
                 case "이번달":
-                    T_DTE5.Text = now.AddDays((double)(1 - now.Day)).ToShortDateString();
-                    T_DTE6.Text = now.AddDays((double)(1 - now.Day)).AddMonths(1).AddDays(-1.0).ToShortDateString();
+                    T_DTE5.Text = now.AddDays(1 - now.Day).ToShortDateString();
+                    T_DTE6.Text = now.AddDays(1 - now.Day).AddMonths(1).AddDays(-1.0).ToShortDateString();
                     break;
                 case "내일":
                     T_DTE5.Text = dateTime2.ToShortDateString();
@@ -107,8 +107,8 @@ namespace ObnoRia
                     break;
                 case "지난달":
                     DateTime dateTime3 = now.AddMonths(-1);
-                    T_DTE5.Text = dateTime3.AddDays((double)(1 - dateTime3.Day)).ToShortDateString();
-                    DateTime dateTime4 = dateTime3.AddDays((double)(1 - dateTime3.Day)).AddMonths(1);
+                    T_DTE5.Text = dateTime3.AddDays(1 - dateTime3.Day).ToShortDateString();
+                    DateTime dateTime4 = dateTime3.AddDays(1 - dateTime3.Day).AddMonths(1);
                     T_DTE6.Text = dateTime4.AddDays(-1.0).ToShortDateString();
                     break;
                 case "최근3개월":
@@ -386,7 +386,7 @@ namespace ObnoRia
             // becomes "1,234,567". The #,### pattern prints zero as an empty string, so "0" clears
             // the box. Text that is not a whole number, or lies outside the Int32 range, throws
             // here.
-            T_AMT1.Text = string.Format("{0:#,###}", (object)Convert.ToInt32(s));
+            T_AMT1.Text = string.Format("{0:#,###}", Convert.ToInt32(s));
             T_AMT1.SelectionLength = 0;
         }
 
@@ -397,7 +397,7 @@ namespace ObnoRia
             string s = T_AMT1.Text.Replace(",", "");
             // Same reformatting as on leaving the box, triggered by Enter. Zero again becomes
             // empty, and non-numeric text throws.
-            T_AMT1.Text = string.Format("{0:#,###}", (object)Convert.ToInt32(s));
+            T_AMT1.Text = string.Format("{0:#,###}", Convert.ToInt32(s));
             T_AMT1.SelectionLength = 0;
         }
 
@@ -408,7 +408,7 @@ namespace ObnoRia
             string s = textBox4.Text.Replace(",", "");
             // Same comma handling as T_AMT1. "0" leaves the box empty, and a value beyond the
             // Int32 range throws.
-            textBox4.Text = string.Format("{0:#,###}", (object)Convert.ToInt32(s));
+            textBox4.Text = string.Format("{0:#,###}", Convert.ToInt32(s));
             textBox4.SelectionLength = 0;
         }
 
@@ -418,7 +418,7 @@ namespace ObnoRia
                 return;
             string s = textBox4.Text.Replace(",", "");
             // Enter does the same reformatting as leaving textBox4.
-            textBox4.Text = string.Format("{0:#,###}", (object)Convert.ToInt32(s));
+            textBox4.Text = string.Format("{0:#,###}", Convert.ToInt32(s));
             textBox4.SelectionLength = 0;
         }
 
@@ -466,19 +466,19 @@ namespace ObnoRia
                     // The values go into whichever row is current in dataGridView1. That row must
                     // belong to the driver in T_SEQ, or another row's cells are overwritten on
                     // screen.
-                    int currentCellAddress = Convert.ToInt32(dataGridView1.CurrentRow.Index.ToString());
-                    dataGridView1.Rows[currentCellAddress].Cells["f_stime1"].Value = (object)dataSet.Tables[0].Rows[0]["f_stime1"].ToString();
-                    dataGridView1.Rows[currentCellAddress].Cells["f_etime1"].Value = (object)dataSet.Tables[0].Rows[0]["f_etime1"].ToString();
-                    dataGridView1.Rows[currentCellAddress].Cells["f_cnt1"].Value = (object)dataSet.Tables[0].Rows[0]["f_cnt1"].ToString();
-                    dataGridView1.Rows[currentCellAddress].Cells["f_stime2"].Value = (object)dataSet.Tables[0].Rows[0]["f_stime2"].ToString();
-                    dataGridView1.Rows[currentCellAddress].Cells["f_etime2"].Value = (object)dataSet.Tables[0].Rows[0]["f_etime2"].ToString();
-                    dataGridView1.Rows[currentCellAddress].Cells["f_cnt2"].Value = (object)dataSet.Tables[0].Rows[0]["f_cnt2"].ToString();
+                    int currentCellAddress = dataGridView1.CurrentRow.Index;
+                    dataGridView1.Rows[currentCellAddress].Cells["f_stime1"].Value = dataSet.Tables[0].Rows[0]["f_stime1"].ToString();
+                    dataGridView1.Rows[currentCellAddress].Cells["f_etime1"].Value = dataSet.Tables[0].Rows[0]["f_etime1"].ToString();
+                    dataGridView1.Rows[currentCellAddress].Cells["f_cnt1"].Value = dataSet.Tables[0].Rows[0]["f_cnt1"].ToString();
+                    dataGridView1.Rows[currentCellAddress].Cells["f_stime2"].Value = dataSet.Tables[0].Rows[0]["f_stime2"].ToString();
+                    dataGridView1.Rows[currentCellAddress].Cells["f_etime2"].Value = dataSet.Tables[0].Rows[0]["f_etime2"].ToString();
+                    dataGridView1.Rows[currentCellAddress].Cells["f_cnt2"].Value = dataSet.Tables[0].Rows[0]["f_cnt2"].ToString();
                 }
                 dbconn.Close();
                 MessageBox.Show("저장되었습니다");
                 // This refreshes the detail fields from the current row. It is called with a null
                 // sender and null args, so that handler may use neither argument.
-                dataGridView1_CellClick((object)null, (DataGridViewCellEventArgs)null);
+                dataGridView1_CellClick(null, null);
                 panel12.Visible = false;
             }
         }

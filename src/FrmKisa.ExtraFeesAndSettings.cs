@@ -461,7 +461,7 @@ namespace ObnoRia
 
             if (ds.Tables[0].Rows.Count > 0)
             {
-                int nrow = Convert.ToInt32(dataGridView1.CurrentRow.Index.ToString());
+                int nrow = dataGridView1.CurrentRow.Index;
                 dataGridView1.Rows[nrow].Cells["F_KISA_DAYAMT1"].Value = ds.Tables[0].Rows[0]["F_KISA_DAYAMT1"].ToString();
                 dataGridView1.Rows[nrow].Cells["F_KISA_DAYEND1"].Value = ds.Tables[0].Rows[0]["F_KISA_DAYEND1"].ToString();
                 dataGridView1.Rows[nrow].Cells["F_KISA_ADDAMT1"].Value = ds.Tables[0].Rows[0]["F_KISA_ADDAMT1"].ToString();
@@ -520,7 +520,7 @@ namespace ObnoRia
 
             if (ds.Tables[0].Rows.Count > 0)
             { 
-                int nrow = Convert.ToInt32(dataGridView1.CurrentRow.Index.ToString());
+                int nrow = dataGridView1.CurrentRow.Index;
 
                 dataGridView1.Rows[nrow].Cells["F_CANCEL_TIMEF"].Value = ds.Tables[0].Rows[0]["F_CANCEL_TIMEF"].ToString();
                 dataGridView1.Rows[nrow].Cells["F_CANCEL_TIMEE"].Value = ds.Tables[0].Rows[0]["F_CANCEL_TIMEE"].ToString();
@@ -624,7 +624,7 @@ namespace ObnoRia
 
             if (ds.Tables[0].Rows.Count > 0)
             {
-                int nrow = Convert.ToInt32(dataGridView1.CurrentRow.Index.ToString());
+                int nrow = dataGridView1.CurrentRow.Index;
 
                 dataGridView1.Rows[nrow].Cells["F_ORDERLIMT_TIMEF"].Value = ds.Tables[0].Rows[0]["F_ORDERLIMT_TIMEF"].ToString();
                 dataGridView1.Rows[nrow].Cells["F_ORDERLIMT_TIMEE"].Value = ds.Tables[0].Rows[0]["F_ORDERLIMT_TIMEE"].ToString();
