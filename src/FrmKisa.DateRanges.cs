@@ -466,13 +466,13 @@ namespace ObnoRia
                     // The values go into whichever row is current in dataGridView1. That row must
                     // belong to the driver in T_SEQ, or another row's cells are overwritten on
                     // screen.
-                    int currentCellAddress = dataGridView1.CurrentRow.Index;
-                    dataGridView1.Rows[currentCellAddress].Cells["f_stime1"].Value = dataSet.Tables[0].Rows[0]["f_stime1"].ToString();
-                    dataGridView1.Rows[currentCellAddress].Cells["f_etime1"].Value = dataSet.Tables[0].Rows[0]["f_etime1"].ToString();
-                    dataGridView1.Rows[currentCellAddress].Cells["f_cnt1"].Value = dataSet.Tables[0].Rows[0]["f_cnt1"].ToString();
-                    dataGridView1.Rows[currentCellAddress].Cells["f_stime2"].Value = dataSet.Tables[0].Rows[0]["f_stime2"].ToString();
-                    dataGridView1.Rows[currentCellAddress].Cells["f_etime2"].Value = dataSet.Tables[0].Rows[0]["f_etime2"].ToString();
-                    dataGridView1.Rows[currentCellAddress].Cells["f_cnt2"].Value = dataSet.Tables[0].Rows[0]["f_cnt2"].ToString();
+                    int rowIndex = dataGridView1.CurrentRow.Index;
+                    dataGridView1.Rows[rowIndex].Cells["f_stime1"].Value = dataSet.Tables[0].Rows[0]["f_stime1"].ToString();
+                    dataGridView1.Rows[rowIndex].Cells["f_etime1"].Value = dataSet.Tables[0].Rows[0]["f_etime1"].ToString();
+                    dataGridView1.Rows[rowIndex].Cells["f_cnt1"].Value = dataSet.Tables[0].Rows[0]["f_cnt1"].ToString();
+                    dataGridView1.Rows[rowIndex].Cells["f_stime2"].Value = dataSet.Tables[0].Rows[0]["f_stime2"].ToString();
+                    dataGridView1.Rows[rowIndex].Cells["f_etime2"].Value = dataSet.Tables[0].Rows[0]["f_etime2"].ToString();
+                    dataGridView1.Rows[rowIndex].Cells["f_cnt2"].Value = dataSet.Tables[0].Rows[0]["f_cnt2"].ToString();
                 }
                 dbconn.Close();
                 MessageBox.Show("저장되었습니다");
