@@ -116,7 +116,7 @@ namespace ObnoRia
                     {
                         if (str19 == "1")
                         {
-                            str16 = Convert.ToString((double) (Convert.ToDouble(str13) - Math.Round((double) (Convert.ToDouble(str13) / 1.1))));
+                            str16 = Convert.ToString(Convert.ToDouble(str13) - Math.Round(Convert.ToDouble(str13) / 1.1));
                             if (((frmlogin.@global.v_bran_cd == "57667") || (frmlogin.@global.v_bran_cd == "86982")) || (((frmlogin.@global.v_bran_cd == "80387") || (frmlogin.@global.v_bran_cd == "80702")) || (frmlogin.@global.v_bran_cd == "98278")))
                             {
                                 str17 = "0";
@@ -130,7 +130,7 @@ namespace ObnoRia
                                 str16 = "0";
                                 str17 = "0";
                             }
-                            str18 = Convert.ToString((double) ((Convert.ToDouble(str13) - Convert.ToDouble(str16)) - Convert.ToDouble(str17)));
+                            str18 = Convert.ToString((Convert.ToDouble(str13) - Convert.ToDouble(str16)) - Convert.ToDouble(str17));
                         }
                         else
                         {
@@ -148,7 +148,7 @@ namespace ObnoRia
                                 str16 = "0";
                                 str17 = "0";
                             }
-                            str18 = Convert.ToString((double) (Convert.ToDouble(str13) - Convert.ToDouble(str17)));
+                            str18 = Convert.ToString(Convert.ToDouble(str13) - Convert.ToDouble(str17));
                         }
                     }
                     DBCONN dbconn = new DBCONN();
@@ -214,7 +214,7 @@ namespace ObnoRia
                     {
                         str = "0";
                     }
-                    str = Convert.ToString((double) (Convert.ToDouble(str) + Convert.ToDouble(str18)));
+                    str = Convert.ToString(Convert.ToDouble(str) + Convert.ToDouble(str18));
                     str12 = " insert into N_ALLOWANCE (F_GBN,F_SEQ,F_AMT,F_BIGO,F_REGDTE,f_delvgbn,F_VAT,F_FEE,F_SAMT,F_CURAMT,F_RECVSEQ,F_RECVNM) values";
                     str12 = str12 + " ('2','" + key + "','" + str13 + "','" + str11 + "',convert(varchar,getdate(),112),'Y','" + str16 + "','" + str17 + "','" + str18 + "','" + str + "','" + frmlogin.@global.v_recv_seq + "','" + frmlogin.@global.v_recv_nm + "')";
                     str12 = str12 + " update N_CUSTOMER set F_CUST_AMT1 = isnull(F_CUST_AMT1,0) + '" + str18 + "'";
@@ -244,7 +244,7 @@ namespace ObnoRia
                     DataSet set4 = dbconn.GetDataSet(str12);
                     if (set4.Tables[0].Rows.Count > 0)
                     {
-                        int index = Convert.ToInt32(this.dataGridView1.CurrentRow.Index.ToString());
+                        int index = this.dataGridView1.CurrentRow.Index;
                         this.dataGridView1.Rows[index].Cells["R_CUST_AMT"].Value = string.Format("{0:#,###}", Convert.ToInt32(set4.Tables[0].Rows[0]["R_CUST_AMT"].ToString()));
                     }
                     dbconn.Close();
@@ -280,7 +280,7 @@ namespace ObnoRia
                 string sqlstr = "";
                 DBCONN dbconn = new DBCONN();
                 dbconn.Open();
-                string str2 = Convert.ToString((int) (this.TR_FEE_YN.SelectedIndex + 1));
+                string str2 = Convert.ToString(this.TR_FEE_YN.SelectedIndex + 1);
                 sqlstr = " update N_CUSTOMER set  ";
                 sqlstr += "    R_FEE_YN = '" + str2 + "'";
                 sqlstr += "    ,R_BASIC_AMT = '" + SqlText(this.TR_BASIC_AMT.Text.Replace(",", "")) + "'";

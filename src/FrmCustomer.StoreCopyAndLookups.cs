@@ -567,7 +567,7 @@ namespace ObnoRia
 
             if (ds.Tables[0].Rows.Count > 0)
             {
-                int rowid = Convert.ToInt32(dataGridView1.CurrentRow.Index.ToString());
+                int rowid = dataGridView1.CurrentRow.Index;
                 dataGridView1.Rows[rowid].Cells["F_CUST_AMT"].Value = ds.Tables[0].Rows[0]["F_CUST_AMT"].ToString();
             }
 
