@@ -326,7 +326,7 @@ namespace ObnoRia
                 // Unlike the two fields shifted by one, this value is already a 0-based index.
                 // ToInt16 throws OverflowException above 32767 before any range check on the
                 // combo.
-                T_POS_INQGBN.SelectedIndex = (int)Convert.ToInt16(ds.Tables[0].Rows[0]["F_POS_INQGBN"].ToString());
+                T_POS_INQGBN.SelectedIndex = Convert.ToInt16(ds.Tables[0].Rows[0]["F_POS_INQGBN"].ToString());
                 T_POSCNT_YN.Text = ds.Tables[0].Rows[0]["F_POSCNT_YN"].ToString();
 
                 T_KISAORDERVIEW_YN.Text = ds.Tables[0].Rows[0]["F_KISAORDERVIEW_YN"].ToString();
