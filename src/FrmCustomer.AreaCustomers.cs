@@ -21,8 +21,8 @@ namespace ObnoRia
             }
 
 
-            DBCONN DBCONN1 = new DBCONN();
-            DBCONN1.Open();
+            DBCONN dbconn = new DBCONN();
+            dbconn.Open();
 
             string v_cust_hpno = s_hp2.Text.Replace("-", "");
             v_cust_hpno = v_cust_hpno.Trim();
@@ -159,7 +159,7 @@ namespace ObnoRia
                 sql = sql + " and a.F_CUST_HPNO = '" + v_cust_hpno.Replace("'", "''") + "'";
             }
             sql = sql + " order by a.F_SEQ desc";
-            DataSet DS = DBCONN1.GetDataSet(sql);
+            DataSet DS = dbconn.GetDataSet(sql);
             if (DS.Tables[0].Rows.Count > 0)
             {
                 for (int LoopCnt = 0; LoopCnt < DS.Tables[0].Rows.Count; LoopCnt++)
@@ -228,7 +228,7 @@ namespace ObnoRia
                     dataGridView3.Rows[index].Cells["s_CUST_OUTREQ1"].Value = DS.Tables[0].Rows[LoopCnt]["F_CUST_OUTREQ"].ToString();
                 }
             }
-            DBCONN1.Close();
+            dbconn.Close();
 
         }
         private void dataGridView3_Click(object sender, EventArgs e)

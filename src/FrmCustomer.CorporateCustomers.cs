@@ -427,7 +427,7 @@ namespace ObnoRia
                 if (ds.Tables[0].Rows.Count > 0)
                 {
                     TreeNode tr = treeView1.SelectedNode;
-                    string ttt = "";
+                    string add_yn = "";
                     for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                     {
                         TreeNode tn = new TreeNode();
@@ -435,20 +435,20 @@ namespace ObnoRia
                         tn.Name = ds.Tables[0].Rows[i]["f_bupjungdongcd"].ToString();
                         tn.Tag = ds.Tables[0].Rows[i]["f_bupjungdongcd"].ToString();
 
-                        // ttt is reset to "1" for every row and cleared when a child with the same
+                        // add_yn is reset to "1" for every row and cleared when a child with the same
                         // Name already exists. Selecting a root again therefore adds no duplicate
                         // children.
-                        ttt = "1";
+                        add_yn = "1";
 
                         foreach (TreeNode t in tr.Nodes)
                         {
                             if (t.Name.ToString() == ds.Tables[0].Rows[i]["f_bupjungdongcd"].ToString())
                             {
-                                ttt = "";
+                                add_yn = "";
                             }
                         }
 
-                        if (ttt == "1")
+                        if (add_yn == "1")
                         {
                             treeView1.Nodes[t_idx].Nodes.Add(tn);
                         }

@@ -767,13 +767,13 @@ namespace ObnoRia
         {
             // The tree is cleared first, so calling this again does not duplicate nodes.
             treeView1.Nodes.Clear();
-            DBCONN result = new DBCONN();
-            result.Open();
+            DBCONN dbconn = new DBCONN();
+            dbconn.Open();
             // Only rows with f_seq 1, 2 or 3 are loaded, in that order. Each becomes a top-level
             // node whose Name holds f_addr_code_1.
             String strsql = " select f_addr_si_do,f_addr_gu_gun,f_addr_code_1 from dbo.N_ADDR_SIGU with(nolock) where f_seq in (1,2,3) ";
             strsql = strsql + " order by f_seq ";
-            DataSet dba = result.GetDataSet(strsql);
+            DataSet dba = dbconn.GetDataSet(strsql);
 
             if (dba.Tables[0].Rows.Count > 0)
             {
@@ -786,7 +786,7 @@ namespace ObnoRia
                     treeView1.Nodes.Add(tn);
                 }
             }
-            result.Close();
+            dbconn.Close();
         }
     }
 }

@@ -41,8 +41,8 @@ namespace ObnoRia
 
             // Hyphens are stripped so a typed "12-34" is searched as "1234". After trimming, an
             // empty string turns the phone filter off (see below).
-            string S_logininfo = s_hp.Text.Replace("-", "");
-            S_logininfo = S_logininfo.Trim();
+            string f_telstr = s_hp.Text.Replace("-", "");
+            f_telstr = f_telstr.Trim();
 
             string Sql = " Select  top 50 ";
             Sql += "  F_SEQ  ";
@@ -258,9 +258,9 @@ namespace ObnoRia
 
             // The phone filter is a prefix match on the stored number, with no leading wildcard. A
             // partial number therefore has to start at the first digit.
-            if (S_logininfo != "")
+            if (f_telstr != "")
             {
-                Sql = Sql + " and F_CUST_HPNO like +'" + S_logininfo.Replace("'", "''") + "' + '%'";
+                Sql = Sql + " and F_CUST_HPNO like +'" + f_telstr.Replace("'", "''") + "' + '%'";
             }
 
             // An empty selected value means no filter on payment type.
