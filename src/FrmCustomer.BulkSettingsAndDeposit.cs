@@ -84,9 +84,9 @@ namespace ObnoRia
 
         private void button31_Click(object sender, EventArgs e)
         {
-            string str3;
-            string key;
-            string str12;
+            string v_save_compamt;
+            string v_seq;
+            string sql;
             if (this.dataGridView1.RowCount >= 1)
             {
                 if (this.T_SEQ.Text == "")
@@ -94,77 +94,77 @@ namespace ObnoRia
                     MessageBox.Show("고객을 선택하세요");
                     return;
                 }
-                str3 = "0";
-                key = SqlText(this.T_SEQ.Text);
-                string str13 = this.T_AMT1.Text.Replace(",", "");
-                string str11 = SqlText(this.T_BIGO1.Text) + "회사입금 (" + frmlogin.@global.v_recv_id + ":" + frmlogin.@global.v_recv_nm + ")";
-                string str14 = "(" + frmlogin.@global.v_recv_id + ":" + frmlogin.@global.v_recv_nm + ")";
-                string str15 = this.dataGridView1.CurrentRow.Cells["F_BRAN_CD"].Value.ToString();
-                string str16 = "0";
-                string str17 = "0";
-                string str18 = str13;
-                string str19 = this.dataGridView1.CurrentRow.Cells["VAT_YN"].Value.ToString();
-                string str20 = this.dataGridView1.CurrentRow.Cells["F_CUST_CLASS"].Value.ToString();
-                if ((frmlogin.@global.v_F_STOREAMTYN == "N") && (Convert.ToDouble(str13) < 0.0))
+                v_save_compamt = "0";
+                v_seq = SqlText(this.T_SEQ.Text);
+                string v_amt = this.T_AMT1.Text.Replace(",", "");
+                string v_bigo = SqlText(this.T_BIGO1.Text) + "회사입금 (" + frmlogin.@global.v_recv_id + ":" + frmlogin.@global.v_recv_nm + ")";
+                string v_recv_tag = "(" + frmlogin.@global.v_recv_id + ":" + frmlogin.@global.v_recv_nm + ")";
+                string v_cust_bran_cd = this.dataGridView1.CurrentRow.Cells["F_BRAN_CD"].Value.ToString();
+                string v_vat = "0";
+                string v_fee = "0";
+                string v_samt = v_amt;
+                string v_vat_yn = this.dataGridView1.CurrentRow.Cells["VAT_YN"].Value.ToString();
+                string v_cust_class = this.dataGridView1.CurrentRow.Cells["F_CUST_CLASS"].Value.ToString();
+                if ((frmlogin.@global.v_F_STOREAMTYN == "N") && (Convert.ToDouble(v_amt) < 0.0))
                 {
                     MessageBox.Show("마이너스는 사용할 수 없습니다");
                     this.T_AMT1.Focus();
                 }
                 else
                 {
-                    if (str20 == "4")
+                    if (v_cust_class == "4")
                     {
-                        if (str19 == "1")
+                        if (v_vat_yn == "1")
                         {
-                            str16 = Convert.ToString(Convert.ToDouble(str13) - Math.Round(Convert.ToDouble(str13) / 1.1));
+                            v_vat = Convert.ToString(Convert.ToDouble(v_amt) - Math.Round(Convert.ToDouble(v_amt) / 1.1));
                             if (((frmlogin.@global.v_bran_cd == "57667") || (frmlogin.@global.v_bran_cd == "86982")) || (((frmlogin.@global.v_bran_cd == "80387") || (frmlogin.@global.v_bran_cd == "80702")) || (frmlogin.@global.v_bran_cd == "98278")))
                             {
-                                str17 = "0";
+                                v_fee = "0";
                             }
                             else
                             {
-                                str17 = "300";
+                                v_fee = "300";
                             }
-                            if (Convert.ToDouble(str13) < 0.0)
+                            if (Convert.ToDouble(v_amt) < 0.0)
                             {
-                                str16 = "0";
-                                str17 = "0";
+                                v_vat = "0";
+                                v_fee = "0";
                             }
-                            str18 = Convert.ToString((Convert.ToDouble(str13) - Convert.ToDouble(str16)) - Convert.ToDouble(str17));
+                            v_samt = Convert.ToString((Convert.ToDouble(v_amt) - Convert.ToDouble(v_vat)) - Convert.ToDouble(v_fee));
                         }
                         else
                         {
-                            str16 = "0";
+                            v_vat = "0";
                             if (((frmlogin.@global.v_bran_cd == "57667") || (frmlogin.@global.v_bran_cd == "86982")) || (((frmlogin.@global.v_bran_cd == "80387") || (frmlogin.@global.v_bran_cd == "80702")) || (frmlogin.@global.v_bran_cd == "98278")))
                             {
-                                str17 = "0";
+                                v_fee = "0";
                             }
                             else
                             {
-                                str17 = "0";
+                                v_fee = "0";
                             }
-                            if (Convert.ToDouble(str13) < 0.0)
+                            if (Convert.ToDouble(v_amt) < 0.0)
                             {
-                                str16 = "0";
-                                str17 = "0";
+                                v_vat = "0";
+                                v_fee = "0";
                             }
-                            str18 = Convert.ToString(Convert.ToDouble(str13) - Convert.ToDouble(str17));
+                            v_samt = Convert.ToString(Convert.ToDouble(v_amt) - Convert.ToDouble(v_fee));
                         }
                     }
                     DBCONN dbconn = new DBCONN();
                     dbconn.Open();
-                    double num = 0.0;
-                    double num3 = 0.0;
-                    if ((frmlogin.@global.v_KISA_AMTYN == "N") && (Convert.ToDouble(str13) < 0.0))
+                    double v_bran_amt = 0.0;
+                    double v_cust_amt = 0.0;
+                    if ((frmlogin.@global.v_KISA_AMTYN == "N") && (Convert.ToDouble(v_amt) < 0.0))
                     {
-                        str12 = " select F_CUST_AMT1 as R_CUST_AMT from N_CUSTOMER with(nolock)";
-                        str12 = str12 + " where F_SEQ = '" + key + "' ";
-                        DataSet set = dbconn.GetDataSet(str12);
-                        if (set.Tables[0].Rows.Count > 0)
+                        sql = " select F_CUST_AMT1 as R_CUST_AMT from N_CUSTOMER with(nolock)";
+                        sql = sql + " where F_SEQ = '" + v_seq + "' ";
+                        DataSet ds = dbconn.GetDataSet(sql);
+                        if (ds.Tables[0].Rows.Count > 0)
                         {
-                            num3 = Convert.ToDouble(set.Tables[0].Rows[0]["R_CUST_AMT"].ToString());
+                            v_cust_amt = Convert.ToDouble(ds.Tables[0].Rows[0]["R_CUST_AMT"].ToString());
                         }
-                        if ((num3 + Convert.ToDouble(str13)) < 0.0)
+                        if ((v_cust_amt + Convert.ToDouble(v_amt)) < 0.0)
                         {
                             MessageBox.Show("고객 적립금잔액이 부족합니다 잔액이 0원 이상 가능합니다");
                             dbconn.Close();
@@ -173,34 +173,34 @@ namespace ObnoRia
                     }
                     if (frmlogin.@global.v_KISA_AMTYN == "N")
                     {
-                        str12 = " select isnull(F_BRAN_AMT,0) as F_BRAN_AMT  from N_COMPANY with(nolock)";
-                        str12 = str12 + "  where F_BRAN_CD = '" + str15 + "'";
-                        DataSet set2 = dbconn.GetDataSet(str12);
-                        if (set2.Tables[0].Rows.Count > 0)
+                        sql = " select isnull(F_BRAN_AMT,0) as F_BRAN_AMT  from N_COMPANY with(nolock)";
+                        sql = sql + "  where F_BRAN_CD = '" + v_cust_bran_cd + "'";
+                        DataSet ds2 = dbconn.GetDataSet(sql);
+                        if (ds2.Tables[0].Rows.Count > 0)
                         {
-                            num = Convert.ToDouble(set2.Tables[0].Rows[0]["F_BRAN_AMT"].ToString());
+                            v_bran_amt = Convert.ToDouble(ds2.Tables[0].Rows[0]["F_BRAN_AMT"].ToString());
                         }
                         if ((frmlogin.@global.v_bran_gb != "02") || (frmlogin.@global.v_F_B_CHK == "1"))
                         {
                             if (((frmlogin.@global.o_bran_cd != "00001") && (frmlogin.@global.o_bran_cd != "00002")) && ((frmlogin.@global.o_bran_cd != "00003") && (frmlogin.@global.o_bran_cd != "00004")))
                             {
-                                str12 = " select isnull(F_SAVE_COMPAMT,0) as F_SAVE_COMPAMT  from N_COMPANY_MANAGE with(nolock)";
-                                str12 = str12 + "  where F_BRAN_CD = '" + str15 + "'";
-                                DataSet set3 = dbconn.GetDataSet(str12);
-                                if (set3.Tables[0].Rows.Count > 0)
+                                sql = " select isnull(F_SAVE_COMPAMT,0) as F_SAVE_COMPAMT  from N_COMPANY_MANAGE with(nolock)";
+                                sql = sql + "  where F_BRAN_CD = '" + v_cust_bran_cd + "'";
+                                DataSet ds3 = dbconn.GetDataSet(sql);
+                                if (ds3.Tables[0].Rows.Count > 0)
                                 {
-                                    str3 = set3.Tables[0].Rows[0]["F_SAVE_COMPAMT"].ToString();
+                                    v_save_compamt = ds3.Tables[0].Rows[0]["F_SAVE_COMPAMT"].ToString();
                                 }
-                                if (str3 == "0")
+                                if (v_save_compamt == "0")
                                 {
-                                    if ((num - Convert.ToDouble(str13)) < 0.0)
+                                    if ((v_bran_amt - Convert.ToDouble(v_amt)) < 0.0)
                                     {
                                         MessageBox.Show("회원사 적립금잔액이 부족합니다 잔액이 0원 이상 가능합니다");
                                         dbconn.Close();
                                         return;
                                     }
                                 }
-                                else if ((num - Convert.ToDouble(str13)) < Convert.ToDouble(frmlogin.@global.v_SAVE_COMPAMT))
+                                else if ((v_bran_amt - Convert.ToDouble(v_amt)) < Convert.ToDouble(frmlogin.@global.v_SAVE_COMPAMT))
                                 {
                                     MessageBox.Show("회원사 적립금잔액이 부족합니다 잔액이 " + frmlogin.@global.v_SAVE_COMPAMT + "원 이상 가능합니다");
                                     dbconn.Close();
@@ -209,43 +209,43 @@ namespace ObnoRia
                             }
                         }
                     }
-                    string str = this.T_CUST_AMT1.Text.Replace(",", "");
-                    if (str == "")
+                    string v_curamt = this.T_CUST_AMT1.Text.Replace(",", "");
+                    if (v_curamt == "")
                     {
-                        str = "0";
+                        v_curamt = "0";
                     }
-                    str = Convert.ToString(Convert.ToDouble(str) + Convert.ToDouble(str18));
-                    str12 = " insert into N_ALLOWANCE (F_GBN,F_SEQ,F_AMT,F_BIGO,F_REGDTE,f_delvgbn,F_VAT,F_FEE,F_SAMT,F_CURAMT,F_RECVSEQ,F_RECVNM) values";
-                    str12 = str12 + " ('2','" + key + "','" + str13 + "','" + str11 + "',convert(varchar,getdate(),112),'Y','" + str16 + "','" + str17 + "','" + str18 + "','" + str + "','" + frmlogin.@global.v_recv_seq + "','" + frmlogin.@global.v_recv_nm + "')";
-                    str12 = str12 + " update N_CUSTOMER set F_CUST_AMT1 = isnull(F_CUST_AMT1,0) + '" + str18 + "'";
-                    str12 = str12 + " where F_SEQ = '" + key + "'";
-                    dbconn.ExecuteSQL(str12);
-                    if (Convert.ToDouble(str13) > 0.0)
+                    v_curamt = Convert.ToString(Convert.ToDouble(v_curamt) + Convert.ToDouble(v_samt));
+                    sql = " insert into N_ALLOWANCE (F_GBN,F_SEQ,F_AMT,F_BIGO,F_REGDTE,f_delvgbn,F_VAT,F_FEE,F_SAMT,F_CURAMT,F_RECVSEQ,F_RECVNM) values";
+                    sql = sql + " ('2','" + v_seq + "','" + v_amt + "','" + v_bigo + "',convert(varchar,getdate(),112),'Y','" + v_vat + "','" + v_fee + "','" + v_samt + "','" + v_curamt + "','" + frmlogin.@global.v_recv_seq + "','" + frmlogin.@global.v_recv_nm + "')";
+                    sql = sql + " update N_CUSTOMER set F_CUST_AMT1 = isnull(F_CUST_AMT1,0) + '" + v_samt + "'";
+                    sql = sql + " where F_SEQ = '" + v_seq + "'";
+                    dbconn.ExecuteSQL(sql);
+                    if (Convert.ToDouble(v_amt) > 0.0)
                     {
                         if (((frmlogin.@global.v_KISA_AMTYN == "N") && (frmlogin.@global.o_bran_cd != "00001")) && ((frmlogin.@global.o_bran_cd != "00002") && (frmlogin.@global.o_bran_cd != "00003")) && (frmlogin.@global.o_bran_cd != "00004"))
                         {
-                            str12 = " insert into N_ALLOWANCE (F_GBN,F_SEQ,F_AMT,F_BIGO,F_REGDTE,F_RECVSEQ,F_RECVNM) values";
-                            str12 = str12 + " ('3','" + str15 + "'," + str13 + "*-1,'" + SqlText(this.T_CUST_COMPNM.Text) + "'+' 회사적립금차감'+'" + str14 + "',convert(varchar,getdate(),112),'" + frmlogin.@global.v_recv_seq + "','" + frmlogin.@global.v_recv_nm + "')";
-                            str12 = str12 + " update N_COMPANY set F_BRAN_AMT = isnull(F_BRAN_AMT,0) - '" + str13 + "'";
-                            str12 = str12 + " where F_BRAN_CD = '" + str15 + "'";
-                            dbconn.ExecuteSQL(str12);
+                            sql = " insert into N_ALLOWANCE (F_GBN,F_SEQ,F_AMT,F_BIGO,F_REGDTE,F_RECVSEQ,F_RECVNM) values";
+                            sql = sql + " ('3','" + v_cust_bran_cd + "'," + v_amt + "*-1,'" + SqlText(this.T_CUST_COMPNM.Text) + "'+' 회사적립금차감'+'" + v_recv_tag + "',convert(varchar,getdate(),112),'" + frmlogin.@global.v_recv_seq + "','" + frmlogin.@global.v_recv_nm + "')";
+                            sql = sql + " update N_COMPANY set F_BRAN_AMT = isnull(F_BRAN_AMT,0) - '" + v_amt + "'";
+                            sql = sql + " where F_BRAN_CD = '" + v_cust_bran_cd + "'";
+                            dbconn.ExecuteSQL(sql);
                         }
                     }
                     else if (((frmlogin.@global.v_KISA_AMTYN == "N") && (frmlogin.@global.o_bran_cd != "00001")) && ((frmlogin.@global.o_bran_cd != "00002") && (frmlogin.@global.o_bran_cd != "00003")) && (frmlogin.@global.o_bran_cd != "00004"))
                     {
-                        str12 = " insert into N_ALLOWANCE (F_GBN,F_SEQ,F_AMT,F_BIGO,F_REGDTE,F_RECVSEQ,F_RECVNM) values";
-                        str12 = str12 + " ('3','" + str15 + "'," + str13 + "*-1,'" + SqlText(this.T_CUST_COMPNM.Text) + "'+' 회사적립금입금'+'" + str14 + "',convert(varchar,getdate(),112),'" + frmlogin.@global.v_recv_seq + "','" + frmlogin.@global.v_recv_nm + "')";
-                        str12 = str12 + " update N_COMPANY set F_BRAN_AMT = isnull(F_BRAN_AMT,0) - '" + str13 + "'";
-                        str12 = str12 + " where F_BRAN_CD = '" + str15 + "'";
-                        dbconn.ExecuteSQL(str12);
+                        sql = " insert into N_ALLOWANCE (F_GBN,F_SEQ,F_AMT,F_BIGO,F_REGDTE,F_RECVSEQ,F_RECVNM) values";
+                        sql = sql + " ('3','" + v_cust_bran_cd + "'," + v_amt + "*-1,'" + SqlText(this.T_CUST_COMPNM.Text) + "'+' 회사적립금입금'+'" + v_recv_tag + "',convert(varchar,getdate(),112),'" + frmlogin.@global.v_recv_seq + "','" + frmlogin.@global.v_recv_nm + "')";
+                        sql = sql + " update N_COMPANY set F_BRAN_AMT = isnull(F_BRAN_AMT,0) - '" + v_amt + "'";
+                        sql = sql + " where F_BRAN_CD = '" + v_cust_bran_cd + "'";
+                        dbconn.ExecuteSQL(sql);
                     }
-                    str12 = " select F_CUST_AMT1 as R_CUST_AMT from N_CUSTOMER with(nolock)";
-                    str12 = str12 + " where F_SEQ = '" + key + "' ";
-                    DataSet set4 = dbconn.GetDataSet(str12);
-                    if (set4.Tables[0].Rows.Count > 0)
+                    sql = " select F_CUST_AMT1 as R_CUST_AMT from N_CUSTOMER with(nolock)";
+                    sql = sql + " where F_SEQ = '" + v_seq + "' ";
+                    DataSet ds4 = dbconn.GetDataSet(sql);
+                    if (ds4.Tables[0].Rows.Count > 0)
                     {
                         int index = this.dataGridView1.CurrentRow.Index;
-                        this.dataGridView1.Rows[index].Cells["R_CUST_AMT"].Value = string.Format("{0:#,###}", Convert.ToInt32(set4.Tables[0].Rows[0]["R_CUST_AMT"].ToString()));
+                        this.dataGridView1.Rows[index].Cells["R_CUST_AMT"].Value = string.Format("{0:#,###}", Convert.ToInt32(ds4.Tables[0].Rows[0]["R_CUST_AMT"].ToString()));
                     }
                     dbconn.Close();
                     MessageBox.Show("저장되었습니다");
