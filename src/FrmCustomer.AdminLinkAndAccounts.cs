@@ -461,43 +461,43 @@ namespace ObnoRia
             if (System.Windows.Forms.DialogResult.OK == System.Windows.Forms.MessageBox.Show("전체 상점에 가상계좌 일괄생성하시겠습니까", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning))
             {
 
-                string nse = "";
-                string nss = "";
+                string sql = "";
+                string v_gbn = "";
                 DBCONN dbconn = new DBCONN();
                 dbconn.Open();
                 if (frmlogin.global.v_F_COMP_GBN == "1")
                 {
 
-                    nse = "  exec [dbo].[pr_customer_kdepnoall] '" + EscapeSql(s_company.SelectedValue.ToString()) + "'";
+                    sql = "  exec [dbo].[pr_customer_kdepnoall] '" + EscapeSql(s_company.SelectedValue.ToString()) + "'";
                 }
                 if (frmlogin.global.v_F_COMP_GBN == "2")
                 {
 
-                    nse = "  exec [dbo].[pr_customer_kdepnoall1] '" + EscapeSql(s_company.SelectedValue.ToString()) + "'";
+                    sql = "  exec [dbo].[pr_customer_kdepnoall1] '" + EscapeSql(s_company.SelectedValue.ToString()) + "'";
                 }
                 if (frmlogin.global.v_F_COMP_GBN == "3")
                 {
 
-                    nse = "  exec [dbo].[pr_customer_kdepnoall2] '" + EscapeSql(s_company.SelectedValue.ToString()) + "'";
+                    sql = "  exec [dbo].[pr_customer_kdepnoall2] '" + EscapeSql(s_company.SelectedValue.ToString()) + "'";
                 }
                 if (frmlogin.global.v_F_COMP_GBN == "4")
                 {
 
-                    nse = "  exec [dbo].[pr_customer_kdepnoall3] '" + EscapeSql(s_company.SelectedValue.ToString()) + "'";
+                    sql = "  exec [dbo].[pr_customer_kdepnoall3] '" + EscapeSql(s_company.SelectedValue.ToString()) + "'";
                 }
-                System.Data.DataSet dataSet = dbconn.GetDataSet(nse);
+                System.Data.DataSet dataSet = dbconn.GetDataSet(sql);
                 if (dataSet.Tables[0].Rows.Count > 0)
                 {
                     for (int i = 0; i < dataSet.Tables[0].Rows.Count; i++)
                     {
                         // Only the gbn column of the last returned row is kept. The success
                         // message appears only when that value is "1".
-                        nss = dataSet.Tables[0].Rows[i]["gbn"].ToString();
+                        v_gbn = dataSet.Tables[0].Rows[i]["gbn"].ToString();
 
                     }
                 }
                 dbconn.Close();
-                if (nss == "1")
+                if (v_gbn == "1")
                 {
                     MessageBox.Show("가상계좌가 부여되었습니다");
                 }

@@ -784,14 +784,14 @@ namespace ObnoRia
             if (DialogResult.OK == MessageBox.Show("전체 상점에 거래방법 일괄변경하시겠습니까", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning))
             {
                 string strsql = "";
-                string r_dc = "";
+                string v_sale_method = "";
                 // The sales method is saved as the 1-based list position, so the third item
                 // becomes "3".
-                r_dc = Convert.ToString(TR_SALE_METHOD.SelectedIndex + 1);
+                v_sale_method = Convert.ToString(TR_SALE_METHOD.SelectedIndex + 1);
 
                 DBCONN dbconn1 = new DBCONN();
                 dbconn1.Open();
-                strsql = " update n_customer set R_SALE_METHOD ='" + r_dc + "' where f_bran_cd ='" + SqlText(s_company.SelectedValue.ToString()) + "'";
+                strsql = " update n_customer set R_SALE_METHOD ='" + v_sale_method + "' where f_bran_cd ='" + SqlText(s_company.SelectedValue.ToString()) + "'";
                 dbconn1.ExecuteSQL(strsql);
                 dbconn1.Close();
 
