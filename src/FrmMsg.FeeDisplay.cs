@@ -12,8 +12,8 @@ namespace ObnoRia {
         /// written back.
         /// </summary>
         private void dataview4() {
-            DBCONN s = new DBCONN();
-            s.Open();
+            DBCONN dbconn = new DBCONN();
+            dbconn.Open();
             String sql_s = " Select  ";
             sql_s += " a.F_BRAN_CD ";
             sql_s += " ,a.F_SUBWAY_FEE ";
@@ -120,7 +120,7 @@ namespace ObnoRia {
 
             // GetDataSet is expected to return at least one table. Only Tables[0] is read after
             // this.
-            System.Data.DataSet ds = s.GetDataSet(sql_s);
+            System.Data.DataSet ds = dbconn.GetDataSet(sql_s);
 
             // When no fee row exists for the branch, every text box keeps whatever it showed
             // before. Nothing is cleared, so a previous branch's fees can remain on screen.
@@ -223,7 +223,7 @@ namespace ObnoRia {
 
             // Close is reached only on the normal path. An exception in the query or in any column
             // lookup leaves the connection open.
-            s.Close();
+            dbconn.Close();
 
         }
 
