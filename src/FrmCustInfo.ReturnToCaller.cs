@@ -206,7 +206,7 @@ namespace ObnoRia
             {
                 e.Handled = true;
             }
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 T_AMT.Focus();
             }
@@ -246,7 +246,7 @@ namespace ObnoRia
             {
                 return;
             }
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 //객체에 파라미터 불러오기
                 string v_seq = dataGridView1.CurrentRow.Cells["F_SEQ"].Value.ToString();
