@@ -595,7 +595,7 @@ namespace ObnoRia
         }
         private void dataGridView1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 if (dataGridView1.CurrentRow == null) { return; }
 
