@@ -404,7 +404,7 @@ namespace ObnoRia
         private void s_company9_KeyPress(object sender, KeyPressEventArgs e)
         {
             //엔터이면.
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 for (int index = 0; index < s_company9.Items.Count; index++)
                 {
@@ -505,7 +505,7 @@ namespace ObnoRia
         private void comboBox2_KeyPress(object sender, KeyPressEventArgs e)
         {
             //엔터이면.
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 for (int index = 0; index < comboBox2.Items.Count; index++)
                 {

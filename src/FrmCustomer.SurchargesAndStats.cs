@@ -678,7 +678,7 @@ namespace ObnoRia
         {
 
             // Enter (character 13) runs the same query as the search button.
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 button85_Click(null, null);
             }
@@ -709,7 +709,7 @@ namespace ObnoRia
         /// </summary>
         private void s_company10_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 string s2 = "";
                 string s1 = "";
