@@ -316,7 +316,7 @@ namespace ObnoRia
 
         private void s_company_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 for (int index = 0; index < s_company.Items.Count; ++index)
                 {
@@ -431,7 +431,7 @@ namespace ObnoRia
 
         private void s_company2_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 for (int index = 0; index < s_company2.Items.Count; ++index)
                 {
@@ -450,7 +450,7 @@ namespace ObnoRia
 
         private void s_company1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 for (int index = 0; index < s_company1.Items.Count; ++index)
                 {
@@ -469,7 +469,7 @@ namespace ObnoRia
 
         private void s_company3_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 for (int index = 0; index < s_company3.Items.Count; ++index)
                 {
@@ -488,7 +488,7 @@ namespace ObnoRia
 
         private void s_company4_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 for (int index = 0; index < s_company4.Items.Count; ++index)
                 {
@@ -682,7 +682,7 @@ namespace ObnoRia
 
         private void S_KISA_NM1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 dataview1_cmdInq1();
             }

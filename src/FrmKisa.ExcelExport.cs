@@ -101,7 +101,7 @@ namespace ObnoRia
 
         private void s_company6_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 for (int index = 0; index < s_company6.Items.Count; ++index)
                 {

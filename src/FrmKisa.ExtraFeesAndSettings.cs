@@ -189,7 +189,7 @@ namespace ObnoRia
 
         private void textBox9_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 dataview1_cmdInq2();
             }
@@ -197,7 +197,7 @@ namespace ObnoRia
 
         private void textBox8_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 dataview1_cmdInq2();
             }

@@ -681,7 +681,7 @@ T_ONWALLCODE.Visible = true;
         {
             if (T_KISA_ADDRDONGNM.Text != "")
             {
-                if (e.KeyChar == 13) //13은 엔터
+                if (e.KeyChar == (char)Keys.Return)
                 {
                     FrmPost frm = new FrmPost();
 
@@ -706,7 +706,7 @@ T_ONWALLCODE.Visible = true;
             }
             else
             {
-                if (e.KeyChar == 13) //13은 엔터
+                if (e.KeyChar == (char)Keys.Return)
                 {
                     T_KISA_ADDRDONGNM.Focus();
 
