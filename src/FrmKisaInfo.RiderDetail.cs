@@ -309,7 +309,7 @@ namespace ObnoRia
 
         private void s_kisa_nm_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 dataGridView1.Rows.Clear();
                 dataview1("");  // 기사 정보 출력
@@ -421,7 +421,7 @@ namespace ObnoRia
                 e.Handled = true;
             }
 
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 T_AMT.Focus();
             }
