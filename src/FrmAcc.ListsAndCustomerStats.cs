@@ -94,7 +94,7 @@ namespace ObnoRia
 
             if (ds.Tables[0].Rows.Count > 0)
             {
-                if (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03")
+                if (frmlogin.global.v_BRAN_CALLGB != "1" && (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03"))
                 {
                     comboSource.Add("", "전체");
                 }
