@@ -1272,6 +1272,7 @@ namespace ObnoRia
                         }
 
                         amt1 = amt1.ToString().Replace(",", "");
+                        amt2 = amt2.ToString().Replace(",", "");
                         if (amt1 == "")
                         {
                             amt1 = "0";
