@@ -294,13 +294,13 @@ namespace ObnoRia
 
 			if (ds.Tables[0].Rows.Count > 0)
 			{
-				if (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03")
+				if ((frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03") && frmlogin.global.v_BRAN_CALLGB != "1")
 				{
 					BRAN_CD.Add("", "전체");
 				}
 				for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
 				{
-					// A repeated branch code (or the empty key added above) keeps one entry.
+					// A repeated branch code keeps one entry.
 					BRAN_CD[ds.Tables[0].Rows[i]["F_BRAN_CD"].ToString()] = ds.Tables[0].Rows[i]["F_BRAN_COMPNM"].ToString();
 				}
 				s_company.DataSource = new BindingSource(BRAN_CD, null);
