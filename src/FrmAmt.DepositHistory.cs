@@ -250,7 +250,7 @@ namespace ObnoRia
                     {
                         sQLString = sQLString + " and b.F_BRAN_COMPNM like '%" + compnm + "%'";
                     }
-                    if (this.cbgbn.Text == "회사")
+                    if (this.cbgbn.Text == "회원사")
                     {
                         sQLString = sQLString + " and b.F_BRAN_COMPNM like '%" + compnm + "%'";
                     }
