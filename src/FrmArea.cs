@@ -238,10 +238,10 @@ namespace ObnoRia
 
                 mydb.Open();
 
-                // The whole area is deleted and re-inserted from the ticked rows in one batch.
-                // Unticked or unlisted addresses are dropped, and saving with nothing ticked
-                // empties the branch's area.
+                // The listed addresses are deleted and the ticked ones re-inserted in one batch.
+                // Unticked listed addresses are dropped, and addresses not listed are kept.
                 updateSql = " delete N_COMPANY_AREA where f_bran_cd = '" + SqlQuote(p_Brancd) + "'";
+                updateSql += " and f_addr_code in ('" + string.Join("','", dataGridView1.Rows.Cast<DataGridViewRow>().Select(r => SqlQuote(Convert.ToString(r.Cells["f_addr_code"].Value)))) + "')";
 
                 foreach (DataGridViewRow Row in dataGridView1.Rows)
                 {
