@@ -653,9 +653,8 @@ namespace ObnoRia
                     {
                         l_query += " and b.F_BRAN_CD = '" + EscapeSqlText(frmlogin.global.o_bran_cd) + "'";
                     }
-                    // This "01" case exists only in the first half of the union. In the department
-                    // half, v_bran_gb "01" adds no branch filter, so department orders from any
-                    // branch are counted.
+                    // The department half of the union applies the same "01" case, so both halves
+                    // scope the same branches.
                     if (frmlogin.global.v_bran_gb == "01")
                     {
                         l_query += " and b.f_bran_cd in (select f_bran_cd from N_COMPANY  where F_COMP_GBN  = '" + EscapeSqlText(frmlogin.global.v_F_COMP_GBN) + "')";
@@ -730,6 +729,10 @@ namespace ObnoRia
                     if (frmlogin.global.v_bran_gb == "04" || frmlogin.global.v_bran_gb == "05")
                     {
                         l_query += " and b.F_BRAN_CD = '" + EscapeSqlText(frmlogin.global.o_bran_cd) + "'";
+                    }
+                    if (frmlogin.global.v_bran_gb == "01")
+                    {
+                        l_query += " and b.f_bran_cd in (select f_bran_cd from N_COMPANY  where F_COMP_GBN  = '" + EscapeSqlText(frmlogin.global.v_F_COMP_GBN) + "')";
                     }
 
                 }
