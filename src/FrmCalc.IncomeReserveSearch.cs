@@ -107,7 +107,7 @@ namespace ObnoRia
 							query, 
 							" and a.F_BRAN_CD in (select '", 
 							frmlogin.global.o_bran_cd, 
-							"' as f_bran_bdcd union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '", 
+							"' as f_bran_bdcd union all select b.F_BRAN_BDCD from N_COMPANY_GP a join N_COMPANY_DP b on a.F_BRAN_DPCD = b.F_BRAN_DPCD where a.F_BRAN_GPCD = '", 
 							frmlogin.global.o_bran_cd, 
 							"')"
 						});
