@@ -63,7 +63,7 @@ namespace ObnoRia
             sql = sql + "  join n_order c with(nolock) on a.f_seq = c.f_seq  and c.F_STATUS = '16' ";
             // Dates are compared as yyyyMMdd text. BETWEEN includes both end days.
             sql = sql + "  where  a.f_gbn= 'C' and a.f_etc2 != '19' and a.f_order_dte between '" + txtsdte1.Value.ToString("yyyyMMdd") + "' and '" + txtsdte2.Value.ToString("yyyyMMdd") + "'";
-            sql = sql + " and b.F_SEQ = '" + branCd + "'";
+            sql = sql + " and c.F_BRAN_CD = '" + branCd + "'";
             sql = sql + " union all ";
             // gbnc 1 rows (f_gbn 'Y') carry the same amounts as the block above, unnegated.
             sql = sql + " select 1 as gbnc,a.f_seq as f_seqc ";
@@ -173,8 +173,8 @@ namespace ObnoRia
                 t_c1.Text = string.Format("{0:#,###}", kisa);
                 t_c2.Text = string.Format("{0:#,###}", orderamt);
                 t_c3.Text = string.Format("{0:#,###}", inamt);
-                t_c4.Text = string.Format("{0:#,###}", damt);
-                t_c5.Text = string.Format("{0:#,###}", samt);
+                t_c4.Text = string.Format("{0:#,###}", outamt);
+                t_c5.Text = string.Format("{0:#,###}", tireamt);
             }
             con.Close();
         }
