@@ -511,6 +511,7 @@ namespace ObnoRia
             dataGridView4.Rows.Clear();
             txttotcnt.Text = "0";
             txttotamt.Text = "0";
+            txttotsamt.Text = "0";
             txtfee.Text = "0";
             dataview1();
         }
