@@ -204,7 +204,7 @@ namespace ObnoRia
             sqlstr += "  ,case when (a.f_etc4 = '5' or (a.f_etc4 = '1' and a.f_credit <> 'Y') )   then (a.f_order_rate+a.f_cust_mileage) * -1 else 0 end as outamt ";
             sqlstr += "  ,c.F_ORDER_TFEE ";
             sqlstr += "  ,0 as addamt ";
-            sqlstr += "  ,round(isnull(c.f_kisa_taxyn1,0),0) as aa1 ";
+            sqlstr += "  ,round(isnull(c.f_kisa_taxyn1,0),0)*-1 as aa1 ";
             sqlstr += "  ,0 as aa2 ";
             sqlstr += "  ,0 as aa3 ";
             sqlstr += "  ,[dbo].[FN_CODENM]('008',a.F_ETC4) as F_ETC4 ";
@@ -276,7 +276,7 @@ namespace ObnoRia
             sqlstr += "  ,[dbo].[FN_CODENM]('008',a.F_ETC4) as F_ETC4 ";
             sqlstr += "  ,[dbo].[FN_CODENM]('024',a.F_ETC2) as F_ETC2 ";
             sqlstr += "  ,[dbo].[FN_CODENM]('023',a.F_ETC1) as F_ETC1 ";
-            sqlstr += "  ,a.f_bigo+case when (a.R_SALE_METHOD = '2' and (a.f_etc4 = '2' or a.f_etc4 = '4' or a.f_etc4 = '6' )) or  ( a.R_SALE_METHOD = '1' and a.f_etc4 != '5')  then '오더수수료 출금 취소' else '오더수수료 입금 취소' end as  bigo ";
+            sqlstr += "  ,a.f_bigo+case when (a.R_SALE_METHOD = '2' and (a.f_etc4 = '2' or a.f_etc4 = '4' or a.f_etc4 = '6' )) or  ( a.R_SALE_METHOD = '1' and a.f_etc4 != '5')  then '오더수수료 입금 취소' else '오더수수료 출금 취소' end as  bigo ";
             sqlstr += "  ,[dbo].[FN_BRANNM](a.F_BRAN_CD) AS F_BRAN_CDNM ";
             sqlstr += "  ,[dbo].[FN_BRANNM](b.F_BRAN_CD) AS K_BRAN_CDNM ";
             sqlstr += "  ,[dbo].[FN_CODENM]('009',a.F_ORDER_GBN) as F_ORDER_GBN ";
