@@ -639,6 +639,7 @@ namespace ObnoRia
             {
                 T_KISA_CARDYN.Checked = false;
             }
+            if (p_bran_cardgb == "0" || p_bran_cardgb == "") { T_BRAN_CARDGB.SelectedIndex = 0; }
             if (p_bran_cardgb == "1") { T_BRAN_CARDGB.SelectedIndex = 1; }
             if (p_bran_cardgb == "2") { T_BRAN_CARDGB.SelectedIndex = 2; }
             if (p_bran_cardgb == "3") { T_BRAN_CARDGB.SelectedIndex = 3; }
