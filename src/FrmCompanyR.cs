@@ -1604,6 +1604,7 @@ namespace ObnoRia
         #region 윈폼 디자이너 생성 코드
 
         private string dup_chk = "N";
+        private string dup_chk_id = "";
         private System.Windows.Forms.Button cmdNew;
         private System.Windows.Forms.TextBox T_RECV_MEMO;
         private System.Windows.Forms.Label label42;
@@ -1978,7 +1979,7 @@ namespace ObnoRia
 
             if (T_SEQ.Text == "" && T_RECV_ID.Enabled)
             {
-                if (dup_chk == "N")
+                if (dup_chk == "N" || dup_chk_id != T_RECV_ID.Text)
                 {
                     MessageBox.Show("ID중복체크가 필요합니다");
                     return;
@@ -2038,7 +2039,7 @@ namespace ObnoRia
                 T_RECV_DEPNO_NAME_, T_RECV_IPSADTE_, T_RECV_RETIREDTE_, T_RECV_STOPDTE_, T_RECV_STOPBIGO_, T_RECV_MEMO_,
                 T_RECV_ADDRDONGNM_, T_SEQ_, T_CARGB_, T_STARTEND_, T_ORDERGBN_, T_AMTMODYN_, T_MEMOYN_, T_BAECHA_YN_, T_MADMIN_YN_, T_KISAAMT_YN_, T_STOREAMT_YN_, T_ADMIN_DEGREE_, T_VOICEYN_);
             db1.Close();
-            if (R_SELBRAN_CD != "")
+            if (R_SELBRAN_CD != "" && T_SEQ_ != "")
             {
                 dataview1_one(T_SEQ_);
             }
@@ -2064,7 +2065,14 @@ namespace ObnoRia
             SQL += " ,F_BRAN_CD  ";
             SQL += " ,F_RECV_NM  ";
             SQL += " ,F_RECV_ID  ";
-            SQL += " ,F_RECV_PWD  ";
+            if (frmlogin.global.o_bran_cd == "00001" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.o_bran_cd == "00002" || frmlogin.global.o_bran_cd == "00003" || frmlogin.global.o_bran_cd == "00004")
+            {
+                SQL += " ,F_RECV_PWD  ";
+            }
+            else
+            {
+                SQL += " ,'****'  as F_RECV_PWD  ";
+            }
             SQL += " ,F_RECV_JOBTYPE  ";
             SQL += " ,[dbo].[FN_CODENM]('003',F_RECV_JOBTYPE) as F_RECV_JOBTYPENM  ";
             SQL += " ,[dbo].[FN_HANDPH](F_RECV_HPNO) as  F_RECV_HPNO";
@@ -2097,6 +2105,7 @@ namespace ObnoRia
             SQL += " ,isnull(F_MADMIN_YN,'Y') as F_MADMIN_YN  ";
             SQL += " ,isnull(F_KISAAMT_YN,'Y') as F_KISAAMT_YN  ";
             SQL += " ,isnull(F_STOREAMT_YN,'Y') as F_STOREAMT_YN  ";
+            SQL += " ,[dbo].[FN_CODENM]('027',F_ADMIN_DEGREE) AS F_ADMIN_DEGREE	";
             SQL += " ,F_VOICEYN  ";
             SQL += " from n_recv where F_SEQ = '" + Seq.Replace("'", "''") + "'";
 
@@ -2110,6 +2119,7 @@ namespace ObnoRia
                 int i = 0;
 
                 this.dataGridView1.Rows[row].Cells["F_VOICEYN"].Value = MyDataSet.Tables[0].Rows[i]["F_VOICEYN"].ToString();
+                this.dataGridView1.Rows[row].Cells["F_ADMIN_DEGREE"].Value = MyDataSet.Tables[0].Rows[i]["F_ADMIN_DEGREE"].ToString();
                 this.dataGridView1.Rows[row].Cells["F_KISAAMT_YN"].Value = MyDataSet.Tables[0].Rows[i]["F_KISAAMT_YN"].ToString();
                 this.dataGridView1.Rows[row].Cells["F_STOREAMT_YN"].Value = MyDataSet.Tables[0].Rows[i]["F_STOREAMT_YN"].ToString();
                 this.dataGridView1.Rows[row].Cells["F_MADMIN_YN"].Value = MyDataSet.Tables[0].Rows[i]["F_MADMIN_YN"].ToString();
@@ -2314,6 +2324,7 @@ namespace ObnoRia
             {
                 MessageBox.Show("중복된 ID가 없습니다");
                 dup_chk = "Y";
+                dup_chk_id = T_RECV_ID.Text;
             }
             dbconn.Close();
 
