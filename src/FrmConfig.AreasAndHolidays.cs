@@ -25,8 +25,9 @@ namespace ObnoRia
 		
 		void dataGridarea_view()
 		{
-			// CurrentRow must not be null here; the click handler only calls this when the grid
-			// has rows.
+			// Without a current row there is no district code to list buildings for.
+			if (this.dataGridSigu1.CurrentRow == null)
+				return;
 			string f_addr_code1 = this.dataGridSigu1.CurrentRow.Cells["f_addr_code_2"].Value.ToString(); //동코드
 			string siname = this.dataGridSigu1.CurrentRow.Cells["f_addr_si_do1"].Value.ToString().Trim();
 			string gugunname = this.dataGridSigu1.CurrentRow.Cells["f_addr_gu_gun1"].Value.ToString().Trim();
@@ -71,6 +72,8 @@ namespace ObnoRia
 
         void dataGridarea_view1()
         {
+            if (this.dataGridSigu1.CurrentRow == null)
+                return;
             string f_addr_code1 = this.dataGridSigu1.CurrentRow.Cells["f_addr_code_2"].Value.ToString(); //동코드
             string siname = this.dataGridSigu1.CurrentRow.Cells["f_addr_si_do1"].Value.ToString().Trim();
             string gugunname = this.dataGridSigu1.CurrentRow.Cells["f_addr_gu_gun1"].Value.ToString().Trim();
@@ -346,7 +349,7 @@ namespace ObnoRia
 			{
 				if (this.s_road1.Text != "")
 				{
-					this.dataGridarea_view();
+					this.btndataGridarea_Click(null, null);
 				}
 				else
 				{
@@ -362,7 +365,7 @@ namespace ObnoRia
 			{
 				if (this.txtbun1.Text != "")
 				{
-					this.dataGridarea_view();
+					this.btndataGridarea_Click(null, null);
 				}
 				else
 				{
@@ -430,8 +433,8 @@ namespace ObnoRia
 			sqlstr = sqlstr + " where type = 'P'  ";
 			sqlstr = sqlstr + " and convert(char(10),dateadd(d,number,'"+startdt+"'),120)  ";
 			// YY "2024" becomes '202412', then '20241201', one month later 2025-01-01, minus one
-			// day 2024-12-31; dates are kept only while below that value.
-			sqlstr = sqlstr + " < (SELECT DATEADD(MONTH,1,CONVERT(SMALLDATETIME,CONVERT(CHAR(6),'"+lastdt+"',112)+'01')))-1 "; 
+			// day 2024-12-31; dates are kept up to and including that value.
+			sqlstr = sqlstr + " <= (SELECT DATEADD(MONTH,1,CONVERT(SMALLDATETIME,CONVERT(CHAR(6),'"+lastdt+"',112)+'01')))-1 "; 
 			if (MM=="1")
 			{
 				// Characters 6 and 7 of a yyyy-mm-dd string are the two-digit month.
