@@ -219,9 +219,13 @@ namespace ObnoRia
             {
                 T_AMT.Text = "0";
             }
-            // The value is re-shown with separators, so 12000 becomes "12,000". Values outside the
-            // Int32 range throw here.
-            int Amt = Convert.ToInt32(T_AMT.Text.Replace(",", ""));
+            // The value is re-shown with separators, so 12000 becomes "12,000". Text that does not
+            // parse as an Int32 is shown as 0.
+            int Amt;
+            if (!int.TryParse(T_AMT.Text.Replace(",", ""), out Amt))
+            {
+                Amt = 0;
+            }
             T_AMT.Text = String.Format("{0:#,##0}", Amt);
         }
 
