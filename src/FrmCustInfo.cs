@@ -525,7 +525,7 @@ namespace ObnoRia
             T_CUST_BANKCD1.ValueMember = "f_bankcd";
 
             // The keys are branch codes and the values are display names. A code that comes again
-            // (the query's own "" 전체 row beside the "" entry below) keeps its first place.
+            // keeps its first place.
             Dictionary<string, string> data = new Dictionary<string, string>();
 
             data.Clear();
@@ -534,11 +534,11 @@ namespace ObnoRia
             if (Ds.Tables[9].Rows.Count > 0)
             {
                 // 지점코드가 본사, 지사, 본점인 경우 = 모두 조회해준다. 
-                if (frmlogin.global.o_bran_cd == "00001" || frmlogin.global.o_bran_cd == "00002" || frmlogin.global.o_bran_cd == "00003" || frmlogin.global.o_bran_cd == "00004")
+                if ((frmlogin.global.o_bran_cd == "00001" || frmlogin.global.o_bran_cd == "00002" || frmlogin.global.o_bran_cd == "00003" || frmlogin.global.o_bran_cd == "00004") && frmlogin.global.v_BRAN_CALLGB != "1")
                 {
                     // The "" key is added before the loop, so it is the first item and
                     // SelectedIndex 0 lands on "전체". Because of this, s_company indexes are one
-                    // higher than stringArray indexes for these four codes.
+                    // higher than stringArray indexes for these four codes outside call type 1.
                     data.Add("", "전체");
                 }
 
