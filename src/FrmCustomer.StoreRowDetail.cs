@@ -302,8 +302,9 @@ namespace ObnoRia
 			TR_MON_FEE1.Text = slf_rmonfee1;
 			TR_MINUS_DTE.Text = slf_minus_dte;
 			TR_MINUS_DTE1.Text = c_trminus_dte1;
-			// Unlike its neighbours, R_DELV_YN gets no empty default here, so an empty value
-			// reaches Convert.ToInt16 as it is.
+			if (slf_delv_yn == "")
+				slf_delv_yn = "1";
+			// Same rule: empty becomes "1", then code minus one gives the combo index.
 			TR_DELV_YN.SelectedIndex = System.Convert.ToInt16(slf_delv_yn) - 1;
 			if (slf_fee_yn == "")
 				slf_fee_yn = "1";
@@ -642,7 +643,9 @@ namespace ObnoRia
 				// Commas are removed before parsing so that a value formatted earlier can be
 				// parsed again. For example, "1234567" becomes "1,234,567". The "#,###" format
 				// renders 0 as "".
-				T_CUST_COUPON_STD.Text = string.Format("{0:#,###}", Convert.ToInt32(a1));
+				int n1;
+				if (int.TryParse(a1, out n1))
+					T_CUST_COUPON_STD.Text = string.Format("{0:#,###}", n1);
 				T_CUST_COUPON_STD.SelectionLength = 0;
 				T_CUST_COUPON_STD.Text = T_CUST_COUPON_STD.Text;
 			}
@@ -677,8 +680,10 @@ namespace ObnoRia
 			{
 				string a1 = T_CUST_COUPON.Text.Replace(",", "");
 				// Same formatting as the coupon standard: commas are removed, the value is parsed
-				// with Convert.ToInt32, and the "#,###" format is applied, so 0 shows as "".
-				T_CUST_COUPON.Text = string.Format("{0:#,###}", Convert.ToInt32(a1));
+				// as an integer, and the "#,###" format is applied, so 0 shows as "".
+				int n1;
+				if (int.TryParse(a1, out n1))
+					T_CUST_COUPON.Text = string.Format("{0:#,###}", n1);
 				T_CUST_COUPON.SelectionLength = 0;
 				T_CUST_COUPON.Text = T_CUST_COUPON.Text;
 			}
