@@ -30,9 +30,8 @@ namespace ObnoRia
         /// </summary>
         private void cmdAreaSave_Click(object sender, EventArgs e)
         {
-            // Returns when there are no employees to link. The manager grid is not checked here,
-            // so CurrentRow on it must already be set.
-            if (dataGridsawon.Rows.Count == 0)
+            // Returns when there are no employees to link or no manager row is selected.
+            if (dataGridsawon.Rows.Count == 0 || this.dataGridadmin.CurrentRow == null)
             {
                 return;
             }
