@@ -431,16 +431,16 @@ namespace ObnoRia
 
         /// <summary>
         /// Runs the whole query on every key press. KeyPress fires before the key reaches Text, so
-        /// the query uses the text as it was before that key.
+        /// the query is posted to run after that key has been applied to the text.
         /// </summary>
         private void textBox9_KeyPress_1(object sender, KeyPressEventArgs e)
         {
-            dataview1_cmdInq2();
+            BeginInvoke(new MethodInvoker(dataview1_cmdInq2));
         }
 
         private void textBox8_KeyPress_1(object sender, KeyPressEventArgs e)
         {
-            dataview1_cmdInq2();
+            BeginInvoke(new MethodInvoker(dataview1_cmdInq2));
         }
 
         /// <summary>
