@@ -598,7 +598,11 @@ namespace ObnoRia
             {
                 T_AMT.Text = "0";
             }
-            Int32 n = Convert.ToInt32(T_AMT.Text.Replace(",", ""));
+            Int32 n;
+            if (!Int32.TryParse(T_AMT.Text.Replace(",", ""), out n))
+            {
+                n = 0;
+            }
             T_AMT.Text = string.Format("{0:#,##0}", n);
         }
 
