@@ -68,14 +68,18 @@ namespace ObnoRia
 
         private void button45_Click(object sender, EventArgs e)
         {
+            if (s_company.SelectedValue.ToString() == s_company1.SelectedValue.ToString())
+            {
+                return;
+            }
             if (DialogResult.OK == MessageBox.Show(s_company.Text.ToString() + "에서 " + s_company1.Text.ToString() + " 상점에 거리별요금을 적용하시겠습니까", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning))
              { 
                 string strQuery = "";
                 DBCONN19 Conn = new DBCONN19();
                 Conn.Open();
                 // Delete then insert in one batch, so the target's distance fees are replaced, not
-                // appended. If source and target are the same store, the delete runs first and the
-                // insert then copies nothing.
+                // appended. The same store as source and target is skipped above, since the delete
+                // would run first and the insert would then copy nothing.
                 strQuery = " delete N_CUSTOMER_dts  ";
                 strQuery += " where f_seq = '" + EscapeLiteral(s_company1.SelectedValue.ToString()) + "'";
 
@@ -90,6 +94,10 @@ namespace ObnoRia
 
         private void button46_Click(object sender, EventArgs e)
         {
+            if (s_company.SelectedValue.ToString() == s_company1.SelectedValue.ToString())
+            {
+                return;
+            }
             if (DialogResult.OK == MessageBox.Show(s_company.Text.ToString() + "에서 " + s_company1.Text.ToString() + " 상점에 동별요금이 적용하시겠습니까", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning))
                {
             
@@ -165,7 +173,10 @@ namespace ObnoRia
             s_company.DisplayMember = "F_CUST_COMPNM";
             s_company.ValueMember = "f_seq";
 
-            s_company.SelectedIndex = 0;
+            if (s_company.Items.Count > 0)
+            {
+                s_company.SelectedIndex = 0;
+            }
          
             Conn.Close();
         }
@@ -187,7 +198,10 @@ namespace ObnoRia
             s_company1.DisplayMember = "F_CUST_COMPNM";
             s_company1.ValueMember = "f_seq";
 
-            s_company1.SelectedIndex = 0;
+            if (s_company1.Items.Count > 0)
+            {
+                s_company1.SelectedIndex = 0;
+            }
 
             Conn.Close();
         }
