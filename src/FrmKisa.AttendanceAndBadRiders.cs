@@ -115,8 +115,9 @@ namespace ObnoRia
             // separators added on the last exit are stripped before parsing again; e.g.
             // "1,234,567" becomes 1234567 and is shown again as "1,234,567".
             if (T_AMT.Text == "") T_AMT.Text = "0";
-            // Convert.ToInt32 throws on text such as "-", "1.5" or values above 2,147,483,647.
-            int Amt = Convert.ToInt32(T_AMT.Text.Replace(",", ""));
+            // Text that does not parse, such as "-", "1.5" or values above 2,147,483,647, becomes 0.
+            int Amt;
+            if (!int.TryParse(T_AMT.Text.Replace(",", ""), out Amt)) Amt = 0;
 
             T_AMT.Text = String.Format("{0:#,##0}", Amt);
 
@@ -393,9 +394,8 @@ namespace ObnoRia
 
             DataSet ds = conn.GetDataSet(strQuery);
 
-            // The grid is rebound only when rows come back, so an empty result leaves the previous
-            // list on screen instead of clearing it.
-            if (ds.Tables[0].Rows.Count > 0)
+            // The grid is rebound on every search, so an empty result clears the previous list.
+            if (ds.Tables.Count > 0)
             {
                 dataGridView2.DataSource = ds.Tables[0];
             }
