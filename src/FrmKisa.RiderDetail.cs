@@ -279,12 +279,12 @@ namespace ObnoRia
             // The branch name is copied into both the detail field and the company field.
             this.s_company.Text = text15;
 
-            this.T_KISA_KFEE.Text = Convert.ToString(Convert.ToDouble(text117) * 100.0);
-            this.T_KISA_JFEE.Text = Convert.ToString(Convert.ToDouble(text118) * 100.0);
+            this.T_KISA_KFEE.Text = Convert.ToString(Convert.ToDouble(text117 == "" ? "0" : text117) * 100.0);
+            this.T_KISA_JFEE.Text = Convert.ToString(Convert.ToDouble(text118 == "" ? "0" : text118) * 100.0);
             // This replaces the raw value assigned earlier to the same box, leaving the percentage
             // on screen.
-            this.T_KISA_JFEEFLUS.Text = Convert.ToString(Convert.ToDouble(text10) * 100.0);
-            this.T_KISA_JFEE1.Text = Convert.ToString(Convert.ToDouble(text87) * 100.0);
+            this.T_KISA_JFEEFLUS.Text = Convert.ToString(Convert.ToDouble(text10 == "" ? "0" : text10) * 100.0);
+            this.T_KISA_JFEE1.Text = Convert.ToString(Convert.ToDouble(text87 == "" ? "0" : text87) * 100.0);
             this.T_KISA_KMIN.Text = text119;
             this.T_KISA_KCNT.Text = text120;
             this.T_KISA_JMIN.Text = text121;
@@ -614,8 +614,8 @@ namespace ObnoRia
         private void T_KISA_CARGB_TextChanged(object sender, EventArgs e)
         {
             // SelectedValue is null when nothing is selected, or while the data source is being
-            // bound. ToString would then throw.
-            switch (this.T_KISA_CARGB.SelectedValue.ToString())
+            // bound. Convert.ToString then gives an empty string, which matches no case.
+            switch (Convert.ToString(this.T_KISA_CARGB.SelectedValue))
             {
                 case "01":
                     this.T_KISA_KFEE.Text = "0";
