@@ -46,6 +46,11 @@ namespace ObnoRia
                 F_tax1 = System.Convert.ToString(System.Convert.ToDouble(F_tax) * 0.1);
                 F_samt = System.Convert.ToString(System.Convert.ToDouble(F_AMT) + System.Convert.ToDouble(F_tax) + System.Convert.ToDouble(F_tax1));
             }
+            if (System.Convert.ToDouble(F_CURAMT) + System.Convert.ToDouble(F_samt) < 0)
+            {
+                DialogResult result = MessageBox.Show("기사 적립금잔액이 부족합니다 0원 이상 가능합니다");
+                return;
+            }
 
             DBCONN db = new DBCONN();
             db.Open();
