@@ -17,6 +17,11 @@ namespace ObnoRia
             // CurrentCellAddress.Y is -1 when there is no current cell, so a current row is
             // required before any menu item runs.
             int y = this.dataGridView2.CurrentCellAddress.Y;
+            if (y < 0)
+            {
+                MessageBox.Show("선택된 오더가 없습니다 오더를 선택하세요");
+                return;
+            }
             string item = this.dataGridView2.Rows[y].Cells["f_seq1"].Value.ToString();
             string status = this.dataGridView2.Rows[y].Cells["F_STATUS"].Value.ToString();
             string orderBranCd = this.dataGridView2.Rows[y].Cells["O_BRAN_CD"].Value.ToString();
