@@ -224,7 +224,7 @@ namespace ObnoRia
             // keeps both copies.
             if (gbn != "1" && frmlogin.global.v_BRAN_CALLGB == "1" && s_company.SelectedValue.ToString() == "")
             {
-                strSql = " Select top 20 ";
+                strSql = " Select top 20 * from ( select * from ( Select top 20 ";
                 strSql = strSql + "  F_SEQ	";
                 strSql = strSql + " ,F_BRAN_CD	";
                 strSql = strSql + " ,F_KISA_NM	";
@@ -294,10 +294,9 @@ namespace ObnoRia
                 strSql = strSql + " where  (F_KISA_NM like '" + kisaNm + "' + '%' OR F_KISA_BUN = '" + kisaNm + "')";
                 strSql = strSql + " and F_BRAN_CD = '" + frmlogin.global.o_bran_cd + "' ";
                 if (Inq_Seq != "0") { strSql = strSql + " and F_SEQ > '" + Inq_Seq.Replace("'", "''") + "'"; }
-                // Each arm has its own top 20, so one page can return up to 40 rows. The final
-                // order by sorts the combined set, and the next call starts above the highest
-                // F_SEQ in it.
-                strSql = strSql + " union all ";
+                // Each arm takes its own lowest 20 by F_SEQ, and the outer top 20 keeps the lowest
+                // 20 of the combined set, so the next call starts above the highest F_SEQ in it.
+                strSql = strSql + " order by F_SEQ asc ) a union all select * from ( ";
                 strSql = strSql + " Select top 20 ";
                 strSql = strSql + "  F_SEQ	";
                 strSql = strSql + " ,F_BRAN_CD	";
@@ -371,7 +370,7 @@ namespace ObnoRia
                 strSql = strSql + "  and  F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '"+ frmlogin.global.o_bran_cd + "')";
                 if (Inq_Seq != "0") {strSql = strSql + " and F_SEQ > '" + Inq_Seq.Replace("'", "''") + "'";}
                 // Sorts the whole union, not only the second arm.
-                strSql = strSql + " order by F_SEQ asc";
+                strSql = strSql + " order by F_SEQ asc ) b ) u order by F_SEQ asc";
             }
 
             if (gbn != "1" && frmlogin.global.v_BRAN_CALLGB == "2" && s_company.SelectedValue.ToString() != "")
