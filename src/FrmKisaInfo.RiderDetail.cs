@@ -416,7 +416,7 @@ namespace ObnoRia
 
         private void T_AMT_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!char.IsDigit(e.KeyChar) && e.KeyChar != Convert.ToChar(Keys.Back) && e.KeyChar != Convert.ToChar("-"))
+            if (!char.IsDigit(e.KeyChar) && e.KeyChar != Convert.ToChar(Keys.Back) && (e.KeyChar != Convert.ToChar("-") || T_AMT.SelectionStart != 0 || (T_AMT.Text.Contains("-") && T_AMT.SelectionLength == 0)))
             {
                 e.Handled = true;
             }
@@ -433,7 +433,8 @@ namespace ObnoRia
             {
                 T_AMT.Text = "0";
             }
-            int s_amt = Convert.ToInt32(T_AMT.Text.Replace(",", ""));
+            int s_amt;
+            int.TryParse(T_AMT.Text.Replace(",", ""), out s_amt);
             T_AMT.Text = String.Format("{0:#,##0}", s_amt);
         }
 
