@@ -88,11 +88,12 @@ namespace ObnoRia
             // connection.
             DBCONN dbcon = new DBCONN();
             dbcon.Open();
-            // The delete and the insert go in one batch, so saving replaces the branch's single
+            // The delete and the insert go in one transaction, so saving replaces the branch's single
             // row rather than adding a second one. The insert's column list and its VALUES list
             // must stay in the same order. Note that the monthly date comes before the monthly fee
             // in both lists, unlike the daily pairs.
-            String sSQL = " delete N_COMPANY_BRANFEE where F_BRAN_CD = '" + sbran + "' ";
+            String sSQL = " SET XACT_ABORT ON BEGIN TRAN ";
+            sSQL += " delete N_COMPANY_BRANFEE where F_BRAN_CD = '" + sbran + "' ";
 
             sSQL += " INSERT INTO N_COMPANY_BRANFEE ";
             sSQL += " (F_BRAN_CD ";
@@ -196,7 +197,7 @@ namespace ObnoRia
             sSQL += " ,'" + f_mon_fee1 + "'";
             sSQL += " ,'" + f_mon_dte2 + "'";
             sSQL += " ,'" + f_mon_fee2 + "'";
-            sSQL += " )  ";
+            sSQL += " )  COMMIT TRAN ";
             dbcon.ExecuteSQL(sSQL);
             dbcon.Close();
             // The reload reads the row of the branch just saved (s_company, else the login branch).
