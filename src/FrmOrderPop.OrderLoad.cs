@@ -220,7 +220,7 @@ namespace ObnoRia
                 T_CUST_YAKDO2.Text = ds.Tables[0].Rows[0]["F_CUST_ADDR2_DETAIL"].ToString();
 
                 //접수정보/////////////////////////////
-                T_ORDER_TONGB.Text = "00";
+                T_ORDER_TONGB.Text = ds.Tables[0].Rows[0]["F_ORDER_TONGBNM"].ToString();
                 // Setting Text to the code name selects the dropdown item whose f_codenm matches.
                 // If no item matches, the selection is not moved to the stored code.
                 T_ORDER_DELV.Text = ds.Tables[0].Rows[0]["F_ORDER_DELVNM"].ToString();
