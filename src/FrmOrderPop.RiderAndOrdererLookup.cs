@@ -329,6 +329,10 @@ namespace ObnoRia
 
                     }
                 }
+                else
+                {
+                    DBCONN1.Close();
+                }
 
                 // cmddelv4a is the button the customer lookup turns yellow for pay type "2". The
                 // credit check applies only to that payment type, and only when the driver's
@@ -492,6 +496,7 @@ namespace ObnoRia
                         p_KISA_CARGB = frm.p_KISA_CARGB;
                         p_KISA_BRAN_CD = frm.p_KISA_BRAN_CD;
                         p_KISA_BRANAMT = frm.p_KISA_AMT;
+                        p_KISA_JFEEYN = frm.p_KISA_JFEEYN;
 
                         cmdOrder1.BackColor = Color.Pink;
                         cmdOrder1.Focus();
