@@ -136,6 +136,12 @@ namespace ObnoRia {
                 double akm = Convert.ToDouble(txtakm.Text);
                 double amt = Convert.ToDouble(txtamt.Text);
                 double amt1 = Convert.ToDouble(txtamt1.Text);
+                if (akm == 0)
+                {
+                    MessageBox.Show("증가km를 입력하세요");
+                    txtakm.Focus();
+                    return;
+                }
 
                 double nskm = skm;
                 double nakm = akm;
