@@ -473,6 +473,10 @@ namespace ObnoRia
             {
                 MessageBox.Show("증가요금을 입력하세요"); txtamt1.Focus(); return;
             }
+            if (txtkm.Text == "")
+            {
+                MessageBox.Show("고정거리를 입력하세요"); txtkm.Focus(); return;
+            }
             double f_km = Convert.ToDouble(txtkm.Text);       // 고정거리
             double s_km = Convert.ToDouble(txtskm.Text);      // 시작키로
             double e_km = Convert.ToDouble(txtekm.Text);      // 종료키로
