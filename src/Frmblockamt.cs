@@ -93,7 +93,7 @@ namespace ObnoRia
                 p_CUST_COMPNM = p_CUST_COMPNM.Substring(1, p_CUST_COMPNM.Length - 1);
             }
 
-            webBrowser1.Navigate("http://meltavex.net/gmap/gmapblock.php", "", Encoding.UTF8.GetBytes("address=" + p_CUST_COMPNM + "&strperson=" + s_deliname + "&position=" + gubun + "&s_lat=" + p_lat + "&s_lng=" + p_lng), "Content-Type: application/x-www-form-urlencoded");
+            webBrowser1.Navigate("http://meltavex.net/gmap/gmapblock.php", "", Encoding.UTF8.GetBytes("address=" + Uri.EscapeDataString(p_CUST_COMPNM) + "&strperson=" + s_deliname + "&position=" + gubun + "&s_lat=" + p_lat + "&s_lng=" + p_lng), "Content-Type: application/x-www-form-urlencoded");
 
         }
 
