@@ -91,6 +91,10 @@ namespace ObnoRia
 
         private void dataGridView3_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (dataGridView3.CurrentRow == null)
+            {
+                return;
+            }
             dataview1();
         }
 
