@@ -215,8 +215,8 @@ namespace ObnoRia
 
             // The index is reset so it does not keep the last row number from an earlier load.
             index = 0;
-            // When no rows match, the counters and the status bar text are left as they were after
-            // the previous load.
+            // When no rows match, the counters are zeroed and the status bar text shows zero counts
+            // instead of the previous load's totals.
             if (ds.Tables[0].Rows.Count > 0)
             {
                 // bellgbnseq holds the number of rows returned, as text.
@@ -551,6 +551,14 @@ namespace ObnoRia
                 v_totstr = v_totstr + "  카드:" + string.Format("{0:#,###}", System.Convert.ToInt32(v_cntc.ToString())) + " 건 ";
                 v_totstr = v_totstr + "  선결제:" + string.Format("{0:#,###}", System.Convert.ToInt32(v_cnts.ToString())) + " 건 ";
                 ((SUBPRJ)MdiParent).toolStripStatusLabel2.Text = v_totstr;
+            }
+            else
+            {
+                v_cnt1 = 0; v_cnt2 = 0; v_cnt3 = 0;
+                v_amt1 = 0; v_amt2 = 0; v_amt3 = 0;
+                v_cntc = 0; v_cnts = 0;
+                v_amtc = 0; v_amts = 0;
+                ((SUBPRJ)MdiParent).toolStripStatusLabel2.Text = "  현금: 건   카드: 건   선결제: 건 ";
             }
             // The connection is closed only here, after the grid and the status bar are filled.
             dbConn.Close();
