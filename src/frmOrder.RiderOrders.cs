@@ -254,8 +254,9 @@ namespace ObnoRia
                 // this rider with status 16 or 17.
                 SQLGUBUN += " union all ";
 
-                // Second part: orders of every other rider, capped at 300 rows. The trailing ORDER
-                // BY sorts the combined result. It does not decide which 300 rows this TOP keeps.
+                // Second part: orders of every other rider, capped at 300 rows. The F_SEQ subquery
+                // added after the branch filter keeps the newest 300; the trailing ORDER BY sorts the
+                // combined result.
                 SQLGUBUN += " Select  top 300  ";
                 SQLGUBUN += "  a.F_SEQ    ";
                 SQLGUBUN += "  ,'' as gbn    ";
@@ -421,6 +422,7 @@ namespace ObnoRia
                 SQLGUBUN += "    join n_company c with(nolock) on a.F_BRAN_CD = c.F_BRAN_CD ";
                 SQLGUBUN += "    left join n_company d with(nolock) on b.F_BRAN_CD = d.F_BRAN_CD ";
                 SQLGUBUN += "    left join N_COMPANY_BRANFEE e with(nolock) on a.F_BRAN_CD = e.F_BRAN_CD ";
+                int v_topwhere = SQLGUBUN.Length;
                 SQLGUBUN += " where a.F_ORDER_DTE between '" + T_REGDTE.Value.ToString("yyyyMMdd") + "' and '" + T_REGDTE1.Value.ToString("yyyyMMdd") + "' ";
                 // Statuses 16, 17 and 18 of other riders are left out. Together with the first
                 // part, this means the head-office list never contains a status 18 order.
@@ -452,6 +454,7 @@ namespace ObnoRia
                 {
                     SQLGUBUN += " and a.F_BRAN_CD = '" + s_company.SelectedValue.ToString().Replace("'", "''") + "'";
                 }
+                SQLGUBUN += " and a.F_SEQ in (select top 300 a.F_SEQ from N_ORDER a with(nolock) join n_company c with(nolock) on a.F_BRAN_CD = c.F_BRAN_CD " + SQLGUBUN.Substring(v_topwhere) + " order by a.F_ORDER_DTE desc, a.F_ORDER_TIME desc, a.F_SEQ desc) ";
 
                 SQLGUBUN += " union all ";             
 
