@@ -776,7 +776,7 @@ namespace ObnoRia {
          ssql += ssql2;
          if (!(frmlogin.global.o_bran_cd == "00001" && s_company.SelectedValue.ToString() == "")) {
             if (!(frmlogin.global.o_bran_cd == "00002" && s_company.SelectedValue.ToString() == "")) {
-               if (!(frmlogin.global.o_bran_cd == "00003" && s_company.SelectedValue.ToString() == "")) {
+               if (!(frmlogin.global.o_bran_cd == "00003" && s_company.SelectedValue.ToString() == "") && !(frmlogin.global.o_bran_cd == "00004" && s_company.SelectedValue.ToString() == "")) {
                   ssql += " union all  ";
                   ssql += " Select  ";
                   ssql += "  [dbo].[FN_CONDTE](a.F_ORDER_DTE) as F_ORDER_DTE   ";
