@@ -32,8 +32,8 @@ namespace ObnoRia
 
         /// <summary>
         /// Opens the popup for the clicked row and records its customer and branch in the shared
-        /// globals that popup reads. The timer is held off while globals change and re-enabled only
-        /// on branches that open a popup.
+        /// globals that popup reads. The timer is held off while globals change and re-enabled
+        /// before the handler returns.
         /// </summary>
         private void dataGridView3_CellClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -44,7 +44,7 @@ namespace ObnoRia
             if (string.IsNullOrEmpty(dataGridView3.CurrentRow.Cells["c_bran_nm"].Value.ToString())) return;
 
             // Disabled here and turned back on in each popup branch; an o_gbn other than 1, 2 or 4
-            // returns at the end with the timer still off.
+            // turns it back on at the end.
             timer1.Enabled = false;
             str_o_gbn = dataGridView3.CurrentRow.Cells["o_gbn"].Value.ToString();
 
@@ -135,6 +135,7 @@ namespace ObnoRia
                 timer1.Enabled = true;
                 return;
             }
+            timer1.Enabled = true;
         }
 
         private void button8_Click(object sender, EventArgs e)
