@@ -588,9 +588,9 @@ namespace ObnoRia
 
             String SQL = "";
 
-            SQL = " select top 1 a.f_bran_cd,b.f_bran_compnm from N_LG_CALL a with(nolock) join N_COMPANY b with(nolock) on a.f_bran_cd = b.f_bran_cd where a.f_kuk_bun = '" + EscapeSqlLiteral(f_2nbun.Text) + "'";
-            SQL = SQL + " union all select top 1 a.f_bran_cd,b.f_bran_compnm  from N_LG_CALL a with(nolock) join N_COMPANY b with(nolock) on a.f_bran_cd = b.f_bran_cd where a.f_kuk_bun = '" + EscapeSqlLiteral(f_2nbun1.Text) + "'";
-            SQL = SQL + " union all select top 1 a.f_bran_cd,b.f_bran_compnm  from N_LG_CALL a with(nolock) join N_COMPANY b with(nolock) on a.f_bran_cd = b.f_bran_cd where a.f_kuk_bun = '" + EscapeSqlLiteral(f_2nbun2.Text) + "'";
+            SQL = " select top 1 0 as f_bun_no,a.f_bran_cd,b.f_bran_compnm from N_LG_CALL a with(nolock) join N_COMPANY b with(nolock) on a.f_bran_cd = b.f_bran_cd where a.f_kuk_bun = '" + EscapeSqlLiteral(f_2nbun.Text) + "'";
+            SQL = SQL + " union all select top 1 1 as f_bun_no,a.f_bran_cd,b.f_bran_compnm  from N_LG_CALL a with(nolock) join N_COMPANY b with(nolock) on a.f_bran_cd = b.f_bran_cd where a.f_kuk_bun = '" + EscapeSqlLiteral(f_2nbun1.Text) + "'";
+            SQL = SQL + " union all select top 1 2 as f_bun_no,a.f_bran_cd,b.f_bran_compnm  from N_LG_CALL a with(nolock) join N_COMPANY b with(nolock) on a.f_bran_cd = b.f_bran_cd where a.f_kuk_bun = '" + EscapeSqlLiteral(f_2nbun2.Text) + "'";
 
             DataSet ds = db.GetDataSet(SQL);
 
@@ -598,19 +598,21 @@ namespace ObnoRia
             {
                 for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                 {
-                    if (i == 0)
+                    int n = Convert.ToInt32(ds.Tables[0].Rows[i]["f_bun_no"]);
+
+                    if (n == 0)
                     {
                         s_bun_brancd = ds.Tables[0].Rows[i]["f_bran_cd"].ToString();
                         s_bun_brancdnm = ds.Tables[0].Rows[i]["f_bran_compnm"].ToString();
                     }
 
-                    if (i == 1)
+                    if (n == 1)
                     {
                         s_bun1_brancd = ds.Tables[0].Rows[i]["f_bran_cd"].ToString();
                         s_bun1_brancdnm = ds.Tables[0].Rows[i]["f_bran_compnm"].ToString();
                     }
 
-                    if (i == 2)
+                    if (n == 2)
                     {
                         s_bun2_brancd = ds.Tables[0].Rows[i]["f_bran_cd"].ToString();
                         s_bun2_brancdnm = ds.Tables[0].Rows[i]["f_bran_compnm"].ToString();
