@@ -12,8 +12,8 @@ namespace ObnoRia
         /// Runs when the background order query finishes and rebuilds the order grid from
         /// dsmaingrid. It then recolours the rows, recomputes the fee and payment totals, refreshes
         /// the notices and status buttons, opens a pending notice and rings the bell. The outer
-        /// catch swallows every exception, so a single bad value stops everything after it and
-        /// gives no message.
+        /// catch shows every exception in the status bar while the screen is open, but a single
+        /// bad value still stops everything after it.
         /// </summary>
         private void worker_RunWorkerCompleted4(object sender, RunWorkerCompletedEventArgs e)
         {
@@ -978,8 +978,9 @@ namespace ObnoRia
                 GC.Collect();
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                if (!IsDisposed && MdiParent != null) ((SUBPRJ)MdiParent).toolStripStatusLabel2.Text = ex.Message;
             }
         }
     }
