@@ -1124,6 +1124,7 @@ namespace ObnoRia
 
                     if (s_company.SelectedValue.ToString() != "")
                     {
+                        q = q + qr;
                         q = q + @" union all  ";
                         q = q + @" Select  ";
                         q = q + "  a.F_SEQ    "; // 시퀀스
