@@ -10,9 +10,9 @@ namespace ObnoRia
 		/// <summary>
 		/// Runs when the background load finishes. BackgroundWorker raises this event on the thread
 		/// that started the worker, which is normally the UI thread, so the grid and controls are
-		/// touched directly here. The whole body sits in a try whose catch is empty. Any exception,
-		/// including a parse failure on one row, stops the refill at that point and leaves the grid
-		/// partly filled with no message.
+		/// touched directly here. The whole body sits in a try whose catch shows the error message
+		/// in the status bar while the screen is open. Any exception, including a parse failure on
+		/// one row, stops the refill at that point and leaves the grid partly filled.
 		/// </summary>
 		private void worker_RunWorkerCompleted5(object sender, RunWorkerCompletedEventArgs e)
 		{
@@ -853,8 +853,9 @@ namespace ObnoRia
 				// released DataSet leave many short-lived objects behind.
 				GC.Collect();
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				if (!IsDisposed && MdiParent != null) ((SUBPRJ)MdiParent).toolStripStatusLabel2.Text = ex.Message;
 			}
 		}
 	}
