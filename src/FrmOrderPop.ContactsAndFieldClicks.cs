@@ -281,9 +281,11 @@ namespace ObnoRia
             {
                 string s1;
                 s1 = T_ORDER_HALFEE.Text.Replace(",", "");
-                // Convert.ToInt32 accepts only a whole number here, so an entry such as "1.5"
-                // throws. A value of 0 formats to an empty string under "#,###".
-                T_ORDER_HALFEE.Text = string.Format("{0:#,###}", Convert.ToInt32(s1));
+                // A decimal entry such as "1.5" is rounded to a whole number by the format; a
+                // lone "." counts as 0. A value of 0 formats to an empty string under "#,###".
+                double halfee;
+                double.TryParse(s1, out halfee);
+                T_ORDER_HALFEE.Text = string.Format("{0:#,###}", halfee);
                 this.T_ORDER_HALFEE.SelectionLength = 0;
                 totamt();
             }
