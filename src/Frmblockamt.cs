@@ -160,6 +160,10 @@ namespace ObnoRia
         /// </summary>
         private void dataGridView3_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (dataGridView3.CurrentRow == null)
+            {
+                return;
+            }
             this.dataview1();
         }
 
