@@ -712,9 +712,8 @@ namespace ObnoRia
                 string addr = T_CUST_ADDR.Text;
                 string compnm = T_CUST_COMPNM.Text;
 
-                // The address and company name are posted as form-encoded UTF-8 bytes without
-                // URL-escaping, so '&' or '=' in either one splits the fields.
-                this.webBrowser1.Navigate("http://meltavex.net/gmap/gmapcust.php", "", System.Text.Encoding.UTF8.GetBytes("address=" + addr + "&compnm=" + compnm), "Content-Type: application/x-www-form-urlencoded");
+                // The address and company name are posted as form-encoded UTF-8 bytes.
+                this.webBrowser1.Navigate("http://meltavex.net/gmap/gmapcust.php", "", System.Text.Encoding.UTF8.GetBytes("address=" + Uri.EscapeDataString(addr) + "&compnm=" + Uri.EscapeDataString(compnm)), "Content-Type: application/x-www-form-urlencoded");
             }
         }
 

@@ -203,7 +203,7 @@ namespace ObnoRia
             address += this.T_CUST_ADDR2.Text;
             string myURL;
             myURL = "http://meltavex.example/gmap/gmapdelv_lat1225pc.php";
-            webBrowser1.Navigate(myURL, "", Encoding.UTF8.GetBytes("address=" + address + "&strperson=" + v_method + "&position=" + v_priority + "&s_lat=" + v_lat + "&s_lng=" + v_lng), "Content-Type: application/x-www-form-urlencoded");
+            webBrowser1.Navigate(myURL, "", Encoding.UTF8.GetBytes("address=" + Uri.EscapeDataString(address) + "&strperson=" + v_method + "&position=" + v_priority + "&s_lat=" + v_lat + "&s_lng=" + v_lng), "Content-Type: application/x-www-form-urlencoded");
 
         }
 
