@@ -710,8 +710,7 @@ namespace ObnoRia
         }
 
          /// <summary>
-         /// Same comma reformat and total recompute as the half-fee field. It also needs a whole
-         /// number for Convert.ToInt32.
+         /// Same comma reformat and total recompute as the half-fee field.
          /// </summary>
          private void T_MILEAGE_Leave(object sender, EventArgs e)
         {
@@ -720,7 +719,9 @@ namespace ObnoRia
             {
                 string s1;
                 s1 = T_MILEAGE.Text.Replace(",", "");
-                T_MILEAGE.Text = string.Format("{0:#,###}", Convert.ToInt32(s1));
+                double mileage;
+                double.TryParse(s1, out mileage);
+                T_MILEAGE.Text = string.Format("{0:#,###}", mileage);
                 this.T_MILEAGE.SelectionLength = 0;
                 totamt();
             }
