@@ -196,7 +196,9 @@ namespace ObnoRia
             {
                 string s1;
                 s1 = T_ORDER_ADDFEE.Text.Replace(",", "");
-                T_ORDER_ADDFEE.Text = string.Format("{0:#,###}", Convert.ToInt32(s1));
+                int fee;
+                int.TryParse(s1, out fee);
+                T_ORDER_ADDFEE.Text = string.Format("{0:#,###}", fee);
                 this.T_ORDER_ADDFEE.SelectionLength = 0;
                 totamt();
             }
@@ -254,7 +256,9 @@ namespace ObnoRia
             {
                 string s1;
                 s1 = T_ORDER_DISFEE.Text.Replace(",", "");
-                T_ORDER_DISFEE.Text = string.Format("{0:#,###}", Convert.ToInt32(s1));
+                int fee;
+                int.TryParse(s1, out fee);
+                T_ORDER_DISFEE.Text = string.Format("{0:#,###}", fee);
                 this.T_ORDER_DISFEE.SelectionLength = 0;
                 totamt();
             }
