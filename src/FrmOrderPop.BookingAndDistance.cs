@@ -99,9 +99,9 @@ namespace ObnoRia
                     T_ORDER_RSVTIME.Text = "";
                     return;
                 }
-                int tt = Convert.ToInt32(T_ORDER_RSVTIME.Text.Replace(":", "").Substring(0, 2));
-                int mm = Convert.ToInt32(T_ORDER_RSVTIME.Text.Replace(":", "").Substring(2, 2));
-                if (tt > 23)
+                int tt;
+                int mm;
+                if (!int.TryParse(T_ORDER_RSVTIME.Text.Replace(":", "").Substring(0, 2), out tt) || !int.TryParse(T_ORDER_RSVTIME.Text.Replace(":", "").Substring(2, 2), out mm) || tt > 23)
                 {
                     MessageBox.Show("정확한시간을 입력하세요 예)1330");
                     T_ORDER_RSVTIME.Text = "";
@@ -148,8 +148,8 @@ namespace ObnoRia
                     T_ORDER_RSVMINUTE.Text = "";
                     return;
                 }
-                int mm = Convert.ToInt32(T_ORDER_RSVMINUTE.Text.Replace(":", "").Substring(0, 2));
-                if (mm > 59)
+                int mm;
+                if (!int.TryParse(T_ORDER_RSVMINUTE.Text.Replace(":", "").Substring(0, 2), out mm) || mm > 59)
                 {
                     MessageBox.Show("정확한분을 입력하세요 예)30");
                     T_ORDER_RSVMINUTE.Text = "";
