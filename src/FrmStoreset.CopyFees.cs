@@ -24,6 +24,10 @@ namespace ObnoRia
         //동별 적용 요금 상점에 적용
         private void button46_Click(object sender, EventArgs e)
         { 
+            if (comboBox2.SelectedValue.ToString() == s_company1.SelectedValue.ToString())
+            {
+                return;
+            }
             if (DialogResult.OK == MessageBox.Show("" + comboBox2.Text + "에서 " + s_company1.Text + " 상점에 동별요금이 적용하시겠습니까", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
             {
 
