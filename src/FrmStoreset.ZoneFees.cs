@@ -128,8 +128,13 @@ namespace ObnoRia {
                     txtamt1.Focus();
                     return;
                 }
+                if (txtkm.Text == "")
+                {
+                    MessageBox.Show("고정거리를 입력하세요");
+                    txtkm.Focus();
+                    return;
+                }
 
-                // txtkm is not checked for blank above, so it must hold a number.
                 double pkm = Convert.ToDouble(txtkm.Text);
                 double skm = Convert.ToDouble(txtskm.Text);
                 double ekm = Convert.ToDouble(txtekm.Text);
