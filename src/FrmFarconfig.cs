@@ -55,9 +55,14 @@ namespace ObnoRia
             s_company1.DisplayMember = "F_CUST_COMPNM";
             s_company1.ValueMember = "f_seq";
 
-            // Setting SelectedIndex 0 throws when a list came back empty.
-            s_company.SelectedIndex = 0;
-            s_company1.SelectedIndex = 0;
+            if (s_company.Items.Count > 0)
+            {
+                s_company.SelectedIndex = 0;
+            }
+            if (s_company1.Items.Count > 0)
+            {
+                s_company1.SelectedIndex = 0;
+            }
             Conn.Close();
         }
 
