@@ -74,6 +74,22 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
+        public void AreaSaveKeepsTheBranchAddressesOutsideTheSearch()
+        {
+            Db.Execute("insert into n_newaddr (f_buildingbun,f_roadnm,f_sido,f_sigungu,f_buildingb,f_buildingb1,f_buildingnm,f_postno,f_addr_code_1,f_bupjungupdong) values ('N91','구역길','서울시','종로구','9','1','','030910','11110','구역동'),('N92','구역길','서울시','종로구','7','1','','030920','11110','구역동')");
+            Db.Execute("insert into n_company_area (f_bran_cd,f_addr_code,f_dong_name) values ('00681','N92','구역길 7-1')");
+            var f = Db.Open<FrmArea>();
+            f.p_Brancd = "00681";
+            Ctl<TextBox>(f, "t_dong").Text = "구역길";
+            Ctl<TextBox>(f, "txtbun").Text = "9";
+            Call(f, "cmdInq_Click");
+            Row(Ctl<DataGridView>(f, "dataGridView1"), "f_addr_code", "N91").Cells[0].Value = true;
+            using (Db.Answer(DialogResult.OK)) Call(f, "button1_Click");
+            Assert.Equal("N91,N92", Scalar("select string_agg(f_addr_code, ',' order by f_addr_code) from n_company_area where f_bran_cd = '00681' and f_addr_code like 'N9%'"));
+            f.Close();
+        }
+
+        [Fact]
         public void AddAddrAddsEditsAndDeletesMasterAddresses()
         {
             Db.Execute("insert into n_addr_sigu (f_seq,f_addr_si_do,f_addr_gu_gun,f_addr_code_1) values (82,'주소시','주소구','82820')");

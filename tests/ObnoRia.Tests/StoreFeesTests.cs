@@ -243,6 +243,23 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
+        public void Storeset_BandsAreNotGeneratedWithoutAFixedDistance()
+        {
+            FrmStoreset f = OpenStores();
+            StoreAt(f, "9102");
+            BandSetting(f);
+            Get<TextBox>(f, "txtkm").Text = "";
+            using (Db.Answer(DialogResult.OK))
+            {
+                Click(f, "button60_Click");
+                Click(f, "button19_Click");
+            }
+            Assert.Equal(2, Db.Messages.Count(m => m == "고정거리를 입력하세요"));
+            Assert.Equal("0", One("select count(*) from n_customer_dts where f_seq = '9102'"));
+            f.MdiParent.Close();
+        }
+
+        [Fact]
         public void Storeset_BandsAndDongFeesAreCopiedFromStoreToStore()
         {
             FrmStoreset f = OpenStores("insert into n_delv_gu (f_bran_cd, f_seq, f_sigu, f_addr_code_1) values ('00613', '9101', '강남구', '11680');"
@@ -502,6 +519,18 @@ namespace ObnoRia.Tests
         // ---- FrmFarconfig (거리별/동별요금복사), opened by FrmCustomer for its branch ----
 
         [Fact]
+        public void Config_DecemberListsItsLastDay()
+        {
+            FrmConfig f = OpenConfig();
+            Get<ComboBox>(f, "cboYY").Text = "2025";
+            Get<ComboBox>(f, "cboMM").Text = "12월";
+            Get<ComboBox>(f, "cboyoil").Text = "수요일";
+            Click(f, "button2_Click");
+            Assert.Equal(new[] { "2025-12-03", "2025-12-10", "2025-12-17", "2025-12-24", "2025-12-31" }, Col(Get<DataGridView>(f, "dataGridday"), "regdate"));
+            f.MdiParent.Close();
+        }
+
+        [Fact]
         public void Farconfig_SearchesBothListsAndCopiesDistanceAndDongFees()
         {
             OpenStores().MdiParent.Close();
@@ -520,6 +549,30 @@ namespace ObnoRia.Tests
             }
             Assert.Equal("0.000-3.000:3000", One(Bands + "'9102'"));
             Assert.Equal("역삼동", One("select f_dong_name from n_delv_dong where f_custseq = '9102'"));
+            f.Close();
+        }
+
+        [Fact]
+        public void Farconfig_NoMatchLeavesTheListEmpty_AndCopyingAStoreOntoItselfKeepsItsFees()
+        {
+            OpenStores().MdiParent.Close();
+            FrmFarconfig f = new FrmFarconfig();
+            f.p_brancd = "00613";
+            f.Show();
+            Get<TextBox>(f, "textBox1").Text = "없는상점";
+            Click(f, "button2_Click");
+            Assert.Empty(f.s_company1.Items);
+            Get<TextBox>(f, "T_TAX_DEPNM").Text = "가나";
+            Click(f, "button25_Click");
+            Get<TextBox>(f, "textBox1").Text = "가나";
+            Click(f, "button2_Click");
+            using (Db.Answer(DialogResult.OK))
+            {
+                Click(f, "button45_Click");
+                Click(f, "button46_Click");
+            }
+            Assert.Equal("0.000-3.000:3000", One(Bands + "'9101'"));
+            Assert.Equal("역삼동", One("select f_dong_name from n_delv_dong where f_custseq = '9101'"));
             f.Close();
         }
     }
