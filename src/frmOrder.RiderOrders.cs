@@ -1033,8 +1033,8 @@ namespace ObnoRia
                 string v_bran_cd = "";
                 string v_bran_cd1 = "";
                 string v_order_gbn = "";
-                // The counters are reset only inside this branch. With an empty result, the counts
-                // and the status bar text from the previous load stay as they were.
+                // The counters are reset here; with an empty result the else below zeroes them and
+                // the status bar text.
                 v_cnt1 = 0;
                 v_cnt2 = 0;
                 v_cnt3 = 0;
@@ -1349,6 +1349,14 @@ namespace ObnoRia
 
                  ((SUBPRJ)MdiParent).toolStripStatusLabel2.Text = strLST;
 
+            }
+            else
+            {
+                v_cnt1 = 0; v_cnt2 = 0; v_cnt3 = 0;
+                v_amt1 = 0; v_amt2 = 0; v_amt3 = 0;
+                v_cntc = 0; v_cnts = 0;
+                v_amtc = 0; v_amts = 0;
+                ((SUBPRJ)MdiParent).toolStripStatusLabel2.Text = "  현금: 건   카드: 건   선결제: 건 ";
             }
             // The saved row is put back only when it lies inside the new row count. Row 0 is never
             // reselected because the test is > 0.
