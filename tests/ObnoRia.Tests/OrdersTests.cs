@@ -368,6 +368,69 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
+        public void StoreWithNoOrdersShowsEmptyPaymentCounts()
+        {
+            using (Db.Answer(DialogResult.OK))
+            {
+                string seq = NewOrder("건수상점");
+                string cust = NewStore("건수상점");
+                Db.Execute("update N_ORDER set F_CUSTOMER_SEQ = '" + cust + "' where F_SEQ = " + seq);
+                string none = NewStore("무주문상점");
+                frmOrder f = OpenAndList();
+                Call(f, "button15_Click", null, EventArgs.Empty);
+                ToolStripStatusLabel totals = ((SUBPRJ)f.MdiParent).toolStripStatusLabel2;
+                foreach (string c in new[] { cust, none })
+                {
+                    f.dataGridView2.CurrentCell = f.dataGridView2.Rows.Cast<DataGridViewRow>().Single(x => Convert.ToString(x.Cells["F_SEQ1"].Value) == c).Cells["F_CUSTCOMPNM"];
+                    Call(f, "dataGridView2_Click", null, EventArgs.Empty);
+                }
+                Assert.Equal(0, f.dataGridView1.Rows.Count);
+                Assert.Equal("  현금: 건   카드: 건   선결제: 건 ", totals.Text);
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void BranchLoginListsOnlyTheSelectedBranchsOwnOrders()
+        {
+            using (Db.Answer(DialogResult.OK))
+            {
+                Db.Execute("delete from n_company where f_bran_cd = '00093'; insert into n_company (f_bran_cd, f_bran_gb, f_comp_gbn, f_bran_compnm, f_bran_delyn, f_regdte) values ('00093', '03', '1', '남의지사', '1', '20240101')");
+                string own = NewOrder("자기지점");
+                string other = NewOrder("남의지점");
+                Db.Execute("update N_ORDER set F_BRAN_CD = '00093', F_BRAN_CD1 = '00093' where F_SEQ = " + other);
+                frmOrder f = OpenAndList();
+                frmlogin.global.v_BRAN_CALLGB = "2";
+                f.s_company.SelectedValue = "00001";
+                Ctl<ComboBox>(f, "S_ORDERGB").SelectedValue = "1";
+                f.cmdInq_Click(null, null);
+                Wait(f);
+                Assert.True(RowOf(f, own) >= 0);
+                Assert.Equal(-1, RowOf(f, other));
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void CallerRowThatOpensNoPopupKeepsTheListRefreshing()
+        {
+            using (Db.Answer(DialogResult.OK))
+            {
+                frmOrder f = OpenAndList();
+                DataGridView g = Ctl<DataGridView>(f, "dataGridView3");
+                int r = g.Rows.Add();
+                foreach (string c in new[] { "C_HPNO", "c_seq", "seq" }) g.Rows[r].Cells[c].Value = "";
+                g.Rows[r].Cells["c_bran_cd"].Value = "00001";
+                g.Rows[r].Cells["c_bran_nm"].Value = "본사";
+                g.Rows[r].Cells["o_gbn"].Value = "3";
+                g.CurrentCell = g.Rows[r].Cells["c_bran_nm"];
+                Call(f, "dataGridView3_CellClick", g, new DataGridViewCellEventArgs(g.CurrentCell.ColumnIndex, r));
+                Assert.True(Ctl<Timer>(f, "timer1").Enabled);
+                f.Close();
+            }
+        }
+
+        [Fact]
         public void OrderSavedInThePopupShowsUpInTheList()
         {
             using (Db.Answer(DialogResult.OK))
