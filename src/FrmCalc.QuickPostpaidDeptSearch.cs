@@ -647,7 +647,7 @@ namespace ObnoRia
                     }
                     if (frmlogin.global.v_bran_gb == "02")
                     {
-                        l_query += " and b.F_BRAN_CD in (select '" + EscapeSqlText(frmlogin.global.o_bran_cd) + "' as f_bran_bdcd union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + EscapeSqlText(frmlogin.global.o_bran_cd) + "')";
+                        l_query += " and b.F_BRAN_CD in (select '" + EscapeSqlText(frmlogin.global.o_bran_cd) + "' as f_bran_bdcd union all select b.F_BRAN_BDCD from N_COMPANY_GP a join N_COMPANY_DP b on a.F_BRAN_DPCD = b.F_BRAN_DPCD where a.F_BRAN_GPCD = '" + EscapeSqlText(frmlogin.global.o_bran_cd) + "')";
                     }
                     if (frmlogin.global.v_bran_gb == "04" || frmlogin.global.v_bran_gb == "05")
                     {
@@ -720,10 +720,6 @@ namespace ObnoRia
                     }
                     if (frmlogin.global.v_bran_gb == "02")
                     {
-                        // This differs from the first half on purpose or not: branches here come
-                        // through N_COMPANY_GP joined to N_COMPANY_DP. The first half takes
-                        // F_BRAN_DPCD straight from N_COMPANY_GP, so the two halves can scope
-                        // different branch sets.
                         l_query += " and b.f_bran_cd in (select '" + EscapeSqlText(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select b.F_BRAN_BDCD from N_COMPANY_GP a join N_COMPANY_DP b on a.F_BRAN_DPCD = b.F_BRAN_DPCD where a.F_BRAN_GPCD = '" + EscapeSqlText(frmlogin.global.o_bran_cd) + "')";
                     }
                     if (frmlogin.global.v_bran_gb == "04" || frmlogin.global.v_bran_gb == "05")
