@@ -214,5 +214,49 @@ namespace ObnoRia.Tests
             Assert.Equal(1, Get<DataGridView>(f, "dataGridView22").Rows.Count);
             f.MdiParent.Close();
         }
+
+        // An n_order1 row (gbn Y: registration, C: cancellation) of the seeded order, booked on the given day.
+        static string Order1(string gbn, string dte)
+        {
+            string o = Db.Query("select max(f_seq) from n_order where f_cust_compnm='정산상점'").Rows[0][0].ToString();
+            string k = Db.Query("select f_seq from n_kisa where f_kisa_nm='정산기사'").Rows[0][0].ToString();
+            Db.Execute("insert into n_order1 (f_seq, f_gbn, f_etc1, f_etc2, f_etc4, f_credit, r_sale_method, f_kisa_fee, f_order_rate, f_cust_mileage, f_order_addfee, f_order_tfee, f_kisa_seq, f_bran_cd, f_cust_compnm, f_order_dte)"
+                + " values ('" + o + "','" + gbn + "','01','01','1','N','1',8000,2000,0,0,0,'" + k + "','00001','정산상점','" + dte + "')");
+            return o;
+        }
+
+        // Branch order detail: a cancelled order of the branch is listed, and the out total shows it.
+        [Fact]
+        public void BranchOrderDetail_ListsCancellationsAndTheOutTotal()
+        {
+            Order1("C", "20200101");
+            FrmCalc f = Db.Open<FrmCalc>();
+            Call(f, "button42_Click", null, EventArgs.Empty);
+            DataGridView g = Get<DataGridView>(f, "dataGridView20");
+            g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(x => x.Cells["F_BRAN_CDcc"].Value.ToString() == "00001").Cells["F_BRAN_CDcc"];
+            Get<DateTimePicker>(f, "txtsdte1").Value = new DateTime(2020, 1, 1);
+            Get<DateTimePicker>(f, "txtsdte2").Value = new DateTime(2020, 1, 1);
+            Call(f, "dataGridView20_CellClick", null, new DataGridViewCellEventArgs(0, g.CurrentCell.RowIndex));
+            Assert.Equal(1, Get<DataGridView>(f, "dataGridView23").Rows.Count);
+            Assert.Equal("-2,000", Get<TextBox>(f, "t_c4").Text);
+            f.MdiParent.Close();
+        }
+
+        // Rider ledger: an order registered and cancelled with tax nets to zero; the cancellation gives the tax back.
+        [Fact]
+        public void RiderLedger_CancelledOrderWithTax_NetsToZero()
+        {
+            Order1("Y", "20200102");
+            Db.Execute("update n_order set f_kisa_taxyn1 = '100' where f_seq = '" + Order1("C", "20200102") + "'");
+            FrmCalc f = Db.Open<FrmCalc>();
+            Get<TextBox>(f, "s_kisa_nm").Text = "정산기사";
+            Call(f, "cmdInq1_Click", null, EventArgs.Empty);
+            Get<DateTimePicker>(f, "T_REGDTEK").Value = new DateTime(2020, 1, 2);
+            Get<DateTimePicker>(f, "T_REGDTEK1").Value = new DateTime(2020, 1, 2);
+            Pick(Get<DataGridView>(f, "dataGridView5"), "s1_kisa_nm", "dataGridView5_Click", f);
+            DataGridView g = Get<DataGridView>(f, "dataGridView2");
+            Assert.Equal(0d, Convert.ToDouble(g.Rows[g.Rows.Count - 1].Cells["addamt"].Value));
+            f.MdiParent.Close();
+        }
     }
 }
