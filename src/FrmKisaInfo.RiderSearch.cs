@@ -453,7 +453,7 @@ namespace ObnoRia
             // branch alone.
             if (gbn != "1" && frmlogin.global.v_BRAN_CALLGB == "2" && s_company.SelectedValue.ToString() == "")
             {
-                strSql = " Select top 20 ";
+                strSql = " Select top 20 * from ( select * from ( Select top 20 ";
                 strSql = strSql + "  F_SEQ	";
                 strSql = strSql + " ,F_BRAN_CD	";
                 strSql = strSql + " ,F_KISA_NM	";
@@ -523,6 +523,7 @@ namespace ObnoRia
                 strSql = strSql + " where  (F_KISA_NM like '" + kisaNm + "' + '%' OR F_KISA_BUN = '" + kisaNm + "')";
                 strSql = strSql + " and F_BRAN_CD = '" + frmlogin.global.o_bran_cd + "' ";
                 if (Inq_Seq != "0") { strSql = strSql + " and F_SEQ > '" + Inq_Seq.Replace("'", "''") + "'"; }
+                strSql = strSql + " order by F_SEQ asc ) a ";
 
                 // "03" adds the branches that N_COMPANY_DP lists under F_BRAN_DPCD = o_bran_cd.
                 // "02" adds each N_COMPANY_DP branch whose F_BRAN_DPCD is listed in N_COMPANY_GP
@@ -530,7 +531,7 @@ namespace ObnoRia
                 // already covers, so union all can return those drivers twice.
                 if (frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03")
                 {
-                    strSql = strSql + " union all ";
+                    strSql = strSql + " union all select * from ( ";
                     strSql = strSql + " Select top 20 ";
                     strSql = strSql + "  F_SEQ	";
                     strSql = strSql + " ,F_BRAN_CD	";
@@ -613,10 +614,11 @@ namespace ObnoRia
                     // The second arm needs its own bound. The first arm got one just before the
                     // union, so both arms start above the same F_SEQ.
                     if (Inq_Seq != "0") { strSql = strSql + " and F_SEQ > '" + Inq_Seq.Replace("'", "''") + "'"; }
+                    strSql = strSql + " order by F_SEQ asc ) b ";
                 }
                 // Sits outside the v_bran_gb test, so it runs whether or not the second arm was
                 // added, and it sorts the combined result.
-                strSql = strSql + " order by F_SEQ asc";
+                strSql = strSql + " ) u order by F_SEQ asc";
             }
 
             // Only Tables[0] is read, since each query text returns a single result set.
