@@ -99,6 +99,30 @@ namespace ObnoRia.Tests
             Assert.True(f.IsDisposed);
         }
 
+        // 21 riders of a linked branch, older than 20 of the own branch: paging must reach the 21st.
+        [Theory]
+        [InlineData("1", "01")]
+        [InlineData("2", "03")]
+        public void Info_SearchOverLinkedBranches_PagesWithoutSkippingRiders(string callgb, string brangb)
+        {
+            string unlink = "delete from n_company_call where f_bran_bdcd = '00077'; delete from n_company_dp where f_bran_bdcd = '00077';";
+            Db.Execute(unlink + " delete from n_kisa where f_kisa_nm like '쪽%';"
+                + " insert into n_company_call (f_bran_bdcd, f_bran_dpcd) values ('00077', '00001'); insert into n_company_dp (f_bran_bdcd, f_bran_dpcd) values ('00077', '00001')");
+            for (int i = 0; i < 21; i++) Rider("쪽다" + i.ToString("00"), "", "00077");
+            for (int i = 0; i < 20; i++) Rider("쪽가" + i.ToString("00"), "");
+            frmlogin.global.v_BRAN_CALLGB = callgb;
+            frmlogin.global.v_bran_gb = brangb;
+            FrmKisaInfo f = OpenInfo("", "");
+            Get<ComboBox>(f, "s_company").SelectedIndex = 0;
+            Get<TextBox>(f, "s_kisa_nm").Text = "쪽";
+            Call(f, "cmdInq_Click", null, EventArgs.Empty);
+            for (int page = 0; page < 3; page++) Call(f, "dataview1", "");
+            DataGridView g1 = Get<DataGridView>(f, "dataGridView1");
+            Assert.Contains("쪽다20", g1.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["F_KISA_NM"].Value.ToString()));
+            Db.Execute(unlink);
+            f.Close();
+        }
+
         [Fact]
         public void Info_MenuChangesOrderStatus_ClearingTheRiderOnReception()
         {

@@ -153,6 +153,19 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
+        public void Kisa_SavingsEntry_RefusesATaxableWithdrawalWhoseTaxOverdrawsTheBalance()
+        {
+            string seq = Rider("과세기사", "01080000031", "831");
+            Db.Execute("update n_kisa set f_kisa_amt = 1000, f_kisa_taxyn = 'Y' where f_seq = " + seq);
+            var f = OpenOn("과세기사");
+            Ctl<TextBox>(f, "T_AMT1").Text = "-1,000";
+            using (Db.Answer(DialogResult.OK)) Call(f, "button10_Click");
+            Assert.Equal("기사 적립금잔액이 부족합니다 0원 이상 가능합니다", Db.Messages.Last());
+            Assert.Equal("1000", One("select f_kisa_amt from n_kisa where f_seq = " + seq));
+            f.MdiParent.Close();
+        }
+
+        [Fact]
         public void Kisa_SavingsTab_PaysWithANotice_EditsTheMemoWithHistory()
         {
             string seq = Rider("지급기사", "01080000006", "806");
