@@ -210,8 +210,14 @@ namespace ObnoRia.Tests
             Assert.Equal("12,000", Get<TextBox>(f, "txttotamt2").Text);
             Assert.Equal(1, Get<DataGridView>(f, "dataGridView3").Rows.Count);
 
+            // A second member company's deposit, all branches: the name typed keeps it out of the list.
+            Db.Execute("delete from n_company where f_bran_cd = '00093'; insert into n_company (f_bran_cd, f_bran_compnm, f_comp_gbn, f_bran_depno, f_regdte) values ('00093', '다른회원사', '1', '333-444', '20240101');"
+                + " insert into n_bankipgum (f_depno, f_amt, f_inputdte, f_regdte) values ('333-444', 7000, now(), '" + Today + "')");
             Get<ComboBox>(f, "cbgbn").Text = "회원사";
+            Get<ComboBox>(f, "s_company4").SelectedValue = "";
+            Get<TextBox>(f, "txtcompnm").Text = "본사";
             Call(f, "button5_Click", null, EventArgs.Empty);
+            Db.Execute("delete from n_company where f_bran_cd = '00093'");
             DataGridView deposits = Get<DataGridView>(f, "dataGridView7");
             Assert.Equal("50,000", deposits.Rows.Cast<DataGridViewRow>().Single().Cells["F_AMT1"].Value);
             f.MdiParent.Close();
@@ -291,6 +297,13 @@ namespace ObnoRia.Tests
             using (Db.Answer(DialogResult.OK)) Call(f, "button1_Click", null, EventArgs.Empty);
             Assert.Equal("0", One("select count(*) from n_delv_dong_bungi where f_custseq = '77'"));
             f.Close();
+
+            // A store with no neighbourhoods: a header click on the empty grid reads no row.
+            FrmjibunAmt empty = new FrmjibunAmt { p_seq = "78", p_comp = "00001", p_sido = "서울특별시" };
+            empty.Show();
+            Assert.Equal(0, Get<DataGridView>(empty, "dataGridView3").Rows.Count);
+            Call(empty, "dataGridView3_CellClick", null, new DataGridViewCellEventArgs(1, -1));
+            empty.Close();
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ObnoRia;
@@ -69,7 +70,8 @@ namespace ObnoRia.Tests
         [Fact]
         public void SearchListsTheInsertedStore()
         {
-            Db.Execute("insert into N_CUSTOMER (F_BRAN_CD,F_CUST_CD,F_CUST_COMPNM,F_CUST_CLASS,F_CUST_GB,F_CUST_DEPT,F_CUST_PRS) values ('00001','ST00000001','상점검색테스트','4','2','','')");
+            // An empty R_DELV_YN (not NULL) reaches the row click as "": it opens as the first kind.
+            Db.Execute("insert into N_CUSTOMER (F_BRAN_CD,F_CUST_CD,F_CUST_COMPNM,F_CUST_CLASS,F_CUST_GB,F_CUST_DEPT,F_CUST_PRS,R_DELV_YN) values ('00001','ST00000001','상점검색테스트','4','2','','','')");
             using (Db.Answer(DialogResult.OK))
             {
                 FrmCustomer f = Db.Open<FrmCustomer>();
@@ -78,7 +80,32 @@ namespace ObnoRia.Tests
                 DataGridView g = Ctl<DataGridView>(f, "dataGridView1");
                 Assert.Equal(1, g.Rows.Count);
                 Assert.Equal("상점검색테스트", g.Rows[0].Cells["F_CUST_COMPNM"].Value.ToString());
+                Call(f, "dataGridView1_CellClick", null, new DataGridViewCellEventArgs(0, 0));
+                Assert.Equal(0, Ctl<ComboBox>(f, "TR_DELV_YN").SelectedIndex);
+                // A lone minus in the amount box leaves as 0.
+                Ctl<TextBox>(f, "T_AMT").Text = "-";
+                Call(f, "T_AMT_Leave");
+                Assert.Equal("0", Ctl<TextBox>(f, "T_AMT").Text);
             }
+        }
+
+        // KeyPress comes before the key reaches the box: the fee list filters on the text with that key.
+        [Fact]
+        public void FeeDepositSearchBoxFiltersOnTheKeyJustTyped()
+        {
+            string t = System.DateTime.Now.ToString("yyyyMMdd");
+            Db.Execute("insert into N_ALLOWANCE (f_gbn,f_seq,f_bran_cd,f_amt,f_bigo,f_regdte) values ('3','00001','00001',1000,'월회비입금키A','" + t + "'),('3','00001','00001',2000,'월회비입금키B','" + t + "')");
+            using (Db.Answer(DialogResult.OK))
+            {
+                FrmCustomer f = Db.Open<FrmCustomer>();
+                Ctl<ComboBox>(f, "comboBox1").Text = "월관리비";
+                Call(f, "textBox9_KeyPress_1", null, new KeyPressEventArgs('B'));
+                Ctl<TextBox>(f, "textBox9").Text = "키B";
+                Application.DoEvents();
+                DataGridView g = Ctl<DataGridView>(f, "dataGridView16");
+                Assert.Equal(new[] { "월회비입금키B" }, g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["f_bigo1v"].Value.ToString()).ToArray());
+            }
+            Db.Execute("delete from N_ALLOWANCE where f_bigo like '월회비입금키%'");
         }
 
         [Fact]
