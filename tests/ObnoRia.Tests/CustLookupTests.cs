@@ -175,6 +175,9 @@ namespace ObnoRia.Tests
             }
             f.MdiParent.Close();
             f = SearchInfo("조회상사");
+            Get<TextBox>(f, "T_AMT").Text = "-";   // the key filter lets a lone '-' in
+            Call(f, "T_AMT_Leave", null, EventArgs.Empty);
+            Assert.Equal("0", Get<TextBox>(f, "T_AMT").Text);
             Get<TextBox>(f, "T_AMT").Text = "5,000";
             Get<TextBox>(f, "T_BIGO").Text = "조회적립";
             using (Db.Answer(DialogResult.OK)) Call(f, "btnSave_Click", null, EventArgs.Empty);

@@ -115,6 +115,29 @@ namespace ObnoRia.Tests
             var e = new KeyPressEventArgs('x');
             Call(f, "T_ORDER_FEE_KeyPress", null, e);
             Assert.True(e.Handled);
+            // The key filters let '.' into 반액/마일리지 and '-' into 추가/할인: a point rounds,
+            // a lone sign or point counts as 0 (shown blank).
+            Set(f, "T_ORDER_HALFEE", "2500.6");
+            Call(f, "T_ORDER_HALFEE_Leave", Ctl<TextBox>(f, "T_ORDER_HALFEE"), EventArgs.Empty);
+            Assert.Equal("2,501|17,501", Ctl<TextBox>(f, "T_ORDER_HALFEE").Text + "|" + Ctl<TextBox>(f, "T_ORDER_TOTFEE").Text);
+            foreach (string[] c in new[] { new[] { "T_ORDER_HALFEE", "." }, new[] { "T_MILEAGE", "." }, new[] { "T_ORDER_ADDFEE", "-" }, new[] { "T_ORDER_DISFEE", "-" } })
+            {
+                Set(f, c[0], c[1]);
+                Call(f, c[0] + "_Leave", Ctl<TextBox>(f, c[0]), EventArgs.Empty);
+                Assert.Equal("", Ctl<TextBox>(f, c[0]).Text);
+            }
+            Assert.Equal("15,000", Ctl<TextBox>(f, "T_ORDER_TOTFEE").Text);
+            // A booked time or minute with a point gets the wrong-time message and is cleared.
+            Ctl<CheckBox>(f, "T_ORDER_RSVCHK").Checked = true;
+            Set(f, "T_ORDER_RSVTIME", "13.5");
+            Set(f, "T_ORDER_RSVMINUTE", "3.");
+            using (Db.Answer(DialogResult.OK))
+            {
+                Call(f, "T_ORDER_RSVTIME_Leave", null, EventArgs.Empty);
+                Call(f, "T_ORDER_RSVMINUTE_Leave", null, EventArgs.Empty);
+            }
+            Assert.Equal(new[] { "정확한시간을 입력하세요 예)1330", "정확한분을 입력하세요 예)30" }, Db.Messages.ToArray());
+            Assert.Equal("|", Ctl<TextBox>(f, "T_ORDER_RSVTIME").Text + "|" + Ctl<TextBox>(f, "T_ORDER_RSVMINUTE").Text);
             f.Close();
         }
 
@@ -323,6 +346,14 @@ namespace ObnoRia.Tests
             using (OnDialog(pickRider)) Call(f, "cmdKisafind_Click", null, EventArgs.Empty);
             Assert.Equal(kisa, Ctl<TextBox>(f, "T_KISA_SEQ").Text);
             Assert.StartsWith("검색기사", Ctl<TextBox>(f, "T_KISA_NM").Text);
+
+            // Enter in the rider box: the picked rider's no-commission flag decides the commission.
+            Db.Execute("update n_kisa set f_kisa_jfee = 0.2, f_kisa_jfeeyn = 'Y' where f_seq = " + kisa);
+            Set(f, "T_KISA_FEE", "10,000");
+            Set(f, "T_KISA_NM", "검색기사");
+            using (Db.Answer(DialogResult.OK))
+            using (OnDialog(pickRider)) Call(f, "T_KISA_NM_KeyPress", null, new KeyPressEventArgs('\r'));
+            Assert.Equal("0", Ctl<TextBox>(f, "T_ORDER_RATE").Text);
             f.Close();
         }
 
