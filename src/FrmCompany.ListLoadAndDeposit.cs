@@ -684,7 +684,8 @@ namespace ObnoRia
             {
                 this.T_AMT.Text = "0";
             }
-            int amount = Convert.ToInt32(this.T_AMT.Text.Replace(",", ""));
+            int amount;
+            int.TryParse(this.T_AMT.Text.Replace(",", ""), out amount);
             this.T_AMT.Text = $"{amount:#,##0}";
         }
 
