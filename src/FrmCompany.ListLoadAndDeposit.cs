@@ -417,6 +417,7 @@ namespace ObnoRia
                     {
                         MessageBox.Show("중복된 ID가 없습니다");
                         this.dup_chk = "Y";
+                        this.dup_chk_id = this.T_BRAN_ID.Text;
                     }
                     dbconn.Close();
                 }

@@ -239,7 +239,7 @@ namespace ObnoRia
             // disabled, the saved ID is kept as it is.
             if (T_BRAN_ID.Enabled == true)
             {
-                if (dup_chk == "N")
+                if (dup_chk == "N" || dup_chk_id != T_BRAN_ID.Text)
                 {
                     MessageBox.Show("ID중복체크가 필요합니다");
                     return;

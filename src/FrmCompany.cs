@@ -341,6 +341,7 @@ namespace ObnoRia
         private DataGridViewTextBoxColumn F_B_CHK;
         private DataGridViewTextBoxColumn F_STOREAMTYN;
         private string dup_chk = "N";
+        private string dup_chk_id = "";
 
         /// <summary>
         /// Builds the screen, sizes the record grid to the primary screen, loads the initial data,
