@@ -32,7 +32,14 @@ namespace ObnoRia
             sSql += " ,F_BRAN_COMPNM ";
             sSql += " ,F_BRAN_DEPNM ";
             sSql += " ,F_BRAN_ID ";
-            sSql += " ,F_BRAN_PWD ";
+            if ((frmlogin.global.o_bran_cd == "00001") || ((frmlogin.global.v_bran_gb == "02") && (frmlogin.global.v_F_B_CHK == "1")) || (((frmlogin.global.v_BRAN_CALLGB == "1") || (frmlogin.global.o_bran_cd == "00002")) || ((frmlogin.global.o_bran_cd == "00003") || (frmlogin.global.o_bran_cd == "00004"))))
+            {
+                sSql += " ,F_BRAN_PWD ";
+            }
+            else
+            {
+                sSql += " ,'****'  as F_BRAN_PWD  ";
+            }
             sSql += " ,[dbo].[FN_HANDPH](F_BRAN_HPNO) as  F_BRAN_HPNONEW";
             sSql += " ,F_BRAN_TELNO as F_BRAN_TELNONEW";
             sSql += " ,F_BRAN_ADDRDONGNM ";
