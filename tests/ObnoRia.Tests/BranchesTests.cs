@@ -261,6 +261,41 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
+        public void FrmCompany_RowWithoutCardTypeShowsNone_AndALoneMinusAmountReadsZero()
+        {
+            FrmCompany f = OpenCompanies();
+            Db.Execute("update n_company set f_bran_cardgb = '3' where f_bran_cd = '00901'");
+            Search(f, "가맹테스트");
+            Pick(f, "00901");
+            Pick(f, "00902");
+            Assert.Equal(0, Get<ComboBox>(f, "T_BRAN_CARDGB").SelectedIndex);
+            Get<TextBox>(f, "T_AMT").Text = "-";
+            Call(f, "T_AMT_Leave", null, EventArgs.Empty);
+            Assert.Equal("0", Get<TextBox>(f, "T_AMT").Text);
+            f.MdiParent.Close();
+        }
+
+        [Fact]
+        public void FrmCompanyR_AnIdChangedAfterItsCheckIsCheckedAgain()
+        {
+            Db.Execute("delete from n_recv where f_recv_id = 'oper3'");
+            FrmCompanyR f = Db.Open<FrmCompanyR>();
+            using (Db.Answer(DialogResult.OK))
+            {
+                Click(f, "cmdNew_Click");
+                Get<TextBox>(f, "T_RECV_NM").Text = "접수자3";
+                Get<TextBox>(f, "T_RECV_ID").Text = "oper3";
+                Get<TextBox>(f, "T_RECV_PWD").Text = "pw3";
+                Click(f, "cmdDup_Click");
+                Get<TextBox>(f, "T_RECV_ID").Text = Db.SeedId;
+                Click(f, "cmdSave_Click");
+            }
+            Assert.Contains("ID중복체크가 필요합니다", Db.Messages);
+            Assert.Equal("1", One("select count(*) from n_recv where f_recv_id = '" + Db.SeedId + "'"));
+            f.MdiParent.Close();
+        }
+
+        [Fact]
         public void frmcomp_ShowsTheOwnCompanyAndTransfersReserveToALinkedCompany()
         {
             OpenCompanies().MdiParent.Close();
