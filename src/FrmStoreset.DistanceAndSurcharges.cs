@@ -31,7 +31,7 @@ namespace ObnoRia
 			{
 				return;
 			}
-			string text = this.dataGridView2.CurrentRow.Cells["F_SEQ"].Value.ToString();
+			string custseq = this.dataGridView2.CurrentRow.Cells["F_SEQ"].Value.ToString();
 			DBCONN19 dbconn = new DBCONN19();
 			dbconn.Open();
 			string selectSQL = "";
@@ -39,7 +39,7 @@ namespace ObnoRia
 			// handlers read that column from the selected grid row to target a single band.
 			selectSQL = " select a.f_seq as seq,a.f_s_km,a.f_e_km,a.f_amt as f_delvamt ,seq as sunbun  ";
 			selectSQL += " from [dbo].[N_CUSTOMER_DTS] a with(nolock)";
-			selectSQL = selectSQL + " where a.f_seq = '" + EscapeSqlValue(text) + "' ";
+			selectSQL = selectSQL + " where a.f_seq = '" + EscapeSqlValue(custseq) + "' ";
 			DataSet dataSet = dbconn.GetDataSet(selectSQL);
 			this.dataGridView9.DataSource = dataSet.Tables[0];
 			dbconn.Close();
@@ -55,8 +55,8 @@ namespace ObnoRia
 			{
 				return;
 			}
-			string text = this.dataGridView2.CurrentRow.Cells["F_SEQ"].Value.ToString();
-			if (text == "")
+			string custseq = this.dataGridView2.CurrentRow.Cells["F_SEQ"].Value.ToString();
+			if (custseq == "")
 			{
 				MessageBox.Show("상점을 선택하세요");
 				return;
@@ -79,17 +79,17 @@ namespace ObnoRia
 				this.T_DELVAMT.Focus();
 				return;
 			}
-			string text2 = "";
+			string sql = "";
 			DBCONN19 dbconn = new DBCONN19();
 			dbconn.Open();
 			// Thousands separators are stripped before saving, so an entry of 1,500 is stored as
 			// 1500.
-			text2 = " insert into N_CUSTOMER_dts (F_SEQ,F_S_KM,F_E_KM,F_AMT )  VALUES ";
-			text2 = string.Concat(new string[]
+			sql = " insert into N_CUSTOMER_dts (F_SEQ,F_S_KM,F_E_KM,F_AMT )  VALUES ";
+			sql = string.Concat(new string[]
 			{
-				text2,
+				sql,
 				" ( '",
-				EscapeSqlValue(text),
+				EscapeSqlValue(custseq),
 				"','",
 				EscapeSqlValue(this.T_S_KM.Text.Replace(",", "")),
 				"','",
@@ -98,12 +98,12 @@ namespace ObnoRia
 				EscapeSqlValue(this.T_DELVAMT.Text.Replace(",", "")),
 				"')"
 			});
-			if (text2 != "")
+			if (sql != "")
 			{
-				dbconn.ExecuteSQL(text2);
+				dbconn.ExecuteSQL(sql);
 			}
 			dbconn.Close();
-			if (text2 != "")
+			if (sql != "")
 			{
 				this.dataview1_DTS();
 			}
@@ -143,19 +143,19 @@ namespace ObnoRia
 				this.T_DELVAMT.Focus();
 				return;
 			}
-			string text = "";
+			string sql = "";
 			// sunbun is the band's own seq, not the store's F_SEQ.
-			string text2 = this.dataGridView9.CurrentRow.Cells["sunbun"].Value.ToString().Trim();
+			string sunbun = this.dataGridView9.CurrentRow.Cells["sunbun"].Value.ToString().Trim();
 			DBCONN19 dbconn = new DBCONN19();
 			dbconn.Open();
-			text = " update N_CUSTOMER_dts set F_S_KM = '" + EscapeSqlValue(this.T_S_KM.Text.Replace(",", "")) + "',F_E_KM = '" + EscapeSqlValue(this.T_E_KM.Text.Replace(",", "")) + "',F_AMT = '" + EscapeSqlValue(this.T_DELVAMT.Text.Replace(",", "")) + "'";
-			text = text + " where seq ='" + EscapeSqlValue(text2) + "'";
-			if (text != "")
+			sql = " update N_CUSTOMER_dts set F_S_KM = '" + EscapeSqlValue(this.T_S_KM.Text.Replace(",", "")) + "',F_E_KM = '" + EscapeSqlValue(this.T_E_KM.Text.Replace(",", "")) + "',F_AMT = '" + EscapeSqlValue(this.T_DELVAMT.Text.Replace(",", "")) + "'";
+			sql = sql + " where seq ='" + EscapeSqlValue(sunbun) + "'";
+			if (sql != "")
 			{
-				dbconn.ExecuteSQL(text);
+				dbconn.ExecuteSQL(sql);
 			}
 			dbconn.Close();
-			if (text != "")
+			if (sql != "")
 			{
 				this.dataview1_DTS();
 			}
@@ -175,17 +175,17 @@ namespace ObnoRia
 				MessageBox.Show("상점을 선택하세요");
 				return;
 			}
-			string text = "";
-			string text2 = this.dataGridView9.CurrentRow.Cells["sunbun"].Value.ToString().Trim();
+			string sql = "";
+			string sunbun = this.dataGridView9.CurrentRow.Cells["sunbun"].Value.ToString().Trim();
 			DBCONN19 dbconn = new DBCONN19();
 			dbconn.Open();
-			text = " DELETE N_CUSTOMER_dts WHERE SEQ = '" + EscapeSqlValue(text2) + "'";
-			if (text != "")
+			sql = " DELETE N_CUSTOMER_dts WHERE SEQ = '" + EscapeSqlValue(sunbun) + "'";
+			if (sql != "")
 			{
-				dbconn.ExecuteSQL(text);
+				dbconn.ExecuteSQL(sql);
 			}
 			dbconn.Close();
-			if (text != "")
+			if (sql != "")
 			{
 				this.dataview1_DTS();
 			}
@@ -201,22 +201,22 @@ namespace ObnoRia
 			{
 				return;
 			}
-			string text = this.dataGridView2.CurrentRow.Cells["F_SEQ"].Value.ToString();
-			if (text == "")
+			string custseq = this.dataGridView2.CurrentRow.Cells["F_SEQ"].Value.ToString();
+			if (custseq == "")
 			{
 				MessageBox.Show("상점을 선택하세요");
 				return;
 			}
-			string text2 = "";
+			string sql = "";
 			DBCONN19 dbconn = new DBCONN19();
 			dbconn.Open();
-			text2 = " DELETE N_CUSTOMER_dts WHERE F_SEQ = '" + EscapeSqlValue(text) + "'";
-			if (text2 != "")
+			sql = " DELETE N_CUSTOMER_dts WHERE F_SEQ = '" + EscapeSqlValue(custseq) + "'";
+			if (sql != "")
 			{
-				dbconn.ExecuteSQL(text2);
+				dbconn.ExecuteSQL(sql);
 			}
 			dbconn.Close();
-			if (text2 != "")
+			if (sql != "")
 			{
 				this.dataview1_DTS();
 			}
@@ -232,80 +232,80 @@ namespace ObnoRia
 			{
 				return;
 			}
-			string text = this.dataGridView2.CurrentRow.Cells["F_SEQ"].Value.ToString();
-			if (text == "")
+			string custseq = this.dataGridView2.CurrentRow.Cells["F_SEQ"].Value.ToString();
+			if (custseq == "")
 			{
 				MessageBox.Show("상점을 선택하세요");
 				return;
 			}
-			string text2 = this.dataGridView2.CurrentRow.Cells["f_time"].Value.ToString();
+			string f_time = this.dataGridView2.CurrentRow.Cells["f_time"].Value.ToString();
 			// The labels map in order to codes 01 through 13: 즉시 is 01, 5분 is 02, and so on up to
 			// 60분 as 13. Any other label leaves the code empty, and the empty code is still
 			// written.
-			string text3 = "";
-			if (text2 == "즉시")
+			string r_time_std = "";
+			if (f_time == "즉시")
 			{
-				text3 = "01";
+				r_time_std = "01";
 			}
-			if (text2 == "5분")
+			if (f_time == "5분")
 			{
-				text3 = "02";
+				r_time_std = "02";
 			}
-			if (text2 == "10분")
+			if (f_time == "10분")
 			{
-				text3 = "03";
+				r_time_std = "03";
 			}
-			if (text2 == "15분")
+			if (f_time == "15분")
 			{
-				text3 = "04";
+				r_time_std = "04";
 			}
-			if (text2 == "20분")
+			if (f_time == "20분")
 			{
-				text3 = "05";
+				r_time_std = "05";
 			}
-			if (text2 == "25분")
+			if (f_time == "25분")
 			{
-				text3 = "06";
+				r_time_std = "06";
 			}
-			if (text2 == "30분")
+			if (f_time == "30분")
 			{
-				text3 = "07";
+				r_time_std = "07";
 			}
-			if (text2 == "35분")
+			if (f_time == "35분")
 			{
-				text3 = "08";
+				r_time_std = "08";
 			}
-			if (text2 == "40분")
+			if (f_time == "40분")
 			{
-				text3 = "09";
+				r_time_std = "09";
 			}
-			if (text2 == "45분")
+			if (f_time == "45분")
 			{
-				text3 = "10";
+				r_time_std = "10";
 			}
-			if (text2 == "50분")
+			if (f_time == "50분")
 			{
-				text3 = "11";
+				r_time_std = "11";
 			}
-			if (text2 == "55분")
+			if (f_time == "55분")
 			{
-				text3 = "12";
+				r_time_std = "12";
 			}
-			if (text2 == "60분")
+			if (f_time == "60분")
 			{
-				text3 = "13";
+				r_time_std = "13";
 			}
-			string text4 = "";
+			string sql = "";
 			DBCONN19 dbconn = new DBCONN19();
 			dbconn.Open();
 			// The code is built from the fixed list above, so it is not escaped.
-			text4 = " update N_CUSTOMER set R_TIME_STD = '" + text3 + "'  where f_seq = '" + EscapeSqlValue(text) + "' ";
-			if (text4 != "")
+			sql = " update N_CUSTOMER set R_TIME_STD = '" + r_time_std + "'  where f_seq = '" + EscapeSqlValue(custseq) + "' ";
+			if (sql != "")
 			{
-				dbconn.ExecuteSQL(text4);
+				dbconn.ExecuteSQL(sql);
 			}
 			dbconn.Close();
-			if (text4 != "")
+			if (sql != "")
 			{
 				this.dataview1();
 			}
@@ -321,42 +321,42 @@ namespace ObnoRia
 			{
 				return;
 			}
-			string text = this.dataGridView2.CurrentRow.Cells["F_SEQ"].Value.ToString();
+			string custseq = this.dataGridView2.CurrentRow.Cells["F_SEQ"].Value.ToString();
 			this.TR_HAL_RAIN.Text.Replace(",", "");
-			string text2 = "";
-			string text3 = "";
-			string text4 = "";
+			string r_hal_rsgbn = "";
+			string r_hal_snow = "";
+			string sql = "";
 			if (this.R_DELV1.Checked)
 			{
-				text2 = "1";
+				r_hal_rsgbn = "1";
 			}
 			else
 			{
-				text2 = "2";
+				r_hal_rsgbn = "2";
 			}
 			// The snow flag is stored as "1" or as an empty string, never as "0". dataview1_Hal
 			// treats anything other than "1" as unchecked.
 			if (this.C_HAL_SNOW.Checked)
 			{
-				text3 = "1";
+				r_hal_snow = "1";
 			}
 			else
 			{
-				text3 = "";
+				r_hal_snow = "";
 			}
 			DBCONN dbconn = new DBCONN();
 			dbconn.Open();
 			// The no-op assignment f_cust_gb = f_cust_gb lets every following SET item start with
 			// a comma.
-			text4 = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
-			text4 = text4 + "    ,R_HAL_RAIN = '" + EscapeSqlValue(this.TR_HAL_RAIN.Text.Replace(",", "")) + "'";
-			text4 = text4 + "    ,R_HAL_SNOW = '" + text3 + "'";
-			text4 = text4 + "    ,R_HAL_RSGBN = '" + text2 + "'";
-			text4 += "    ,F_INPUTDTE = getdate() ";
-			text4 = text4 + " where f_seq = '" + EscapeSqlValue(text) + "'";
-			if (text4 != "")
+			sql = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
+			sql = sql + "    ,R_HAL_RAIN = '" + EscapeSqlValue(this.TR_HAL_RAIN.Text.Replace(",", "")) + "'";
+			sql = sql + "    ,R_HAL_SNOW = '" + r_hal_snow + "'";
+			sql = sql + "    ,R_HAL_RSGBN = '" + r_hal_rsgbn + "'";
+			sql += "    ,F_INPUTDTE = getdate() ";
+			sql = sql + " where f_seq = '" + EscapeSqlValue(custseq) + "'";
+			if (sql != "")
 			{
-				dbconn.ExecuteSQL(text4);
+				dbconn.ExecuteSQL(sql);
 			}
 			dbconn.Close();
 		}
@@ -371,37 +371,37 @@ namespace ObnoRia
 			{
 				return;
 			}
-			string text = this.dataGridView2.CurrentRow.Cells["F_SEQ"].Value.ToString();
-			string text2 = "";
-			string text3 = "";
-			string text4;
+			string custseq = this.dataGridView2.CurrentRow.Cells["F_SEQ"].Value.ToString();
+			string sql = "";
+			string r_hal_khgbn = "";
+			string r_hal_h;
 			if (this.C_HAL_H.Checked)
 			{
-				text4 = "1";
+				r_hal_h = "1";
 			}
 			else
 			{
-				text4 = "";
+				r_hal_h = "";
 			}
 			if (this.radioButton2.Checked)
 			{
-				text3 = "1";
+				r_hal_khgbn = "1";
 			}
 			else
 			{
-				text3 = "2";
+				r_hal_khgbn = "2";
 			}
 			DBCONN dbconn = new DBCONN();
 			dbconn.Open();
-			text2 = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
-			text2 = text2 + "    ,R_HAL_K = '" + EscapeSqlValue(this.TR_HAL_K.Text.Replace(",", "")) + "'";
-			text2 = text2 + "    ,R_HAL_H = '" + text4 + "'";
-			text2 = text2 + "    ,R_HAL_KHGBN = '" + text3 + "'";
-			text2 += "    ,F_INPUTDTE = getdate() ";
-			text2 = text2 + " where f_seq = '" + EscapeSqlValue(text) + "'";
-			if (text2 != "")
+			sql = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
+			sql = sql + "    ,R_HAL_K = '" + EscapeSqlValue(this.TR_HAL_K.Text.Replace(",", "")) + "'";
+			sql = sql + "    ,R_HAL_H = '" + r_hal_h + "'";
+			sql = sql + "    ,R_HAL_KHGBN = '" + r_hal_khgbn + "'";
+			sql += "    ,F_INPUTDTE = getdate() ";
+			sql = sql + " where f_seq = '" + EscapeSqlValue(custseq) + "'";
+			if (sql != "")
 			{
-				dbconn.ExecuteSQL(text2);
+				dbconn.ExecuteSQL(sql);
 			}
 			dbconn.Close();
 		}
@@ -416,37 +416,37 @@ namespace ObnoRia
 			{
 				return;
 			}
-			string text = this.dataGridView2.CurrentRow.Cells["F_SEQ"].Value.ToString();
-			string text2 = "";
-			string text3 = "";
-			string text4;
+			string custseq = this.dataGridView2.CurrentRow.Cells["F_SEQ"].Value.ToString();
+			string sql = "";
+			string r_hal_kngbn = "";
+			string r_hal_nht;
 			if (this.C_HAL_NHT.Checked)
 			{
-				text4 = "1";
+				r_hal_nht = "1";
 			}
 			else
 			{
-				text4 = "";
+				r_hal_nht = "";
 			}
 			if (this.radioButton6.Checked)
 			{
-				text3 = "1";
+				r_hal_kngbn = "1";
 			}
 			else
 			{
-				text3 = "2";
+				r_hal_kngbn = "2";
 			}
 			DBCONN dbconn = new DBCONN();
 			dbconn.Open();
-			text2 = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
-			text2 = text2 + "    ,R_HAL_KONG = '" + EscapeSqlValue(this.TR_HAL_KONG.Text.Replace(",", "")) + "'";
-			text2 = text2 + "    ,R_HAL_NHT = '" + text4 + "'";
-			text2 = text2 + "    ,R_HAL_KNGBN = '" + text3 + "'";
-			text2 += "    ,F_INPUTDTE = getdate() ";
-			text2 = text2 + " where f_seq = '" + EscapeSqlValue(text) + "'";
-			if (text2 != "")
+			sql = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
+			sql = sql + "    ,R_HAL_KONG = '" + EscapeSqlValue(this.TR_HAL_KONG.Text.Replace(",", "")) + "'";
+			sql = sql + "    ,R_HAL_NHT = '" + r_hal_nht + "'";
+			sql = sql + "    ,R_HAL_KNGBN = '" + r_hal_kngbn + "'";
+			sql += "    ,F_INPUTDTE = getdate() ";
+			sql = sql + " where f_seq = '" + EscapeSqlValue(custseq) + "'";
+			if (sql != "")
 			{
-				dbconn.ExecuteSQL(text2);
+				dbconn.ExecuteSQL(sql);
 			}
 			dbconn.Close();
 		}
@@ -461,37 +461,37 @@ namespace ObnoRia
 			{
 				return;
 			}
-			string text = this.dataGridView2.CurrentRow.Cells["F_SEQ"].Value.ToString();
-			string text2 = "";
-			string text3 = "";
-			string text4;
+			string custseq = this.dataGridView2.CurrentRow.Cells["F_SEQ"].Value.ToString();
+			string sql = "";
+			string r_hal_igbn = "";
+			string r_hal_ice;
 			if (this.C_HAL_ICE.Checked)
 			{
-				text4 = "1";
+				r_hal_ice = "1";
 			}
 			else
 			{
-				text4 = "";
+				r_hal_ice = "";
 			}
 			if (this.radioButton13.Checked)
 			{
-				text3 = "1";
+				r_hal_igbn = "1";
 			}
 			else
 			{
-				text3 = "2";
+				r_hal_igbn = "2";
 			}
 			DBCONN dbconn = new DBCONN();
 			dbconn.Open();
-			text2 = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
-			text2 = text2 + "    ,R_HAL_I = '" + EscapeSqlValue(this.TR_HAL_I.Text.Replace(",", "")) + "'";
-			text2 = text2 + "    ,R_HAL_ICE = '" + text4 + "'";
-			text2 = text2 + "    ,R_HAL_IGBN = '" + text3 + "'";
-			text2 += "    ,F_INPUTDTE = getdate() ";
-			text2 = text2 + " where f_seq = '" + EscapeSqlValue(text) + "'";
-			if (text2 != "")
+			sql = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
+			sql = sql + "    ,R_HAL_I = '" + EscapeSqlValue(this.TR_HAL_I.Text.Replace(",", "")) + "'";
+			sql = sql + "    ,R_HAL_ICE = '" + r_hal_ice + "'";
+			sql = sql + "    ,R_HAL_IGBN = '" + r_hal_igbn + "'";
+			sql += "    ,F_INPUTDTE = getdate() ";
+			sql = sql + " where f_seq = '" + EscapeSqlValue(custseq) + "'";
+			if (sql != "")
 			{
-				dbconn.ExecuteSQL(text2);
+				dbconn.ExecuteSQL(sql);
 			}
 			dbconn.Close();
 		}
@@ -506,27 +506,27 @@ namespace ObnoRia
 			{
 				return;
 			}
-			string text = this.dataGridView2.CurrentRow.Cells["F_SEQ"].Value.ToString();
-			string text2 = "";
-			string text3 = "";
+			string custseq = this.dataGridView2.CurrentRow.Cells["F_SEQ"].Value.ToString();
+			string sql = "";
+			string r_hal_cgbn = "";
 			if (this.radioButton11.Checked)
 			{
-				text3 = "1";
+				r_hal_cgbn = "1";
 			}
 			else
 			{
-				text3 = "2";
+				r_hal_cgbn = "2";
 			}
 			DBCONN dbconn = new DBCONN();
 			dbconn.Open();
-			text2 = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
-			text2 = text2 + "    ,R_HAL_C = '" + EscapeSqlValue(this.TR_HAL_C.Text.Replace(",", "")) + "'";
-			text2 = text2 + "    ,R_HAL_CGBN = '" + text3 + "'";
-			text2 += "    ,F_INPUTDTE = getdate() ";
-			text2 = text2 + " where f_seq = '" + EscapeSqlValue(text) + "'";
-			if (text2 != "")
+			sql = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
+			sql = sql + "    ,R_HAL_C = '" + EscapeSqlValue(this.TR_HAL_C.Text.Replace(",", "")) + "'";
+			sql = sql + "    ,R_HAL_CGBN = '" + r_hal_cgbn + "'";
+			sql += "    ,F_INPUTDTE = getdate() ";
+			sql = sql + " where f_seq = '" + EscapeSqlValue(custseq) + "'";
+			if (sql != "")
 			{
-				dbconn.ExecuteSQL(text2);
+				dbconn.ExecuteSQL(sql);
 			}
 			dbconn.Close();
 		}
@@ -540,7 +540,7 @@ namespace ObnoRia
 			{
 				return;
 			}
-			string text = this.dataGridView2.CurrentRow.Cells["F_SEQ"].Value.ToString();
+			string custseq = this.dataGridView2.CurrentRow.Cells["F_SEQ"].Value.ToString();
 			DBCONN19 dbconn = new DBCONN19();
 			dbconn.Open();
 			string selectSQL = "";
@@ -548,17 +548,17 @@ namespace ObnoRia
 			// back into the label shown in t_time.
 			selectSQL = " select a.R_FEE_YN,a.R_BASIC_AMT,a.R_BASIC_DISTANCE,a.R_BASIC_DISTANCEM,a.R_BASIC_DISTANCEM1,a.R_ADD_METER,a.R_ADD_AMT,a.R_TIME_STDCHK, [dbo].[FN_CODENM]('037',isnull(R_TIME_STD,'03')) AS f_time ";
 			selectSQL += " from [dbo].[N_CUSTOMER] a with(nolock)";
-			selectSQL = selectSQL + " where a.f_seq = '" + EscapeSqlValue(text) + "' ";
+			selectSQL = selectSQL + " where a.f_seq = '" + EscapeSqlValue(custseq) + "' ";
 			DataSet dataSet = dbconn.GetDataSet(selectSQL);
 			if (dataSet.Tables[0].Rows.Count > 0)
 			{
 				for (int i = 0; i < dataSet.Tables[0].Rows.Count; i++)
 				{
-					string text2 = dataSet.Tables[0].Rows[i]["R_FEE_YN"].ToString();
+					string r_fee_yn = dataSet.Tables[0].Rows[i]["R_FEE_YN"].ToString();
 					// R_FEE_YN is stored 1-based and the combo box index is 0-based, so a stored
 					// "2" selects index 1. button12 and label99 apply the reverse (+1). A
 					// non-numeric or empty value makes Convert throw here.
-					this.TR_FEE_YN.SelectedIndex = Convert.ToInt16(text2) - 1;
+					this.TR_FEE_YN.SelectedIndex = Convert.ToInt16(r_fee_yn) - 1;
 					this.TR_BASIC_AMT.Text = dataSet.Tables[0].Rows[i]["R_BASIC_AMT"].ToString();
 					this.TR_BASIC_DISTANCE.Text = dataSet.Tables[0].Rows[i]["R_BASIC_DISTANCE"].ToString();
 					this.TR_BASIC_DISTANCEM.Text = dataSet.Tables[0].Rows[i]["R_BASIC_DISTANCEM"].ToString();
@@ -592,14 +592,14 @@ namespace ObnoRia
 			{
 				return;
 			}
-			string text = this.dataGridView2.CurrentRow.Cells["F_SEQ"].Value.ToString();
+			string custseq = this.dataGridView2.CurrentRow.Cells["F_SEQ"].Value.ToString();
 			DBCONN19 dbconn = new DBCONN19();
 			dbconn.Open();
 			string selectSQL = "";
 			selectSQL = " select a.R_HAL_C,a.R_HAL_CGBN,a.R_HAL_I,a.R_HAL_ICE,a.R_HAL_IGBN,a.R_HAL_KONG,a.R_HAL_W,a.R_HAL_R ";
 			selectSQL += " ,a.R_HAL_NHT,a.R_HAL_KNGBN,a.R_HAL_K,a.R_HAL_H,a.R_HAL_KHGBN,a.R_HAL_RAIN,a.R_HAL_SNOW,a.R_HAL_RSGBN,R_HAL_U,R_HAL_UGBN  ";
 			selectSQL += " from [dbo].[N_CUSTOMER] a with(nolock)";
-			selectSQL = selectSQL + " where a.f_seq = '" + EscapeSqlValue(text) + "' ";
+			selectSQL = selectSQL + " where a.f_seq = '" + EscapeSqlValue(custseq) + "' ";
 			DataSet dataSet = dbconn.GetDataSet(selectSQL);
 			if (dataSet.Tables[0].Rows.Count > 0)
 			{
@@ -712,38 +712,38 @@ namespace ObnoRia
 				{
 					return;
 				}
-				string text = this.s_company.SelectedValue.ToString();
+				string bran_cd = this.s_company.SelectedValue.ToString();
 				this.TR_HAL_RAIN.Text.Replace(",", "");
-				string text2 = "";
-				string text3 = "";
-				string text4 = "";
+				string r_hal_rsgbn = "";
+				string r_hal_snow = "";
+				string sql = "";
 				if (this.R_DELV1.Checked)
 				{
-					text2 = "1";
+					r_hal_rsgbn = "1";
 				}
 				else
 				{
-					text2 = "2";
+					r_hal_rsgbn = "2";
 				}
 				if (this.C_HAL_SNOW.Checked)
 				{
-					text3 = "1";
+					r_hal_snow = "1";
 				}
 				else
 				{
-					text3 = "";
+					r_hal_snow = "";
 				}
 				DBCONN dbconn = new DBCONN();
 				dbconn.Open();
-				text4 = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
-				text4 = text4 + "    ,R_HAL_RAIN = '" + EscapeSqlValue(this.TR_HAL_RAIN.Text.Replace(",", "")) + "'";
-				text4 = text4 + "    ,R_HAL_SNOW = '" + text3 + "'";
-				text4 = text4 + "    ,R_HAL_RSGBN = '" + text2 + "'";
-				text4 += "    ,F_INPUTDTE = getdate() ";
-				text4 = text4 + " where f_bran_cd = '" + EscapeSqlValue(text) + "'";
-				if (text4 != "")
+				sql = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
+				sql = sql + "    ,R_HAL_RAIN = '" + EscapeSqlValue(this.TR_HAL_RAIN.Text.Replace(",", "")) + "'";
+				sql = sql + "    ,R_HAL_SNOW = '" + r_hal_snow + "'";
+				sql = sql + "    ,R_HAL_RSGBN = '" + r_hal_rsgbn + "'";
+				sql += "    ,F_INPUTDTE = getdate() ";
+				sql = sql + " where f_bran_cd = '" + EscapeSqlValue(bran_cd) + "'";
+				if (sql != "")
 				{
-					dbconn.ExecuteSQL(text4);
+					dbconn.ExecuteSQL(sql);
 				}
 				dbconn.Close();
 			}
@@ -760,37 +760,37 @@ namespace ObnoRia
 				{
 					return;
 				}
-				string text = this.s_company.SelectedValue.ToString();
-				string text2 = "";
-				string text3 = "";
-				string text4;
+				string bran_cd = this.s_company.SelectedValue.ToString();
+				string sql = "";
+				string r_hal_khgbn = "";
+				string r_hal_h;
 				if (this.C_HAL_H.Checked)
 				{
-					text4 = "1";
+					r_hal_h = "1";
 				}
 				else
 				{
-					text4 = "";
+					r_hal_h = "";
 				}
 				if (this.radioButton2.Checked)
 				{
-					text3 = "1";
+					r_hal_khgbn = "1";
 				}
 				else
 				{
-					text3 = "2";
+					r_hal_khgbn = "2";
 				}
 				DBCONN dbconn = new DBCONN();
 				dbconn.Open();
-				text2 = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
-				text2 = text2 + "    ,R_HAL_K = '" + EscapeSqlValue(this.TR_HAL_K.Text.Replace(",", "")) + "'";
-				text2 = text2 + "    ,R_HAL_H = '" + text4 + "'";
-				text2 = text2 + "    ,R_HAL_KHGBN = '" + text3 + "'";
-				text2 += "    ,F_INPUTDTE = getdate() ";
-				text2 = text2 + " where f_bran_cd = '" + EscapeSqlValue(text) + "'";
-				if (text2 != "")
+				sql = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
+				sql = sql + "    ,R_HAL_K = '" + EscapeSqlValue(this.TR_HAL_K.Text.Replace(",", "")) + "'";
+				sql = sql + "    ,R_HAL_H = '" + r_hal_h + "'";
+				sql = sql + "    ,R_HAL_KHGBN = '" + r_hal_khgbn + "'";
+				sql += "    ,F_INPUTDTE = getdate() ";
+				sql = sql + " where f_bran_cd = '" + EscapeSqlValue(bran_cd) + "'";
+				if (sql != "")
 				{
-					dbconn.ExecuteSQL(text2);
+					dbconn.ExecuteSQL(sql);
 				}
 				dbconn.Close();
 			}
@@ -807,37 +807,37 @@ namespace ObnoRia
 				{
 					return;
 				}
-				string text = this.s_company.SelectedValue.ToString();
-				string text2 = "";
-				string text3 = "";
-				string text4;
+				string bran_cd = this.s_company.SelectedValue.ToString();
+				string sql = "";
+				string r_hal_kngbn = "";
+				string r_hal_nht;
 				if (this.C_HAL_NHT.Checked)
 				{
-					text4 = "1";
+					r_hal_nht = "1";
 				}
 				else
 				{
-					text4 = "";
+					r_hal_nht = "";
 				}
 				if (this.radioButton6.Checked)
 				{
-					text3 = "1";
+					r_hal_kngbn = "1";
 				}
 				else
 				{
-					text3 = "2";
+					r_hal_kngbn = "2";
 				}
 				DBCONN dbconn = new DBCONN();
 				dbconn.Open();
-				text2 = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
-				text2 = text2 + "    ,R_HAL_KONG = '" + EscapeSqlValue(this.TR_HAL_KONG.Text.Replace(",", "")) + "'";
-				text2 = text2 + "    ,R_HAL_NHT = '" + text4 + "'";
-				text2 = text2 + "    ,R_HAL_KNGBN = '" + text3 + "'";
-				text2 += "    ,F_INPUTDTE = getdate() ";
-				text2 = text2 + " where f_bran_cd = '" + EscapeSqlValue(text) + "'";
-				if (text2 != "")
+				sql = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
+				sql = sql + "    ,R_HAL_KONG = '" + EscapeSqlValue(this.TR_HAL_KONG.Text.Replace(",", "")) + "'";
+				sql = sql + "    ,R_HAL_NHT = '" + r_hal_nht + "'";
+				sql = sql + "    ,R_HAL_KNGBN = '" + r_hal_kngbn + "'";
+				sql += "    ,F_INPUTDTE = getdate() ";
+				sql = sql + " where f_bran_cd = '" + EscapeSqlValue(bran_cd) + "'";
+				if (sql != "")
 				{
-					dbconn.ExecuteSQL(text2);
+					dbconn.ExecuteSQL(sql);
 				}
 				dbconn.Close();
 			}
@@ -854,37 +854,37 @@ namespace ObnoRia
 				{
 					return;
 				}
-				string text = this.s_company.SelectedValue.ToString();
-				string text2 = "";
-				string text3 = "";
-				string text4;
+				string bran_cd = this.s_company.SelectedValue.ToString();
+				string sql = "";
+				string r_hal_igbn = "";
+				string r_hal_ice;
 				if (this.C_HAL_ICE.Checked)
 				{
-					text4 = "1";
+					r_hal_ice = "1";
 				}
 				else
 				{
-					text4 = "";
+					r_hal_ice = "";
 				}
 				if (this.radioButton13.Checked)
 				{
-					text3 = "1";
+					r_hal_igbn = "1";
 				}
 				else
 				{
-					text3 = "2";
+					r_hal_igbn = "2";
 				}
 				DBCONN dbconn = new DBCONN();
 				dbconn.Open();
-				text2 = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
-				text2 = text2 + "    ,R_HAL_I = '" + EscapeSqlValue(this.TR_HAL_I.Text.Replace(",", "")) + "'";
-				text2 = text2 + "    ,R_HAL_ICE = '" + text4 + "'";
-				text2 = text2 + "    ,R_HAL_IGBN = '" + text3 + "'";
-				text2 += "    ,F_INPUTDTE = getdate() ";
-				text2 = text2 + " where f_bran_cd = '" + EscapeSqlValue(text) + "'";
-				if (text2 != "")
+				sql = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
+				sql = sql + "    ,R_HAL_I = '" + EscapeSqlValue(this.TR_HAL_I.Text.Replace(",", "")) + "'";
+				sql = sql + "    ,R_HAL_ICE = '" + r_hal_ice + "'";
+				sql = sql + "    ,R_HAL_IGBN = '" + r_hal_igbn + "'";
+				sql += "    ,F_INPUTDTE = getdate() ";
+				sql = sql + " where f_bran_cd = '" + EscapeSqlValue(bran_cd) + "'";
+				if (sql != "")
 				{
-					dbconn.ExecuteSQL(text2);
+					dbconn.ExecuteSQL(sql);
 				}
 				dbconn.Close();
 			}
@@ -902,27 +902,27 @@ namespace ObnoRia
 				{
 					return;
 				}
-				string text = this.s_company.SelectedValue.ToString();
-				string text2 = "";
-				string text3 = "";
+				string bran_cd = this.s_company.SelectedValue.ToString();
+				string sql = "";
+				string r_hal_cgbn = "";
 				if (this.radioButton11.Checked)
 				{
-					text3 = "1";
+					r_hal_cgbn = "1";
 				}
 				else
 				{
-					text3 = "2";
+					r_hal_cgbn = "2";
 				}
 				DBCONN dbconn = new DBCONN();
 				dbconn.Open();
-				text2 = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
-				text2 = text2 + "    ,R_HAL_C = '" + EscapeSqlValue(this.TR_HAL_C.Text.Replace(",", "")) + "'";
-				text2 = text2 + "    ,R_HAL_CGBN = '" + text3 + "'";
-				text2 += "    ,F_INPUTDTE = getdate() ";
-				text2 = text2 + " where f_bran_cd = '" + EscapeSqlValue(text) + "'";
-				if (text2 != "")
+				sql = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
+				sql = sql + "    ,R_HAL_C = '" + EscapeSqlValue(this.TR_HAL_C.Text.Replace(",", "")) + "'";
+				sql = sql + "    ,R_HAL_CGBN = '" + r_hal_cgbn + "'";
+				sql += "    ,F_INPUTDTE = getdate() ";
+				sql = sql + " where f_bran_cd = '" + EscapeSqlValue(bran_cd) + "'";
+				if (sql != "")
 				{
-					dbconn.ExecuteSQL(text2);
+					dbconn.ExecuteSQL(sql);
 				}
 				dbconn.Close();
 			}
@@ -938,56 +938,56 @@ namespace ObnoRia
 			{
 				return;
 			}
-			string text = this.dataGridView2.CurrentRow.Cells["F_SEQ"].Value.ToString();
+			string custseq = this.dataGridView2.CurrentRow.Cells["F_SEQ"].Value.ToString();
 			// The combo box index plus one gives the stored value: index 0 becomes "1". This
 			// matches the -1 in dataview1_basic.
-			string text2 = Convert.ToString(this.TR_FEE_YN.SelectedIndex + 1);
-			string text3 = this.TR_BASIC_AMT.Text.Replace(",", "");
-			string text4 = this.TR_BASIC_DISTANCE.Text.Replace(",", "");
-			string text5 = this.TR_BASIC_DISTANCEM.Text.Replace(",", "");
-			string text6 = this.TR_BASIC_DISTANCEM1.Text.Replace(",", "");
-			string text7 = this.TR_ADD_METER.Text.Replace(",", "");
-			string text8 = this.TR_ADD_AMT.Text.Replace(",", "");
-			if (text3 == "")
+			string r_fee_yn = Convert.ToString(this.TR_FEE_YN.SelectedIndex + 1);
+			string r_basic_amt = this.TR_BASIC_AMT.Text.Replace(",", "");
+			string r_basic_distance = this.TR_BASIC_DISTANCE.Text.Replace(",", "");
+			string r_basic_distancem = this.TR_BASIC_DISTANCEM.Text.Replace(",", "");
+			string r_basic_distancem1 = this.TR_BASIC_DISTANCEM1.Text.Replace(",", "");
+			string r_add_meter = this.TR_ADD_METER.Text.Replace(",", "");
+			string r_add_amt = this.TR_ADD_AMT.Text.Replace(",", "");
+			if (r_basic_amt == "")
 			{
-				text3 = "0";
+				r_basic_amt = "0";
 			}
-			if (text4 == "")
+			if (r_basic_distance == "")
 			{
-				text4 = "0";
+				r_basic_distance = "0";
 			}
-			if (text5 == "")
+			if (r_basic_distancem == "")
 			{
-				text5 = "0";
+				r_basic_distancem = "0";
 			}
-			if (text6 == "")
+			if (r_basic_distancem1 == "")
 			{
-				text6 = "0";
+				r_basic_distancem1 = "0";
 			}
-			if (text7 == "")
+			if (r_add_meter == "")
 			{
-				text7 = "0";
+				r_add_meter = "0";
 			}
-			if (text8 == "")
+			if (r_add_amt == "")
 			{
-				text8 = "0";
+				r_add_amt = "0";
 			}
-			string text9 = "";
+			string sql = "";
 			DBCONN dbconn = new DBCONN();
 			dbconn.Open();
-			text9 = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
-			text9 = text9 + "    ,R_FEE_YN = '" + text2 + "'";
-			text9 = text9 + "    ,R_BASIC_AMT = '" + EscapeSqlValue(text3) + "'";
-			text9 = text9 + "    ,R_BASIC_DISTANCE = '" + EscapeSqlValue(text4) + "'";
-			text9 = text9 + "    ,R_BASIC_DISTANCEM = '" + EscapeSqlValue(text5) + "'";
-			text9 = text9 + "    ,R_BASIC_DISTANCEM1 = '" + EscapeSqlValue(text6) + "'";
-			text9 = text9 + "    ,R_ADD_METER = '" + EscapeSqlValue(text7) + "'";
-			text9 = text9 + "    ,R_ADD_AMT = '" + EscapeSqlValue(text8) + "'";
-			text9 += "    ,F_INPUTDTE = getdate() ";
-			text9 = text9 + " where f_seq = '" + EscapeSqlValue(text) + "'";
-			if (text9 != "")
+			sql = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
+			sql = sql + "    ,R_FEE_YN = '" + r_fee_yn + "'";
+			sql = sql + "    ,R_BASIC_AMT = '" + EscapeSqlValue(r_basic_amt) + "'";
+			sql = sql + "    ,R_BASIC_DISTANCE = '" + EscapeSqlValue(r_basic_distance) + "'";
+			sql = sql + "    ,R_BASIC_DISTANCEM = '" + EscapeSqlValue(r_basic_distancem) + "'";
+			sql = sql + "    ,R_BASIC_DISTANCEM1 = '" + EscapeSqlValue(r_basic_distancem1) + "'";
+			sql = sql + "    ,R_ADD_METER = '" + EscapeSqlValue(r_add_meter) + "'";
+			sql = sql + "    ,R_ADD_AMT = '" + EscapeSqlValue(r_add_amt) + "'";
+			sql += "    ,F_INPUTDTE = getdate() ";
+			sql = sql + " where f_seq = '" + EscapeSqlValue(custseq) + "'";
+			if (sql != "")
 			{
-				dbconn.ExecuteSQL(text9);
+				dbconn.ExecuteSQL(sql);
 				MessageBox.Show("저장되었습니다");
 			}
 			dbconn.Close();
@@ -1009,16 +1009,16 @@ namespace ObnoRia
 			}
 			if (MessageBox.Show("전체 상점에 요금여부 기준적용하시겠습니까", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation) == DialogResult.OK)
 			{
-				string text = "";
+				string sql = "";
 				DBCONN dbconn = new DBCONN();
 				dbconn.Open();
-				string text2 = Convert.ToString(this.TR_FEE_YN.SelectedIndex + 1);
-				text = " update N_CUSTOMER set  ";
-				text = text + "    R_FEE_YN = '" + text2 + "'";
-				text = text + " where F_BRAN_CD = '" + EscapeSqlValue(this.s_company.SelectedValue.ToString()) + "'";
-				if (text != "")
+				string r_fee_yn = Convert.ToString(this.TR_FEE_YN.SelectedIndex + 1);
+				sql = " update N_CUSTOMER set  ";
+				sql = sql + "    R_FEE_YN = '" + r_fee_yn + "'";
+				sql = sql + " where F_BRAN_CD = '" + EscapeSqlValue(this.s_company.SelectedValue.ToString()) + "'";
+				if (sql != "")
 				{
-					dbconn.ExecuteSQL(text);
+					dbconn.ExecuteSQL(sql);
 					MessageBox.Show("저장되었습니다");
 				}
 				dbconn.Close();
@@ -1035,27 +1035,27 @@ namespace ObnoRia
 			{
 				return;
 			}
-			string text = this.dataGridView2.CurrentRow.Cells["F_SEQ"].Value.ToString();
-			string text2 = "";
-			string text3 = "";
+			string custseq = this.dataGridView2.CurrentRow.Cells["F_SEQ"].Value.ToString();
+			string sql = "";
+			string r_hal_ugbn = "";
 			if (this.radioButton4.Checked)
 			{
-				text3 = "1";
+				r_hal_ugbn = "1";
 			}
 			else
 			{
-				text3 = "2";
+				r_hal_ugbn = "2";
 			}
 			DBCONN dbconn = new DBCONN();
 			dbconn.Open();
-			text2 = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
-			text2 = text2 + "    ,R_HAL_U = '" + EscapeSqlValue(this.TR_HAL_U.Text.Replace(",", "")) + "'";
-			text2 = text2 + "    ,R_HAL_UGBN = '" + text3 + "'";
-			text2 += "    ,F_INPUTDTE = getdate() ";
-			text2 = text2 + " where f_seq = '" + EscapeSqlValue(text) + "'";
-			if (text2 != "")
+			sql = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
+			sql = sql + "    ,R_HAL_U = '" + EscapeSqlValue(this.TR_HAL_U.Text.Replace(",", "")) + "'";
+			sql = sql + "    ,R_HAL_UGBN = '" + r_hal_ugbn + "'";
+			sql += "    ,F_INPUTDTE = getdate() ";
+			sql = sql + " where f_seq = '" + EscapeSqlValue(custseq) + "'";
+			if (sql != "")
 			{
-				dbconn.ExecuteSQL(text2);
+				dbconn.ExecuteSQL(sql);
 			}
 			dbconn.Close();
 		}
@@ -1072,27 +1072,27 @@ namespace ObnoRia
 				{
 					return;
 				}
-				string text = this.s_company.SelectedValue.ToString();
-				string text2 = "";
-				string text3 = "";
+				string bran_cd = this.s_company.SelectedValue.ToString();
+				string sql = "";
+				string r_hal_ugbn = "";
 				if (this.radioButton4.Checked)
 				{
-					text3 = "1";
+					r_hal_ugbn = "1";
 				}
 				else
 				{
-					text3 = "2";
+					r_hal_ugbn = "2";
 				}
 				DBCONN dbconn = new DBCONN();
 				dbconn.Open();
-				text2 = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
-				text2 = text2 + "    ,R_HAL_U = '" + EscapeSqlValue(this.TR_HAL_U.Text.Replace(",", "")) + "'";
-				text2 = text2 + "    ,R_HAL_UGBN = '" + text3 + "'";
-				text2 += "    ,F_INPUTDTE = getdate() ";
-				text2 = text2 + " where f_bran_cd = '" + EscapeSqlValue(text) + "'";
-				if (text2 != "")
+				sql = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
+				sql = sql + "    ,R_HAL_U = '" + EscapeSqlValue(this.TR_HAL_U.Text.Replace(",", "")) + "'";
+				sql = sql + "    ,R_HAL_UGBN = '" + r_hal_ugbn + "'";
+				sql += "    ,F_INPUTDTE = getdate() ";
+				sql = sql + " where f_bran_cd = '" + EscapeSqlValue(bran_cd) + "'";
+				if (sql != "")
 				{
-					dbconn.ExecuteSQL(text2);
+					dbconn.ExecuteSQL(sql);
 				}
 				dbconn.Close();
 			}
@@ -1111,83 +1111,83 @@ namespace ObnoRia
 			}
 			if (MessageBox.Show("전체 상점에 요청시간적용하시겠습니까", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation) == DialogResult.OK)
 			{
-				string text = this.t_time.Text;
+				string f_time = this.t_time.Text;
 				// Same label-to-code table as button1_Click: 즉시 is 01 and 60분 is 13, and any other
 				// text stores an empty code. The two tables have to be changed together.
-				string text2 = "";
-				if (text == "즉시")
+				string r_time_std = "";
+				if (f_time == "즉시")
 				{
-					text2 = "01";
+					r_time_std = "01";
 				}
-				if (text == "5분")
+				if (f_time == "5분")
 				{
-					text2 = "02";
+					r_time_std = "02";
 				}
-				if (text == "10분")
+				if (f_time == "10분")
 				{
-					text2 = "03";
+					r_time_std = "03";
 				}
-				if (text == "15분")
+				if (f_time == "15분")
 				{
-					text2 = "04";
+					r_time_std = "04";
 				}
-				if (text == "20분")
+				if (f_time == "20분")
 				{
-					text2 = "05";
+					r_time_std = "05";
 				}
-				if (text == "25분")
+				if (f_time == "25분")
 				{
-					text2 = "06";
+					r_time_std = "06";
 				}
-				if (text == "30분")
+				if (f_time == "30분")
 				{
-					text2 = "07";
+					r_time_std = "07";
 				}
-				if (text == "35분")
+				if (f_time == "35분")
 				{
-					text2 = "08";
+					r_time_std = "08";
 				}
-				if (text == "40분")
+				if (f_time == "40분")
 				{
-					text2 = "09";
+					r_time_std = "09";
 				}
-				if (text == "45분")
+				if (f_time == "45분")
 				{
-					text2 = "10";
+					r_time_std = "10";
 				}
-				if (text == "50분")
+				if (f_time == "50분")
 				{
-					text2 = "11";
+					r_time_std = "11";
 				}
-				if (text == "55분")
+				if (f_time == "55분")
 				{
-					text2 = "12";
+					r_time_std = "12";
 				}
-				if (text == "60분")
+				if (f_time == "60분")
 				{
-					text2 = "13";
+					r_time_std = "13";
 				}
 				// The flag is always stored as "0" or "1", which are the two values
 				// dataview1_basic recognises.
-				string text3 = "0";
+				string r_time_stdchk = "0";
 				if (this.TR_TIME_STDCHK.Checked)
 				{
-					text3 = "1";
+					r_time_stdchk = "1";
 				}
 				else
 				{
-					text3 = "0";
+					r_time_stdchk = "0";
 				}
-				string text4 = "";
+				string sql = "";
 				DBCONN19 dbconn = new DBCONN19();
 				dbconn.Open();
-				text4 = " update N_CUSTOMER set R_TIME_STD = '" + text2 + "' ,R_TIME_STDCHK = '" + text3 + "' where f_bran_cd = '" + EscapeSqlValue(this.s_company.SelectedValue.ToString()) + "' ";
-				if (text4 != "")
+				sql = " update N_CUSTOMER set R_TIME_STD = '" + r_time_std + "' ,R_TIME_STDCHK = '" + r_time_stdchk + "' where f_bran_cd = '" + EscapeSqlValue(this.s_company.SelectedValue.ToString()) + "' ";
+				if (sql != "")
 				{
-					dbconn.ExecuteSQL(text4);
+					dbconn.ExecuteSQL(sql);
 				}
 				dbconn.Close();
-				if (text4 != "")
+				if (sql != "")
 				{
 					this.dataview1();
 				}
