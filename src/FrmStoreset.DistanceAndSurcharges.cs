@@ -1198,8 +1198,7 @@ namespace ObnoRia
 		{
 			// Opens the address delivery form as a separate, non-modal window, so this screen
 			// stays usable while it is open.
-			FrmAddrdevl1 frmAddrdevl = new FrmAddrdevl1();
-			frmAddrdevl.Show();
+			new FrmAddrdevl1().Show();
 		}
 
 		private void label1_Click(object sender, EventArgs e)
