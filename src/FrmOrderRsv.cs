@@ -424,8 +424,8 @@ namespace ObnoRia
         /// </summary>
         private void dataview()
         {
-            DBCONN dBCONN = new DBCONN();
-            dBCONN.Open();
+            DBCONN dbconn = new DBCONN();
+            dbconn.Open();
             string sql = " ";
             if (frmlogin.global.v_BRAN_CALLGB == "1")
             {
@@ -475,7 +475,7 @@ namespace ObnoRia
                     sql += " order by 3 asc";
                 }
             }
-            System.Data.DataSet dataSet = dBCONN.GetDataSet(sql);
+            System.Data.DataSet dataSet = dbconn.GetDataSet(sql);
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
             dictionary.Clear();
             // With no rows, s_company is left without a data source.
@@ -508,8 +508,8 @@ namespace ObnoRia
         /// </summary>
         private void dataview1()
         {
-            DBCONN dBCONN = new DBCONN();
-            dBCONN.Open();
+            DBCONN dbconn = new DBCONN();
+            dbconn.Open();
             this.dataGridView1.Rows.Clear();
             string sql = string.Empty;
             sql = " Select  ";
@@ -722,178 +722,178 @@ namespace ObnoRia
             }
             // Newest bookings come first: by order date, then by order time, both descending.
             sql += " order by a.F_ORDER_DTE desc, a.F_ORDER_TIME desc";
-            System.Data.DataSet dataSet = dBCONN.GetDataSet(sql);
-            int num = 0;
+            System.Data.DataSet dataSet = dbconn.GetDataSet(sql);
+            int rowIndex = 0;
             string days = string.Empty;
             if (dataSet.Tables[0].Rows.Count > 0)
             {
                 for (int i = 0; i < dataSet.Tables[0].Rows.Count; i++)
                 {
-                    num = this.dataGridView1.Rows.Add();
+                    rowIndex = this.dataGridView1.Rows.Add();
                     days = "";
-                    this.dataGridView1.Rows[num].Cells["f_chk"].Value = false;
+                    this.dataGridView1.Rows[rowIndex].Cells["f_chk"].Value = false;
                     // f_bun is a 1-based running number in display order, not a stored value.
-                    this.dataGridView1.Rows[num].Cells["f_bun"].Value = Convert.ToString(i + 1);
+                    this.dataGridView1.Rows[rowIndex].Cells["f_bun"].Value = Convert.ToString(i + 1);
                     // DataGridView looks up columns by name without regard to case, so "F_SEQ"
                     // finds the column named f_seq. The same holds for F_SUBWAY_FEE and the other
                     // lower-case f_ columns.
-                    this.dataGridView1.Rows[num].Cells["F_SEQ"].Value = dataSet.Tables[0].Rows[i]["F_SEQ"].ToString();
-                    this.dataGridView1.Rows[num].Cells["gbn"].Value = dataSet.Tables[0].Rows[i]["gbn"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_STATUS"].Value = dataSet.Tables[0].Rows[i]["F_STATUS"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_BRAN_CD"].Value = dataSet.Tables[0].Rows[i]["F_BRAN_CD"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_ORDER_DTE"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_DTE"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_ORDER_TIME"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_TIME"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_PICK_TIME"].Value = dataSet.Tables[0].Rows[i]["F_PICK_TIME"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_END_TIME"].Value = dataSet.Tables[0].Rows[i]["F_END_TIME"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_SELECT_TIME"].Value = dataSet.Tables[0].Rows[i]["F_SELECT_TIME"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_STATUSNM"].Value = dataSet.Tables[0].Rows[i]["F_STATUSNM"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_ETC2NM"].Value = dataSet.Tables[0].Rows[i]["F_ETC2NM"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_ETC4NM"].Value = dataSet.Tables[0].Rows[i]["F_ETC4NM"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_DAY_SEQ"].Value = dataSet.Tables[0].Rows[i]["F_DAY_SEQ"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUSTOMER_SEQ"].Value = dataSet.Tables[0].Rows[i]["F_CUSTOMER_SEQ"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_COMPNM"].Value = dataSet.Tables[0].Rows[i]["F_CUST_COMPNM"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_DEPT"].Value = dataSet.Tables[0].Rows[i]["F_CUST_DEPT"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_PRS"].Value = dataSet.Tables[0].Rows[i]["F_CUST_PRS"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_HPNO"].Value = dataSet.Tables[0].Rows[i]["F_CUST_HPNO"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_ADDRDONGNM1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONGNM1"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_ADDRDONGNM2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONGNM2"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_ORDER_TOTFEE"].Value = string.Format("{0:#,###}", Convert.ToDouble(dataSet.Tables[0].Rows[i]["F_ORDER_TOTFEE"].ToString()));
-                    this.dataGridView1.Rows[num].Cells["F_KISA_NM"].Value = dataSet.Tables[0].Rows[i]["F_KISA_NM"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_ORDER_BIGO"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_BIGO"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_RECV_SEQNM"].Value = dataSet.Tables[0].Rows[i]["F_RECV_SEQNM"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_TELNO"].Value = dataSet.Tables[0].Rows[i]["F_CUST_TELNO"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_ADDRDONG"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONG"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_POSTNO"].Value = dataSet.Tables[0].Rows[i]["F_CUST_POSTNO"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_ADDR"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDR"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_YAKDO"].Value = dataSet.Tables[0].Rows[i]["F_CUST_YAKDO"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_COMPNM1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_COMPNM1"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_PRS1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_PRS1"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_HPNO1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_HPNO1"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_DEPT1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_DEPT1"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_TELNO1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_TELNO1"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_ADDRDONG1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONG1"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_POSTNO1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_POSTNO1"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_ADDR1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDR1"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_YAKDO1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_YAKDO1"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_ORDER_TONGB"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_TONGB"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_ORDER_DELV"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_DELV"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_ORDER_FEETYPE"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_FEETYPE"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_ORDER_FEE"].Value = string.Format("{0:#,###}", Convert.ToDouble(dataSet.Tables[0].Rows[i]["F_ORDER_FEE"].ToString()));
-                    this.dataGridView1.Rows[num].Cells["F_ORDER_ADDFEE"].Value = string.Format("{0:#,###}", Convert.ToDouble(dataSet.Tables[0].Rows[i]["F_ORDER_ADDFEE"].ToString()));
-                    this.dataGridView1.Rows[num].Cells["F_ORDER_TFEE"].Value = string.Format("{0:#,###}", Convert.ToDouble(dataSet.Tables[0].Rows[i]["F_ORDER_TFEE"].ToString()));
-                    this.dataGridView1.Rows[num].Cells["F_ORDER_RATE"].Value = string.Format("{0:#,###}", Convert.ToDouble(dataSet.Tables[0].Rows[i]["F_ORDER_RATE"].ToString()));
-                    this.dataGridView1.Rows[num].Cells["F_ORDER_DISFEE"].Value = string.Format("{0:#,###}", Convert.ToDouble(dataSet.Tables[0].Rows[i]["F_ORDER_DISFEE"].ToString()));
-                    this.dataGridView1.Rows[num].Cells["F_ORDER_CARDFEE"].Value = string.Format("{0:#,###}", Convert.ToDouble(dataSet.Tables[0].Rows[i]["F_ORDER_CARDFEE"].ToString()));
-                    this.dataGridView1.Rows[num].Cells["F_ORDER_HALFEE"].Value = string.Format("{0:#,###}", Convert.ToDouble(dataSet.Tables[0].Rows[i]["F_ORDER_HALFEE"].ToString()));
-                    this.dataGridView1.Rows[num].Cells["F_KISA_SEQ"].Value = dataSet.Tables[0].Rows[i]["F_KISA_SEQ"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_KISA_GROUPCD"].Value = dataSet.Tables[0].Rows[i]["F_KISA_GROUPCD"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_ORDER_BARCODE"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_BARCODE"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_REGDTE"].Value = dataSet.Tables[0].Rows[i]["F_REGDTE"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_KISA_CARGB"].Value = dataSet.Tables[0].Rows[i]["F_KISA_CARGB"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_PAY_GBN"].Value = dataSet.Tables[0].Rows[i]["F_PAY_GBN"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_BRAN_CDNM"].Value = dataSet.Tables[0].Rows[i]["F_BRAN_CDNM"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_ADDRDONGNM"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONGNM"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUSTOMER_SEQ1"].Value = dataSet.Tables[0].Rows[i]["F_CUSTOMER_SEQ1"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUSTOMER_SEQ2"].Value = dataSet.Tables[0].Rows[i]["F_CUSTOMER_SEQ2"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_COMPNM2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_COMPNM2"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_PRS2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_PRS2"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_HPNO2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_HPNO2"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_DEPT2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_DEPT2"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_TELNO2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_TELNO2"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_ADDRDONG2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONG2"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_POSTNO2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_POSTNO2"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_ADDR2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDR2"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_YAKDO2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_YAKDO2"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_KISA_FEE"].Value = string.Format("{0:#,###}", Convert.ToDouble(dataSet.Tables[0].Rows[i]["F_KISA_FEE"].ToString()));
-                    this.dataGridView1.Rows[num].Cells["F_ORDER_RSVCHK"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_RSVCHK"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_ORDER_RSVDTE"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_RSVDTE"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_ORDER_RSVTIME"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_RSVTIME"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_ORDER_RSVMINUTE"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_RSVMINUTE"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_ORDER_DELVNM"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_DELVNM"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_ORDER_TONGBNM"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_TONGBNM"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_ORDER_FEETYPENM"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_FEETYPENM"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_ETC1"].Value = dataSet.Tables[0].Rows[i]["F_ETC1"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_ETC2"].Value = dataSet.Tables[0].Rows[i]["F_ETC2"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_ETC3"].Value = dataSet.Tables[0].Rows[i]["F_ETC3"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_ETC4"].Value = dataSet.Tables[0].Rows[i]["F_ETC4"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_RECV_SEQ"].Value = dataSet.Tables[0].Rows[i]["F_RECV_SEQ"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_KISA_GROUPCDNM"].Value = dataSet.Tables[0].Rows[i]["F_KISA_GROUPCDNM"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_KISA_JOBGBNM"].Value = dataSet.Tables[0].Rows[i]["F_KISA_JOBGBNM"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_ETC1NM"].Value = dataSet.Tables[0].Rows[i]["F_ETC1NM"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_ETC3NM"].Value = dataSet.Tables[0].Rows[i]["F_ETC3NM"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_ORDER_BUNGI"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_BUNGI"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_ORDER_BUNGI1"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_BUNGI1"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_ORDER_BUNGI2"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_BUNGI2"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_ADDRDONGNM_O"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONGNM_O"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_ADDRDONGNM_O1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONGNM_O1"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_ADDRDONGNM_O2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONGNM_O2"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_ORDER_GBN"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_GBN"].ToString();
-                    this.dataGridView1.Rows[num].Cells["CUSTOMER_AMT"].Value = dataSet.Tables[0].Rows[i]["CUSTOMER_AMT"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_ADDR_DETAIL"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDR_DETAIL"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_ADDR1_DETAIL"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDR1_DETAIL"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_ADDR2_DETAIL"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDR2_DETAIL"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_MILEAGE"].Value = string.Format("{0:#,###}", Convert.ToDouble(dataSet.Tables[0].Rows[i]["F_CUST_MILEAGE"].ToString()));
-                    this.dataGridView1.Rows[num].Cells["O_BRAN_CD"].Value = dataSet.Tables[0].Rows[i]["O_BRAN_CD"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_FARE"].Value = string.Format("{0:#,###}", Convert.ToDouble(dataSet.Tables[0].Rows[i]["F_CUST_FARE"].ToString()));
-                    this.dataGridView1.Rows[num].Cells["F_BRAN_KNM"].Value = dataSet.Tables[0].Rows[i]["F_BRAN_KNM"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_KISA_CARGBNM"].Value = dataSet.Tables[0].Rows[i]["F_KISA_CARGBNM"].ToString();
-                    this.dataGridView1.Rows[num].Cells["f_bran_telno"].Value = dataSet.Tables[0].Rows[i]["f_bran_telno"].ToString();
-                    this.dataGridView1.Rows[num].Cells["f_bran_ktelno"].Value = dataSet.Tables[0].Rows[i]["f_bran_ktelno"].ToString();
-                    this.dataGridView1.Rows[num].Cells["f_kisa_hpno"].Value = dataSet.Tables[0].Rows[i]["f_kisa_hpno"].ToString();
-                    this.dataGridView1.Rows[num].Cells["f_SUBWAY_FEE"].Value = dataSet.Tables[0].Rows[i]["f_SUBWAY_FEE"].ToString();
-                    this.dataGridView1.Rows[num].Cells["f_AUTO_FEE"].Value = dataSet.Tables[0].Rows[i]["f_AUTO_FEE"].ToString();
-                    this.dataGridView1.Rows[num].Cells["f_DAMAS_FEE"].Value = dataSet.Tables[0].Rows[i]["f_DAMAS_FEE"].ToString();
-                    this.dataGridView1.Rows[num].Cells["f_VAN_FEE"].Value = dataSet.Tables[0].Rows[i]["f_VAN_FEE"].ToString();
-                    this.dataGridView1.Rows[num].Cells["f_STON_FEE"].Value = dataSet.Tables[0].Rows[i]["f_STON_FEE"].ToString();
-                    this.dataGridView1.Rows[num].Cells["f_LTON_FEE"].Value = dataSet.Tables[0].Rows[i]["f_LTON_FEE"].ToString();
-                    this.dataGridView1.Rows[num].Cells["f_QUICK_FEE"].Value = dataSet.Tables[0].Rows[i]["f_QUICK_FEE"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_FOOD_FEE"].Value = dataSet.Tables[0].Rows[i]["F_FOOD_FEE"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_DEPART_FEE"].Value = dataSet.Tables[0].Rows[i]["F_DEPART_FEE"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_DAERI_FEE"].Value = dataSet.Tables[0].Rows[i]["F_DAERI_FEE"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CYCLE_FEE"].Value = dataSet.Tables[0].Rows[i]["F_CYCLE_FEE"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_PROV_FEE"].Value = dataSet.Tables[0].Rows[i]["F_PROV_FEE"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_DOCU_FEE"].Value = dataSet.Tables[0].Rows[i]["F_DOCU_FEE"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_DAYDELV_FEE"].Value = dataSet.Tables[0].Rows[i]["F_DAYDELV_FEE"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_HANG_FEE"].Value = dataSet.Tables[0].Rows[i]["F_HANG_FEE"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_FOREGIN_FEE"].Value = dataSet.Tables[0].Rows[i]["F_FOREGIN_FEE"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_MOVE_FEE"].Value = dataSet.Tables[0].Rows[i]["F_MOVE_FEE"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_FLOWER_FEE"].Value = dataSet.Tables[0].Rows[i]["F_FLOWER_FEE"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CREDIT"].Value = dataSet.Tables[0].Rows[i]["F_CREDIT"].ToString();
-                    this.dataGridView1.Rows[num].Cells["K_BRAN_CDNM"].Value = dataSet.Tables[0].Rows[i]["K_BRAN_CDNM"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_SIGN"].Value = dataSet.Tables[0].Rows[i]["F_SIGN"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_B_GBN"].Value = dataSet.Tables[0].Rows[i]["F_CUST_B_GBN"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CUST_E_GBN"].Value = dataSet.Tables[0].Rows[i]["F_CUST_E_GBN"].ToString();
-                    this.dataGridView1.Rows[num].Cells["O_BRAN_NM"].Value = dataSet.Tables[0].Rows[i]["O_BRAN_NM"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_DISTANCE"].Value = dataSet.Tables[0].Rows[i]["F_DISTANCE"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_DISTANCEK"].Value = dataSet.Tables[0].Rows[i]["F_DISTANCEK"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_FOOD_AMT"].Value = string.Format("{0:#,###}", Convert.ToDouble(dataSet.Tables[0].Rows[i]["F_FOOD_AMT"].ToString()));
-                    this.dataGridView1.Rows[num].Cells["F_REQ_TIME"].Value = dataSet.Tables[0].Rows[i]["F_REQ_TIME"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_REQ_TIMENM"].Value = dataSet.Tables[0].Rows[i]["F_REQ_TIMENM"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_DELV_GBN"].Value = dataSet.Tables[0].Rows[i]["F_DELV_GBN"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_DELV_GBNNM"].Value = dataSet.Tables[0].Rows[i]["F_DELV_GBNNM"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_FOOD_NM"].Value = dataSet.Tables[0].Rows[i]["F_FOOD_NM"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_FOOD_PRICE"].Value = dataSet.Tables[0].Rows[i]["F_FOOD_PRICE"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_CARD_AMT"].Value = dataSet.Tables[0].Rows[i]["F_CARD_AMT"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_SEQ"].Value = dataSet.Tables[0].Rows[i]["F_SEQ"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["gbn"].Value = dataSet.Tables[0].Rows[i]["gbn"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_STATUS"].Value = dataSet.Tables[0].Rows[i]["F_STATUS"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_BRAN_CD"].Value = dataSet.Tables[0].Rows[i]["F_BRAN_CD"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_DTE"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_DTE"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_TIME"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_TIME"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_PICK_TIME"].Value = dataSet.Tables[0].Rows[i]["F_PICK_TIME"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_END_TIME"].Value = dataSet.Tables[0].Rows[i]["F_END_TIME"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_SELECT_TIME"].Value = dataSet.Tables[0].Rows[i]["F_SELECT_TIME"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_STATUSNM"].Value = dataSet.Tables[0].Rows[i]["F_STATUSNM"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_ETC2NM"].Value = dataSet.Tables[0].Rows[i]["F_ETC2NM"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_ETC4NM"].Value = dataSet.Tables[0].Rows[i]["F_ETC4NM"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_DAY_SEQ"].Value = dataSet.Tables[0].Rows[i]["F_DAY_SEQ"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUSTOMER_SEQ"].Value = dataSet.Tables[0].Rows[i]["F_CUSTOMER_SEQ"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_COMPNM"].Value = dataSet.Tables[0].Rows[i]["F_CUST_COMPNM"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_DEPT"].Value = dataSet.Tables[0].Rows[i]["F_CUST_DEPT"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_PRS"].Value = dataSet.Tables[0].Rows[i]["F_CUST_PRS"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_HPNO"].Value = dataSet.Tables[0].Rows[i]["F_CUST_HPNO"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_ADDRDONGNM1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONGNM1"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_ADDRDONGNM2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONGNM2"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_TOTFEE"].Value = string.Format("{0:#,###}", Convert.ToDouble(dataSet.Tables[0].Rows[i]["F_ORDER_TOTFEE"].ToString()));
+                    this.dataGridView1.Rows[rowIndex].Cells["F_KISA_NM"].Value = dataSet.Tables[0].Rows[i]["F_KISA_NM"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_BIGO"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_BIGO"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_RECV_SEQNM"].Value = dataSet.Tables[0].Rows[i]["F_RECV_SEQNM"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_TELNO"].Value = dataSet.Tables[0].Rows[i]["F_CUST_TELNO"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_ADDRDONG"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONG"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_POSTNO"].Value = dataSet.Tables[0].Rows[i]["F_CUST_POSTNO"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_ADDR"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDR"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_YAKDO"].Value = dataSet.Tables[0].Rows[i]["F_CUST_YAKDO"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_COMPNM1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_COMPNM1"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_PRS1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_PRS1"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_HPNO1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_HPNO1"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_DEPT1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_DEPT1"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_TELNO1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_TELNO1"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_ADDRDONG1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONG1"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_POSTNO1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_POSTNO1"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_ADDR1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDR1"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_YAKDO1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_YAKDO1"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_TONGB"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_TONGB"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_DELV"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_DELV"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_FEETYPE"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_FEETYPE"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_FEE"].Value = string.Format("{0:#,###}", Convert.ToDouble(dataSet.Tables[0].Rows[i]["F_ORDER_FEE"].ToString()));
+                    this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_ADDFEE"].Value = string.Format("{0:#,###}", Convert.ToDouble(dataSet.Tables[0].Rows[i]["F_ORDER_ADDFEE"].ToString()));
+                    this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_TFEE"].Value = string.Format("{0:#,###}", Convert.ToDouble(dataSet.Tables[0].Rows[i]["F_ORDER_TFEE"].ToString()));
+                    this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_RATE"].Value = string.Format("{0:#,###}", Convert.ToDouble(dataSet.Tables[0].Rows[i]["F_ORDER_RATE"].ToString()));
+                    this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_DISFEE"].Value = string.Format("{0:#,###}", Convert.ToDouble(dataSet.Tables[0].Rows[i]["F_ORDER_DISFEE"].ToString()));
+                    this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_CARDFEE"].Value = string.Format("{0:#,###}", Convert.ToDouble(dataSet.Tables[0].Rows[i]["F_ORDER_CARDFEE"].ToString()));
+                    this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_HALFEE"].Value = string.Format("{0:#,###}", Convert.ToDouble(dataSet.Tables[0].Rows[i]["F_ORDER_HALFEE"].ToString()));
+                    this.dataGridView1.Rows[rowIndex].Cells["F_KISA_SEQ"].Value = dataSet.Tables[0].Rows[i]["F_KISA_SEQ"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_KISA_GROUPCD"].Value = dataSet.Tables[0].Rows[i]["F_KISA_GROUPCD"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_BARCODE"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_BARCODE"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_REGDTE"].Value = dataSet.Tables[0].Rows[i]["F_REGDTE"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_KISA_CARGB"].Value = dataSet.Tables[0].Rows[i]["F_KISA_CARGB"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_PAY_GBN"].Value = dataSet.Tables[0].Rows[i]["F_PAY_GBN"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_BRAN_CDNM"].Value = dataSet.Tables[0].Rows[i]["F_BRAN_CDNM"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_ADDRDONGNM"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONGNM"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUSTOMER_SEQ1"].Value = dataSet.Tables[0].Rows[i]["F_CUSTOMER_SEQ1"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUSTOMER_SEQ2"].Value = dataSet.Tables[0].Rows[i]["F_CUSTOMER_SEQ2"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_COMPNM2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_COMPNM2"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_PRS2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_PRS2"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_HPNO2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_HPNO2"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_DEPT2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_DEPT2"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_TELNO2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_TELNO2"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_ADDRDONG2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONG2"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_POSTNO2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_POSTNO2"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_ADDR2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDR2"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_YAKDO2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_YAKDO2"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_KISA_FEE"].Value = string.Format("{0:#,###}", Convert.ToDouble(dataSet.Tables[0].Rows[i]["F_KISA_FEE"].ToString()));
+                    this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_RSVCHK"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_RSVCHK"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_RSVDTE"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_RSVDTE"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_RSVTIME"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_RSVTIME"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_RSVMINUTE"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_RSVMINUTE"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_DELVNM"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_DELVNM"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_TONGBNM"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_TONGBNM"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_FEETYPENM"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_FEETYPENM"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_ETC1"].Value = dataSet.Tables[0].Rows[i]["F_ETC1"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_ETC2"].Value = dataSet.Tables[0].Rows[i]["F_ETC2"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_ETC3"].Value = dataSet.Tables[0].Rows[i]["F_ETC3"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_ETC4"].Value = dataSet.Tables[0].Rows[i]["F_ETC4"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_RECV_SEQ"].Value = dataSet.Tables[0].Rows[i]["F_RECV_SEQ"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_KISA_GROUPCDNM"].Value = dataSet.Tables[0].Rows[i]["F_KISA_GROUPCDNM"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_KISA_JOBGBNM"].Value = dataSet.Tables[0].Rows[i]["F_KISA_JOBGBNM"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_ETC1NM"].Value = dataSet.Tables[0].Rows[i]["F_ETC1NM"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_ETC3NM"].Value = dataSet.Tables[0].Rows[i]["F_ETC3NM"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_BUNGI"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_BUNGI"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_BUNGI1"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_BUNGI1"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_BUNGI2"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_BUNGI2"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_ADDRDONGNM_O"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONGNM_O"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_ADDRDONGNM_O1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONGNM_O1"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_ADDRDONGNM_O2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONGNM_O2"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_GBN"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_GBN"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["CUSTOMER_AMT"].Value = dataSet.Tables[0].Rows[i]["CUSTOMER_AMT"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_ADDR_DETAIL"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDR_DETAIL"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_ADDR1_DETAIL"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDR1_DETAIL"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_ADDR2_DETAIL"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDR2_DETAIL"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_MILEAGE"].Value = string.Format("{0:#,###}", Convert.ToDouble(dataSet.Tables[0].Rows[i]["F_CUST_MILEAGE"].ToString()));
+                    this.dataGridView1.Rows[rowIndex].Cells["O_BRAN_CD"].Value = dataSet.Tables[0].Rows[i]["O_BRAN_CD"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_FARE"].Value = string.Format("{0:#,###}", Convert.ToDouble(dataSet.Tables[0].Rows[i]["F_CUST_FARE"].ToString()));
+                    this.dataGridView1.Rows[rowIndex].Cells["F_BRAN_KNM"].Value = dataSet.Tables[0].Rows[i]["F_BRAN_KNM"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_KISA_CARGBNM"].Value = dataSet.Tables[0].Rows[i]["F_KISA_CARGBNM"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["f_bran_telno"].Value = dataSet.Tables[0].Rows[i]["f_bran_telno"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["f_bran_ktelno"].Value = dataSet.Tables[0].Rows[i]["f_bran_ktelno"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["f_kisa_hpno"].Value = dataSet.Tables[0].Rows[i]["f_kisa_hpno"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["f_SUBWAY_FEE"].Value = dataSet.Tables[0].Rows[i]["f_SUBWAY_FEE"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["f_AUTO_FEE"].Value = dataSet.Tables[0].Rows[i]["f_AUTO_FEE"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["f_DAMAS_FEE"].Value = dataSet.Tables[0].Rows[i]["f_DAMAS_FEE"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["f_VAN_FEE"].Value = dataSet.Tables[0].Rows[i]["f_VAN_FEE"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["f_STON_FEE"].Value = dataSet.Tables[0].Rows[i]["f_STON_FEE"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["f_LTON_FEE"].Value = dataSet.Tables[0].Rows[i]["f_LTON_FEE"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["f_QUICK_FEE"].Value = dataSet.Tables[0].Rows[i]["f_QUICK_FEE"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_FOOD_FEE"].Value = dataSet.Tables[0].Rows[i]["F_FOOD_FEE"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_DEPART_FEE"].Value = dataSet.Tables[0].Rows[i]["F_DEPART_FEE"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_DAERI_FEE"].Value = dataSet.Tables[0].Rows[i]["F_DAERI_FEE"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CYCLE_FEE"].Value = dataSet.Tables[0].Rows[i]["F_CYCLE_FEE"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_PROV_FEE"].Value = dataSet.Tables[0].Rows[i]["F_PROV_FEE"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_DOCU_FEE"].Value = dataSet.Tables[0].Rows[i]["F_DOCU_FEE"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_DAYDELV_FEE"].Value = dataSet.Tables[0].Rows[i]["F_DAYDELV_FEE"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_HANG_FEE"].Value = dataSet.Tables[0].Rows[i]["F_HANG_FEE"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_FOREGIN_FEE"].Value = dataSet.Tables[0].Rows[i]["F_FOREGIN_FEE"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_MOVE_FEE"].Value = dataSet.Tables[0].Rows[i]["F_MOVE_FEE"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_FLOWER_FEE"].Value = dataSet.Tables[0].Rows[i]["F_FLOWER_FEE"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CREDIT"].Value = dataSet.Tables[0].Rows[i]["F_CREDIT"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["K_BRAN_CDNM"].Value = dataSet.Tables[0].Rows[i]["K_BRAN_CDNM"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_SIGN"].Value = dataSet.Tables[0].Rows[i]["F_SIGN"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_B_GBN"].Value = dataSet.Tables[0].Rows[i]["F_CUST_B_GBN"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CUST_E_GBN"].Value = dataSet.Tables[0].Rows[i]["F_CUST_E_GBN"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["O_BRAN_NM"].Value = dataSet.Tables[0].Rows[i]["O_BRAN_NM"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_DISTANCE"].Value = dataSet.Tables[0].Rows[i]["F_DISTANCE"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_DISTANCEK"].Value = dataSet.Tables[0].Rows[i]["F_DISTANCEK"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_FOOD_AMT"].Value = string.Format("{0:#,###}", Convert.ToDouble(dataSet.Tables[0].Rows[i]["F_FOOD_AMT"].ToString()));
+                    this.dataGridView1.Rows[rowIndex].Cells["F_REQ_TIME"].Value = dataSet.Tables[0].Rows[i]["F_REQ_TIME"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_REQ_TIMENM"].Value = dataSet.Tables[0].Rows[i]["F_REQ_TIMENM"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_DELV_GBN"].Value = dataSet.Tables[0].Rows[i]["F_DELV_GBN"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_DELV_GBNNM"].Value = dataSet.Tables[0].Rows[i]["F_DELV_GBNNM"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_FOOD_NM"].Value = dataSet.Tables[0].Rows[i]["F_FOOD_NM"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_FOOD_PRICE"].Value = dataSet.Tables[0].Rows[i]["F_FOOD_PRICE"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_CARD_AMT"].Value = dataSet.Tables[0].Rows[i]["F_CARD_AMT"].ToString();
                     // The column named F_ADDR_AMT holds the approval text F_APPR_NO, built as
                     // ok_num with spaces removed, then "/", then card_num, as its header "승인정보"
                     // shows. It is not an amount.
-                    this.dataGridView1.Rows[num].Cells["F_ADDR_AMT"].Value = dataSet.Tables[0].Rows[i]["F_APPR_NO"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_LAT"].Value = dataSet.Tables[0].Rows[i]["F_LAT"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_LNG"].Value = dataSet.Tables[0].Rows[i]["F_LNG"].ToString();
-                    this.dataGridView1.Rows[num].Cells["G_LAT"].Value = dataSet.Tables[0].Rows[i]["G_LAT"].ToString();
-                    this.dataGridView1.Rows[num].Cells["G_LNG"].Value = dataSet.Tables[0].Rows[i]["G_LNG"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_BUNGI"].Value = dataSet.Tables[0].Rows[i]["F_BUNGI"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_DONGHO"].Value = dataSet.Tables[0].Rows[i]["F_DONGHO"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_BLD"].Value = dataSet.Tables[0].Rows[i]["F_BLD"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_RSV_ENDDTE"].Value = dataSet.Tables[0].Rows[i]["F_RSV_ENDDTE"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_RSV_DTECHK1"].Value = dataSet.Tables[0].Rows[i]["F_RSV_DTECHK1"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_RSV_DTECHK2"].Value = dataSet.Tables[0].Rows[i]["F_RSV_DTECHK2"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_RSV_DTECHK3"].Value = dataSet.Tables[0].Rows[i]["F_RSV_DTECHK3"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_RSV_DTECHK4"].Value = dataSet.Tables[0].Rows[i]["F_RSV_DTECHK4"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_RSV_DTECHK5"].Value = dataSet.Tables[0].Rows[i]["F_RSV_DTECHK5"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_RSV_DTECHK6"].Value = dataSet.Tables[0].Rows[i]["F_RSV_DTECHK6"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_RSV_DTECHK7"].Value = dataSet.Tables[0].Rows[i]["F_RSV_DTECHK7"].ToString();
-                    this.dataGridView1.Rows[num].Cells["F_RSV_USEYN"].Value = dataSet.Tables[0].Rows[i]["F_RSV_USEYN"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_ADDR_AMT"].Value = dataSet.Tables[0].Rows[i]["F_APPR_NO"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_LAT"].Value = dataSet.Tables[0].Rows[i]["F_LAT"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_LNG"].Value = dataSet.Tables[0].Rows[i]["F_LNG"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["G_LAT"].Value = dataSet.Tables[0].Rows[i]["G_LAT"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["G_LNG"].Value = dataSet.Tables[0].Rows[i]["G_LNG"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_BUNGI"].Value = dataSet.Tables[0].Rows[i]["F_BUNGI"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_DONGHO"].Value = dataSet.Tables[0].Rows[i]["F_DONGHO"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_BLD"].Value = dataSet.Tables[0].Rows[i]["F_BLD"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_RSV_ENDDTE"].Value = dataSet.Tables[0].Rows[i]["F_RSV_ENDDTE"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_RSV_DTECHK1"].Value = dataSet.Tables[0].Rows[i]["F_RSV_DTECHK1"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_RSV_DTECHK2"].Value = dataSet.Tables[0].Rows[i]["F_RSV_DTECHK2"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_RSV_DTECHK3"].Value = dataSet.Tables[0].Rows[i]["F_RSV_DTECHK3"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_RSV_DTECHK4"].Value = dataSet.Tables[0].Rows[i]["F_RSV_DTECHK4"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_RSV_DTECHK5"].Value = dataSet.Tables[0].Rows[i]["F_RSV_DTECHK5"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_RSV_DTECHK6"].Value = dataSet.Tables[0].Rows[i]["F_RSV_DTECHK6"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_RSV_DTECHK7"].Value = dataSet.Tables[0].Rows[i]["F_RSV_DTECHK7"].ToString();
+                    this.dataGridView1.Rows[rowIndex].Cells["F_RSV_USEYN"].Value = dataSet.Tables[0].Rows[i]["F_RSV_USEYN"].ToString();
                     // Flag 1 is Sunday and flag 7 is Saturday, matching the checkbox captions.
                     // Letters are appended in that fixed order, and only the exact text "1"
                     // counts. Example: flags 2, 4 and 6 set gives "월수금". No flag set gives "".
@@ -927,9 +927,9 @@ namespace ObnoRia
                     }
                     // F_RSV_IL is filled only here, from the seven flags; it is not a database
                     // column.
-                    this.dataGridView1.Rows[num].Cells["F_RSV_IL"].Value = days;
+                    this.dataGridView1.Rows[rowIndex].Cells["F_RSV_IL"].Value = days;
                 }
-                dBCONN.Close();
+                dbconn.Close();
             }
             // The handler is called with null arguments so that the edit panel follows the current
             // row after every reload. This works only because the handler never reads sender or e.
@@ -1002,8 +1002,8 @@ namespace ObnoRia
                 useYn = "1";
             }
             string sql = string.Empty;
-            DBCONN dBCONN = new DBCONN();
-            dBCONN.Open();
+            DBCONN dbconn = new DBCONN();
+            dbconn.Open();
             // Each flag is written as '1' for ticked and '0' otherwise, the same values the grid
             // and the weekday text test for.
             sql = string.Concat(sql, " update N_ORDER_RSV set F_RSV_DTECHK1 = '", dteChk1, "', F_RSV_DTECHK2 ='", dteChk2, "' ");
@@ -1015,8 +1015,8 @@ namespace ObnoRia
             // Exactly the booking shown in the current row is changed; the grid is then reloaded
             // so the new flags and time appear.
             sql = string.Concat(sql, " where  f_seq = '", SqlQuote(seq), "' ");
-            dBCONN.ExecuteSQL(sql);
-            dBCONN.Close();
+            dbconn.ExecuteSQL(sql);
+            dbconn.Close();
             DBCONN dBCONN1 = new DBCONN();
             dBCONN1.Open();
             this.dataview1();
@@ -1042,17 +1042,17 @@ namespace ObnoRia
             {
                 // CurrentCellAddress is used instead of e.RowIndex because dataview1 calls this
                 // handler with e set to null.
-                int num = this.dataGridView1.CurrentCellAddress.Y;
-                string endDte = this.dataGridView1.Rows[num].Cells["F_RSV_ENDDTE"].Value.ToString();
-                string dteChk1 = this.dataGridView1.Rows[num].Cells["F_RSV_DTECHK1"].Value.ToString();
-                string dteChk2 = this.dataGridView1.Rows[num].Cells["F_RSV_DTECHK2"].Value.ToString();
-                string dteChk3 = this.dataGridView1.Rows[num].Cells["F_RSV_DTECHK3"].Value.ToString();
-                string dteChk4 = this.dataGridView1.Rows[num].Cells["F_RSV_DTECHK4"].Value.ToString();
-                string dteChk5 = this.dataGridView1.Rows[num].Cells["F_RSV_DTECHK5"].Value.ToString();
-                string dteChk6 = this.dataGridView1.Rows[num].Cells["F_RSV_DTECHK6"].Value.ToString();
-                string dteChk7 = this.dataGridView1.Rows[num].Cells["F_RSV_DTECHK7"].Value.ToString();
-                string useYn = this.dataGridView1.Rows[num].Cells["F_RSV_USEYN"].Value.ToString();
-                string rsvTime = this.dataGridView1.Rows[num].Cells["F_ORDER_RSVTIME"].Value.ToString();
+                int rowIndex = this.dataGridView1.CurrentCellAddress.Y;
+                string endDte = this.dataGridView1.Rows[rowIndex].Cells["F_RSV_ENDDTE"].Value.ToString();
+                string dteChk1 = this.dataGridView1.Rows[rowIndex].Cells["F_RSV_DTECHK1"].Value.ToString();
+                string dteChk2 = this.dataGridView1.Rows[rowIndex].Cells["F_RSV_DTECHK2"].Value.ToString();
+                string dteChk3 = this.dataGridView1.Rows[rowIndex].Cells["F_RSV_DTECHK3"].Value.ToString();
+                string dteChk4 = this.dataGridView1.Rows[rowIndex].Cells["F_RSV_DTECHK4"].Value.ToString();
+                string dteChk5 = this.dataGridView1.Rows[rowIndex].Cells["F_RSV_DTECHK5"].Value.ToString();
+                string dteChk6 = this.dataGridView1.Rows[rowIndex].Cells["F_RSV_DTECHK6"].Value.ToString();
+                string dteChk7 = this.dataGridView1.Rows[rowIndex].Cells["F_RSV_DTECHK7"].Value.ToString();
+                string useYn = this.dataGridView1.Rows[rowIndex].Cells["F_RSV_USEYN"].Value.ToString();
+                string rsvTime = this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_RSVTIME"].Value.ToString();
                 if (dteChk1 == "1")
                 {
                     this.T_RSV_DTECHK1.Checked = true;
@@ -1353,14 +1353,14 @@ namespace ObnoRia
             // must exist.
             string seq = this.dataGridView1.CurrentRow.Cells["f_seq"].Value.ToString().Trim();
             string sql = string.Empty;
-            DBCONN dBCONN = new DBCONN();
-            dBCONN.Open();
+            DBCONN dbconn = new DBCONN();
+            dbconn.Open();
             // The delete runs as soon as the button is pressed and affects every N_ORDER_RSV row
             // with this f_seq. The grid is reloaded afterwards.
             sql = " delete N_ORDER_RSV ";
             sql = string.Concat(sql, " where  f_seq = '", SqlQuote(seq), "' ");
-            dBCONN.ExecuteSQL(sql);
-            dBCONN.Close();
+            dbconn.ExecuteSQL(sql);
+            dbconn.Close();
             DBCONN dBCONN1 = new DBCONN();
             dBCONN1.Open();
             this.dataview1();
