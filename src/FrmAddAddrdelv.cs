@@ -213,17 +213,17 @@ namespace ObnoRia
             // Skipped when no shop is listed, since the query needs dataGridView1.CurrentRow.
             if (this.dataGridView1.Rows.Count >= 1)
             {
-                string str = SqlText(this.S_SIDO.SelectedValue.ToString());
+                string sigu = SqlText(this.S_SIDO.SelectedValue.ToString());
                 DBCONN19 dbconn = new DBCONN19();
                 dbconn.Open();
-                string str2 = "" +
+                string commandstring = "" +
                     " Select 1 as s_chk1" +
                     "        ,f_addr_code_1 as s_code1" +
                     "        ,rtrim(f_addr_gu_gun) as s_gu";
-                string str3 = SqlText(this.dataGridView1.CurrentRow.Cells["s_seq"].Value.ToString());
-                str2 = (str2 + " from [dbo].[N_DELV_GU] with(nolock) where f_seq = '" + str3 + "' and f_bran_cd = '" + SqlText(this.s_company.SelectedValue.ToString()) + "' and f_sigu = '" + str + "' ") + " union all " + " Select 0 as s_chk1,f_addr_code_1 as s_code1,rtrim(f_addr_gu_gun) as s_gu";
-                str2 = str2 + " from N_ADDR_SIGU with(nolock) where f_seq = '" + str + "' and  f_addr_code_1 not in (select f_addr_code_1 from [dbo].[N_DELV_GU] with(nolock) where f_seq = '" + str3 + "' and f_bran_cd = '" + SqlText(this.s_company.SelectedValue.ToString()) + "' and f_sigu = '" + str + "') ";
-                DataSet dataSet = dbconn.GetDataSet(str2 + " order by 1 desc,f_addr_code_1");
+                string custseq = SqlText(this.dataGridView1.CurrentRow.Cells["s_seq"].Value.ToString());
+                commandstring = (commandstring + " from [dbo].[N_DELV_GU] with(nolock) where f_seq = '" + custseq + "' and f_bran_cd = '" + SqlText(this.s_company.SelectedValue.ToString()) + "' and f_sigu = '" + sigu + "' ") + " union all " + " Select 0 as s_chk1,f_addr_code_1 as s_code1,rtrim(f_addr_gu_gun) as s_gu";
+                commandstring = commandstring + " from N_ADDR_SIGU with(nolock) where f_seq = '" + sigu + "' and  f_addr_code_1 not in (select f_addr_code_1 from [dbo].[N_DELV_GU] with(nolock) where f_seq = '" + custseq + "' and f_bran_cd = '" + SqlText(this.s_company.SelectedValue.ToString()) + "' and f_sigu = '" + sigu + "') ";
+                DataSet dataSet = dbconn.GetDataSet(commandstring + " order by 1 desc,f_addr_code_1");
                 this.dataGridView2.DataSource = dataSet.Tables[0];
                 dbconn.Close();
                 // Starts at 1 so column 0, the tick box, stays editable while the other columns
@@ -241,11 +241,11 @@ namespace ObnoRia
         /// </summary>
         private void d_grid_Click(object sender, EventArgs e)
         {
-            string str = SqlText(this.d_grid.CurrentRow.Cells["d_code"].Value.ToString());
+            string sigu = SqlText(this.d_grid.CurrentRow.Cells["d_code"].Value.ToString());
             DBCONN19 dbconn = new DBCONN19();
             dbconn.Open();
             string commandstring = " Select 0 as d_chk1,f_addr_code_1 as d_code1,rtrim(f_addr_gu_gun) as d_gu";
-            commandstring = commandstring + " from N_ADDR_SIGU with(nolock) where f_seq = '" + str + "' order by f_seq";
+            commandstring = commandstring + " from N_ADDR_SIGU with(nolock) where f_seq = '" + sigu + "' order by f_seq";
             DataSet dataSet = dbconn.GetDataSet(commandstring);
             this.d_grid1.DataSource = dataSet.Tables[0];
             dbconn.Close();
@@ -256,8 +256,8 @@ namespace ObnoRia
         /// </summary>
         private void d_grid1_Click(object sender, EventArgs e)
         {
-            string str = this.d_grid.CurrentRow.Cells["d_sido"].Value.ToString();
-            string str2 = SqlText(this.d_grid1.CurrentRow.Cells["d_code1"].Value.ToString());
+            string sido = this.d_grid.CurrentRow.Cells["d_sido"].Value.ToString();
+            string addr_code_1 = SqlText(this.d_grid1.CurrentRow.Cells["d_code1"].Value.ToString());
             DBCONN19 dbconn = new DBCONN19();
             dbconn.Open();
             string commandstring = " select f_seq" +
@@ -275,13 +275,13 @@ namespace ObnoRia
                                    " ,f_lat " +
                                    " ,f_lng " +
                                    " ,isnull(f_amt,0) as f_amt1 ";
-            if (str == "세종시")
+            if (sido == "세종시")
             {
-                commandstring = commandstring + "  from dbo.n_addr_code_bran2 where f_bran_cd ='" + SqlText(this.s_company.SelectedValue.ToString()) + "' and f_addr_code_1 ='" + str2 + "' ";
+                commandstring = commandstring + "  from dbo.n_addr_code_bran2 where f_bran_cd ='" + SqlText(this.s_company.SelectedValue.ToString()) + "' and f_addr_code_1 ='" + addr_code_1 + "' ";
             }
             else
             {
-                commandstring = commandstring + "  from dbo.n_addr_code_bran2 where f_bran_cd ='" + SqlText(this.s_company.SelectedValue.ToString()) + "' and f_addr_code_1 ='" + str2 + "' ";
+                commandstring = commandstring + "  from dbo.n_addr_code_bran2 where f_bran_cd ='" + SqlText(this.s_company.SelectedValue.ToString()) + "' and f_addr_code_1 ='" + addr_code_1 + "' ";
             }
             commandstring = commandstring + "  order by f_addr_code desc ";
             DataSet dataSet = dbconn.GetDataSet(commandstring);
@@ -314,45 +314,45 @@ namespace ObnoRia
 
         private void button1_Click(object sender, EventArgs e)
         {
-            string str = "";
-            string str2 = "";
-            string str3 = "";
-            string str4 = "0";
-            string str5 = "";
+            string buildingbun = "";
+            string dong_name = "";
+            string addr_name_2 = "";
+            string amt = "0";
+            string commandstring = "";
             DBCONN19 dbconn = new DBCONN19();
             dbconn.Open();
-            string str6 = SqlText(this.d_grid2.CurrentRow.Cells["f_seq"].Value.ToString());
-            str = SqlText(this.t_addr_code.Text);
-            str2 = SqlText(this.t_dong_name.Text);
-            str3 = SqlText(this.t_addr_name_2.Text);
-            str4 = SqlText(this.textBox3.Text);
+            string addr_seq = SqlText(this.d_grid2.CurrentRow.Cells["f_seq"].Value.ToString());
+            buildingbun = SqlText(this.t_addr_code.Text);
+            dong_name = SqlText(this.t_dong_name.Text);
+            addr_name_2 = SqlText(this.t_addr_name_2.Text);
+            amt = SqlText(this.textBox3.Text);
             // An empty fee is stored as 0.
-            if (str4 == "")
+            if (amt == "")
             {
-                str4 = "0";
+                amt = "0";
             }
             // The duplicate check looks up f_buildingbun in every branch, not only the selected
             // one.
-            str5 = "Select f_buildingbun from n_addr_code_bran2 with(nolock) where f_buildingbun = '" + str + "'";
-            if (dbconn.GetDataSet(str5).Tables[0].Rows.Count > 0)
+            commandstring = "Select f_buildingbun from n_addr_code_bran2 with(nolock) where f_buildingbun = '" + buildingbun + "'";
+            if (dbconn.GetDataSet(commandstring).Tables[0].Rows.Count > 0)
             {
                 MessageBox.Show("중복된 코드가 있습니다");
                 dbconn.Close();
             }
             else
             {
-                str5 = " insert into n_addr_code_bran2 (f_bran_cd,f_addr_code,f_addr_code_1,f_addr_code_2,f_dong_name,f_addr_si_do,f_addr_gu_gun,f_addr_name_1,f_addr_name_2,f_zip_code,f_test,f_buildingbun,f_area_cd,f_lat,f_lng,f_addr_codebak,f_amt) ";
+                commandstring = " insert into n_addr_code_bran2 (f_bran_cd,f_addr_code,f_addr_code_1,f_addr_code_2,f_dong_name,f_addr_si_do,f_addr_gu_gun,f_addr_name_1,f_addr_name_2,f_zip_code,f_test,f_buildingbun,f_area_cd,f_lat,f_lng,f_addr_codebak,f_amt) ";
                 // The new row copies the hidden code fields of the selected row (by f_seq). Only
                 // the branch, neighbourhood name, address, building code and fee come from this
                 // screen. The coordinates start blank and are filled by cmdSave.
-                str5 = str5 + " select '" + SqlText(this.s_company.SelectedValue.ToString()) + "',f_addr_code,f_addr_code_1,f_addr_code_2,'" + str2 + "',f_addr_si_do,f_addr_gu_gun,f_addr_name_1,'" + str3 + "',f_zip_code,f_test,'" + str + "',f_area_cd,'','',f_addr_codebak,'" + str4 + "' ";
-                str5 = str5 + " from n_addr_code_bran2 where f_seq = '" + str6 + "'";
-                if (str5 != "")
+                commandstring = commandstring + " select '" + SqlText(this.s_company.SelectedValue.ToString()) + "',f_addr_code,f_addr_code_1,f_addr_code_2,'" + dong_name + "',f_addr_si_do,f_addr_gu_gun,f_addr_name_1,'" + addr_name_2 + "',f_zip_code,f_test,'" + buildingbun + "',f_area_cd,'','',f_addr_codebak,'" + amt + "' ";
+                commandstring = commandstring + " from n_addr_code_bran2 where f_seq = '" + addr_seq + "'";
+                if (commandstring != "")
                 {
-                    dbconn.ExecuteSQL(str5);
+                    dbconn.ExecuteSQL(commandstring);
                 }
                 dbconn.Close();
-                if (str5 != "")
+                if (commandstring != "")
                 {
                     MessageBox.Show("저장되었습니다");
                     this.d_grid2_Click(null, null);
@@ -362,27 +362,27 @@ namespace ObnoRia
 
         private void button2_Click(object sender, EventArgs e)
         {
-            string str = "";
-            string str2 = "";
-            string str3 = "";
-            string str4 = "0";
-            string str5 = "";
+            string buildingbun = "";
+            string dong_name = "";
+            string addr_name_2 = "";
+            string amt = "0";
+            string commandstring = "";
             DBCONN19 dbconn = new DBCONN19();
             dbconn.Open();
-            string str6 = SqlText(this.d_grid2.CurrentRow.Cells["f_seq"].Value.ToString());
-            str = SqlText(this.t_addr_code.Text);
-            str2 = SqlText(this.t_dong_name.Text);
-            str3 = SqlText(this.t_addr_name_2.Text);
+            string addr_seq = SqlText(this.d_grid2.CurrentRow.Cells["f_seq"].Value.ToString());
+            buildingbun = SqlText(this.t_addr_code.Text);
+            dong_name = SqlText(this.t_dong_name.Text);
+            addr_name_2 = SqlText(this.t_addr_name_2.Text);
             // Commas are removed so a formatted figure such as 3,000 is stored as 3000.
-            str4 = SqlText(this.textBox3.Text.Replace(",", ""));
-            str5 = " update n_addr_code_bran2 set f_dong_name = '" + str2 + "', f_addr_name_2 = '" + str3 + "', f_buildingbun = '" + str + "', f_amt = '" + str4 + "'";
-            str5 = str5 + " from n_addr_code_bran2 where f_seq = '" + str6 + "'";
-            if (str5 != "")
+            amt = SqlText(this.textBox3.Text.Replace(",", ""));
+            commandstring = " update n_addr_code_bran2 set f_dong_name = '" + dong_name + "', f_addr_name_2 = '" + addr_name_2 + "', f_buildingbun = '" + buildingbun + "', f_amt = '" + amt + "'";
+            commandstring = commandstring + " from n_addr_code_bran2 where f_seq = '" + addr_seq + "'";
+            if (commandstring != "")
             {
-                dbconn.ExecuteSQL(str5);
+                dbconn.ExecuteSQL(commandstring);
             }
             dbconn.Close();
-            if (str5 != "")
+            if (commandstring != "")
             {
                 MessageBox.Show("수정되었습니다");
             }
@@ -390,21 +390,18 @@ namespace ObnoRia
 
         private void button3_Click(object sender, EventArgs e)
         {
-            string str = "";
+            string commandstring = "";
             DBCONN19 dbconn = new DBCONN19();
             dbconn.Open();
-            string str2 = SqlText(this.d_grid2.CurrentRow.Cells["f_seq"].Value.ToString());
-            string str3 = this.t_addr_code.Text;
-            string str4 = this.t_dong_name.Text;
-            string str5 = this.t_addr_name_2.Text;
-            str = " delete n_addr_code_bran2 ";
-            str = str + "  where f_seq = '" + str2 + "'";
-            if (str != "")
+            string addr_seq = SqlText(this.d_grid2.CurrentRow.Cells["f_seq"].Value.ToString());
+            commandstring = " delete n_addr_code_bran2 ";
+            commandstring = commandstring + "  where f_seq = '" + addr_seq + "'";
+            if (commandstring != "")
             {
-                dbconn.ExecuteSQL(str);
+                dbconn.ExecuteSQL(commandstring);
             }
             dbconn.Close();
-            if (str != "")
+            if (commandstring != "")
             {
                 MessageBox.Show("삭제되었습니다");
                 // Reloads the address list of the district still selected in d_grid1.
@@ -421,10 +418,10 @@ namespace ObnoRia
             if (this.webBrowser1.Document != null)
             {
                 HtmlDocument document = this.webBrowser1.Document;
-                string str = document.InvokeScript("fnlat").ToString();
-                string str2 = document.InvokeScript("fnlng").ToString();
-                this.txtlat.Text = str;
-                this.txtlng.Text = str2;
+                string lat = document.InvokeScript("fnlat").ToString();
+                string lng = document.InvokeScript("fnlng").ToString();
+                this.txtlat.Text = lat;
+                this.txtlng.Text = lng;
                 // Blank values are rejected before the update, so a row is never written with an
                 // empty latitude or longitude.
                 if (this.txtlat.Text == "")
@@ -439,18 +436,18 @@ namespace ObnoRia
                 }
                 else
                 {
-                    string str3 = "";
+                    string commandstring = "";
                     DBCONN19 dbconn = new DBCONN19();
                     dbconn.Open();
-                    string str4 = SqlText(this.d_grid2.CurrentRow.Cells["f_seq"].Value.ToString());
-                    str3 = " update n_addr_code_bran2 set f_lat = '" + SqlText(this.txtlat.Text) + "', f_lng = '" + SqlText(this.txtlng.Text) + "'";
-                    str3 = str3 + " from n_addr_code_bran2 where f_seq = '" + str4 + "'";
-                    if (str3 != "")
+                    string addr_seq = SqlText(this.d_grid2.CurrentRow.Cells["f_seq"].Value.ToString());
+                    commandstring = " update n_addr_code_bran2 set f_lat = '" + SqlText(this.txtlat.Text) + "', f_lng = '" + SqlText(this.txtlng.Text) + "'";
+                    commandstring = commandstring + " from n_addr_code_bran2 where f_seq = '" + addr_seq + "'";
+                    if (commandstring != "")
                     {
-                        dbconn.ExecuteSQL(str3);
+                        dbconn.ExecuteSQL(commandstring);
                     }
                     dbconn.Close();
-                    if (str3 != "")
+                    if (commandstring != "")
                     {
                         MessageBox.Show("수정되었습니다");
                         this.d_grid1_Click(null, null);
@@ -461,22 +458,22 @@ namespace ObnoRia
 
         private void button4_Click(object sender, EventArgs e)
         {
-            string str = "";
+            string commandstring = "";
             DBCONN19 dbconn = new DBCONN19();
             dbconn.Open();
             // Replaces every address row of the selected branch with a fresh copy of n_addr_code_2
             // in one batch. f_amt is not in the copied columns, so fees set earlier on this branch
             // are not carried over.
-            str = " delete n_addr_code_bran2  where f_bran_cd = '" + SqlText(this.s_company.SelectedValue.ToString()) + "'";
-            str = str + " insert into n_addr_code_bran2 (f_bran_cd,f_addr_code,f_addr_code_1,f_addr_code_2,f_dong_name,f_addr_si_do,f_addr_gu_gun,f_addr_name_1,f_addr_name_2,f_zip_code,f_test,f_buildingbun,F_AREA_CD,F_LAT,F_LNG,f_addr_codebak) ";
-            str = str + " select '" + SqlText(this.s_company.SelectedValue.ToString()) + "',f_addr_code,f_addr_code_1,f_addr_code_2,f_dong_name,f_addr_si_do,f_addr_gu_gun,f_addr_name_1,f_addr_name_2,f_zip_code,f_test,f_buildingbun,F_AREA_CD,F_LAT,F_LNG,f_addr_codebak ";
-            str = str + " from n_addr_code_2 ";
-            if (str != "")
+            commandstring = " delete n_addr_code_bran2  where f_bran_cd = '" + SqlText(this.s_company.SelectedValue.ToString()) + "'";
+            commandstring = commandstring + " insert into n_addr_code_bran2 (f_bran_cd,f_addr_code,f_addr_code_1,f_addr_code_2,f_dong_name,f_addr_si_do,f_addr_gu_gun,f_addr_name_1,f_addr_name_2,f_zip_code,f_test,f_buildingbun,F_AREA_CD,F_LAT,F_LNG,f_addr_codebak) ";
+            commandstring = commandstring + " select '" + SqlText(this.s_company.SelectedValue.ToString()) + "',f_addr_code,f_addr_code_1,f_addr_code_2,f_dong_name,f_addr_si_do,f_addr_gu_gun,f_addr_name_1,f_addr_name_2,f_zip_code,f_test,f_buildingbun,F_AREA_CD,F_LAT,F_LNG,f_addr_codebak ";
+            commandstring = commandstring + " from n_addr_code_2 ";
+            if (commandstring != "")
             {
-                dbconn.ExecuteSQL(str);
+                dbconn.ExecuteSQL(commandstring);
             }
             dbconn.Close();
-            if (str != "")
+            if (commandstring != "")
             {
                 MessageBox.Show("저장되었습니다");
             }
@@ -585,31 +582,31 @@ namespace ObnoRia
 
         private void button5_Click(object sender, EventArgs e)
         {
-            string str = "";
-            string str2 = "";
-            string str3 = "";
-            string str4 = "";
-            str2 = SqlText(this.dataGridView1.CurrentRow.Cells["s_seq"].Value.ToString());
+            string commandstring = "";
+            string custseq = "";
+            string addr_code_1 = "";
+            string addr_gu_gun = "";
+            custseq = SqlText(this.dataGridView1.CurrentRow.Cells["s_seq"].Value.ToString());
             // Delete and inserts go to the server as one batch. The shop's districts for this
             // region are replaced, not merged.
-            str = str + " delete N_DELV_GU where f_bran_cd = '" + SqlText(this.s_company.SelectedValue.ToString()) + "' and f_seq = '" + str2 + "' and f_sigu = '" + SqlText(this.S_SIDO.SelectedValue.ToString()) + "'";
+            commandstring = commandstring + " delete N_DELV_GU where f_bran_cd = '" + SqlText(this.s_company.SelectedValue.ToString()) + "' and f_seq = '" + custseq + "' and f_sigu = '" + SqlText(this.S_SIDO.SelectedValue.ToString()) + "'";
             foreach (DataGridViewRow row in this.dataGridView2.Rows)
             {
                 // Compares with "1" because the query yields 1/0 and s_chk1 uses TrueValue "1" and
                 // FalseValue "0", so a ticked cell reads "1" either way.
                 if (this.dataGridView2.Rows[row.Index].Cells[0].Value.ToString() == "1")
                 {
-                    str3 = SqlText(this.dataGridView2.Rows[row.Index].Cells["s_code1"].Value.ToString());
-                    str4 = SqlText(this.dataGridView2.Rows[row.Index].Cells["s_gu"].Value.ToString());
-                    str = str + " insert into N_DELV_GU (f_bran_cd,f_seq,f_sigu,f_addr_code_1,f_addr_gu_gun) values ";
-                    str = str + " ('" + SqlText(this.s_company.SelectedValue.ToString()) + "','" + str2 + "','" + SqlText(this.S_SIDO.SelectedValue.ToString()) + "','" + str3 + "','" + str4 + "')";
+                    addr_code_1 = SqlText(this.dataGridView2.Rows[row.Index].Cells["s_code1"].Value.ToString());
+                    addr_gu_gun = SqlText(this.dataGridView2.Rows[row.Index].Cells["s_gu"].Value.ToString());
+                    commandstring = commandstring + " insert into N_DELV_GU (f_bran_cd,f_seq,f_sigu,f_addr_code_1,f_addr_gu_gun) values ";
+                    commandstring = commandstring + " ('" + SqlText(this.s_company.SelectedValue.ToString()) + "','" + custseq + "','" + SqlText(this.S_SIDO.SelectedValue.ToString()) + "','" + addr_code_1 + "','" + addr_gu_gun + "')";
                 }
             }
-            if (str != "")
+            if (commandstring != "")
             {
                 DBCONN19 dbconn = new DBCONN19();
                 dbconn.Open();
-                dbconn.ExecuteSQL(str);
+                dbconn.ExecuteSQL(commandstring);
                 dbconn.Close();
                 this.dataview3();
             }
@@ -624,7 +621,7 @@ namespace ObnoRia
         private void dataview4()
         {
             this.dataGridView2.CurrentRow.Cells["s_code1"].Value.ToString();
-            string str = SqlText(this.dataGridView2.CurrentRow.Cells["s_code1"].Value.ToString());
+            string addr_code_1 = SqlText(this.dataGridView2.CurrentRow.Cells["s_code1"].Value.ToString());
             DBCONN19 dbconn = new DBCONN19();
             dbconn.Open();
             string commandstring = " select 1 as f_chk, f_bun as d_bun " +
@@ -633,10 +630,10 @@ namespace ObnoRia
                                    " ,f_addr_code_2 as d_addr_code_2" +
                                    " ,f_dong_name as d_dong_name" +
                                    " ,f_lat as d_lat,f_lng as d_lng ,f_buildingbun as d_buildingbun";
-            string str2 = SqlText(this.dataGridView1.CurrentRow.Cells["s_seq"].Value.ToString());
+            string custseq = SqlText(this.dataGridView1.CurrentRow.Cells["s_seq"].Value.ToString());
             // d_bun holds f_bun for saved rows and f_seq for the others. It is not read when
             // saving.
-            commandstring = commandstring + "  from dbo.n_delv_dong where f_bran_cd ='" + SqlText(this.s_company.SelectedValue.ToString()) + "' and f_addr_code_1 ='" + str + "' and f_custseq ='" + str2 + "'" +
+            commandstring = commandstring + "  from dbo.n_delv_dong where f_bran_cd ='" + SqlText(this.s_company.SelectedValue.ToString()) + "' and f_addr_code_1 ='" + addr_code_1 + "' and f_custseq ='" + custseq + "'" +
                 " union all " +
                 " select 0 as f_chk, f_seq as d_bun " +
                 " ,f_addr_code as d_addr_code" +
@@ -644,8 +641,8 @@ namespace ObnoRia
                 " ,f_addr_code_2 as d_addr_code_2" +
                 " ,f_dong_name as d_dong_name" +
                 " ,f_lat as d_lat,f_lng as d_lng ,f_buildingbun as d_buildingbun";
-            commandstring = commandstring + "  from dbo.n_addr_code_bran2 where f_bran_cd ='" + SqlText(this.s_company.SelectedValue.ToString()) + "' and (f_addr_code_1 ='" + str + "' or f_addr_code ='" + str + "' )";
-            commandstring = commandstring + "  and f_buildingbun not in (select f_buildingbun from dbo.n_delv_dong where f_bran_cd ='" + SqlText(this.s_company.SelectedValue.ToString()) + "' and f_addr_code_1 ='" + str + "' and f_custseq ='" + str2 + "')";
+            commandstring = commandstring + "  from dbo.n_addr_code_bran2 where f_bran_cd ='" + SqlText(this.s_company.SelectedValue.ToString()) + "' and (f_addr_code_1 ='" + addr_code_1 + "' or f_addr_code ='" + addr_code_1 + "' )";
+            commandstring = commandstring + "  and f_buildingbun not in (select f_buildingbun from dbo.n_delv_dong where f_bran_cd ='" + SqlText(this.s_company.SelectedValue.ToString()) + "' and f_addr_code_1 ='" + addr_code_1 + "' and f_custseq ='" + custseq + "')";
             commandstring = commandstring + "  order by 1 desc,f_addr_code desc ";
             DataSet dataSet = dbconn.GetDataSet(commandstring);
             this.dataGridView3.DataSource = dataSet.Tables[0];
@@ -666,52 +663,52 @@ namespace ObnoRia
 
         private void button6_Click(object sender, EventArgs e)
         {
-            string str = "";
-            string str2 = "";
-            string str3 = "";
-            string str4 = "";
-            string str5 = "";
-            string str6 = "";
-            string str7 = "";
-            string str8 = "";
-            string str9 = "";
-            string str10 = "";
-            string str11 = this.d_grid.CurrentRow.Cells["d_sido"].Value.ToString();
-            str2 = SqlText(this.dataGridView1.CurrentRow.Cells["s_seq"].Value.ToString());
-            str7 = SqlText(this.dataGridView2.CurrentRow.Cells["s_code1"].Value.ToString());
+            string commandstring = "";
+            string custseq = "";
+            string addr_code = "";
+            string addr_code_1 = "";
+            string addr_code_2 = "";
+            string dong_name = "";
+            string bun = "";
+            string lat = "";
+            string lng = "";
+            string buildingbun = "";
+            string sido = this.d_grid.CurrentRow.Cells["d_sido"].Value.ToString();
+            custseq = SqlText(this.dataGridView1.CurrentRow.Cells["s_seq"].Value.ToString());
+            bun = SqlText(this.dataGridView2.CurrentRow.Cells["s_code1"].Value.ToString());
             // Replaces, in one batch, this shop's saved neighbourhoods for the selected district.
             // If no row is ticked, the shop simply loses them all.
-            str = str + " delete N_DELV_DONG where f_bran_cd = '" + SqlText(this.s_company.SelectedValue.ToString()) + "' and f_custseq = '" + str2 + "'  and f_addr_code_1 = '" + str7 + "' ";
+            commandstring = commandstring + " delete N_DELV_DONG where f_bran_cd = '" + SqlText(this.s_company.SelectedValue.ToString()) + "' and f_custseq = '" + custseq + "'  and f_addr_code_1 = '" + bun + "' ";
             foreach (DataGridViewRow row in this.dataGridView3.Rows)
             {
                 if (this.dataGridView3.Rows[row.Index].Cells[0].Value.ToString() == "1")
                 {
-                    str3 = SqlText(this.dataGridView3.Rows[row.Index].Cells["d_addr_code"].Value.ToString());
-                    str4 = SqlText(this.dataGridView3.Rows[row.Index].Cells["d_addr_code_1"].Value.ToString());
-                    str5 = SqlText(this.dataGridView3.Rows[row.Index].Cells["d_addr_code_2"].Value.ToString());
-                    str6 = SqlText(this.dataGridView3.Rows[row.Index].Cells["d_dong_name"].Value.ToString());
-                    str10 = SqlText(this.dataGridView3.Rows[row.Index].Cells["d_buildingbun"].Value.ToString());
-                    str8 = SqlText(this.dataGridView3.Rows[row.Index].Cells["d_lat"].Value.ToString());
-                    str9 = SqlText(this.dataGridView3.Rows[row.Index].Cells["d_lng"].Value.ToString());
-                    str = str + " insert into N_DELV_DONG (f_bran_cd,f_custseq,f_bun,f_addr_code_1,f_addr_code_2,f_dong_name,f_addr_code,f_lat,f_lng,f_buildingbun) values ";
+                    addr_code = SqlText(this.dataGridView3.Rows[row.Index].Cells["d_addr_code"].Value.ToString());
+                    addr_code_1 = SqlText(this.dataGridView3.Rows[row.Index].Cells["d_addr_code_1"].Value.ToString());
+                    addr_code_2 = SqlText(this.dataGridView3.Rows[row.Index].Cells["d_addr_code_2"].Value.ToString());
+                    dong_name = SqlText(this.dataGridView3.Rows[row.Index].Cells["d_dong_name"].Value.ToString());
+                    buildingbun = SqlText(this.dataGridView3.Rows[row.Index].Cells["d_buildingbun"].Value.ToString());
+                    lat = SqlText(this.dataGridView3.Rows[row.Index].Cells["d_lat"].Value.ToString());
+                    lng = SqlText(this.dataGridView3.Rows[row.Index].Cells["d_lng"].Value.ToString());
+                    commandstring = commandstring + " insert into N_DELV_DONG (f_bran_cd,f_custseq,f_bun,f_addr_code_1,f_addr_code_2,f_dong_name,f_addr_code,f_lat,f_lng,f_buildingbun) values ";
                     // For 세종시 the district code, not the row's own d_addr_code_1, is written to
                     // f_addr_code_1. The delete above and dataview4 filter on that column, so they
                     // find these rows again.
-                    if (str11 == "세종시")
+                    if (sido == "세종시")
                     {
-                        str = str + " ('" + SqlText(this.s_company.SelectedValue.ToString()) + "','" + str2 + "','" + str7 + "','" + str7 + "','" + str5 + "','" + str6 + "','" + str3 + "','" + str8 + "','" + str9 + "','" + str10 + "')";
+                        commandstring = commandstring + " ('" + SqlText(this.s_company.SelectedValue.ToString()) + "','" + custseq + "','" + bun + "','" + bun + "','" + addr_code_2 + "','" + dong_name + "','" + addr_code + "','" + lat + "','" + lng + "','" + buildingbun + "')";
                     }
                     else
                     {
-                        str = str + " ('" + SqlText(this.s_company.SelectedValue.ToString()) + "','" + str2 + "','" + str7 + "','" + str4 + "','" + str5 + "','" + str6 + "','" + str3 + "','" + str8 + "','" + str9 + "','" + str10 + "')";
+                        commandstring = commandstring + " ('" + SqlText(this.s_company.SelectedValue.ToString()) + "','" + custseq + "','" + bun + "','" + addr_code_1 + "','" + addr_code_2 + "','" + dong_name + "','" + addr_code + "','" + lat + "','" + lng + "','" + buildingbun + "')";
                     }
                 }
             }
-            if (str != "")
+            if (commandstring != "")
             {
                 DBCONN19 dbconn = new DBCONN19();
                 dbconn.Open();
-                dbconn.ExecuteSQL(str);
+                dbconn.ExecuteSQL(commandstring);
                 dbconn.Close();
                 this.dataview4();
             }
@@ -730,13 +727,13 @@ namespace ObnoRia
         private void button7_Click(object sender, EventArgs e)
         {
             string commandstring = "";
-            string str2 = "";
+            string buildingbun = "";
             this.dataGridView1.CurrentRow.Cells["s_seq"].Value.ToString();
             this.dataGridView2.CurrentRow.Cells["s_code1"].Value.ToString();
-            str2 = SqlText(this.dataGridView3.CurrentRow.Cells["d_buildingbun"].Value.ToString());
+            buildingbun = SqlText(this.dataGridView3.CurrentRow.Cells["d_buildingbun"].Value.ToString());
             // An empty building code means no neighbourhood row is selected or saved, so nothing
             // is inserted.
-            if (str2 == "")
+            if (buildingbun == "")
             {
                 MessageBox.Show("동이 저장되어있지않습니다");
             }
@@ -748,7 +745,7 @@ namespace ObnoRia
                 commandstring = commandstring + " insert into N_DELV_DONGDETAIL (f_bun,f_bran_cd,f_addr_code_1,f_addr_code_2,f_dong_name,f_addr_code,f_lat,f_lng,f_buildingbun,f_gbn)  " +
                     " select  max(rtrim(f_bun)), max(rtrim(f_bran_cd)),max(rtrim(f_addr_code_1)),max(rtrim(f_addr_code_2)),max(rtrim(f_dong_name)),max(rtrim(f_addr_code)),max(f_lat),max(f_lng),f_buildingbun,'1' from N_DELV_DONG with(nolock) " +
                     " where f_bran_cd = '" + SqlText(this.s_company.SelectedValue.ToString()) + "'";
-                commandstring = commandstring + " and f_buildingbun = '" + str2 + "' group by f_buildingbun";
+                commandstring = commandstring + " and f_buildingbun = '" + buildingbun + "' group by f_buildingbun";
                 if (commandstring != "")
                 {
                     DBCONN19 dbconn = new DBCONN19();
@@ -772,7 +769,7 @@ namespace ObnoRia
         {
             if (this.dataGridView3.RowCount >= 1)
             {
-                string str = SqlText(this.dataGridView3.CurrentRow.Cells["d_buildingbun"].Value.ToString());
+                string buildingbun = SqlText(this.dataGridView3.CurrentRow.Cells["d_buildingbun"].Value.ToString());
                 DBCONN19 dbconn = new DBCONN19();
                 dbconn.Open();
                 string commandstring = " select 0 as c_chk  " +
@@ -786,7 +783,7 @@ namespace ObnoRia
                     " ,f_bungi as c_bungi" +
                     " ,f_extra as c_extra" +
                     " ,isnull(f_amt,0) as f_amt";
-                commandstring = commandstring + "  from dbo.n_delv_dongdetail where f_buildingbun ='" + str + "' and f_bran_cd = '" + SqlText(this.s_company.SelectedValue.ToString()) + "'";
+                commandstring = commandstring + "  from dbo.n_delv_dongdetail where f_buildingbun ='" + buildingbun + "' and f_bran_cd = '" + SqlText(this.s_company.SelectedValue.ToString()) + "'";
                 commandstring = commandstring + "  order by f_reg_dte desc ";
                 DataSet dataSet = dbconn.GetDataSet(commandstring);
                 this.dataGridView4.DataSource = dataSet.Tables[0];
@@ -829,7 +826,7 @@ namespace ObnoRia
                 this.txtlat1.Text = this.dataGridView4.CurrentRow.Cells["c_lat"].Value.ToString().Trim();
                 this.txtlng1.Text = this.dataGridView4.CurrentRow.Cells["c_lng"].Value.ToString().Trim();
                 this.t_amt.Text = this.dataGridView4.CurrentRow.Cells["f_amt"].Value.ToString().Trim();
-                Common common = new Common();
+                new Common();
                 Common.order_global.G_MAP_ADDRDONG = this.t_addr_name_21.Text;
                 // Posts the stored coordinates so the map opens at this building. button8 later
                 // reads the page's fnlat and fnlng back.
@@ -843,29 +840,29 @@ namespace ObnoRia
 
         private void button11_Click(object sender, EventArgs e)
         {
-            string str = "";
+            string commandstring = "";
             DBCONN19 dbconn = new DBCONN19();
             dbconn.Open();
-            string str2 = SqlText(this.dataGridView4.CurrentRow.Cells["c_bunho"].Value.ToString());
+            string bunho = SqlText(this.dataGridView4.CurrentRow.Cells["c_bunho"].Value.ToString());
             // f_reg_dte is reset so the edited row moves to the top of dataview5, which sorts by
             // f_reg_dte descending.
-            str = " update N_DELV_dongdetail set  f_addr = '" + SqlText(this.t_addr_name_21.Text) + "', f_dong_name = '" + SqlText(this.t_dong_name1.Text) + "',f_bungi = '" + SqlText(this.t_bungi.Text) + "', f_extra = '" + SqlText(this.t_extra.Text) + "', f_amt = '" + SqlText(this.t_amt.Text.Replace(",", "")) + "',f_reg_dte = getdate()";
+            commandstring = " update N_DELV_dongdetail set  f_addr = '" + SqlText(this.t_addr_name_21.Text) + "', f_dong_name = '" + SqlText(this.t_dong_name1.Text) + "',f_bungi = '" + SqlText(this.t_bungi.Text) + "', f_extra = '" + SqlText(this.t_extra.Text) + "', f_amt = '" + SqlText(this.t_amt.Text.Replace(",", "")) + "',f_reg_dte = getdate()";
             // Compared by text, so the combo items must stay exactly "아파트" and "상가".
             if (this.s_gbn.Text == "아파트")
             {
-                str = str + " ,f_gbn = '1'";
+                commandstring = commandstring + " ,f_gbn = '1'";
             }
             else
             {
-                str = str + " ,f_gbn = '2'";
+                commandstring = commandstring + " ,f_gbn = '2'";
             }
-            str = str + " from N_DELV_dongdetail where f_bunho = '" + str2 + "'";
-            if (str != "")
+            commandstring = commandstring + " from N_DELV_dongdetail where f_bunho = '" + bunho + "'";
+            if (commandstring != "")
             {
-                dbconn.ExecuteSQL(str);
+                dbconn.ExecuteSQL(commandstring);
             }
             dbconn.Close();
-            if (str != "")
+            if (commandstring != "")
             {
                 MessageBox.Show("수정되었습니다");
                 this.dataview5();
@@ -883,10 +880,10 @@ namespace ObnoRia
             if (this.webBrowser2.Document != null)
             {
                 HtmlDocument document = this.webBrowser2.Document;
-                string str = document.InvokeScript("fnlat").ToString();
-                string str2 = document.InvokeScript("fnlng").ToString();
-                this.txtlat1.Text = str;
-                this.txtlng1.Text = str2;
+                string lat = document.InvokeScript("fnlat").ToString();
+                string lng = document.InvokeScript("fnlng").ToString();
+                this.txtlat1.Text = lat;
+                this.txtlng1.Text = lng;
                 if (this.txtlat1.Text == "")
                 {
                     MessageBox.Show("위도가 없습니다");
@@ -899,18 +896,18 @@ namespace ObnoRia
                 }
                 else
                 {
-                    string str3 = "";
+                    string commandstring = "";
                     DBCONN19 dbconn = new DBCONN19();
                     dbconn.Open();
-                    string str4 = SqlText(this.dataGridView4.CurrentRow.Cells["c_bunho"].Value.ToString());
-                    str3 = " update N_DELV_dongdetail set f_lat = '" + SqlText(this.txtlat1.Text) + "', f_lng = '" + SqlText(this.txtlng1.Text) + "',f_reg_dte = getdate()";
-                    str3 = str3 + " from N_DELV_dongdetail where f_bunho = '" + str4 + "'";
-                    if (str3 != "")
+                    string bunho = SqlText(this.dataGridView4.CurrentRow.Cells["c_bunho"].Value.ToString());
+                    commandstring = " update N_DELV_dongdetail set f_lat = '" + SqlText(this.txtlat1.Text) + "', f_lng = '" + SqlText(this.txtlng1.Text) + "',f_reg_dte = getdate()";
+                    commandstring = commandstring + " from N_DELV_dongdetail where f_bunho = '" + bunho + "'";
+                    if (commandstring != "")
                     {
-                        dbconn.ExecuteSQL(str3);
+                        dbconn.ExecuteSQL(commandstring);
                     }
                     dbconn.Close();
-                    if (str3 != "")
+                    if (commandstring != "")
                     {
                         MessageBox.Show("수정되었습니다");
                         this.dataview5();
@@ -921,22 +918,22 @@ namespace ObnoRia
 
         private void button9_Click(object sender, EventArgs e)
         {
-            string str = "";
-            string str2 = "";
+            string commandstring = "";
+            string bunho = "";
             foreach (DataGridViewRow row in this.dataGridView4.Rows)
             {
                 if (this.dataGridView4.Rows[row.Index].Cells[0].Value.ToString() == "1")
                 {
-                    str2 = SqlText(this.dataGridView4.Rows[row.Index].Cells["c_bunho"].Value.ToString());
+                    bunho = SqlText(this.dataGridView4.Rows[row.Index].Cells["c_bunho"].Value.ToString());
                     // All ticked detail rows are deleted in one batch, keyed by f_bunho.
-                    str = str + " delete N_DELV_dongdetail where f_bunho = '" + str2 + "'  ";
+                    commandstring = commandstring + " delete N_DELV_dongdetail where f_bunho = '" + bunho + "'  ";
                 }
             }
-            if (str != "")
+            if (commandstring != "")
             {
                 DBCONN19 dbconn = new DBCONN19();
                 dbconn.Open();
-                dbconn.ExecuteSQL(str);
+                dbconn.ExecuteSQL(commandstring);
                 dbconn.Close();
                 this.dataview5();
             }
@@ -944,35 +941,35 @@ namespace ObnoRia
 
         private void button10_Click(object sender, EventArgs e)
         {
-            string str = "";
-            string str2 = "";
-            string str3 = "";
-            string str4 = "";
+            string commandstring = "";
+            string custseq = "";
+            string addr_code_1 = "";
+            string addr_gu_gun = "";
             // Clears the saved districts of every shop of this branch in the selected region, then
             // re-inserts the ticked districts for each shop listed in dataGridView1. After a name
             // search, shops not in the list lose their rows for this region and get none back.
-            str = str + " delete N_DELV_GU where f_bran_cd = '" + SqlText(this.s_company.SelectedValue.ToString()) + "' and f_sigu = '" + SqlText(this.S_SIDO.SelectedValue.ToString()) + "' ";
-            foreach (DataGridViewRow row in this.dataGridView2.Rows)
+            commandstring = commandstring + " delete N_DELV_GU where f_bran_cd = '" + SqlText(this.s_company.SelectedValue.ToString()) + "' and f_sigu = '" + SqlText(this.S_SIDO.SelectedValue.ToString()) + "' ";
+            foreach (DataGridViewRow guRow in this.dataGridView2.Rows)
             {
-                if (this.dataGridView2.Rows[row.Index].Cells[0].Value.ToString() == "1")
+                if (this.dataGridView2.Rows[guRow.Index].Cells[0].Value.ToString() == "1")
                 {
-                    str3 = SqlText(this.dataGridView2.Rows[row.Index].Cells["s_code1"].Value.ToString());
-                    str4 = SqlText(this.dataGridView2.Rows[row.Index].Cells["s_gu"].Value.ToString());
+                    addr_code_1 = SqlText(this.dataGridView2.Rows[guRow.Index].Cells["s_code1"].Value.ToString());
+                    addr_gu_gun = SqlText(this.dataGridView2.Rows[guRow.Index].Cells["s_gu"].Value.ToString());
                     // Inner loop over all listed shops. Example: 3 ticked districts with 20 listed
                     // shops produce 60 inserts in one batch.
-                    foreach (DataGridViewRow row2 in this.dataGridView1.Rows)
+                    foreach (DataGridViewRow shopRow in this.dataGridView1.Rows)
                     {
-                        str2 = SqlText(this.dataGridView1.Rows[row2.Index].Cells["s_seq"].Value.ToString());
-                        str = str + " insert into N_DELV_GU (f_bran_cd,f_seq,f_sigu,f_addr_code_1,f_addr_gu_gun) values ";
-                        str = str + " ('" + SqlText(this.s_company.SelectedValue.ToString()) + "','" + str2 + "','" + SqlText(this.S_SIDO.SelectedValue.ToString()) + "','" + str3 + "','" + str4 + "')";
+                        custseq = SqlText(this.dataGridView1.Rows[shopRow.Index].Cells["s_seq"].Value.ToString());
+                        commandstring = commandstring + " insert into N_DELV_GU (f_bran_cd,f_seq,f_sigu,f_addr_code_1,f_addr_gu_gun) values ";
+                        commandstring = commandstring + " ('" + SqlText(this.s_company.SelectedValue.ToString()) + "','" + custseq + "','" + SqlText(this.S_SIDO.SelectedValue.ToString()) + "','" + addr_code_1 + "','" + addr_gu_gun + "')";
                     }
                 }
             }
-            if (str != "")
+            if (commandstring != "")
             {
                 DBCONN19 dbconn = new DBCONN19();
                 dbconn.Open();
-                dbconn.ExecuteSQL(str);
+                dbconn.ExecuteSQL(commandstring);
                 dbconn.Close();
                 this.dataview3();
             }
@@ -980,55 +977,55 @@ namespace ObnoRia
 
         private void button12_Click(object sender, EventArgs e)
         {
-            string str = "";
-            string str2 = "";
-            string str3 = "";
-            string str4 = "";
-            string str5 = "";
-            string str6 = "";
-            string str7 = "";
-            string str8 = "";
-            string str9 = "";
-            string str10 = "";
-            string str11 = this.d_grid.CurrentRow.Cells["d_sido"].Value.ToString();
-            str7 = SqlText(this.dataGridView2.CurrentRow.Cells["s_code1"].Value.ToString());
+            string commandstring = "";
+            string custseq = "";
+            string addr_code = "";
+            string addr_code_1 = "";
+            string addr_code_2 = "";
+            string dong_name = "";
+            string bun = "";
+            string lat = "";
+            string lng = "";
+            string buildingbun = "";
+            string sido = this.d_grid.CurrentRow.Cells["d_sido"].Value.ToString();
+            bun = SqlText(this.dataGridView2.CurrentRow.Cells["s_code1"].Value.ToString());
             // For each listed shop, removes the rows saved under the selected district (matched on
             // f_bun) and re-inserts every ticked neighbourhood. Example: 2 ticked rows with 10
             // shops produce 20 inserts.
-            foreach (DataGridViewRow row in this.dataGridView1.Rows)
+            foreach (DataGridViewRow shopRow in this.dataGridView1.Rows)
             {
-                str2 = SqlText(this.dataGridView1.Rows[row.Index].Cells["s_seq"].Value.ToString());
+                custseq = SqlText(this.dataGridView1.Rows[shopRow.Index].Cells["s_seq"].Value.ToString());
                 // Matches on f_bun, which button6 and this method both fill with the district
                 // code. This removes the same rows that button6 replaces through f_addr_code_1.
-                str = str + " delete N_DELV_DONG where f_bran_cd = '" + SqlText(this.s_company.SelectedValue.ToString()) + "' and f_custseq = '" + str2 + "'  and f_bun = '" + str7 + "'  ";
-                foreach (DataGridViewRow row2 in this.dataGridView3.Rows)
+                commandstring = commandstring + " delete N_DELV_DONG where f_bran_cd = '" + SqlText(this.s_company.SelectedValue.ToString()) + "' and f_custseq = '" + custseq + "'  and f_bun = '" + bun + "'  ";
+                foreach (DataGridViewRow dongRow in this.dataGridView3.Rows)
                 {
-                    if (this.dataGridView3.Rows[row2.Index].Cells[0].Value.ToString() == "1")
+                    if (this.dataGridView3.Rows[dongRow.Index].Cells[0].Value.ToString() == "1")
                     {
-                        str3 = SqlText(this.dataGridView3.Rows[row2.Index].Cells["d_addr_code"].Value.ToString());
-                        str4 = SqlText(this.dataGridView3.Rows[row2.Index].Cells["d_addr_code_1"].Value.ToString());
-                        str5 = SqlText(this.dataGridView3.Rows[row2.Index].Cells["d_addr_code_2"].Value.ToString());
-                        str6 = SqlText(this.dataGridView3.Rows[row2.Index].Cells["d_dong_name"].Value.ToString());
-                        str10 = SqlText(this.dataGridView3.Rows[row2.Index].Cells["d_buildingbun"].Value.ToString());
-                        str8 = SqlText(this.dataGridView3.Rows[row2.Index].Cells["d_lat"].Value.ToString());
-                        str9 = SqlText(this.dataGridView3.Rows[row2.Index].Cells["d_lng"].Value.ToString());
-                        str = str + " insert into N_DELV_DONG (f_bran_cd,f_custseq,f_bun,f_addr_code_1,f_addr_code_2,f_dong_name,f_addr_code,f_lat,f_lng,f_buildingbun) values ";
-                        if (str11 == "세종시")
+                        addr_code = SqlText(this.dataGridView3.Rows[dongRow.Index].Cells["d_addr_code"].Value.ToString());
+                        addr_code_1 = SqlText(this.dataGridView3.Rows[dongRow.Index].Cells["d_addr_code_1"].Value.ToString());
+                        addr_code_2 = SqlText(this.dataGridView3.Rows[dongRow.Index].Cells["d_addr_code_2"].Value.ToString());
+                        dong_name = SqlText(this.dataGridView3.Rows[dongRow.Index].Cells["d_dong_name"].Value.ToString());
+                        buildingbun = SqlText(this.dataGridView3.Rows[dongRow.Index].Cells["d_buildingbun"].Value.ToString());
+                        lat = SqlText(this.dataGridView3.Rows[dongRow.Index].Cells["d_lat"].Value.ToString());
+                        lng = SqlText(this.dataGridView3.Rows[dongRow.Index].Cells["d_lng"].Value.ToString());
+                        commandstring = commandstring + " insert into N_DELV_DONG (f_bran_cd,f_custseq,f_bun,f_addr_code_1,f_addr_code_2,f_dong_name,f_addr_code,f_lat,f_lng,f_buildingbun) values ";
+                        if (sido == "세종시")
                         {
-                            str = str + " ('" + SqlText(this.s_company.SelectedValue.ToString()) + "','" + str2 + "','" + str7 + "','" + str7 + "','" + str5 + "','" + str6 + "','" + str3 + "','" + str8 + "','" + str9 + "','" + str10 + "')";
+                            commandstring = commandstring + " ('" + SqlText(this.s_company.SelectedValue.ToString()) + "','" + custseq + "','" + bun + "','" + bun + "','" + addr_code_2 + "','" + dong_name + "','" + addr_code + "','" + lat + "','" + lng + "','" + buildingbun + "')";
                         }
                         else
                         {
-                            str = str + " ('" + SqlText(this.s_company.SelectedValue.ToString()) + "','" + str2 + "','" + str7 + "','" + str4 + "','" + str5 + "','" + str6 + "','" + str3 + "','" + str8 + "','" + str9 + "','" + str10 + "')";
+                            commandstring = commandstring + " ('" + SqlText(this.s_company.SelectedValue.ToString()) + "','" + custseq + "','" + bun + "','" + addr_code_1 + "','" + addr_code_2 + "','" + dong_name + "','" + addr_code + "','" + lat + "','" + lng + "','" + buildingbun + "')";
                         }
                     }
                 }
             }
-            if (str != "")
+            if (commandstring != "")
             {
                 DBCONN19 dbconn = new DBCONN19();
                 dbconn.Open();
-                dbconn.ExecuteSQL(str);
+                dbconn.ExecuteSQL(commandstring);
                 dbconn.Close();
                 this.dataview4();
             }
@@ -1037,7 +1034,7 @@ namespace ObnoRia
         private void button13_Click(object sender, EventArgs e)
         {
             string commandstring = "";
-            string str2 = "";
+            string buildingbun = "";
             if (this.textBox1.Text == "")
             {
                 MessageBox.Show("코드를 입력하세요");
@@ -1046,15 +1043,15 @@ namespace ObnoRia
             }
             this.dataGridView1.CurrentRow.Cells["s_seq"].Value.ToString();
             this.dataGridView2.CurrentRow.Cells["s_code1"].Value.ToString();
-            str2 = SqlText(this.dataGridView3.CurrentRow.Cells["d_buildingbun"].Value.ToString());
-            string str3 = SqlText(this.textBox1.Text);
+            buildingbun = SqlText(this.dataGridView3.CurrentRow.Cells["d_buildingbun"].Value.ToString());
+            string target_bran_cd = SqlText(this.textBox1.Text);
             // Copies every detail row of the selected building code from the current branch to the
             // branch code typed in textBox1. The target's existing rows for that building are
             // deleted first, so repeating the copy does not duplicate them. f_amt is not copied.
-            commandstring = " delete N_DELV_DONGDETAIL where f_bran_cd = '" + str3 + "' and f_buildingbun =  '" + str2 + "' " + " insert into N_DELV_DONGDETAIL (f_bun,f_bran_cd,f_addr_code_1,f_addr_code_2,f_dong_name, " + " f_addr_code,f_lat,f_lng,f_buildingbun,f_gbn,f_addr,f_bungi,f_extra) ";
-            commandstring = commandstring + " select  f_bun,'" + str3 + "',f_addr_code_1,f_addr_code_2,f_dong_name," + " f_addr_code,f_lat,f_lng,f_buildingbun,f_gbn,f_addr,f_bungi,f_extra " +
+            commandstring = " delete N_DELV_DONGDETAIL where f_bran_cd = '" + target_bran_cd + "' and f_buildingbun =  '" + buildingbun + "' " + " insert into N_DELV_DONGDETAIL (f_bun,f_bran_cd,f_addr_code_1,f_addr_code_2,f_dong_name, " + " f_addr_code,f_lat,f_lng,f_buildingbun,f_gbn,f_addr,f_bungi,f_extra) ";
+            commandstring = commandstring + " select  f_bun,'" + target_bran_cd + "',f_addr_code_1,f_addr_code_2,f_dong_name," + " f_addr_code,f_lat,f_lng,f_buildingbun,f_gbn,f_addr,f_bungi,f_extra " +
                                             " from N_DELV_DONGDETAIL with(nolock) ";
-            commandstring = commandstring + " where f_bran_cd = '" + SqlText(this.s_company.SelectedValue.ToString()) + "' and f_buildingbun =  '" + str2 + "' ";
+            commandstring = commandstring + " where f_bran_cd = '" + SqlText(this.s_company.SelectedValue.ToString()) + "' and f_buildingbun =  '" + buildingbun + "' ";
             if (commandstring != "")
             {
                 DBCONN19 dbconn = new DBCONN19();
@@ -1113,22 +1110,22 @@ namespace ObnoRia
         /// </summary>
         private void button15_Click(object sender, EventArgs e)
         {
-            string str = "";
+            string commandstring = "";
             DBCONN19 dbconn = new DBCONN19();
             dbconn.Open();
-            string str2 = SqlText(this.dataGridView3.CurrentRow.Cells["d_buildingbun"].Value.ToString());
+            string buildingbun = SqlText(this.dataGridView3.CurrentRow.Cells["d_buildingbun"].Value.ToString());
             if (this.t_amt.Text == "")
             {
                 this.t_amt.Text = "0";
             }
-            str = " update N_DELV_dongdetail set f_amt = '" + SqlText(this.t_amt.Text.Replace(",", "")) + "',f_reg_dte = getdate()";
-            str = str + " where f_buildingbun ='" + str2 + "' and f_bran_cd = '" + SqlText(this.s_company.SelectedValue.ToString()) + "'";
-            if (str != "")
+            commandstring = " update N_DELV_dongdetail set f_amt = '" + SqlText(this.t_amt.Text.Replace(",", "")) + "',f_reg_dte = getdate()";
+            commandstring = commandstring + " where f_buildingbun ='" + buildingbun + "' and f_bran_cd = '" + SqlText(this.s_company.SelectedValue.ToString()) + "'";
+            if (commandstring != "")
             {
-                dbconn.ExecuteSQL(str);
+                dbconn.ExecuteSQL(commandstring);
             }
             dbconn.Close();
-            if (str != "")
+            if (commandstring != "")
             {
                 MessageBox.Show("수정되었습니다");
                 this.dataview5();
