@@ -18,8 +18,8 @@ namespace ObnoRia
 			// The grid is emptied before reading the selected driver, so if any read below throws,
 			// the order list stays empty rather than showing another driver's orders.
 			this.dataGridView1.Rows.Clear();
-			FrmGmap.DBCONN1 dBCONN = new FrmGmap.DBCONN1();
-			dBCONN.Open();
+			FrmGmap.DBCONN1 dbconn = new FrmGmap.DBCONN1();
+			dbconn.Open();
 			// CurrentCellAddress.Y is -1 when dataGridView2 has no current cell, and Rows[-1] then
 			// throws. Call this only after a driver row has been selected.
 			int currentRow = this.dataGridView2.CurrentCellAddress.Y;
@@ -166,139 +166,139 @@ namespace ObnoRia
 			// Newest orders come first. The times sort as text, which matches time order only
 			// while they stay four-digit HHmm.
 			sql += "  order by a.F_ORDER_TIME desc ";
-			DataSet dataSet = dBCONN.GetDataSet(sql);
-			int row = 0;
+			DataSet dataSet = dbconn.GetDataSet(sql);
+			int rowIndex = 0;
 			// When the driver has no orders today, the grid stays empty and no colouring runs.
 			if (dataSet.Tables[0].Rows.Count > 0)
 			{
 				for (int i = 0; i < dataSet.Tables[0].Rows.Count; i++)
 				{
 					// Rows.Add returns the new row's index. All cells of that row are then written
-					// through row.
-					row = this.dataGridView1.Rows.Add();
-					this.dataGridView1.Rows[row].Cells["F_SEQ"].Value = dataSet.Tables[0].Rows[i]["F_SEQ"].ToString();
-					this.dataGridView1.Rows[row].Cells["gbn"].Value = dataSet.Tables[0].Rows[i]["gbn"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_SIGN"].Value = dataSet.Tables[0].Rows[i]["F_SIGN"].ToString();
-					this.dataGridView1.Rows[row].Cells["f_durtime"].Value = dataSet.Tables[0].Rows[i]["f_durtime"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_STATUS"].Value = dataSet.Tables[0].Rows[i]["F_STATUS"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_BRAN_CD"].Value = dataSet.Tables[0].Rows[i]["F_BRAN_CD"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_ORDER_DTE"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_DTE"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_ORDER_TIME"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_TIME"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_PICK_TIME"].Value = dataSet.Tables[0].Rows[i]["F_PICK_TIME"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_END_TIME"].Value = dataSet.Tables[0].Rows[i]["F_END_TIME"].ToString();
+					// through rowIndex.
+					rowIndex = this.dataGridView1.Rows.Add();
+					this.dataGridView1.Rows[rowIndex].Cells["F_SEQ"].Value = dataSet.Tables[0].Rows[i]["F_SEQ"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["gbn"].Value = dataSet.Tables[0].Rows[i]["gbn"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_SIGN"].Value = dataSet.Tables[0].Rows[i]["F_SIGN"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["f_durtime"].Value = dataSet.Tables[0].Rows[i]["f_durtime"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_STATUS"].Value = dataSet.Tables[0].Rows[i]["F_STATUS"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_BRAN_CD"].Value = dataSet.Tables[0].Rows[i]["F_BRAN_CD"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_DTE"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_DTE"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_TIME"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_TIME"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_PICK_TIME"].Value = dataSet.Tables[0].Rows[i]["F_PICK_TIME"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_END_TIME"].Value = dataSet.Tables[0].Rows[i]["F_END_TIME"].ToString();
 					// A '접수' order that already names a driver is shown with the '직권' prefix. This
 					// is checked against the SQL name, so the '-콜패스' variant never gets the
 					// prefix.
 					if (dataSet.Tables[0].Rows[i]["F_STATUSNM"].ToString() == "접수" && dataSet.Tables[0].Rows[i]["F_KISA_NM"].ToString() != "")
 					{
-						this.dataGridView1.Rows[row].Cells["F_STATUSNM"].Value = "직권" + dataSet.Tables[0].Rows[i]["F_STATUSNM"].ToString();
+						this.dataGridView1.Rows[rowIndex].Cells["F_STATUSNM"].Value = "직권" + dataSet.Tables[0].Rows[i]["F_STATUSNM"].ToString();
 					}
 					else
 					{
-						this.dataGridView1.Rows[row].Cells["F_STATUSNM"].Value = dataSet.Tables[0].Rows[i]["F_STATUSNM"].ToString();
+						this.dataGridView1.Rows[rowIndex].Cells["F_STATUSNM"].Value = dataSet.Tables[0].Rows[i]["F_STATUSNM"].ToString();
 					}
-					this.dataGridView1.Rows[row].Cells["F_ETC2NM"].Value = this.Fn_condenm("024", dataSet.Tables[0].Rows[i]["F_ETC2"].ToString());
-					this.dataGridView1.Rows[row].Cells["F_ETC4NM"].Value = this.Fn_condenm("008", dataSet.Tables[0].Rows[i]["F_ETC4"].ToString());
-					this.dataGridView1.Rows[row].Cells["F_DAY_SEQ"].Value = dataSet.Tables[0].Rows[i]["F_DAY_SEQ"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUSTOMER_SEQ"].Value = dataSet.Tables[0].Rows[i]["F_CUSTOMER_SEQ"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_COMPNM"].Value = dataSet.Tables[0].Rows[i]["F_CUST_COMPNM"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_DEPT"].Value = dataSet.Tables[0].Rows[i]["F_CUST_DEPT"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_PRS"].Value = dataSet.Tables[0].Rows[i]["F_CUST_PRS"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_HPNO"].Value = dataSet.Tables[0].Rows[i]["F_CUST_HPNO"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_ADDRDONGNM1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONGNM1"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_ADDRDONGNM2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONGNM2"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_ETC2NM"].Value = this.Fn_condenm("024", dataSet.Tables[0].Rows[i]["F_ETC2"].ToString());
+					this.dataGridView1.Rows[rowIndex].Cells["F_ETC4NM"].Value = this.Fn_condenm("008", dataSet.Tables[0].Rows[i]["F_ETC4"].ToString());
+					this.dataGridView1.Rows[rowIndex].Cells["F_DAY_SEQ"].Value = dataSet.Tables[0].Rows[i]["F_DAY_SEQ"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUSTOMER_SEQ"].Value = dataSet.Tables[0].Rows[i]["F_CUSTOMER_SEQ"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_COMPNM"].Value = dataSet.Tables[0].Rows[i]["F_CUST_COMPNM"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_DEPT"].Value = dataSet.Tables[0].Rows[i]["F_CUST_DEPT"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_PRS"].Value = dataSet.Tables[0].Rows[i]["F_CUST_PRS"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_HPNO"].Value = dataSet.Tables[0].Rows[i]["F_CUST_HPNO"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_ADDRDONGNM1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONGNM1"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_ADDRDONGNM2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONGNM2"].ToString();
 					// A null or empty value here becomes "" and makes Convert.ToInt32 throw a
 					// FormatException, which aborts the whole load. Values above int range also
 					// throw. The "#,###" pattern gives 12500 as "12,500", and 0 as an empty cell,
 					// not "0".
-					this.dataGridView1.Rows[row].Cells["F_ORDER_TOTFEE"].Value = string.Format("{0:#,###}", Convert.ToInt32(dataSet.Tables[0].Rows[i]["F_ORDER_TOTFEE"].ToString()));
-					this.dataGridView1.Rows[row].Cells["F_KISA_PNM"].Value = dataSet.Tables[0].Rows[i]["F_KISA_PNM"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_KISA_NM"].Value = dataSet.Tables[0].Rows[i]["F_KISA_NM"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_ORDER_BIGO"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_BIGO"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_RECV_SEQNM"].Value = dataSet.Tables[0].Rows[i]["F_RECV_SEQNM"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_TELNO"].Value = dataSet.Tables[0].Rows[i]["F_CUST_TELNO"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_ADDRDONG"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONG"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_POSTNO"].Value = dataSet.Tables[0].Rows[i]["F_CUST_POSTNO"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_ADDR"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDR"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_YAKDO"].Value = dataSet.Tables[0].Rows[i]["F_CUST_YAKDO"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_COMPNM1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_COMPNM1"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_PRS1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_PRS1"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_HPNO1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_HPNO1"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_DEPT1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_DEPT1"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_TELNO1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_TELNO1"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_ADDRDONG1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONG1"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_POSTNO1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_POSTNO1"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_ADDR1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDR1"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_YAKDO1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_YAKDO1"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_ORDER_TONGB"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_TONGB"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_ORDER_DELV"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_DELV"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_ORDER_FEETYPE"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_FEETYPE"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_ORDER_FEE"].Value = string.Format("{0:#,###}", Convert.ToInt32(dataSet.Tables[0].Rows[i]["F_ORDER_FEE"].ToString()));
-					this.dataGridView1.Rows[row].Cells["F_ORDER_ADDFEE"].Value = string.Format("{0:#,###}", Convert.ToInt32(dataSet.Tables[0].Rows[i]["F_ORDER_ADDFEE"].ToString()));
-					this.dataGridView1.Rows[row].Cells["F_ORDER_TFEE"].Value = string.Format("{0:#,###}", Convert.ToInt32(dataSet.Tables[0].Rows[i]["F_ORDER_TFEE"].ToString()));
-					this.dataGridView1.Rows[row].Cells["F_ORDER_RATE"].Value = string.Format("{0:#,###}", Convert.ToInt32(dataSet.Tables[0].Rows[i]["F_ORDER_RATE"].ToString()));
-					this.dataGridView1.Rows[row].Cells["F_ORDER_DISFEE"].Value = string.Format("{0:#,###}", Convert.ToInt32(dataSet.Tables[0].Rows[i]["F_ORDER_DISFEE"].ToString()));
-					this.dataGridView1.Rows[row].Cells["F_ORDER_CARDFEE"].Value = string.Format("{0:#,###}", Convert.ToInt32(dataSet.Tables[0].Rows[i]["F_ORDER_CARDFEE"].ToString()));
-					this.dataGridView1.Rows[row].Cells["F_ORDER_HALFEE"].Value = string.Format("{0:#,###}", Convert.ToInt32(dataSet.Tables[0].Rows[i]["F_ORDER_HALFEE"].ToString()));
+					this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_TOTFEE"].Value = string.Format("{0:#,###}", Convert.ToInt32(dataSet.Tables[0].Rows[i]["F_ORDER_TOTFEE"].ToString()));
+					this.dataGridView1.Rows[rowIndex].Cells["F_KISA_PNM"].Value = dataSet.Tables[0].Rows[i]["F_KISA_PNM"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_KISA_NM"].Value = dataSet.Tables[0].Rows[i]["F_KISA_NM"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_BIGO"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_BIGO"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_RECV_SEQNM"].Value = dataSet.Tables[0].Rows[i]["F_RECV_SEQNM"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_TELNO"].Value = dataSet.Tables[0].Rows[i]["F_CUST_TELNO"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_ADDRDONG"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONG"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_POSTNO"].Value = dataSet.Tables[0].Rows[i]["F_CUST_POSTNO"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_ADDR"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDR"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_YAKDO"].Value = dataSet.Tables[0].Rows[i]["F_CUST_YAKDO"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_COMPNM1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_COMPNM1"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_PRS1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_PRS1"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_HPNO1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_HPNO1"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_DEPT1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_DEPT1"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_TELNO1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_TELNO1"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_ADDRDONG1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONG1"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_POSTNO1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_POSTNO1"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_ADDR1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDR1"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_YAKDO1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_YAKDO1"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_TONGB"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_TONGB"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_DELV"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_DELV"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_FEETYPE"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_FEETYPE"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_FEE"].Value = string.Format("{0:#,###}", Convert.ToInt32(dataSet.Tables[0].Rows[i]["F_ORDER_FEE"].ToString()));
+					this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_ADDFEE"].Value = string.Format("{0:#,###}", Convert.ToInt32(dataSet.Tables[0].Rows[i]["F_ORDER_ADDFEE"].ToString()));
+					this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_TFEE"].Value = string.Format("{0:#,###}", Convert.ToInt32(dataSet.Tables[0].Rows[i]["F_ORDER_TFEE"].ToString()));
+					this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_RATE"].Value = string.Format("{0:#,###}", Convert.ToInt32(dataSet.Tables[0].Rows[i]["F_ORDER_RATE"].ToString()));
+					this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_DISFEE"].Value = string.Format("{0:#,###}", Convert.ToInt32(dataSet.Tables[0].Rows[i]["F_ORDER_DISFEE"].ToString()));
+					this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_CARDFEE"].Value = string.Format("{0:#,###}", Convert.ToInt32(dataSet.Tables[0].Rows[i]["F_ORDER_CARDFEE"].ToString()));
+					this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_HALFEE"].Value = string.Format("{0:#,###}", Convert.ToInt32(dataSet.Tables[0].Rows[i]["F_ORDER_HALFEE"].ToString()));
 					// The SQL column F_KISA_SEQ goes into the grid column F_KISA_SEQ1. Keep these
 					// two names distinct when editing.
-					this.dataGridView1.Rows[row].Cells["F_KISA_SEQ1"].Value = dataSet.Tables[0].Rows[i]["F_KISA_SEQ"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_KISA_GROUPCD"].Value = dataSet.Tables[0].Rows[i]["F_KISA_GROUPCD"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_KISA_PSEQ"].Value = dataSet.Tables[0].Rows[i]["F_KISA_PSEQ"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_ORDER_BARCODE"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_BARCODE"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_REGDTE"].Value = dataSet.Tables[0].Rows[i]["F_REGDTE"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_KISA_CARGB"].Value = dataSet.Tables[0].Rows[i]["F_KISA_CARGB"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_PAY_GBN"].Value = dataSet.Tables[0].Rows[i]["F_PAY_GBN"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_BRAN_CDNM"].Value = dataSet.Tables[0].Rows[i]["F_BRAN_CDNM"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_ADDRDONGNM"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONGNM"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUSTOMER_SEQ1"].Value = dataSet.Tables[0].Rows[i]["F_CUSTOMER_SEQ1"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUSTOMER_SEQ2"].Value = dataSet.Tables[0].Rows[i]["F_CUSTOMER_SEQ2"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_COMPNM2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_COMPNM2"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_PRS2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_PRS2"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_HPNO2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_HPNO2"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_DEPT2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_DEPT2"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_TELNO2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_TELNO2"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_ADDRDONG2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONG2"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_POSTNO2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_POSTNO2"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_ADDR2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDR2"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_YAKDO2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_YAKDO2"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_KISA_FEE"].Value = string.Format("{0:#,###}", Convert.ToInt32(dataSet.Tables[0].Rows[i]["F_KISA_FEE"].ToString()));
-					this.dataGridView1.Rows[row].Cells["F_ORDER_RSVCHK"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_RSVCHK"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_ORDER_RSVDTE"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_RSVDTE"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_ORDER_RSVTIME"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_RSVTIME"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_ORDER_RSVMINUTE"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_RSVMINUTE"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_ORDER_DELVNM"].Value = this.Fn_condenm("020", dataSet.Tables[0].Rows[i]["F_ORDER_DELV"].ToString());
-					this.dataGridView1.Rows[row].Cells["F_ORDER_TONGBNM"].Value = this.Fn_condenm("019", dataSet.Tables[0].Rows[i]["F_ORDER_TONGB"].ToString());
-					this.dataGridView1.Rows[row].Cells["F_ORDER_FEETYPENM"].Value = this.Fn_condenm("018", dataSet.Tables[0].Rows[i]["F_ORDER_FEETYPE"].ToString());
-					this.dataGridView1.Rows[row].Cells["F_ETC1"].Value = dataSet.Tables[0].Rows[i]["F_ETC1"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_ETC2"].Value = dataSet.Tables[0].Rows[i]["F_ETC2"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_ETC3"].Value = dataSet.Tables[0].Rows[i]["F_ETC3"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_ETC4"].Value = dataSet.Tables[0].Rows[i]["F_ETC4"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_RECV_SEQ"].Value = dataSet.Tables[0].Rows[i]["F_RECV_SEQ"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_KISA_GROUPCDNM"].Value = dataSet.Tables[0].Rows[i]["F_KISA_GROUPCDNM"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_KISA_SEQ1"].Value = dataSet.Tables[0].Rows[i]["F_KISA_SEQ"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_KISA_GROUPCD"].Value = dataSet.Tables[0].Rows[i]["F_KISA_GROUPCD"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_KISA_PSEQ"].Value = dataSet.Tables[0].Rows[i]["F_KISA_PSEQ"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_BARCODE"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_BARCODE"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_REGDTE"].Value = dataSet.Tables[0].Rows[i]["F_REGDTE"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_KISA_CARGB"].Value = dataSet.Tables[0].Rows[i]["F_KISA_CARGB"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_PAY_GBN"].Value = dataSet.Tables[0].Rows[i]["F_PAY_GBN"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_BRAN_CDNM"].Value = dataSet.Tables[0].Rows[i]["F_BRAN_CDNM"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_ADDRDONGNM"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONGNM"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUSTOMER_SEQ1"].Value = dataSet.Tables[0].Rows[i]["F_CUSTOMER_SEQ1"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUSTOMER_SEQ2"].Value = dataSet.Tables[0].Rows[i]["F_CUSTOMER_SEQ2"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_COMPNM2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_COMPNM2"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_PRS2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_PRS2"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_HPNO2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_HPNO2"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_DEPT2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_DEPT2"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_TELNO2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_TELNO2"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_ADDRDONG2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONG2"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_POSTNO2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_POSTNO2"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_ADDR2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDR2"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_YAKDO2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_YAKDO2"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_KISA_FEE"].Value = string.Format("{0:#,###}", Convert.ToInt32(dataSet.Tables[0].Rows[i]["F_KISA_FEE"].ToString()));
+					this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_RSVCHK"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_RSVCHK"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_RSVDTE"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_RSVDTE"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_RSVTIME"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_RSVTIME"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_RSVMINUTE"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_RSVMINUTE"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_DELVNM"].Value = this.Fn_condenm("020", dataSet.Tables[0].Rows[i]["F_ORDER_DELV"].ToString());
+					this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_TONGBNM"].Value = this.Fn_condenm("019", dataSet.Tables[0].Rows[i]["F_ORDER_TONGB"].ToString());
+					this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_FEETYPENM"].Value = this.Fn_condenm("018", dataSet.Tables[0].Rows[i]["F_ORDER_FEETYPE"].ToString());
+					this.dataGridView1.Rows[rowIndex].Cells["F_ETC1"].Value = dataSet.Tables[0].Rows[i]["F_ETC1"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_ETC2"].Value = dataSet.Tables[0].Rows[i]["F_ETC2"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_ETC3"].Value = dataSet.Tables[0].Rows[i]["F_ETC3"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_ETC4"].Value = dataSet.Tables[0].Rows[i]["F_ETC4"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_RECV_SEQ"].Value = dataSet.Tables[0].Rows[i]["F_RECV_SEQ"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_KISA_GROUPCDNM"].Value = dataSet.Tables[0].Rows[i]["F_KISA_GROUPCDNM"].ToString();
 					// F_KISA_JOBGBNM is stored in the grid column F_KISA_JOBGBNM1.
-					this.dataGridView1.Rows[row].Cells["F_KISA_JOBGBNM1"].Value = dataSet.Tables[0].Rows[i]["F_KISA_JOBGBNM"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_ETC1NM"].Value = this.Fn_condenm("023", dataSet.Tables[0].Rows[i]["F_ETC1"].ToString());
-					this.dataGridView1.Rows[row].Cells["F_ETC3NM"].Value = this.Fn_condenm("025", dataSet.Tables[0].Rows[i]["F_ETC3"].ToString());
-					this.dataGridView1.Rows[row].Cells["F_ORDER_BUNGI"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_BUNGI"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_ORDER_BUNGI1"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_BUNGI1"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_ORDER_BUNGI2"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_BUNGI2"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_ADDRDONGNM_O"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONGNM_O"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_ADDRDONGNM_O1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONGNM_O1"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_ADDRDONGNM_O2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONGNM_O2"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_KISA_JOBGBNM1"].Value = dataSet.Tables[0].Rows[i]["F_KISA_JOBGBNM"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_ETC1NM"].Value = this.Fn_condenm("023", dataSet.Tables[0].Rows[i]["F_ETC1"].ToString());
+					this.dataGridView1.Rows[rowIndex].Cells["F_ETC3NM"].Value = this.Fn_condenm("025", dataSet.Tables[0].Rows[i]["F_ETC3"].ToString());
+					this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_BUNGI"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_BUNGI"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_BUNGI1"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_BUNGI1"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_BUNGI2"].Value = dataSet.Tables[0].Rows[i]["F_ORDER_BUNGI2"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_ADDRDONGNM_O"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONGNM_O"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_ADDRDONGNM_O1"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONGNM_O1"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_ADDRDONGNM_O2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONGNM_O2"].ToString();
 					// The grid's F_ORDER_GBN cell holds the decoded name from code group 009, not
 					// the raw code that the query returned.
-					this.dataGridView1.Rows[row].Cells["F_ORDER_GBN"].Value = this.Fn_condenm("009", dataSet.Tables[0].Rows[i]["F_ORDER_GBN"].ToString());
-					this.dataGridView1.Rows[row].Cells["CUSTOMER_AMT"].Value = dataSet.Tables[0].Rows[i]["CUSTOMER_AMT"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_ADDR_DETAIL"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDR_DETAIL"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_ADDR1_DETAIL"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDR1_DETAIL"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_ADDR2_DETAIL"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDR2_DETAIL"].ToString();
-					this.dataGridView1.Rows[row].Cells["F_CUST_MILEAGE"].Value = string.Format("{0:#,###}", Convert.ToInt32(dataSet.Tables[0].Rows[i]["F_CUST_MILEAGE"].ToString()));
-					this.dataGridView1.Rows[row].Cells["O_BRAN_NM"].Value = dataSet.Tables[0].Rows[i]["O_BRAN_NM"].ToString();
-					this.dataGridView1.Rows[row].Cells["O_BRAN_CD"].Value = dataSet.Tables[0].Rows[i]["O_BRAN_CD"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_ORDER_GBN"].Value = this.Fn_condenm("009", dataSet.Tables[0].Rows[i]["F_ORDER_GBN"].ToString());
+					this.dataGridView1.Rows[rowIndex].Cells["CUSTOMER_AMT"].Value = dataSet.Tables[0].Rows[i]["CUSTOMER_AMT"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_ADDR_DETAIL"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDR_DETAIL"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_ADDR1_DETAIL"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDR1_DETAIL"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_ADDR2_DETAIL"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDR2_DETAIL"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_MILEAGE"].Value = string.Format("{0:#,###}", Convert.ToInt32(dataSet.Tables[0].Rows[i]["F_CUST_MILEAGE"].ToString()));
+					this.dataGridView1.Rows[rowIndex].Cells["O_BRAN_NM"].Value = dataSet.Tables[0].Rows[i]["O_BRAN_NM"].ToString();
+					this.dataGridView1.Rows[rowIndex].Cells["O_BRAN_CD"].Value = dataSet.Tables[0].Rows[i]["O_BRAN_CD"].ToString();
 					// F_CUST_FARE defaults to '0' in SQL, so a missing fare shows as an empty
 					// cell, while a non-numeric stored value still throws.
-					this.dataGridView1.Rows[row].Cells["F_CUST_FARE"].Value = string.Format("{0:#,###}", Convert.ToInt32(dataSet.Tables[0].Rows[i]["F_CUST_FARE"].ToString()));
+					this.dataGridView1.Rows[rowIndex].Cells["F_CUST_FARE"].Value = string.Format("{0:#,###}", Convert.ToInt32(dataSet.Tables[0].Rows[i]["F_CUST_FARE"].ToString()));
 				}
 				string status = "";
 				// Colouring runs only after all rows are added, so every row index j already
@@ -319,9 +319,9 @@ namespace ObnoRia
 					// other cells.
 					if (oBranCd != "")
 					{
-						for (int k = 0; k < this.dataGridView1.ColumnCount; k++)
+						for (int col = 0; col < this.dataGridView1.ColumnCount; col++)
 						{
-							this.dataGridView1[k, j].Style.BackColor = Color.FromArgb(189, 255, 18);
+							this.dataGridView1[col, j].Style.BackColor = Color.FromArgb(189, 255, 18);
 						}
 					}
 					// Each status code maps to one style. 01, 02 and 03 paint the whole row, 04
@@ -346,17 +346,17 @@ namespace ObnoRia
 												{
 													if (status == "17")
 													{
-														for (int l = 0; l < this.dataGridView1.ColumnCount; l++)
+														for (int col = 0; col < this.dataGridView1.ColumnCount; col++)
 														{
-															this.dataGridView1[l, j].Style.BackColor = Color.LightPink;
+															this.dataGridView1[col, j].Style.BackColor = Color.LightPink;
 														}
 													}
 												}
 												else
 												{
-													for (int m = 0; m < this.dataGridView1.ColumnCount; m++)
+													for (int col = 0; col < this.dataGridView1.ColumnCount; col++)
 													{
-														this.dataGridView1[m, j].Style.BackColor = Color.LightGray;
+														this.dataGridView1[col, j].Style.BackColor = Color.LightGray;
 													}
 												}
 											}
@@ -383,31 +383,31 @@ namespace ObnoRia
 								}
 								else
 								{
-									for (int n = 0; n < this.dataGridView1.ColumnCount; n++)
+									for (int col = 0; col < this.dataGridView1.ColumnCount; col++)
 									{
-										this.dataGridView1[n, j].Style.BackColor = Color.FromArgb(198, 255, 255);
+										this.dataGridView1[col, j].Style.BackColor = Color.FromArgb(198, 255, 255);
 									}
 								}
 							}
 							else
 							{
-								for (int num2 = 0; num2 < this.dataGridView1.ColumnCount; num2++)
+								for (int col = 0; col < this.dataGridView1.ColumnCount; col++)
 								{
-									this.dataGridView1[num2, j].Style.BackColor = Color.FromArgb(225, 255, 54);
+									this.dataGridView1[col, j].Style.BackColor = Color.FromArgb(225, 255, 54);
 								}
 							}
 						}
 						else
 						{
-							for (int num3 = 0; num3 < this.dataGridView1.ColumnCount; num3++)
+							for (int col = 0; col < this.dataGridView1.ColumnCount; col++)
 							{
-								this.dataGridView1[num3, j].Style.BackColor = Color.FromArgb(255, 255, 198);
+								this.dataGridView1[col, j].Style.BackColor = Color.FromArgb(255, 255, 198);
 							}
 						}
 					}
 				}
 			}
-			dBCONN.Close();
+			dbconn.Close();
 		}
 	}
 }
