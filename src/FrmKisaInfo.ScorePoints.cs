@@ -18,24 +18,24 @@ namespace ObnoRia
             }
             else
             {
-                string text = this.T_SEQ.Text;
+                string kisaSeq = this.T_SEQ.Text;
                 string branCd = SqlQuote(ObnoRia.frmlogin.global.o_bran_cd);
-                DBCONN dBCONN = new DBCONN();
-                dBCONN.Open();
-                string text3 = " Select F_SEQ";
-                text3 += " from N_KISA with(nolock) ";
+                DBCONN dbconn = new DBCONN();
+                dbconn.Open();
+                string sql = " Select F_SEQ";
+                sql += " from N_KISA with(nolock) ";
                 // A driver counts as the office's own when its branch is the login branch or any
                 // branch N_COMPANY_CALL lists under that branch as F_BRAN_DPCD.
-                text3 = text3 + " where F_SEQ = '" + SqlQuote(text) + "' and f_bran_cd in (select '" + branCd + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where F_BRAN_DPCD = '" + branCd + "')";
-                if (dBCONN.GetDataSet(text3).Tables[0].Rows.Count > 0)
+                sql = sql + " where F_SEQ = '" + SqlQuote(kisaSeq) + "' and f_bran_cd in (select '" + branCd + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where F_BRAN_DPCD = '" + branCd + "')";
+                if (dbconn.GetDataSet(sql).Tables[0].Rows.Count > 0)
                 {
                     MessageBox.Show("자사기사입니다");
-                    dBCONN.Close();
+                    dbconn.Close();
                 }
                 else
                 {
                     this.score_gbn = "1";
-                    dBCONN.Close();
+                    dbconn.Close();
                 }
             }
         }
@@ -58,27 +58,27 @@ namespace ObnoRia
                 }
                 else
                 {
-                    string text = SqlQuote(this.T_SEQ.Text);
-                    string text2 = SqlQuote(this.T_BIGO1.Text);
-                    DBCONN dBCONN = new DBCONN();
-                    dBCONN.Open();
+                    string kisaSeq = SqlQuote(this.T_SEQ.Text);
+                    string bigo = SqlQuote(this.T_BIGO1.Text);
+                    DBCONN dbconn = new DBCONN();
+                    dbconn.Open();
                     string sql = " insert into N_KISA_SCOREHIS (f_seq,f_bigo,f_score,f_recvseq,f_recvnm) values";
-                    sql = sql + " ('" + text + "','" + text2 + "','" + this.score_gbn + "','" + SqlQuote(ObnoRia.frmlogin.global.v_recv_seq) + "','" + SqlQuote(ObnoRia.frmlogin.global.v_recv_nm) + "')";
+                    sql = sql + " ('" + kisaSeq + "','" + bigo + "','" + this.score_gbn + "','" + SqlQuote(ObnoRia.frmlogin.global.v_recv_seq) + "','" + SqlQuote(ObnoRia.frmlogin.global.v_recv_nm) + "')";
                     // score_gbn is "1" or "-1", so a driver with no score yet goes from NULL to 1
                     // or -1 rather than staying NULL.
                     sql = sql + " update N_KISA set F_KISA_SCORE = isnull(F_KISA_SCORE,0) + '" + this.score_gbn + "'";
-                    sql = sql + " where F_SEQ = '" + text + "'";
-                    dBCONN.ExecuteSQL(sql);
+                    sql = sql + " where F_SEQ = '" + kisaSeq + "'";
+                    dbconn.ExecuteSQL(sql);
                     sql = " select F_KISA_SCORE from N_KISA with(nolock)";
-                    sql = sql + " where F_SEQ = '" + text + "' ";
-                    System.Data.DataSet dataSet = dBCONN.GetDataSet(sql);
+                    sql = sql + " where F_SEQ = '" + kisaSeq + "' ";
+                    System.Data.DataSet dataSet = dbconn.GetDataSet(sql);
                     if (dataSet.Tables[0].Rows.Count > 0)
                     {
                         // Shows the stored total in the selected grid row.
                         int index = this.dataGridView1.CurrentRow.Index;
                         this.dataGridView1.Rows[index].Cells["F_KISA_SCORE"].Value = dataSet.Tables[0].Rows[0]["F_KISA_SCORE"].ToString();
                     }
-                    dBCONN.Close();
+                    dbconn.Close();
                     MessageBox.Show("저장되었습니다");
                     this.dataGridView1_CellClick(null, null);
                     // Clearing the choice makes the next save ask for a new plus or minus point.
