@@ -17,54 +17,54 @@ namespace ObnoRia
             loadingForm.Show();
             loadingForm.Refresh();
 
-            DBCONN dBCONN = new DBCONN();
-            dBCONN.Open();
-            string text = "  select [dbo].[FN_CONDTE](a.f_order_dte) as k_order_dte  ";
-            text += "  ,a.f_kisa_nm as k_kisa_nm ";
-            text += "  ,a.F_CUST_COMPNM as k_CUST_COMPNM ";
-            text += "  ,a.F_CUST_DEPT as k_CUST_DEPT ";
-            text += "  ,a.f_cust_prs as k_cust_prs ";
-            text += "  ,a.F_CUST_ADDRDONGNM1 as k_CUST_ADDRDONGNM1 ";
-            text += "  ,a.F_CUST_ADDRDONGNM2 as k_CUST_ADDRDONGNM2 ";
-            text += "  ,a.F_ORDER_TOTFEE as k_ORDER_TOTFEE ";
-            text += "  ,a.F_ORDER_RATE as k_ORDER_RATE ";
-            text += "  from n_order a with(nolock) ";
-            text += "  join n_kisa b with(nolock) on a.f_kisa_seq = b.f_seq ";
-            text = text + "  where a.f_order_dte between '" + kdte1.Value.ToString("yyyyMMdd") + "' and '" + kdte2.Value.ToString("yyyyMMdd") + "' and a.f_status = '16' ";
+            DBCONN dbconn = new DBCONN();
+            dbconn.Open();
+            string sql = "  select [dbo].[FN_CONDTE](a.f_order_dte) as k_order_dte  ";
+            sql += "  ,a.f_kisa_nm as k_kisa_nm ";
+            sql += "  ,a.F_CUST_COMPNM as k_CUST_COMPNM ";
+            sql += "  ,a.F_CUST_DEPT as k_CUST_DEPT ";
+            sql += "  ,a.f_cust_prs as k_cust_prs ";
+            sql += "  ,a.F_CUST_ADDRDONGNM1 as k_CUST_ADDRDONGNM1 ";
+            sql += "  ,a.F_CUST_ADDRDONGNM2 as k_CUST_ADDRDONGNM2 ";
+            sql += "  ,a.F_ORDER_TOTFEE as k_ORDER_TOTFEE ";
+            sql += "  ,a.F_ORDER_RATE as k_ORDER_RATE ";
+            sql += "  from n_order a with(nolock) ";
+            sql += "  join n_kisa b with(nolock) on a.f_kisa_seq = b.f_seq ";
+            sql = sql + "  where a.f_order_dte between '" + kdte1.Value.ToString("yyyyMMdd") + "' and '" + kdte2.Value.ToString("yyyyMMdd") + "' and a.f_status = '16' ";
             if (s_company7.SelectedValue.ToString() != "")
             {
-                text = text + " and a.F_BRAN_CD = '" + s_company7.SelectedValue.ToString() + "'";
+                sql = sql + " and a.F_BRAN_CD = '" + s_company7.SelectedValue.ToString() + "'";
             }
             else
             {
                 if (frmlogin.global.v_bran_gb == "02")
                 {
-                    text = text + " and a.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + frmlogin.global.o_bran_cd + "')";
+                    sql = sql + " and a.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + frmlogin.global.o_bran_cd + "')";
                 }
                 if (frmlogin.global.v_bran_gb == "03")
                 {
-                    text = text + " and a.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "')";
+                    sql = sql + " and a.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "')";
                 }
                 if (frmlogin.global.v_BRAN_CALLGB == "1")
                 {
-                    text = text + " and a.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "')";
+                    sql = sql + " and a.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "')";
                 }
             }
             if (textBox1.Text != "")
             {
                 string kisaText = textBox1.Text.Replace("'", "''");
-                text = text + " and (b.f_kisa_nm like '%" + kisaText + "%' or b.f_kisa_bun like '%" + kisaText + "%' )";
+                sql = sql + " and (b.f_kisa_nm like '%" + kisaText + "%' or b.f_kisa_bun like '%" + kisaText + "%' )";
             }
             if (k_etc4_b.SelectedValue.ToString() != "")
             {
-                text = text + " and a.F_ETC2 = '" + k_etc4_b.SelectedValue.ToString() + "'";
+                sql = sql + " and a.F_ETC2 = '" + k_etc4_b.SelectedValue.ToString() + "'";
             }
             if (k_etc4.SelectedValue.ToString() != "")
             {
-                text = text + " and a.F_ETC4 = '" + k_etc4.SelectedValue.ToString() + "'";
+                sql = sql + " and a.F_ETC4 = '" + k_etc4.SelectedValue.ToString() + "'";
             }
-            text += "  order by a.f_order_dte asc";
-            DataSet dataSet = dBCONN.GetDataSet(text);
+            sql += "  order by a.f_order_dte asc";
+            DataSet dataSet = dbconn.GetDataSet(sql);
             dataGridView13.DataSource = dataSet.Tables[0];
             double totFeeSum = 0.0;
             double rateSum = 0.0;
@@ -78,7 +78,7 @@ namespace ObnoRia
             }
             textBox5.Text = string.Format("{0:#,###}", totFeeSum);
             textBox4.Text = string.Format("{0:#,###}", rateSum);
-            dBCONN.Close();
+            dbconn.Close();
             if (loadingForm != null)
             {
                 loadingForm.Close();
@@ -207,22 +207,22 @@ namespace ObnoRia
 
         private void dataview1_cmdInq1c()
         {
-            DBCONN dBCONN = new DBCONN();
-            dBCONN.Open();
-            string text = "";
-            text = " select a.F_BRAN_CD as F_BRAN_CDc,a.F_SEQ as s1, a.F_CUST_COMPNM as s2 ";
-            text += " ,a.F_CUST_ADDRDONGNM as s3, isnull(a.F_CUST_AMT1,0) as s4,[dbo].[FN_HANDPH](a.F_CUST_HPNO) as s5 ";
-            text += " from n_customer a with(nolock) ";
-            text = text + "  where a.F_CUST_CLASS = '4' and a.F_CUST_COMPNM like '%'+ '" + textBox2.Text.Replace("'", "''") + "' + '%' ";
+            DBCONN dbconn = new DBCONN();
+            dbconn.Open();
+            string sql = "";
+            sql = " select a.F_BRAN_CD as F_BRAN_CDc,a.F_SEQ as s1, a.F_CUST_COMPNM as s2 ";
+            sql += " ,a.F_CUST_ADDRDONGNM as s3, isnull(a.F_CUST_AMT1,0) as s4,[dbo].[FN_HANDPH](a.F_CUST_HPNO) as s5 ";
+            sql += " from n_customer a with(nolock) ";
+            sql = sql + "  where a.F_CUST_CLASS = '4' and a.F_CUST_COMPNM like '%'+ '" + textBox2.Text.Replace("'", "''") + "' + '%' ";
             if (frmlogin.global.v_BRAN_CALLGB == "1")
             {
                 if (s_company1c.SelectedValue.ToString() == "")
                 {
-                    text = text + " and a.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "')";
+                    sql = sql + " and a.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "')";
                 }
                 else
                 {
-                    text = text + " and a.F_BRAN_CD = '" + s_company1c.SelectedValue.ToString() + "'";
+                    sql = sql + " and a.F_BRAN_CD = '" + s_company1c.SelectedValue.ToString() + "'";
                 }
             }
 
@@ -230,30 +230,30 @@ namespace ObnoRia
             {
                 if (s_company1c.SelectedValue.ToString() != "")
                 {
-                    text = text + "    and a.f_bran_cd = '" + s_company1c.SelectedValue.ToString() + "'  ";
+                    sql = sql + "    and a.f_bran_cd = '" + s_company1c.SelectedValue.ToString() + "'  ";
                 }
                 else
                 {
                     if (frmlogin.global.v_bran_gb == "03")
                     {
-                        text = text + " and a.f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + frmlogin.global.o_bran_cd + "')";
+                        sql = sql + " and a.f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + frmlogin.global.o_bran_cd + "')";
                     }
                     if (frmlogin.global.v_bran_gb == "02")
                     {
-                        text = text + " and a.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + frmlogin.global.o_bran_cd + "')";
+                        sql = sql + " and a.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + frmlogin.global.o_bran_cd + "')";
                     }
                     if (frmlogin.global.v_bran_gb == "04" || frmlogin.global.v_bran_gb == "05")
                     {
-                        text = text + " and a.F_BRAN_CD = '" + frmlogin.global.o_bran_cd + "'";
+                        sql = sql + " and a.F_BRAN_CD = '" + frmlogin.global.o_bran_cd + "'";
                     }
                     if (frmlogin.global.v_bran_gb == "01")
                     {
-                        text = text + " and a.f_bran_cd in (select f_bran_cd from N_COMPANY  where F_COMP_GBN  = '" + frmlogin.global.v_F_COMP_GBN + "')";
+                        sql = sql + " and a.f_bran_cd in (select f_bran_cd from N_COMPANY  where F_COMP_GBN  = '" + frmlogin.global.v_F_COMP_GBN + "')";
                     }
                 }
             }
-            text += " order by a.F_CUST_COMPNO asc";
-            DataSet dataSet = dBCONN.GetDataSet(text);
+            sql += " order by a.F_CUST_COMPNO asc";
+            DataSet dataSet = dbconn.GetDataSet(sql);
             dataGridView15.DataSource = dataSet.Tables[0];
             double reserveSum = 0.0;
             if (dataSet.Tables[0].Rows.Count > 0)
@@ -265,7 +265,7 @@ namespace ObnoRia
                 txtamtkc.Text = string.Format("{0:#,###}", reserveSum);
                 dataGridView15.Focus();
             }
-            dBCONN.Close();
+            dbconn.Close();
         }
 
         private void dataGridView15_CellClick(object sender, DataGridViewCellEventArgs e)
@@ -282,8 +282,8 @@ namespace ObnoRia
 
         private void amtinq1()
         {
-            DBCONN dBCONN = new DBCONN();
-            dBCONN.Open();
+            DBCONN dbconn = new DBCONN();
+            dbconn.Open();
             string custSeq = dataGridView15.CurrentRow.Cells["s1"].Value.ToString();
             string sql = "";
             sql = " select a.gbn as gbn1c,a.F_BRAN_CD as F_BRAN_CD1c,a.F_BRAN_COMPNM as f_bran_nm1c,a.f_dte as f_dte1c ,a.f_order_dte as f_order_dte1c,a.f_day_seq as f_day_seqc1 ,a.f_cust_compnm as f_cust_compnm1c ";
@@ -358,7 +358,7 @@ namespace ObnoRia
             sql += " ,'0' as F_ORDER_TFEE    ,0 as addamt    ,'' as F_ETC4    ,'' as  F_ETC2    ,'' as  F_ETC1    ,'' as f_kisanm     ";
             sql += " ,'' as  bigo    ,'' as  F_BRAN_CDNM    ,'' as  K_BRAN_CDNM    ,'' as  F_ORDER_GBN    ,'' as  kisaseq    ) a  ";
             sql += " order by a.f_order_dte asc,a.gbn desc  ";
-            DataSet dataSet = dBCONN.GetDataSet(sql);
+            DataSet dataSet = dbconn.GetDataSet(sql);
             dataGridView14.DataSource = dataSet.Tables[0];
             double kisaFeeSum = 0.0;
             double inAmtSum = 0.0;
@@ -409,7 +409,7 @@ namespace ObnoRia
                 txtamt4c.Text = string.Format("{0:#,###}", outAmtSum);
                 txtamt5c.Text = string.Format("{0:#,###}", balance);
             }
-            dBCONN.Close();
+            dbconn.Close();
         }
         private void textBox2_KeyDown(object sender, KeyEventArgs e)
         {
