@@ -35,8 +35,8 @@ namespace ObnoRia
             // comp_feerate runs before any lookup, so the v1_* rates tested below are read after
             // that call.
             this.comp_feerate();
-            DBCONN dBCONN = new DBCONN();
-            dBCONN.Open();
+            DBCONN dbconn = new DBCONN();
+            dbconn.Open();
             // Car class used for the customer-fare lookup. The order type combo gives the starting
             // value and "00" falls back to "01". A highlighted delivery button then overrides it.
             // The checks run in order, so if several buttons were yellow, the last one (cmddelv2d,
@@ -75,7 +75,7 @@ namespace ObnoRia
                 strSQL += "  FROM N_CUSTOMER_FARE WITH(NOLOCK) ";
                 strSQL = strSQL + "  WHERE F_CUSTOMER_SEQ = '" + this.T_CUSTOMER_SEQ.Text.Replace("'", "''") + "' and F_CUST_ADDRDONG1 = '" + this.T_CUST_ADDRDONG1.Text.Replace("'", "''") + "' and F_CUST_ADDRDONG2 = '" + this.T_CUST_ADDRDONG2.Text.Replace("'", "''") + "' ";
                 strSQL = strSQL + "  AND F_CUST_CARGB = '" + carGb.Replace("'", "''") + "' ";
-                DataSet dataSet = dBCONN.GetDataSet(strSQL);
+                DataSet dataSet = dbconn.GetDataSet(strSQL);
                 if (dataSet.Tables[0].Rows.Count > 0)
                 {
                     this.v_CUST_FARE = dataSet.Tables[0].Rows[0]["CUST_FARE"].ToString();
@@ -118,7 +118,7 @@ namespace ObnoRia
                 // The district codes are cut to their first 10 characters on the SQL side before
                 // the match.
                 strSQL = strSQL + " where f_addr_code1 = substring('" + this.T_CUST_ADDRDONG1.Text.Replace("'", "''") + "',1,10) and f_addr_code2 = substring('" + this.T_CUST_ADDRDONG2.Text.Replace("'", "''") + "',1,10)  ";
-                DataSet dataSet2 = dBCONN.GetDataSet(strSQL);
+                DataSet dataSet2 = dbconn.GetDataSet(strSQL);
                 if (dataSet2.Tables[0].Rows.Count > 0)
                 {
                     this.v_quicknang = dataSet2.Tables[0].Rows[0]["f_quicknang"].ToString();
@@ -370,7 +370,7 @@ namespace ObnoRia
             {
                 this.T_MILEAGE.Text = string.Format("{0:#,###}", Convert.ToInt32(this.v_ORDER_TOTFEE) - Convert.ToInt32(this.v_mileage));
             }
-            dBCONN.Close();
+            dbconn.Close();
             // With no customer-specific fare, the order fee falls back to the class fare. The two
             // text boxes then show the customer fare and the class fare.
             if (this.v_CUST_FARE == "0" || this.v_CUST_FARE == "")
@@ -403,16 +403,16 @@ namespace ObnoRia
             {
                 if (frmlogin.global.v_t_seq != "")
                 {
-                    DBCONN dBCONN = new DBCONN();
-                    dBCONN.Open();
+                    DBCONN dbconn = new DBCONN();
+                    dbconn.Open();
                     string strSQL = "  exec [dbo].[pr_order_arrivelatlng] '" + (frmlogin.global.v_t_seq ?? "").Replace("'", "''") + "'";
-                    DataSet dataSet = dBCONN.GetDataSet(strSQL);
+                    DataSet dataSet = dbconn.GetDataSet(strSQL);
                     if (dataSet.Tables[0].Rows.Count > 0)
                     {
                         this.s_lat1 = dataSet.Tables[0].Rows[0]["g_LAT"].ToString();
                         this.s_lng1 = dataSet.Tables[0].Rows[0]["g_LNG"].ToString();
                     }
-                    dBCONN.Close();
+                    dbconn.Close();
                 }
                 this.webBrowser1.Navigate("http://maps.example/gmap/gmapdelv_lat1224.php", "", Encoding.UTF8.GetBytes("address=" + address + "&strperson=" + person + "&position=" + position + "&s_lat=" + this.s_lat1 + "&s_lng=" + this.s_lng1), "Content-Type: application/x-www-form-urlencoded");
                 while (this.webBrowser1.ReadyState != WebBrowserReadyState.Complete)
@@ -484,8 +484,8 @@ namespace ObnoRia
             {
                 return;
             }
-            DBCONN dBCONN = new DBCONN();
-            dBCONN.Open();
+            DBCONN dbconn = new DBCONN();
+            dbconn.Open();
             string rainSnowAmt = "";
             string rainSnowYn = "";
             string holidayAmt = "";
@@ -512,7 +512,7 @@ namespace ObnoRia
             string addAmtLimit = "0";
             string addFee = "0";
             string strSQL = "  exec [dbo].[pr_cust_conditionm] '" + this.T_CUSTOMER_SEQ.Text.Replace("'", "''") + "'";
-            DataSet dataSet = dBCONN.GetDataSet(strSQL);
+            DataSet dataSet = dbconn.GetDataSet(strSQL);
             if (dataSet.Tables[0].Rows.Count > 0)
             {
                 rainSnowAmt = dataSet.Tables[0].Rows[0]["R_HAL_RAIN"].ToString();
@@ -563,7 +563,7 @@ namespace ObnoRia
                 addAmtLimit = dataSet.Tables[0].Rows[0]["F_ADDAMT1"].ToString();
                 addFee = dataSet.Tables[0].Rows[0]["F_ADDFEE1"].ToString();
             }
-            dBCONN.Close();
+            dbconn.Close();
             if (this.v_lat == "")
             {
                 return;
@@ -757,10 +757,10 @@ namespace ObnoRia
                 // pr_cust_condition1. In mode "7", the block below can overwrite the fare again.
                 if (feeMode == "2" || feeMode == "7")
                 {
-                    DBCONN dBCONN2 = new DBCONN();
-                    dBCONN2.Open();
+                    DBCONN dbconn2 = new DBCONN();
+                    dbconn2.Open();
                     strSQL = "  exec [dbo].[pr_cust_condition1] '" + this.T_CUSTOMER_SEQ.Text.Replace("'", "''") + "','" + distance + "'";
-                    DataSet dataSet2 = dBCONN2.GetDataSet(strSQL);
+                    DataSet dataSet2 = dbconn2.GetDataSet(strSQL);
                     if (dataSet2.Tables[0].Rows.Count > 0)
                     {
                         fare = dataSet2.Tables[0].Rows[0]["f_amt"].ToString();
@@ -823,7 +823,7 @@ namespace ObnoRia
                             this.totamt();
                         }
                     }
-                    dBCONN2.Close();
+                    dbconn2.Close();
                 }
                 // Modes "3", "4" and "7" start from the passed delivery amount, or from the
                 // store's district amount when that amount is "0". If neither gives a value,
@@ -836,18 +836,18 @@ namespace ObnoRia
                     }
                     else
                     {
-                        DBCONN dBCONN2 = new DBCONN();
-                        dBCONN2.Open();
+                        DBCONN dbconn2 = new DBCONN();
+                        dbconn2.Open();
                         strSQL = "  exec [dbo].[pr_store_dongamt4] '" + (frmlogin.global.v_bran_cd ?? "").Replace("'", "''") + "','" + this.T_BUNGI1.Text.Trim().Replace("'", "''") + "','" + this.T_CUSTOMER_SEQ.Text.Replace("'", "''") + "','" + this.T_CUST_ADDRDONGNM2.Text.Replace("'", "''") + "'";
-                        DataSet dataSet3 = dBCONN2.GetDataSet(strSQL);
+                        DataSet dataSet3 = dbconn2.GetDataSet(strSQL);
                         if (dataSet3.Tables[0].Rows.Count > 0)
                         {
                             fare = dataSet3.Tables[0].Rows[0]["f_amt1"].ToString();
-                            dBCONN2.Close();
+                            dbconn2.Close();
                         }
                         else
                         {
-                            dBCONN2.Close();
+                            dbconn2.Close();
                         }
                     }
                     if (rainSnowYn == "1")
