@@ -26,183 +26,183 @@ namespace ObnoRia
             {
                 return;
             }
-            string text = this.dataGridView1.CurrentRow.Cells["F_ONWALLCODE"].Value.ToString();
-            string text2 = this.dataGridView1.CurrentRow.Cells["F_GPSON"].Value.ToString();
-            string text3 = this.dataGridView1.CurrentRow.Cells["F_KISA_DAYAMT1"].Value.ToString();
-            string text4 = this.dataGridView1.CurrentRow.Cells["F_KISA_ADDAMT1"].Value.ToString();
-            string text5 = this.dataGridView1.CurrentRow.Cells["F_KISA_DAYEND1"].Value.ToString();
-            string text6 = this.dataGridView1.CurrentRow.Cells["F_KISA_ADDEND1"].Value.ToString();
-            string text7 = this.dataGridView1.CurrentRow.Cells["F_KISA_TAXYN2"].Value.ToString();
-            string text8 = this.dataGridView1.CurrentRow.Cells["F_KISA_TAXYN1"].Value.ToString();
-            string text9 = this.dataGridView1.CurrentRow.Cells["F_KISA_JFEEFLUSA"].Value.ToString();
-            string text10 = this.dataGridView1.CurrentRow.Cells["F_KISA_JFEEFLUS"].Value.ToString();
-            string text11 = this.dataGridView1.CurrentRow.Cells["F_DAY_CANCELCNT"].Value.ToString();
-            string text12 = this.dataGridView1.CurrentRow.Cells["F_SEQ"].Value.ToString();
+            string s_onwallcode = this.dataGridView1.CurrentRow.Cells["F_ONWALLCODE"].Value.ToString();
+            string s_gpson = this.dataGridView1.CurrentRow.Cells["F_GPSON"].Value.ToString();
+            string s_kisa_dayamt1 = this.dataGridView1.CurrentRow.Cells["F_KISA_DAYAMT1"].Value.ToString();
+            string s_kisa_addamt1 = this.dataGridView1.CurrentRow.Cells["F_KISA_ADDAMT1"].Value.ToString();
+            string s_kisa_dayend1 = this.dataGridView1.CurrentRow.Cells["F_KISA_DAYEND1"].Value.ToString();
+            string s_kisa_addend1 = this.dataGridView1.CurrentRow.Cells["F_KISA_ADDEND1"].Value.ToString();
+            string s_kisa_taxyn2 = this.dataGridView1.CurrentRow.Cells["F_KISA_TAXYN2"].Value.ToString();
+            string s_kisa_taxyn1 = this.dataGridView1.CurrentRow.Cells["F_KISA_TAXYN1"].Value.ToString();
+            string s_kisa_jfeeflusa = this.dataGridView1.CurrentRow.Cells["F_KISA_JFEEFLUSA"].Value.ToString();
+            string s_kisa_jfeeflus = this.dataGridView1.CurrentRow.Cells["F_KISA_JFEEFLUS"].Value.ToString();
+            string s_day_cancelcnt = this.dataGridView1.CurrentRow.Cells["F_DAY_CANCELCNT"].Value.ToString();
+            string s_seq = this.dataGridView1.CurrentRow.Cells["F_SEQ"].Value.ToString();
             // The selected row's key is kept on the form and also shown in T_SEQ, which other
             // handlers test for "" to mean no driver is selected.
-            this.v_SEQ = text12;
-            string text13 = this.dataGridView1.CurrentRow.Cells["F_KISA_DAYEND"].Value.ToString();
-            string text14 = this.dataGridView1.CurrentRow.Cells["F_BRAN_CD"].Value.ToString();
-            string text15 = this.dataGridView1.CurrentRow.Cells["F_BRAN_NM"].Value.ToString();
-            string text16 = this.dataGridView1.CurrentRow.Cells["F_KISA_ID"].Value.ToString();
-            string text17 = this.dataGridView1.CurrentRow.Cells["F_KISA_PWD"].Value.ToString();
-            string text18 = this.dataGridView1.CurrentRow.Cells["F_KISA_NM"].Value.ToString();
-            string text19 = this.dataGridView1.CurrentRow.Cells["F_KISA_BUN"].Value.ToString();
-            string text22 = this.dataGridView1.CurrentRow.Cells["F_KISA_GROUP"].Value.ToString();
-            string text23 = this.dataGridView1.CurrentRow.Cells["F_KISA_TELNO"].Value.ToString();
-            string text24 = this.dataGridView1.CurrentRow.Cells["F_KISA_TELNO1"].Value.ToString();
-            string text25 = this.dataGridView1.CurrentRow.Cells["F_KISA_HPNO"].Value.ToString();
-            string text26 = this.dataGridView1.CurrentRow.Cells["F_KISA_HPNO1"].Value.ToString();
-            string text27 = this.dataGridView1.CurrentRow.Cells["F_KISA_DRVGB"].Value.ToString();
-            string text28 = this.dataGridView1.CurrentRow.Cells["F_KISA_JOBGB"].Value.ToString();
-            string text29 = this.dataGridView1.CurrentRow.Cells["F_KISA_CARGB"].Value.ToString();
-            string text30 = this.dataGridView1.CurrentRow.Cells["F_KISA_JOBTYPE"].Value.ToString();
-            string text31 = this.dataGridView1.CurrentRow.Cells["F_KISA_POSTNO"].Value.ToString();
-            string text32 = this.dataGridView1.CurrentRow.Cells["F_KISA_ADDR"].Value.ToString();
-            string text33 = this.dataGridView1.CurrentRow.Cells["F_KISA_BIGO"].Value.ToString();
-            string text34 = this.dataGridView1.CurrentRow.Cells["F_KISA_DEPNO"].Value.ToString();
-            string text35 = this.dataGridView1.CurrentRow.Cells["F_KISA_DEPNONM"].Value.ToString();
-            string text36 = this.dataGridView1.CurrentRow.Cells["F_KISA_BANKCD"].Value.ToString();
-            string text37 = this.dataGridView1.CurrentRow.Cells["F_KISA_FEE"].Value.ToString();
-            string text38 = this.dataGridView1.CurrentRow.Cells["F_KISA_OUTREQ"].Value.ToString();
-            string text39 = this.dataGridView1.CurrentRow.Cells["F_KISA_KDEPNO"].Value.ToString();
-            string text40 = this.dataGridView1.CurrentRow.Cells["F_KISA_MEMO"].Value.ToString();
-            string text41 = this.dataGridView1.CurrentRow.Cells["F_KISA_RETIREDTE"].Value.ToString();
-            string text42 = this.dataGridView1.CurrentRow.Cells["F_KISA_STOPDTE"].Value.ToString();
-            string text43 = this.dataGridView1.CurrentRow.Cells["F_KISA_IPSADTE"].Value.ToString();
-            string text44 = this.dataGridView1.CurrentRow.Cells["F_DELYN"].Value.ToString();
-            string text45 = this.dataGridView1.CurrentRow.Cells["F_REGDTE"].Value.ToString();
-            string text46 = this.dataGridView1.CurrentRow.Cells["F_KISA_DRVGBNM"].Value.ToString();
-            string text47 = this.dataGridView1.CurrentRow.Cells["F_KISA_JOBGBNM"].Value.ToString();
-            string text48 = this.dataGridView1.CurrentRow.Cells["F_KISA_CARGBNM"].Value.ToString();
-            string text49 = this.dataGridView1.CurrentRow.Cells["F_KISA_JOBTYPENM"].Value.ToString();
-            string text50 = this.dataGridView1.CurrentRow.Cells["F_KISA_BANKNM"].Value.ToString();
-            string text51 = this.dataGridView1.CurrentRow.Cells["F_KISA_OUTREQNM"].Value.ToString();
-            string text52 = this.dataGridView1.CurrentRow.Cells["F_DELYNNM"].Value.ToString();
-            string text53 = this.dataGridView1.CurrentRow.Cells["F_KISA_CARNUM"].Value.ToString();
-            string text54 = this.dataGridView1.CurrentRow.Cells["F_KISA_DEGREE"].Value.ToString();
-            string text55 = this.dataGridView1.CurrentRow.Cells["F_KISA_INS"].Value.ToString();
-            string text56 = this.dataGridView1.CurrentRow.Cells["F_KISA_SHINCARD"].Value.ToString();
-            string text57 = this.dataGridView1.CurrentRow.Cells["F_KISA_STOPCD"].Value.ToString();
-            string text58 = this.dataGridView1.CurrentRow.Cells["F_KISA_JUNGGP"].Value.ToString();
-            string text59 = this.dataGridView1.CurrentRow.Cells["F_KISA_DAYAMT"].Value.ToString();
-            string text60 = this.dataGridView1.CurrentRow.Cells["F_KISA_ADDAMT"].Value.ToString();
-            string text61 = this.dataGridView1.CurrentRow.Cells["F_KISA_ADDEND"].Value.ToString();
-            string data = this.dataGridView1.CurrentRow.Cells["F_KISA_SEX"].Value.ToString();
-            string text63 = this.dataGridView1.CurrentRow.Cells["F_KISA_DEGREENM"].Value.ToString();
-            string text64 = this.dataGridView1.CurrentRow.Cells["F_KISA_INSNM"].Value.ToString();
-            string text65 = this.dataGridView1.CurrentRow.Cells["F_KISA_STOPCDNM"].Value.ToString();
-            string text66 = this.dataGridView1.CurrentRow.Cells["F_KISA_JUNGGPNM"].Value.ToString();
-            string text67 = this.dataGridView1.CurrentRow.Cells["F_KISA_ADDRDONG"].Value.ToString();
-            string text68 = this.dataGridView1.CurrentRow.Cells["F_KISA_ADDRDONGNM"].Value.ToString();
+            this.v_SEQ = s_seq;
+            string s_kisa_dayend = this.dataGridView1.CurrentRow.Cells["F_KISA_DAYEND"].Value.ToString();
+            string s_bran_cd = this.dataGridView1.CurrentRow.Cells["F_BRAN_CD"].Value.ToString();
+            string s_bran_nm = this.dataGridView1.CurrentRow.Cells["F_BRAN_NM"].Value.ToString();
+            string s_kisa_id = this.dataGridView1.CurrentRow.Cells["F_KISA_ID"].Value.ToString();
+            string s_kisa_pwd = this.dataGridView1.CurrentRow.Cells["F_KISA_PWD"].Value.ToString();
+            string s_kisa_nm = this.dataGridView1.CurrentRow.Cells["F_KISA_NM"].Value.ToString();
+            string s_kisa_bun = this.dataGridView1.CurrentRow.Cells["F_KISA_BUN"].Value.ToString();
+            string s_kisa_group = this.dataGridView1.CurrentRow.Cells["F_KISA_GROUP"].Value.ToString();
+            string s_kisa_telno = this.dataGridView1.CurrentRow.Cells["F_KISA_TELNO"].Value.ToString();
+            string s_kisa_telno1 = this.dataGridView1.CurrentRow.Cells["F_KISA_TELNO1"].Value.ToString();
+            string s_kisa_hpno = this.dataGridView1.CurrentRow.Cells["F_KISA_HPNO"].Value.ToString();
+            string s_kisa_hpno1 = this.dataGridView1.CurrentRow.Cells["F_KISA_HPNO1"].Value.ToString();
+            string s_kisa_drvgb = this.dataGridView1.CurrentRow.Cells["F_KISA_DRVGB"].Value.ToString();
+            string s_kisa_jobgb = this.dataGridView1.CurrentRow.Cells["F_KISA_JOBGB"].Value.ToString();
+            string s_kisa_cargb = this.dataGridView1.CurrentRow.Cells["F_KISA_CARGB"].Value.ToString();
+            string s_kisa_jobtype = this.dataGridView1.CurrentRow.Cells["F_KISA_JOBTYPE"].Value.ToString();
+            string s_kisa_postno = this.dataGridView1.CurrentRow.Cells["F_KISA_POSTNO"].Value.ToString();
+            string s_kisa_addr = this.dataGridView1.CurrentRow.Cells["F_KISA_ADDR"].Value.ToString();
+            string s_kisa_bigo = this.dataGridView1.CurrentRow.Cells["F_KISA_BIGO"].Value.ToString();
+            string s_kisa_depno = this.dataGridView1.CurrentRow.Cells["F_KISA_DEPNO"].Value.ToString();
+            string s_kisa_depnonm = this.dataGridView1.CurrentRow.Cells["F_KISA_DEPNONM"].Value.ToString();
+            string s_kisa_bankcd = this.dataGridView1.CurrentRow.Cells["F_KISA_BANKCD"].Value.ToString();
+            string s_kisa_fee = this.dataGridView1.CurrentRow.Cells["F_KISA_FEE"].Value.ToString();
+            string s_kisa_outreq = this.dataGridView1.CurrentRow.Cells["F_KISA_OUTREQ"].Value.ToString();
+            string s_kisa_kdepno = this.dataGridView1.CurrentRow.Cells["F_KISA_KDEPNO"].Value.ToString();
+            string s_kisa_memo = this.dataGridView1.CurrentRow.Cells["F_KISA_MEMO"].Value.ToString();
+            string s_kisa_retiredte = this.dataGridView1.CurrentRow.Cells["F_KISA_RETIREDTE"].Value.ToString();
+            string s_kisa_stopdte = this.dataGridView1.CurrentRow.Cells["F_KISA_STOPDTE"].Value.ToString();
+            string s_kisa_ipsadte = this.dataGridView1.CurrentRow.Cells["F_KISA_IPSADTE"].Value.ToString();
+            string s_delyn = this.dataGridView1.CurrentRow.Cells["F_DELYN"].Value.ToString();
+            string s_regdte = this.dataGridView1.CurrentRow.Cells["F_REGDTE"].Value.ToString();
+            string s_kisa_drvgbnm = this.dataGridView1.CurrentRow.Cells["F_KISA_DRVGBNM"].Value.ToString();
+            string s_kisa_jobgbnm = this.dataGridView1.CurrentRow.Cells["F_KISA_JOBGBNM"].Value.ToString();
+            string s_kisa_cargbnm = this.dataGridView1.CurrentRow.Cells["F_KISA_CARGBNM"].Value.ToString();
+            string s_kisa_jobtypenm = this.dataGridView1.CurrentRow.Cells["F_KISA_JOBTYPENM"].Value.ToString();
+            string s_kisa_banknm = this.dataGridView1.CurrentRow.Cells["F_KISA_BANKNM"].Value.ToString();
+            string s_kisa_outreqnm = this.dataGridView1.CurrentRow.Cells["F_KISA_OUTREQNM"].Value.ToString();
+            string s_delynnm = this.dataGridView1.CurrentRow.Cells["F_DELYNNM"].Value.ToString();
+            string s_kisa_carnum = this.dataGridView1.CurrentRow.Cells["F_KISA_CARNUM"].Value.ToString();
+            string s_kisa_degree = this.dataGridView1.CurrentRow.Cells["F_KISA_DEGREE"].Value.ToString();
+            string s_kisa_ins = this.dataGridView1.CurrentRow.Cells["F_KISA_INS"].Value.ToString();
+            string s_kisa_shincard = this.dataGridView1.CurrentRow.Cells["F_KISA_SHINCARD"].Value.ToString();
+            string s_kisa_stopcd = this.dataGridView1.CurrentRow.Cells["F_KISA_STOPCD"].Value.ToString();
+            string s_kisa_junggp = this.dataGridView1.CurrentRow.Cells["F_KISA_JUNGGP"].Value.ToString();
+            string s_kisa_dayamt = this.dataGridView1.CurrentRow.Cells["F_KISA_DAYAMT"].Value.ToString();
+            string s_kisa_addamt = this.dataGridView1.CurrentRow.Cells["F_KISA_ADDAMT"].Value.ToString();
+            string s_kisa_addend = this.dataGridView1.CurrentRow.Cells["F_KISA_ADDEND"].Value.ToString();
+            string s_kisa_sex = this.dataGridView1.CurrentRow.Cells["F_KISA_SEX"].Value.ToString();
+            string s_kisa_degreenm = this.dataGridView1.CurrentRow.Cells["F_KISA_DEGREENM"].Value.ToString();
+            string s_kisa_insnm = this.dataGridView1.CurrentRow.Cells["F_KISA_INSNM"].Value.ToString();
+            string s_kisa_stopcdnm = this.dataGridView1.CurrentRow.Cells["F_KISA_STOPCDNM"].Value.ToString();
+            string s_kisa_junggpnm = this.dataGridView1.CurrentRow.Cells["F_KISA_JUNGGPNM"].Value.ToString();
+            string s_kisa_addrdong = this.dataGridView1.CurrentRow.Cells["F_KISA_ADDRDONG"].Value.ToString();
+            string s_kisa_addrdongnm = this.dataGridView1.CurrentRow.Cells["F_KISA_ADDRDONGNM"].Value.ToString();
 
-            string text110 = this.dataGridView1.CurrentRow.Cells["F_KISA_CERTI"].Value.ToString();
+            string s_kisa_certi = this.dataGridView1.CurrentRow.Cells["F_KISA_CERTI"].Value.ToString();
  
-            string text111 = this.dataGridView1.CurrentRow.Cells["F_KISA_DEPNO_NAME1"].Value.ToString();
-            string text112 = this.dataGridView1.CurrentRow.Cells["F_KISA_BANKCD1"].Value.ToString();
-            string text113 = this.dataGridView1.CurrentRow.Cells["F_KISA_AMT"].Value.ToString();
-            string text114 = this.dataGridView1.CurrentRow.Cells["F_KISA_AMT1"].Value.ToString();
-            string text115 = this.dataGridView1.CurrentRow.Cells["F_KISA_ADDRDONGNM1"].Value.ToString();
-            string text116 = this.dataGridView1.CurrentRow.Cells["F_KISA_STATUS"].Value.ToString();
+            string s_kisa_depno_name1 = this.dataGridView1.CurrentRow.Cells["F_KISA_DEPNO_NAME1"].Value.ToString();
+            string s_kisa_bankcd1 = this.dataGridView1.CurrentRow.Cells["F_KISA_BANKCD1"].Value.ToString();
+            string s_kisa_amt = this.dataGridView1.CurrentRow.Cells["F_KISA_AMT"].Value.ToString();
+            string s_kisa_amt1 = this.dataGridView1.CurrentRow.Cells["F_KISA_AMT1"].Value.ToString();
+            string s_kisa_addrdongnm1 = this.dataGridView1.CurrentRow.Cells["F_KISA_ADDRDONGNM1"].Value.ToString();
+            string s_kisa_status = this.dataGridView1.CurrentRow.Cells["F_KISA_STATUS"].Value.ToString();
 
-            string text117 = this.dataGridView1.CurrentRow.Cells["F_KISA_KFEE"].Value.ToString();
-            string text118 = this.dataGridView1.CurrentRow.Cells["F_KISA_JFEE"].Value.ToString();
-            string text119 = this.dataGridView1.CurrentRow.Cells["F_KISA_KMIN"].Value.ToString();
-            string text120 = this.dataGridView1.CurrentRow.Cells["F_KISA_KCNT"].Value.ToString();
-            string text121 = this.dataGridView1.CurrentRow.Cells["F_KISA_JMIN"].Value.ToString();
-            string text122 = this.dataGridView1.CurrentRow.Cells["F_KISA_JCNT"].Value.ToString();
-            string text123 = this.dataGridView1.CurrentRow.Cells["F_KISA_ORDER1"].Value.ToString();
-            string text69 = this.dataGridView1.CurrentRow.Cells["F_KISA_ORDER2"].Value.ToString();
-            string text70 = this.dataGridView1.CurrentRow.Cells["F_KISA_ORDER3"].Value.ToString();
-            string text71 = this.dataGridView1.CurrentRow.Cells["F_KISA_ORDER4"].Value.ToString();
-            string text72 = this.dataGridView1.CurrentRow.Cells["F_KISA_ORDER5"].Value.ToString();
-            string text73 = this.dataGridView1.CurrentRow.Cells["F_KISA_ORDER6"].Value.ToString();
-            string text74 = this.dataGridView1.CurrentRow.Cells["F_KISA_ORDER7"].Value.ToString();
-            string text75 = this.dataGridView1.CurrentRow.Cells["F_KISA_ORDER8"].Value.ToString();
-            string text76 = this.dataGridView1.CurrentRow.Cells["F_KISA_ORDER9"].Value.ToString();
-            string text77 = this.dataGridView1.CurrentRow.Cells["F_KISA_ORDER10"].Value.ToString();
-            string text78 = this.dataGridView1.CurrentRow.Cells["F_KISA_ORDER11"].Value.ToString();
-            string text79 = this.dataGridView1.CurrentRow.Cells["F_KISA_ORDER12"].Value.ToString();
-            string text80 = this.dataGridView1.CurrentRow.Cells["F_KISA_MFEE"].Value.ToString();
-            string text81 = this.dataGridView1.CurrentRow.Cells["F_KISA_INSDTE"].Value.ToString();
-            string text82 = this.dataGridView1.CurrentRow.Cells["F_KISA_CONTENTDTE"].Value.ToString();
-            string text83 = this.dataGridView1.CurrentRow.Cells["F_KISA_ORDERYN"].Value.ToString();
-            string text84 = this.dataGridView1.CurrentRow.Cells["F_ONE"].Value.ToString();
-            string text85 = this.dataGridView1.CurrentRow.Cells["F_KISA_SCORE"].Value.ToString();
-            string text124 = this.dataGridView1.CurrentRow.Cells["F_KISA_TAXYN"].Value.ToString();
-            string text125 = this.dataGridView1.CurrentRow.Cells["F_KISA_JFEEYN"].Value.ToString();
-            string text86 = this.dataGridView1.CurrentRow.Cells["F_KISA_LIMITAMT"].Value.ToString();
-            string text87 = this.dataGridView1.CurrentRow.Cells["F_KISA_JFEE1"].Value.ToString();
-            string text88 = this.dataGridView1.CurrentRow.Cells["F_ONE1"].Value.ToString();
-            string text89 = this.dataGridView1.CurrentRow.Cells["f_stime1"].Value.ToString();
-            string text90 = this.dataGridView1.CurrentRow.Cells["f_etime1"].Value.ToString();
-            string text91 = this.dataGridView1.CurrentRow.Cells["f_cnt1"].Value.ToString();
-            string text92 = this.dataGridView1.CurrentRow.Cells["f_stime2"].Value.ToString();
-            string text93 = this.dataGridView1.CurrentRow.Cells["f_etime2"].Value.ToString();
-            string text94 = this.dataGridView1.CurrentRow.Cells["f_cnt2"].Value.ToString();
-            string text95 = this.dataGridView1.CurrentRow.Cells["F_ONE2"].Value.ToString();
-            string text96 = this.dataGridView1.CurrentRow.Cells["F_CANCEL_TIMEF"].Value.ToString();
-            string text97 = this.dataGridView1.CurrentRow.Cells["F_CANCEL_TIMEE"].Value.ToString();
-            string text98 = this.dataGridView1.CurrentRow.Cells["F_CANCEL_CNT"].Value.ToString();
-            string text99 = this.dataGridView1.CurrentRow.Cells["F_CANCEL_TIMEF1"].Value.ToString();
-            string text101 = this.dataGridView1.CurrentRow.Cells["F_CANCEL_TIMEE1"].Value.ToString();
-            string text102 = this.dataGridView1.CurrentRow.Cells["F_CANCEL_CNT1"].Value.ToString();
-            string text103 = this.dataGridView1.CurrentRow.Cells["F_CANCEL_TIMEF2"].Value.ToString();
-            string text105 = this.dataGridView1.CurrentRow.Cells["F_CANCEL_TIMEE2"].Value.ToString();
-            string text106 = this.dataGridView1.CurrentRow.Cells["F_CANCEL_CNT2"].Value.ToString();
-            string text107 = this.dataGridView1.CurrentRow.Cells["F_MINUS_DTE"].Value.ToString();
-            string text108 = this.dataGridView1.CurrentRow.Cells["F_PAY_UPNO"].Value.ToString();
-            string text109 = this.dataGridView1.CurrentRow.Cells["F_ORDERLIMT_TIMEF"].Value.ToString();
-            string text127 = this.dataGridView1.CurrentRow.Cells["F_ORDERLIMT_TIMEE"].Value.ToString();
-            string text128 = this.dataGridView1.CurrentRow.Cells["F_ORDERLIMT_TIMEF1"].Value.ToString();
-            string text129 = this.dataGridView1.CurrentRow.Cells["F_ORDERLIMT_TIMEE1"].Value.ToString();
+            string s_kisa_kfee = this.dataGridView1.CurrentRow.Cells["F_KISA_KFEE"].Value.ToString();
+            string s_kisa_jfee = this.dataGridView1.CurrentRow.Cells["F_KISA_JFEE"].Value.ToString();
+            string s_kisa_kmin = this.dataGridView1.CurrentRow.Cells["F_KISA_KMIN"].Value.ToString();
+            string s_kisa_kcnt = this.dataGridView1.CurrentRow.Cells["F_KISA_KCNT"].Value.ToString();
+            string s_kisa_jmin = this.dataGridView1.CurrentRow.Cells["F_KISA_JMIN"].Value.ToString();
+            string s_kisa_jcnt = this.dataGridView1.CurrentRow.Cells["F_KISA_JCNT"].Value.ToString();
+            string s_kisa_order1 = this.dataGridView1.CurrentRow.Cells["F_KISA_ORDER1"].Value.ToString();
+            string s_kisa_order2 = this.dataGridView1.CurrentRow.Cells["F_KISA_ORDER2"].Value.ToString();
+            string s_kisa_order3 = this.dataGridView1.CurrentRow.Cells["F_KISA_ORDER3"].Value.ToString();
+            string s_kisa_order4 = this.dataGridView1.CurrentRow.Cells["F_KISA_ORDER4"].Value.ToString();
+            string s_kisa_order5 = this.dataGridView1.CurrentRow.Cells["F_KISA_ORDER5"].Value.ToString();
+            string s_kisa_order6 = this.dataGridView1.CurrentRow.Cells["F_KISA_ORDER6"].Value.ToString();
+            string s_kisa_order7 = this.dataGridView1.CurrentRow.Cells["F_KISA_ORDER7"].Value.ToString();
+            string s_kisa_order8 = this.dataGridView1.CurrentRow.Cells["F_KISA_ORDER8"].Value.ToString();
+            string s_kisa_order9 = this.dataGridView1.CurrentRow.Cells["F_KISA_ORDER9"].Value.ToString();
+            string s_kisa_order10 = this.dataGridView1.CurrentRow.Cells["F_KISA_ORDER10"].Value.ToString();
+            string s_kisa_order11 = this.dataGridView1.CurrentRow.Cells["F_KISA_ORDER11"].Value.ToString();
+            string s_kisa_order12 = this.dataGridView1.CurrentRow.Cells["F_KISA_ORDER12"].Value.ToString();
+            string s_kisa_mfee = this.dataGridView1.CurrentRow.Cells["F_KISA_MFEE"].Value.ToString();
+            string s_kisa_insdte = this.dataGridView1.CurrentRow.Cells["F_KISA_INSDTE"].Value.ToString();
+            string s_kisa_contentdte = this.dataGridView1.CurrentRow.Cells["F_KISA_CONTENTDTE"].Value.ToString();
+            string s_kisa_orderyn = this.dataGridView1.CurrentRow.Cells["F_KISA_ORDERYN"].Value.ToString();
+            string s_one = this.dataGridView1.CurrentRow.Cells["F_ONE"].Value.ToString();
+            string s_kisa_score = this.dataGridView1.CurrentRow.Cells["F_KISA_SCORE"].Value.ToString();
+            string s_kisa_taxyn = this.dataGridView1.CurrentRow.Cells["F_KISA_TAXYN"].Value.ToString();
+            string s_kisa_jfeeyn = this.dataGridView1.CurrentRow.Cells["F_KISA_JFEEYN"].Value.ToString();
+            string s_kisa_limitamt = this.dataGridView1.CurrentRow.Cells["F_KISA_LIMITAMT"].Value.ToString();
+            string s_kisa_jfee1 = this.dataGridView1.CurrentRow.Cells["F_KISA_JFEE1"].Value.ToString();
+            string s_one1 = this.dataGridView1.CurrentRow.Cells["F_ONE1"].Value.ToString();
+            string s_stime1 = this.dataGridView1.CurrentRow.Cells["f_stime1"].Value.ToString();
+            string s_etime1 = this.dataGridView1.CurrentRow.Cells["f_etime1"].Value.ToString();
+            string s_cnt1 = this.dataGridView1.CurrentRow.Cells["f_cnt1"].Value.ToString();
+            string s_stime2 = this.dataGridView1.CurrentRow.Cells["f_stime2"].Value.ToString();
+            string s_etime2 = this.dataGridView1.CurrentRow.Cells["f_etime2"].Value.ToString();
+            string s_cnt2 = this.dataGridView1.CurrentRow.Cells["f_cnt2"].Value.ToString();
+            string s_one2 = this.dataGridView1.CurrentRow.Cells["F_ONE2"].Value.ToString();
+            string s_cancel_timef = this.dataGridView1.CurrentRow.Cells["F_CANCEL_TIMEF"].Value.ToString();
+            string s_cancel_timee = this.dataGridView1.CurrentRow.Cells["F_CANCEL_TIMEE"].Value.ToString();
+            string s_cancel_cnt = this.dataGridView1.CurrentRow.Cells["F_CANCEL_CNT"].Value.ToString();
+            string s_cancel_timef1 = this.dataGridView1.CurrentRow.Cells["F_CANCEL_TIMEF1"].Value.ToString();
+            string s_cancel_timee1 = this.dataGridView1.CurrentRow.Cells["F_CANCEL_TIMEE1"].Value.ToString();
+            string s_cancel_cnt1 = this.dataGridView1.CurrentRow.Cells["F_CANCEL_CNT1"].Value.ToString();
+            string s_cancel_timef2 = this.dataGridView1.CurrentRow.Cells["F_CANCEL_TIMEF2"].Value.ToString();
+            string s_cancel_timee2 = this.dataGridView1.CurrentRow.Cells["F_CANCEL_TIMEE2"].Value.ToString();
+            string s_cancel_cnt2 = this.dataGridView1.CurrentRow.Cells["F_CANCEL_CNT2"].Value.ToString();
+            string s_minus_dte = this.dataGridView1.CurrentRow.Cells["F_MINUS_DTE"].Value.ToString();
+            string s_pay_upno = this.dataGridView1.CurrentRow.Cells["F_PAY_UPNO"].Value.ToString();
+            string s_orderlimt_timef = this.dataGridView1.CurrentRow.Cells["F_ORDERLIMT_TIMEF"].Value.ToString();
+            string s_orderlimt_timee = this.dataGridView1.CurrentRow.Cells["F_ORDERLIMT_TIMEE"].Value.ToString();
+            string s_orderlimt_timef1 = this.dataGridView1.CurrentRow.Cells["F_ORDERLIMT_TIMEF1"].Value.ToString();
+            string s_orderlimt_timee1 = this.dataGridView1.CurrentRow.Cells["F_ORDERLIMT_TIMEE1"].Value.ToString();
             // Both resident-number fields are always cleared to empty on selection. No grid column
             // feeds them.
-            string textejumin1 = "";
-            string textejumin2 = "";
+            string s_kisa_jumin1 = "";
+            string s_kisa_jumin2 = "";
 
 
             // The field assignments below run in order. Some controls are set twice, such as
             // T_KISA_JFEEFLUS and the resident-number boxes, and the later assignment wins.
-            this.T_ONWALLCODE.Text = text;
+            this.T_ONWALLCODE.Text = s_onwallcode;
 
-            this.T_KISA_JUMIN1.Text = textejumin1;
-            this.T_KISA_JUMIN2.Text = textejumin2;
-            this.T_ORDERLIMT_TIMEF.Text = text109;
-            this.T_ORDERLIMT_TIMEE.Text = text127;
-            this.T_ORDERLIMT_TIMEF1.Text = text128;
-            this.T_ORDERLIMT_TIMEE1.Text = text129;
-            this.T_MINUS_DTE.Text = text107;
+            this.T_KISA_JUMIN1.Text = s_kisa_jumin1;
+            this.T_KISA_JUMIN2.Text = s_kisa_jumin2;
+            this.T_ORDERLIMT_TIMEF.Text = s_orderlimt_timef;
+            this.T_ORDERLIMT_TIMEE.Text = s_orderlimt_timee;
+            this.T_ORDERLIMT_TIMEF1.Text = s_orderlimt_timef1;
+            this.T_ORDERLIMT_TIMEE1.Text = s_orderlimt_timee1;
+            this.T_MINUS_DTE.Text = s_minus_dte;
                
-            this.T_CANCEL_TIMEF.Text = text96;
-            this.T_CANCEL_TIMEE.Text = text97;
-            this.T_CANCEL_CNT.Text = text98;
-            this.T_CANCEL_TIMEF1.Text = text99;
-            this.T_CANCEL_TIMEE1.Text = text101;
-            this.T_CANCEL_CNT1.Text = text102;
-            this.T_CANCEL_TIMEF2.Text = text103;
-            this.T_CANCEL_TIMEE2.Text = text105;
-            this.T_CANCEL_CNT2.Text = text106;
-            this.T_KISA_DAYAMT1.Text = text3;
-            this.T_KISA_ADDAMT1.Text = text4;
-            this.T_KISA_DAYEND1.Text = text5;
-            this.T_KISA_ADDEND1.Text = text6;
+            this.T_CANCEL_TIMEF.Text = s_cancel_timef;
+            this.T_CANCEL_TIMEE.Text = s_cancel_timee;
+            this.T_CANCEL_CNT.Text = s_cancel_cnt;
+            this.T_CANCEL_TIMEF1.Text = s_cancel_timef1;
+            this.T_CANCEL_TIMEE1.Text = s_cancel_timee1;
+            this.T_CANCEL_CNT1.Text = s_cancel_cnt1;
+            this.T_CANCEL_TIMEF2.Text = s_cancel_timef2;
+            this.T_CANCEL_TIMEE2.Text = s_cancel_timee2;
+            this.T_CANCEL_CNT2.Text = s_cancel_cnt2;
+            this.T_KISA_DAYAMT1.Text = s_kisa_dayamt1;
+            this.T_KISA_ADDAMT1.Text = s_kisa_addamt1;
+            this.T_KISA_DAYEND1.Text = s_kisa_dayend1;
+            this.T_KISA_ADDEND1.Text = s_kisa_addend1;
             // This raw value is overwritten further down by the percentage form of the same
             // column.
-            this.T_KISA_JFEEFLUS.Text = text10;
-            this.T_DAY_CANCELCNT.Text = text11;
-            this.t_stime1.Text = text89;
-            this.t_etime1.Text = text90;
-            this.t_cnt1.Text = text91;
-            this.t_stime2.Text = text92;
-            this.t_etime2.Text = text93;
-            this.t_cnt2.Text = text94;
-            this.T_KISA_LIMITAMT.Text = text86;
-            this.T_KISA_SCORE.Text = text85;
+            this.T_KISA_JFEEFLUS.Text = s_kisa_jfeeflus;
+            this.T_DAY_CANCELCNT.Text = s_day_cancelcnt;
+            this.t_stime1.Text = s_stime1;
+            this.t_etime1.Text = s_etime1;
+            this.t_cnt1.Text = s_cnt1;
+            this.t_stime2.Text = s_stime2;
+            this.t_etime2.Text = s_etime2;
+            this.t_cnt2.Text = s_cnt2;
+            this.T_KISA_LIMITAMT.Text = s_kisa_limitamt;
+            this.T_KISA_SCORE.Text = s_kisa_score;
 
             // Flag columns that use "1" set their check box only on the exact string "1". Any
             // other value, including empty, unchecks it.
-            if (text2 == "1")
+            if (s_gpson == "1")
             {
                 this.T_GPSON.Checked = true;
             }
@@ -211,7 +211,7 @@ namespace ObnoRia
                 this.T_GPSON.Checked = false;
             }
 
-            if (text108 == "1")
+            if (s_pay_upno == "1")
             {
                 this.T_PAY_UPNO.Checked = true;
             }
@@ -220,7 +220,7 @@ namespace ObnoRia
                 this.T_PAY_UPNO.Checked = false;
             }
 
-            if (text84 == "1")
+            if (s_one == "1")
             {
                 this.T_ONE.Checked = true;
             }
@@ -230,7 +230,7 @@ namespace ObnoRia
             }
 
 
-            if (text88 == "1")
+            if (s_one1 == "1")
             {
                 this.T_ONE1.Checked = true;
             }
@@ -240,7 +240,7 @@ namespace ObnoRia
             }
 
 
-            if (text95 == "1")
+            if (s_one2 == "1")
             {
                 this.T_ONE2.Checked = true;
             }
@@ -253,47 +253,47 @@ namespace ObnoRia
             // shared orders and "N" becomes own-company orders. Once a value is replaced, the
             // label no longer equals "Y" or "N", so only one branch applies. An unknown code is
             // shown as it stands.
-            if (text83 == "1")
+            if (s_kisa_orderyn == "1")
             {
-                text83 = "전체오더";
+                s_kisa_orderyn = "전체오더";
             }
 
-            if (text83 == "Y")
+            if (s_kisa_orderyn == "Y")
             {
-                text83 = "공유오더";
+                s_kisa_orderyn = "공유오더";
             }
 
-            if (text83 == "N")
+            if (s_kisa_orderyn == "N")
             {
-                text83 = "자사오더";
+                s_kisa_orderyn = "자사오더";
             }
 
-            this.T_KISA_ORDERYN.Text = text83;
-            this.T_BRAN_NM.Text = text15;
-            this.T_KISA_INSDTE.Text = text81;
-            this.T_KISA_CONTENTDTE.Text = text82;
+            this.T_KISA_ORDERYN.Text = s_kisa_orderyn;
+            this.T_BRAN_NM.Text = s_bran_nm;
+            this.T_KISA_INSDTE.Text = s_kisa_insdte;
+            this.T_KISA_CONTENTDTE.Text = s_kisa_contentdte;
 
-            this.T_KISA_JFEEFLUSA.Text = text9;
+            this.T_KISA_JFEEFLUSA.Text = s_kisa_jfeeflusa;
 
 
             // The branch name is copied into both the detail field and the company field.
-            this.s_company.Text = text15;
+            this.s_company.Text = s_bran_nm;
 
-            this.T_KISA_KFEE.Text = Convert.ToString(Convert.ToDouble(text117 == "" ? "0" : text117) * 100.0);
-            this.T_KISA_JFEE.Text = Convert.ToString(Convert.ToDouble(text118 == "" ? "0" : text118) * 100.0);
+            this.T_KISA_KFEE.Text = Convert.ToString(Convert.ToDouble(s_kisa_kfee == "" ? "0" : s_kisa_kfee) * 100.0);
+            this.T_KISA_JFEE.Text = Convert.ToString(Convert.ToDouble(s_kisa_jfee == "" ? "0" : s_kisa_jfee) * 100.0);
             // This replaces the raw value assigned earlier to the same box, leaving the percentage
             // on screen.
-            this.T_KISA_JFEEFLUS.Text = Convert.ToString(Convert.ToDouble(text10 == "" ? "0" : text10) * 100.0);
-            this.T_KISA_JFEE1.Text = Convert.ToString(Convert.ToDouble(text87 == "" ? "0" : text87) * 100.0);
-            this.T_KISA_KMIN.Text = text119;
-            this.T_KISA_KCNT.Text = text120;
-            this.T_KISA_JMIN.Text = text121;
-            this.T_KISA_JCNT.Text = text122;
-            this.T_KISA_MFEE.Text = text80;
+            this.T_KISA_JFEEFLUS.Text = Convert.ToString(Convert.ToDouble(s_kisa_jfeeflus == "" ? "0" : s_kisa_jfeeflus) * 100.0);
+            this.T_KISA_JFEE1.Text = Convert.ToString(Convert.ToDouble(s_kisa_jfee1 == "" ? "0" : s_kisa_jfee1) * 100.0);
+            this.T_KISA_KMIN.Text = s_kisa_kmin;
+            this.T_KISA_KCNT.Text = s_kisa_kcnt;
+            this.T_KISA_JMIN.Text = s_kisa_jmin;
+            this.T_KISA_JCNT.Text = s_kisa_jcnt;
+            this.T_KISA_MFEE.Text = s_kisa_mfee;
 
             // Flag columns that use "Y" check their box only on an exact "Y". "N", empty, or lower
             // case "y" all uncheck it.
-            if (text125 == "Y")
+            if (s_kisa_jfeeyn == "Y")
             {
                 this.T_KISA_JFEEYN.Checked = true;
             }
@@ -302,7 +302,7 @@ namespace ObnoRia
                 this.T_KISA_JFEEYN.Checked = false;
             }
 
-            if (text124 == "Y")
+            if (s_kisa_taxyn == "Y")
             {
                 this.T_KISA_TAXYN.Checked = true;
             }
@@ -311,7 +311,7 @@ namespace ObnoRia
                 this.T_KISA_TAXYN.Checked = false;
             }
 
-            if (text8 == "Y")
+            if (s_kisa_taxyn1 == "Y")
             {
                 this.T_KISA_TAXYN1.Checked = true;
             }
@@ -320,7 +320,7 @@ namespace ObnoRia
                 this.T_KISA_TAXYN1.Checked = false;
             }
 
-            if (text7 == "Y")
+            if (s_kisa_taxyn2 == "Y")
             {
                 this.T_KISA_TAXYN2.Checked = true;
             }
@@ -332,7 +332,7 @@ namespace ObnoRia
 
             // ORDER1 to ORDER12 are twelve independent per-driver order rights, each mapped from
             // "Y" or anything else.
-            if (text123 == "Y")
+            if (s_kisa_order1 == "Y")
             {
                 this.T_KISA_ORDER1.Checked = true;
             }
@@ -342,7 +342,7 @@ namespace ObnoRia
             }
 
 
-            if (text69 == "Y")
+            if (s_kisa_order2 == "Y")
             {
                 this.T_KISA_ORDER2.Checked = true;
             }
@@ -353,7 +353,7 @@ namespace ObnoRia
 
 
 
-            if (text70 == "Y")
+            if (s_kisa_order3 == "Y")
             {
                 this.T_KISA_ORDER3.Checked = true;
             }
@@ -364,7 +364,7 @@ namespace ObnoRia
 
 
 
-            if (text71 == "Y")
+            if (s_kisa_order4 == "Y")
             {
                 this.T_KISA_ORDER4.Checked = true;
             }
@@ -374,7 +374,7 @@ namespace ObnoRia
             }
 
 
-            if (text72 == "Y")
+            if (s_kisa_order5 == "Y")
             {
                 this.T_KISA_ORDER5.Checked = true;
             }
@@ -385,7 +385,7 @@ namespace ObnoRia
 
 
 
-            if (text73 == "Y")
+            if (s_kisa_order6 == "Y")
             {
                 this.T_KISA_ORDER6.Checked = true;
             }
@@ -396,7 +396,7 @@ namespace ObnoRia
 
 
 
-            if (text74 == "Y")
+            if (s_kisa_order7 == "Y")
             {
                 this.T_KISA_ORDER7.Checked = true;
             }
@@ -407,7 +407,7 @@ namespace ObnoRia
 
 
 
-            if (text75 == "Y")
+            if (s_kisa_order8 == "Y")
             {
                 this.T_KISA_ORDER8.Checked = true;
             }
@@ -418,7 +418,7 @@ namespace ObnoRia
 
 
 
-            if (text76 == "Y")
+            if (s_kisa_order9 == "Y")
             {
                 this.T_KISA_ORDER9.Checked = true;
             }
@@ -429,7 +429,7 @@ namespace ObnoRia
 
 
 
-            if (text77 == "Y")
+            if (s_kisa_order10 == "Y")
             {
                 this.T_KISA_ORDER10.Checked = true;
             }
@@ -440,7 +440,7 @@ namespace ObnoRia
 
 
 
-            if (text78 == "Y")
+            if (s_kisa_order11 == "Y")
             {
                 this.T_KISA_ORDER11.Checked = true;
             }
@@ -451,7 +451,7 @@ namespace ObnoRia
 
 
 
-            if (text79 == "Y")
+            if (s_kisa_order12 == "Y")
             {
                 this.T_KISA_ORDER12.Checked = true;
             }
@@ -464,7 +464,7 @@ namespace ObnoRia
 
             // Index 0 is chosen only for "Y", and every other value selects index 1. This assumes
             // the combo box holds at least two items.
-            if (text110 == "Y")
+            if (s_kisa_certi == "Y")
             {
                 this.T_KISA_CERTI.SelectedIndex = 0;
             }
@@ -473,69 +473,69 @@ namespace ObnoRia
                 this.T_KISA_CERTI.SelectedIndex = 1;
             }
 
-            this.T_KISA_ADDRDONG.Text = text67;
-            this.T_KISA_ADDRDONGNM.Text = text68;
-            this.T_KISA_CARNUM.Text = text53;
+            this.T_KISA_ADDRDONG.Text = s_kisa_addrdong;
+            this.T_KISA_ADDRDONGNM.Text = s_kisa_addrdongnm;
+            this.T_KISA_CARNUM.Text = s_kisa_carnum;
             // Coded columns show their name column, such as DEGREENM, rather than the raw code.
-            this.T_KISA_DEGREE.Text = text63;
+            this.T_KISA_DEGREE.Text = s_kisa_degreenm;
              
-            this.T_KISA_INS.Text = text64;
-            this.T_KISA_SHINCARD.Text = text56;
-            this.T_KISA_STOPCD.Text = text65;
-            this.T_KISA_JUNGGP.Text = text66;
+            this.T_KISA_INS.Text = s_kisa_insnm;
+            this.T_KISA_SHINCARD.Text = s_kisa_shincard;
+            this.T_KISA_STOPCD.Text = s_kisa_stopcdnm;
+            this.T_KISA_JUNGGP.Text = s_kisa_junggpnm;
              
-            this.T_KISA_DAYAMT.Text = text59;
-            this.T_KISA_ADDAMT.Text = text60;
-            this.T_KISA_SEX.SelectedValue = data;
+            this.T_KISA_DAYAMT.Text = s_kisa_dayamt;
+            this.T_KISA_ADDAMT.Text = s_kisa_addamt;
+            this.T_KISA_SEX.SelectedValue = s_kisa_sex;
              
-            this.T_SEQ.Text = text12;
-            this.T_KISA_ID.Text = text16;
-            this.T_KISA_PWD.Text = text17;
-            this.T_KISA_NM.Text = text18;
-            this.T_KISA_BUN.Text = text19;
-            this.T_KISA_JUMIN1.Text = textejumin1;
-            this.T_KISA_JUMIN2.Text = textejumin2;
+            this.T_SEQ.Text = s_seq;
+            this.T_KISA_ID.Text = s_kisa_id;
+            this.T_KISA_PWD.Text = s_kisa_pwd;
+            this.T_KISA_NM.Text = s_kisa_nm;
+            this.T_KISA_BUN.Text = s_kisa_bun;
+            this.T_KISA_JUMIN1.Text = s_kisa_jumin1;
+            this.T_KISA_JUMIN2.Text = s_kisa_jumin2;
             
-            this.T_KISA_GROUP.Text = text22;
-            this.T_KISA_TELNO.Text = text23;
-            this.T_KISA_HPNO.Text = text25;
+            this.T_KISA_GROUP.Text = s_kisa_group;
+            this.T_KISA_TELNO.Text = s_kisa_telno;
+            this.T_KISA_HPNO.Text = s_kisa_hpno;
              
-            this.T_KISA_DRVGB.Text = text46;
-            this.T_KISA_JOBGB.Text = text47;
-            this.T_KISA_CARGB.Text = text48;
-            this.T_KISA_JOBTYPE.Text = text49;
+            this.T_KISA_DRVGB.Text = s_kisa_drvgbnm;
+            this.T_KISA_JOBGB.Text = s_kisa_jobgbnm;
+            this.T_KISA_CARGB.Text = s_kisa_cargbnm;
+            this.T_KISA_JOBTYPE.Text = s_kisa_jobtypenm;
              
-            this.T_KISA_POSTNO.Text = text31;
-            this.T_KISA_ADDR.Text = text32;
-            this.T_KISA_BIGO.Text = text33;
+            this.T_KISA_POSTNO.Text = s_kisa_postno;
+            this.T_KISA_ADDR.Text = s_kisa_addr;
+            this.T_KISA_BIGO.Text = s_kisa_bigo;
 
 
-            this.T_KISA_DEPNO.Text = text34;
-            this.T_KISA_DEPNONM.Text = text35;
-            this.T_KISA_BANKCD.Text = text50;
-            this.T_KISA_FEE.Text = text37;
-            this.T_KISA_OUTREQ.Text = text51;
-            this.T_KISA_KDEPNO.Text = text39;
+            this.T_KISA_DEPNO.Text = s_kisa_depno;
+            this.T_KISA_DEPNONM.Text = s_kisa_depnonm;
+            this.T_KISA_BANKCD.Text = s_kisa_banknm;
+            this.T_KISA_FEE.Text = s_kisa_fee;
+            this.T_KISA_OUTREQ.Text = s_kisa_outreqnm;
+            this.T_KISA_KDEPNO.Text = s_kisa_kdepno;
             // The two amount columns are crossed: T_KISA_AMT shows F_KISA_AMT1, and T_KISA_AMT1
             // shows F_KISA_AMT.
-            this.T_KISA_AMT.Text = text114;
-            this.T_KISA_AMT1.Text = text113;
+            this.T_KISA_AMT.Text = s_kisa_amt1;
+            this.T_KISA_AMT1.Text = s_kisa_amt;
 
-            this.T_KISA_MEMO.Text = text40;
-            this.T_KISA_RETIREDTE.Text = text41;
-            this.T_KISA_STOPDTE.Text = text42;
-            this.T_KISA_IPSADTE.Text = text43;
-            this.T_DELYN.Text = text52;
+            this.T_KISA_MEMO.Text = s_kisa_memo;
+            this.T_KISA_RETIREDTE.Text = s_kisa_retiredte;
+            this.T_KISA_STOPDTE.Text = s_kisa_stopdte;
+            this.T_KISA_IPSADTE.Text = s_kisa_ipsadte;
+            this.T_DELYN.Text = s_delynnm;
              
-            this.T_KISA_DEPNO_NAME1.Text = text111;
-            this.T_KISA_BANKCD1.Text = text112;
+            this.T_KISA_DEPNO_NAME1.Text = s_kisa_depno_name1;
+            this.T_KISA_BANKCD1.Text = s_kisa_bankcd1;
 
-            this.T_KISA_ADDRDONGNM1.Text = text115;
-            this.T_KISA_STATUS.Text = text116;
+            this.T_KISA_ADDRDONGNM1.Text = s_kisa_addrdongnm1;
+            this.T_KISA_STATUS.Text = s_kisa_status;
             
         
-            this.T_KISA_DAYEND.Text = text13;
-            this.T_KISA_ADDEND.Text = text61;
+            this.T_KISA_DAYEND.Text = s_kisa_dayend;
+            this.T_KISA_ADDEND.Text = s_kisa_addend;
         }
 
         /// <summary>
