@@ -743,35 +743,35 @@ namespace ObnoRia
                 return;
             }
 
-            string text = "";
+            string sql = "";
             // Single quotes are doubled because the key is concatenated into the SQL text.
             string seq = this.T_SEQ.Text.Replace("'", "''");
-            DBCONN dBCONN = new DBCONN();
-            dBCONN.Open();
+            DBCONN dbconn = new DBCONN();
+            dbconn.Open();
             
-            // Each company group code calls its own procedure. With any code outside 1 to 4, text
+            // Each company group code calls its own procedure. With any code outside 1 to 4, sql
             // stays empty and an empty command is sent.
             if (frmlogin.global.v_F_COMP_GBN == "1")
             {
-                text = "  exec [dbo].[pr_kisa_kdepno] '" + seq + "'";
+                sql = "  exec [dbo].[pr_kisa_kdepno] '" + seq + "'";
             }
 
             if (frmlogin.global.v_F_COMP_GBN == "2")
             {
-                text = "  exec [dbo].[pr_kisa_kdepno1] '" + seq + "'";
+                sql = "  exec [dbo].[pr_kisa_kdepno1] '" + seq + "'";
             }
 
             if (frmlogin.global.v_F_COMP_GBN == "3")
             {
-                text = "  exec [dbo].[pr_kisa_kdepno2] '" + seq + "'";
+                sql = "  exec [dbo].[pr_kisa_kdepno2] '" + seq + "'";
             }
 
             if (frmlogin.global.v_F_COMP_GBN == "4")
             {
-                text = "  exec [dbo].[pr_kisa_kdepno3] '" + seq + "'";
+                sql = "  exec [dbo].[pr_kisa_kdepno3] '" + seq + "'";
             }
 
-            DataSet dataSet = dBCONN.GetDataSet(text);
+            DataSet dataSet = dbconn.GetDataSet(sql);
             // When no row comes back, nothing on screen changes and no message is shown. Each
             // returned row overwrites the field and the grid cell and shows a message, so the last
             // row wins.
@@ -787,7 +787,7 @@ namespace ObnoRia
                 }
             }
             // Close is skipped if the query throws, because there is no try/finally around it.
-            dBCONN.Close();
+            dbconn.Close();
         }
  
         /// <summary>
