@@ -565,12 +565,12 @@ namespace ObnoRia
         }
 
         /// <summary>
-        /// Key codes 40 and 38 are Down and Up. The handler runs on KeyUp so that the grid has
+        /// Only Down and Up refill the fields. The handler runs on KeyUp so that the grid has
         /// already moved the current row before the detail fields are refilled.
         /// </summary>
         private void dataGridView1_KeyUp(object sender, KeyEventArgs e)
         {
-            if ((e.KeyValue.ToString() == "40") || (e.KeyValue.ToString() == "38"))
+            if ((e.KeyValue == (int)Keys.Down) || (e.KeyValue == (int)Keys.Up))
             {
                 this.dataGridView1_CellClick(null, null);
             }
