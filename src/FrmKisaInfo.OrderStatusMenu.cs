@@ -13,7 +13,7 @@ namespace ObnoRia
         /// </summary>
         private void GridClickEventHandler(object sender, EventArgs e)
         {
-            string text = (sender as MenuItem).Text;
+            string menuText = (sender as MenuItem).Text;
             // CurrentCellAddress.Y is -1 when there is no current cell, so a current row is
             // required before any menu item runs.
             int y = this.dataGridView2.CurrentCellAddress.Y;
@@ -22,19 +22,19 @@ namespace ObnoRia
                 MessageBox.Show("선택된 오더가 없습니다 오더를 선택하세요");
                 return;
             }
-            string item = this.dataGridView2.Rows[y].Cells["f_seq1"].Value.ToString();
+            string seq = this.dataGridView2.Rows[y].Cells["f_seq1"].Value.ToString();
             string status = this.dataGridView2.Rows[y].Cells["F_STATUS"].Value.ToString();
             string orderBranCd = this.dataGridView2.Rows[y].Cells["O_BRAN_CD"].Value.ToString();
             Common common = new Common();
             string statusName = common.Status(status);
             // Picking the status the order already has only shows a message, and no update is
             // made.
-            if (statusName == text)
+            if (statusName == menuText)
             {
                 MessageBox.Show("현재 " + statusName + " 상태입니다");
                 return;
             }
-            switch (text)
+            switch (menuText)
             {
                 case "접수":
                     // Reception, waiting and sharing clear the driver fields, so staff confirm
@@ -43,7 +43,7 @@ namespace ObnoRia
                     {
                         if (DialogResult.OK == MessageBox.Show("접수으로 하시겠습니까?", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
                         {
-                            this.Status_chg(item, "01");
+                            this.Status_chg(seq, "01");
                         }
                     }
                     break;
@@ -52,7 +52,7 @@ namespace ObnoRia
                     {
                         if (DialogResult.OK == MessageBox.Show("대기로 하시겠습니까?", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
                         {
-                            this.Status_chg(item, "00");
+                            this.Status_chg(seq, "00");
                         }
                     }
                     break;
@@ -67,104 +67,104 @@ namespace ObnoRia
                     {
                         if (DialogResult.OK == MessageBox.Show("공유로 하시겠습니까?", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
                         {
-                            this.Status_chg(item, "02");
+                            this.Status_chg(seq, "02");
                         }
                     }
                     break;
                 case "오더배차":
                     if (DialogResult.OK == MessageBox.Show("오더배차로 하시겠습니까?", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
                     {
-                        this.Status_chg(item, "03");
+                        this.Status_chg(seq, "03");
                     }
                     break;
                 case "오더픽업":
                     if (DialogResult.OK == MessageBox.Show("오더픽업으로 하시겠습니까?", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
                     {
-                        this.Status_chg(item, "04");
+                        this.Status_chg(seq, "04");
                     }
                     break;
                 case "집하확인":
                     if (DialogResult.OK == MessageBox.Show("집하확인으로 하시겠습니까?", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
                     {
-                        this.Status_chg(item, "05");
+                        this.Status_chg(seq, "05");
                     }
                     break;
                 case "집하-지점도착":
                     if (DialogResult.OK == MessageBox.Show("집하-지점도착으로 하시겠습니까?", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
                     {
-                        this.Status_chg(item, "06");
+                        this.Status_chg(seq, "06");
                     }
                     break;
                 case "집하-간선확인":
                     if (DialogResult.OK == MessageBox.Show("집하-간선확인으로 하시겠습니까?", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
                     {
-                        this.Status_chg(item, "07");
+                        this.Status_chg(seq, "07");
                     }
                     break;
                 case "직권배송":
                     if (DialogResult.OK == MessageBox.Show("직권배송으로 하시겠습니까?", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
                     {
-                        this.Status_chg(item, "08");
+                        this.Status_chg(seq, "08");
                     }
                     break;
                 case "셔틀확인":
                     if (DialogResult.OK == MessageBox.Show("셔틀확인으로 하시겠습니까?", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
                     {
-                        this.Status_chg(item, "09");
+                        this.Status_chg(seq, "09");
                     }
                     break;
                 case "광역셔틀":
                     if (DialogResult.OK == MessageBox.Show("광역셔틀로 하시겠습니까?", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
                     {
-                        this.Status_chg(item, "10");
+                        this.Status_chg(seq, "10");
                     }
                     break;
                 case "배송-지사도착":
                     if (DialogResult.OK == MessageBox.Show("배송-지사도착으로 하시겠습니까?", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
                     {
-                        this.Status_chg(item, "11");
+                        this.Status_chg(seq, "11");
                     }
                     break;
                 case "배송-간선확인":
                     if (DialogResult.OK == MessageBox.Show("배송-간선확인으로 하시겠습니까?", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
                     {
-                        this.Status_chg(item, "12");
+                        this.Status_chg(seq, "12");
                     }
                     break;
                 case "배송-지점도착":
                     if (DialogResult.OK == MessageBox.Show("배송-지점도착으로 하시겠습니까?", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
                     {
-                        this.Status_chg(item, "13");
+                        this.Status_chg(seq, "13");
                     }
                     break;
                 case "배송확인":
                     if (DialogResult.OK == MessageBox.Show("배송확인으로 하시겠습니까?", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
                     {
-                        this.Status_chg(item, "14");
+                        this.Status_chg(seq, "14");
                     }
                     break;
                 case "배송픽업":
                     if (DialogResult.OK == MessageBox.Show("배송픽업으로 하시겠습니까?", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
                     {
-                        this.Status_chg(item, "15");
+                        this.Status_chg(seq, "15");
                     }
                     break;
                 case "배송완료":
                     if (DialogResult.OK == MessageBox.Show("배송완료로 하시겠습니까?", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
                     {
-                        this.Status_chg(item, "16");
+                        this.Status_chg(seq, "16");
                     }
                     break;
                 case "예약":
                     if (DialogResult.OK == MessageBox.Show("예약으로 하시겠습니까?", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
                     {
-                        this.Status_chg(item, "17");
+                        this.Status_chg(seq, "17");
                     }
                     break;
                 case "취소":
                     if (DialogResult.OK == MessageBox.Show("취소로 하시겠습니까?", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
                     {
-                        this.Status_chg(item, "18");
+                        this.Status_chg(seq, "18");
                     }
                     break;
                 case "서명보기":
@@ -261,7 +261,7 @@ namespace ObnoRia
                     }
                     else if (DialogResult.OK == MessageBox.Show("오더복제 하시겠습니까?", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
                     {
-                        this.Order_copy(item);
+                        this.Order_copy(seq);
                     }
                     break;
             }
