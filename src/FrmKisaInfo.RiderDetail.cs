@@ -253,7 +253,7 @@ namespace ObnoRia
             string s_kisa_amt = string.Format("{0:#,###}", Convert.ToInt32(dataGridView1.CurrentRow.Cells["F_KISA_AMT"].Value.ToString()));
             string s_kisa_addrdongnm1 = dataGridView1.CurrentRow.Cells["F_KISA_ADDRDONGNM1"].Value.ToString();
             string s_bran_telno = dataGridView1.CurrentRow.Cells["F_BRAN_TELNO"].Value.ToString();
-            string s_cust_gb = dataGridView1.CurrentRow.Cells["F_KISA_STATUS"].Value.ToString();
+            string s_kisa_status = dataGridView1.CurrentRow.Cells["F_KISA_STATUS"].Value.ToString();
             string s_kisa_score = dataGridView1.CurrentRow.Cells["F_KISA_SCORE"].Value.ToString();
             T_KISA_SCORE.Text = s_kisa_score;
             // 기사 정보
@@ -284,7 +284,7 @@ namespace ObnoRia
             T_KISA_MEMO.Text = s_kisa_memo;
             T_KISA_IPSADTE.Text = s_kisa_ipsadte;
             T_KISA_ADDRDONGNM1.Text = s_kisa_addrdongnm1;
-            T_CUST_GB.Text = s_cust_gb;
+            T_CUST_GB.Text = s_kisa_status;
 
             s_company.Text = s_bran_nm;
             dataview2();
