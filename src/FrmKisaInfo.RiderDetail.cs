@@ -335,7 +335,7 @@ namespace ObnoRia
 
         private void dataGridView1_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue.ToString() == "40" || e.KeyValue.ToString() == "38")
+            if (e.KeyValue == (int)Keys.Down || e.KeyValue == (int)Keys.Up)
             {
                 dataGridView1_CellClick(null, null);
             }
@@ -555,7 +555,7 @@ namespace ObnoRia
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
             // 맵 뷰 출력
-            if (tabControl1.SelectedIndex.ToString() == "1")
+            if (tabControl1.SelectedIndex == 1)
             {
                 if (dataGridView1.Rows.Count < 1) return;
 
