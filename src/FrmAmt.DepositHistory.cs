@@ -11,25 +11,25 @@ namespace ObnoRia
             this.dataGridView7.Rows.Clear();
             this.textBox3.Text = "0";
             this.textBox4.Text = "0";
-            DBCONN dBCONN = new DBCONN();
-            dBCONN.Open();
-            string sQLString = "";
+            DBCONN db = new DBCONN();
+            db.Open();
+            string sql = "";
             string compnm = this.txtcompnm.Text.Replace("'", "''");
             if (this.cbgbn.Text == "전체")
             {
-                sQLString = " select [dbo].[FN_BRANNM](b.F_BRAN_CD) as brannm, '회원사' as cnm,b.F_BRAN_COMPNM as bnm, a.F_DEPNO,a.F_AMT as F_AMT1,a.f_inputdte  as F_REGDTE1";
-                sQLString += "  from N_BANKIPGUM a with(nolock) ";
-                sQLString = sQLString + "  join N_COMPANY b with(nolock) on a.F_DEPNO = b.F_BRAN_DEPNO and b.f_comp_gbn = '" + frmlogin.global.v_F_COMP_GBN + "'";
-                sQLString = sQLString + "   where a.f_regdte  between '" + this.depdte1.Value.ToString("yyyyMMdd") + "' and '" + this.depdte2.Value.ToString("yyyyMMdd") + "'";
+                sql = " select [dbo].[FN_BRANNM](b.F_BRAN_CD) as brannm, '회원사' as cnm,b.F_BRAN_COMPNM as bnm, a.F_DEPNO,a.F_AMT as F_AMT1,a.f_inputdte  as F_REGDTE1";
+                sql += "  from N_BANKIPGUM a with(nolock) ";
+                sql = sql + "  join N_COMPANY b with(nolock) on a.F_DEPNO = b.F_BRAN_DEPNO and b.f_comp_gbn = '" + frmlogin.global.v_F_COMP_GBN + "'";
+                sql = sql + "   where a.f_regdte  between '" + this.depdte1.Value.ToString("yyyyMMdd") + "' and '" + this.depdte2.Value.ToString("yyyyMMdd") + "'";
                 if (this.txtcompnm.Text != "")
                 {
                     if (this.cbgbn.Text == "전체")
                     {
-                        sQLString = sQLString + " and b.F_BRAN_COMPNM like '%" + compnm + "%'";
+                        sql = sql + " and b.F_BRAN_COMPNM like '%" + compnm + "%'";
                     }
                     if (this.cbgbn.Text == "회사")
                     {
-                        sQLString = sQLString + " and b.F_BRAN_COMPNM like '%" + compnm + "%'";
+                        sql = sql + " and b.F_BRAN_COMPNM like '%" + compnm + "%'";
                     }
                 }
                 if (frmlogin.global.o_bran_cd != "00001" && frmlogin.global.o_bran_cd != "00002" && frmlogin.global.o_bran_cd != "00003" && frmlogin.global.o_bran_cd != "00004")
@@ -38,11 +38,11 @@ namespace ObnoRia
                     {
                         if (this.s_company4.SelectedValue.ToString() == "")
                         {
-                            sQLString = sQLString + " and b.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "') ";
+                            sql = sql + " and b.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "') ";
                         }
                         else
                         {
-                            sQLString = sQLString + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
+                            sql = sql + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
                         }
                     }
                     else
@@ -51,64 +51,64 @@ namespace ObnoRia
                         {
                             if (this.s_company4.SelectedValue.ToString() == "")
                             {
-                                sQLString = sQLString + " and b.f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + frmlogin.global.o_bran_cd + "')";
+                                sql = sql + " and b.f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + frmlogin.global.o_bran_cd + "')";
                             }
                             else
                             {
-                                sQLString = sQLString + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
+                                sql = sql + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
                             }
                         }
                         if (frmlogin.global.v_bran_gb == "02")
                         {
                             if (this.s_company4.SelectedValue.ToString() == "")
                             {
-                                sQLString = sQLString + " and b.f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + frmlogin.global.o_bran_cd + "')";
+                                sql = sql + " and b.f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + frmlogin.global.o_bran_cd + "')";
                             }
                             else
                             {
-                                sQLString = sQLString + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
+                                sql = sql + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
                             }
                         }
                         if (frmlogin.global.v_bran_gb == "04" || frmlogin.global.v_bran_gb == "05")
                         {
                             if (this.s_company4.SelectedValue.ToString() == "")
                             {
-                                sQLString = sQLString + " and b.F_BRAN_CD = '" + frmlogin.global.o_bran_cd + "'";
+                                sql = sql + " and b.F_BRAN_CD = '" + frmlogin.global.o_bran_cd + "'";
                             }
                             else
                             {
-                                sQLString = sQLString + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
+                                sql = sql + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
                             }
                         }
                         if (frmlogin.global.v_bran_gb == "01")
                         {
-                            sQLString = sQLString + " and b.f_bran_cd in (select f_bran_cd from N_COMPANY where F_COMP_GBN  = '" + frmlogin.global.v_F_COMP_GBN + "')";
+                            sql = sql + " and b.f_bran_cd in (select f_bran_cd from N_COMPANY where F_COMP_GBN  = '" + frmlogin.global.v_F_COMP_GBN + "')";
                         }
                     }
                 }
                 else if (this.s_company4.SelectedValue.ToString() != "")
                 {
-                    sQLString = sQLString + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
+                    sql = sql + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
                 }
-                sQLString += "  union all ";
-                sQLString += "   select [dbo].[FN_BRANNM](b.F_BRAN_CD) as brannm,'상점/고객' as cnm,b.F_CUST_COMPNM as bnm, a.F_DEPNO,a.F_AMT as F_AMT1,a.f_inputdte as F_REGDTE1";
-                sQLString += "   from N_BANKIPGUM a with(nolock) ";
-                sQLString += "   join N_CUSTOMER b with(nolock) on a.F_DEPNO = b.F_CUST_DEPNO1 ";
-                sQLString = sQLString + "   join N_COMPANY c with(nolock) on b.f_bran_cd = c.f_bran_cd and c.f_comp_gbn = '" + frmlogin.global.v_F_COMP_GBN + "'";
-                sQLString = sQLString + "  where a.f_regdte between '" + this.depdte1.Value.ToString("yyyyMMdd") + "' and '" + this.depdte2.Value.ToString("yyyyMMdd") + "'";
+                sql += "  union all ";
+                sql += "   select [dbo].[FN_BRANNM](b.F_BRAN_CD) as brannm,'상점/고객' as cnm,b.F_CUST_COMPNM as bnm, a.F_DEPNO,a.F_AMT as F_AMT1,a.f_inputdte as F_REGDTE1";
+                sql += "   from N_BANKIPGUM a with(nolock) ";
+                sql += "   join N_CUSTOMER b with(nolock) on a.F_DEPNO = b.F_CUST_DEPNO1 ";
+                sql = sql + "   join N_COMPANY c with(nolock) on b.f_bran_cd = c.f_bran_cd and c.f_comp_gbn = '" + frmlogin.global.v_F_COMP_GBN + "'";
+                sql = sql + "  where a.f_regdte between '" + this.depdte1.Value.ToString("yyyyMMdd") + "' and '" + this.depdte2.Value.ToString("yyyyMMdd") + "'";
                 if (this.txtcompnm.Text != "")
                 {
                     if (this.cbgbn.Text == "전체")
                     {
-                        sQLString = sQLString + " and b.F_CUST_COMPNM like '%" + compnm + "%'";
+                        sql = sql + " and b.F_CUST_COMPNM like '%" + compnm + "%'";
                     }
                     if (this.cbgbn.Text == "상점")
                     {
-                        sQLString = sQLString + " and b.F_CUST_COMPNM like '%" + compnm + "%'";
+                        sql = sql + " and b.F_CUST_COMPNM like '%" + compnm + "%'";
                     }
                     if (this.cbgbn.Text == "고객")
                     {
-                        sQLString = sQLString + " and b.F_CUST_COMPNM like '%" + compnm + "%'";
+                        sql = sql + " and b.F_CUST_COMPNM like '%" + compnm + "%'";
                     }
                 }
                 if (frmlogin.global.o_bran_cd != "00001" && frmlogin.global.o_bran_cd != "00002" && frmlogin.global.o_bran_cd != "00003" && frmlogin.global.o_bran_cd != "00004")
@@ -117,11 +117,11 @@ namespace ObnoRia
                     {
                         if (this.s_company4.SelectedValue.ToString() == "")
                         {
-                            sQLString = sQLString + " and b.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "') ";
+                            sql = sql + " and b.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "') ";
                         }
                         else
                         {
-                            sQLString = sQLString + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
+                            sql = sql + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
                         }
                     }
                     else
@@ -130,56 +130,56 @@ namespace ObnoRia
                         {
                             if (this.s_company4.SelectedValue.ToString() == "")
                             {
-                                sQLString = sQLString + " and b.f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + frmlogin.global.o_bran_cd + "')";
+                                sql = sql + " and b.f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + frmlogin.global.o_bran_cd + "')";
                             }
                             else
                             {
-                                sQLString = sQLString + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
+                                sql = sql + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
                             }
                         }
                         if (frmlogin.global.v_bran_gb == "02")
                         {
                             if (this.s_company4.SelectedValue.ToString() == "")
                             {
-                                sQLString = sQLString + " and b.f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + frmlogin.global.o_bran_cd + "')";
+                                sql = sql + " and b.f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + frmlogin.global.o_bran_cd + "')";
                             }
                             else
                             {
-                                sQLString = sQLString + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
+                                sql = sql + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
                             }
                         }
                         if (frmlogin.global.v_bran_gb == "04" || frmlogin.global.v_bran_gb == "05")
                         {
                             if (this.s_company4.SelectedValue.ToString() == "")
                             {
-                                sQLString = sQLString + " and b.F_BRAN_CD = '" + frmlogin.global.o_bran_cd + "'";
+                                sql = sql + " and b.F_BRAN_CD = '" + frmlogin.global.o_bran_cd + "'";
                             }
                             else
                             {
-                                sQLString = sQLString + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
+                                sql = sql + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
                             }
                         }
                     }
                 }
                 else if (this.s_company4.SelectedValue.ToString() != "")
                 {
-                    sQLString = sQLString + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
+                    sql = sql + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
                 }
-                sQLString += "   union all ";
-                sQLString += "   select [dbo].[FN_BRANNM](b.F_BRAN_CD) as brannm,'기사' as cnm,b.F_KISA_NM as bnm, a.F_DEPNO,a.F_AMT as F_AMT1,a.f_inputdte as F_REGDTE1";
-                sQLString += "  from N_BANKIPGUM a with(nolock) ";
-                sQLString += "  join N_KISA b with(nolock) on a.F_DEPNO = b.F_KISA_KDEPNO ";
-                sQLString = sQLString + "   join N_COMPANY c with(nolock) on b.f_bran_cd = c.f_bran_cd and c.f_comp_gbn = '" + frmlogin.global.v_F_COMP_GBN + "'";
-                sQLString = sQLString + "  where a.f_regdte between '" + this.depdte1.Value.ToString("yyyyMMdd") + "' and '" + this.depdte2.Value.ToString("yyyyMMdd") + "'";
+                sql += "   union all ";
+                sql += "   select [dbo].[FN_BRANNM](b.F_BRAN_CD) as brannm,'기사' as cnm,b.F_KISA_NM as bnm, a.F_DEPNO,a.F_AMT as F_AMT1,a.f_inputdte as F_REGDTE1";
+                sql += "  from N_BANKIPGUM a with(nolock) ";
+                sql += "  join N_KISA b with(nolock) on a.F_DEPNO = b.F_KISA_KDEPNO ";
+                sql = sql + "   join N_COMPANY c with(nolock) on b.f_bran_cd = c.f_bran_cd and c.f_comp_gbn = '" + frmlogin.global.v_F_COMP_GBN + "'";
+                sql = sql + "  where a.f_regdte between '" + this.depdte1.Value.ToString("yyyyMMdd") + "' and '" + this.depdte2.Value.ToString("yyyyMMdd") + "'";
                 if (this.txtcompnm.Text != "")
                 {
                     if (this.cbgbn.Text == "전체")
                     {
-                        sQLString = sQLString + " and (b.F_KISA_NM like '%" + compnm + "%' or b.F_KISA_BUN = '" + compnm + "')";
+                        sql = sql + " and (b.F_KISA_NM like '%" + compnm + "%' or b.F_KISA_BUN = '" + compnm + "')";
                     }
                     if (this.cbgbn.Text == "기사")
                     {
-                        sQLString = sQLString + " and (b.F_KISA_NM like '%" + compnm + "%' or b.F_KISA_BUN = '" + compnm + "')";
+                        sql = sql + " and (b.F_KISA_NM like '%" + compnm + "%' or b.F_KISA_BUN = '" + compnm + "')";
                     }
                 }
                 if (frmlogin.global.o_bran_cd != "00001" && frmlogin.global.o_bran_cd != "00002" && frmlogin.global.o_bran_cd != "00003" && frmlogin.global.o_bran_cd != "00004")
@@ -188,11 +188,11 @@ namespace ObnoRia
                     {
                         if (this.s_company4.SelectedValue.ToString() == "")
                         {
-                            sQLString = sQLString + " and b.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "') ";
+                            sql = sql + " and b.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "') ";
                         }
                         else
                         {
-                            sQLString = sQLString + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
+                            sql = sql + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
                         }
                     }
                     else
@@ -201,58 +201,58 @@ namespace ObnoRia
                         {
                             if (this.s_company4.SelectedValue.ToString() == "")
                             {
-                                sQLString = sQLString + " and b.f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + frmlogin.global.o_bran_cd + "')";
+                                sql = sql + " and b.f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + frmlogin.global.o_bran_cd + "')";
                             }
                             else
                             {
-                                sQLString = sQLString + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
+                                sql = sql + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
                             }
                         }
                         if (frmlogin.global.v_bran_gb == "02")
                         {
                             if (this.s_company4.SelectedValue.ToString() == "")
                             {
-                                sQLString = sQLString + " and b.f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + frmlogin.global.o_bran_cd + "')";
+                                sql = sql + " and b.f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + frmlogin.global.o_bran_cd + "')";
                             }
                             else
                             {
-                                sQLString = sQLString + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
+                                sql = sql + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
                             }
                         }
                         if (frmlogin.global.v_bran_gb == "04" || frmlogin.global.v_bran_gb == "05")
                         {
                             if (this.s_company4.SelectedValue.ToString() == "")
                             {
-                                sQLString = sQLString + " and b.F_BRAN_CD = '" + frmlogin.global.o_bran_cd + "'";
+                                sql = sql + " and b.F_BRAN_CD = '" + frmlogin.global.o_bran_cd + "'";
                             }
                             else
                             {
-                                sQLString = sQLString + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
+                                sql = sql + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
                             }
                         }
                     }
                 }
                 else if (this.s_company4.SelectedValue.ToString() != "")
                 {
-                    sQLString = sQLString + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
+                    sql = sql + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
                 }
-                sQLString += "   order by 6 desc ";
+                sql += "   order by 6 desc ";
             }
             if (this.cbgbn.Text == "회원사")
             {
-                sQLString = " select [dbo].[FN_BRANNM](b.F_BRAN_CD) as brannm,'회원사' as cnm,b.F_BRAN_COMPNM as bnm, a.F_DEPNO,a.F_AMT as F_AMT1,a.f_inputdte  as F_REGDTE1";
-                sQLString += "  from N_BANKIPGUM a with(nolock) ";
-                sQLString = sQLString + "  join N_COMPANY b with(nolock) on a.F_DEPNO = b.F_BRAN_DEPNO and b.f_comp_gbn = '" + frmlogin.global.v_F_COMP_GBN + "'";
-                sQLString = sQLString + "   where a.f_regdte  between '" + this.depdte1.Value.ToString("yyyyMMdd") + "' and '" + this.depdte2.Value.ToString("yyyyMMdd") + "'";
+                sql = " select [dbo].[FN_BRANNM](b.F_BRAN_CD) as brannm,'회원사' as cnm,b.F_BRAN_COMPNM as bnm, a.F_DEPNO,a.F_AMT as F_AMT1,a.f_inputdte  as F_REGDTE1";
+                sql += "  from N_BANKIPGUM a with(nolock) ";
+                sql = sql + "  join N_COMPANY b with(nolock) on a.F_DEPNO = b.F_BRAN_DEPNO and b.f_comp_gbn = '" + frmlogin.global.v_F_COMP_GBN + "'";
+                sql = sql + "   where a.f_regdte  between '" + this.depdte1.Value.ToString("yyyyMMdd") + "' and '" + this.depdte2.Value.ToString("yyyyMMdd") + "'";
                 if (this.txtcompnm.Text != "")
                 {
                     if (this.cbgbn.Text == "전체")
                     {
-                        sQLString = sQLString + " and b.F_BRAN_COMPNM like '%" + compnm + "%'";
+                        sql = sql + " and b.F_BRAN_COMPNM like '%" + compnm + "%'";
                     }
                     if (this.cbgbn.Text == "회원사")
                     {
-                        sQLString = sQLString + " and b.F_BRAN_COMPNM like '%" + compnm + "%'";
+                        sql = sql + " and b.F_BRAN_COMPNM like '%" + compnm + "%'";
                     }
                 }
                 if (frmlogin.global.o_bran_cd != "00001" && frmlogin.global.o_bran_cd != "00002" && frmlogin.global.o_bran_cd != "00003" && frmlogin.global.o_bran_cd != "00004")
@@ -261,11 +261,11 @@ namespace ObnoRia
                     {
                         if (this.s_company4.SelectedValue.ToString() == "")
                         {
-                            sQLString = sQLString + " and b.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "') ";
+                            sql = sql + " and b.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "') ";
                         }
                         else
                         {
-                            sQLString = sQLString + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
+                            sql = sql + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
                         }
                     }
                     else
@@ -274,68 +274,68 @@ namespace ObnoRia
                         {
                             if (this.s_company4.SelectedValue.ToString() == "")
                             {
-                                sQLString = sQLString + " and b.f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + frmlogin.global.o_bran_cd + "')";
+                                sql = sql + " and b.f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + frmlogin.global.o_bran_cd + "')";
                             }
                             else
                             {
-                                sQLString = sQLString + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
+                                sql = sql + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
                             }
                         }
                         if (frmlogin.global.v_bran_gb == "02")
                         {
                             if (this.s_company4.SelectedValue.ToString() == "")
                             {
-                                sQLString = sQLString + " and b.f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + frmlogin.global.o_bran_cd + "')";
+                                sql = sql + " and b.f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + frmlogin.global.o_bran_cd + "')";
                             }
                             else
                             {
-                                sQLString = sQLString + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
+                                sql = sql + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
                             }
                         }
                         if (frmlogin.global.v_bran_gb == "04" || frmlogin.global.v_bran_gb == "05")
                         {
                             if (this.s_company4.SelectedValue.ToString() == "")
                             {
-                                sQLString = sQLString + " and b.F_BRAN_CD = '" + frmlogin.global.o_bran_cd + "'";
+                                sql = sql + " and b.F_BRAN_CD = '" + frmlogin.global.o_bran_cd + "'";
                             }
                             else
                             {
-                                sQLString = sQLString + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
+                                sql = sql + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
                             }
                         }
                     }
                 }
                 else if (this.s_company4.SelectedValue.ToString() != "")
                 {
-                    sQLString = sQLString + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
+                    sql = sql + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
                 }
-                sQLString += "   order by 6 desc ";
+                sql += "   order by 6 desc ";
             }
             if (this.cbgbn.Text == "상점")
             {
-                sQLString = "   select [dbo].[FN_BRANNM](b.F_BRAN_CD) as brannm,'상점' as cnm,b.F_CUST_COMPNM as bnm, a.F_DEPNO,a.F_AMT as F_AMT1,a.f_inputdte as F_REGDTE1";
-                sQLString += "   from N_BANKIPGUM a with(nolock) ";
-                sQLString += "   join N_CUSTOMER b with(nolock) on a.F_DEPNO = b.F_CUST_DEPNO1 ";
-                sQLString = sQLString + "   join N_COMPANY c with(nolock) on b.f_bran_cd = c.f_bran_cd and c.f_comp_gbn = '" + frmlogin.global.v_F_COMP_GBN + "'";
-                sQLString = sQLString + "  where a.f_regdte between '" + this.depdte1.Value.ToString("yyyyMMdd") + "' and '" + this.depdte2.Value.ToString("yyyyMMdd") + "'";
-                sQLString += "  and b.F_CUST_CLASS = '4'";
+                sql = "   select [dbo].[FN_BRANNM](b.F_BRAN_CD) as brannm,'상점' as cnm,b.F_CUST_COMPNM as bnm, a.F_DEPNO,a.F_AMT as F_AMT1,a.f_inputdte as F_REGDTE1";
+                sql += "   from N_BANKIPGUM a with(nolock) ";
+                sql += "   join N_CUSTOMER b with(nolock) on a.F_DEPNO = b.F_CUST_DEPNO1 ";
+                sql = sql + "   join N_COMPANY c with(nolock) on b.f_bran_cd = c.f_bran_cd and c.f_comp_gbn = '" + frmlogin.global.v_F_COMP_GBN + "'";
+                sql = sql + "  where a.f_regdte between '" + this.depdte1.Value.ToString("yyyyMMdd") + "' and '" + this.depdte2.Value.ToString("yyyyMMdd") + "'";
+                sql += "  and b.F_CUST_CLASS = '4'";
                 if (this.txtcompnm.Text != "")
                 {
-                    sQLString = sQLString + " and b.F_CUST_COMPNM like '%" + compnm + "%'";
+                    sql = sql + " and b.F_CUST_COMPNM like '%" + compnm + "%'";
                 }
                 if (this.txtcompnm.Text != "")
                 {
                     if (this.cbgbn.Text == "전체")
                     {
-                        sQLString = sQLString + " and b.F_CUST_COMPNM like '%" + compnm + "%'";
+                        sql = sql + " and b.F_CUST_COMPNM like '%" + compnm + "%'";
                     }
                     if (this.cbgbn.Text == "상점")
                     {
-                        sQLString = sQLString + " and b.F_CUST_COMPNM like '%" + compnm + "%'";
+                        sql = sql + " and b.F_CUST_COMPNM like '%" + compnm + "%'";
                     }
                     if (this.cbgbn.Text == "고객")
                     {
-                        sQLString = sQLString + " and b.F_CUST_COMPNM like '%" + compnm + "%'";
+                        sql = sql + " and b.F_CUST_COMPNM like '%" + compnm + "%'";
                     }
                 }
                 if (frmlogin.global.o_bran_cd != "00001" && frmlogin.global.o_bran_cd != "00002" && frmlogin.global.o_bran_cd != "00003" && frmlogin.global.o_bran_cd != "00004")
@@ -344,11 +344,11 @@ namespace ObnoRia
                     {
                         if (this.s_company4.SelectedValue.ToString() == "")
                         {
-                            sQLString = sQLString + " and b.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "') ";
+                            sql = sql + " and b.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "') ";
                         }
                         else
                         {
-                            sQLString = sQLString + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
+                            sql = sql + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
                         }
                     }
                     else
@@ -357,68 +357,68 @@ namespace ObnoRia
                         {
                             if (this.s_company4.SelectedValue.ToString() == "")
                             {
-                                sQLString = sQLString + " and b.f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + frmlogin.global.o_bran_cd + "')";
+                                sql = sql + " and b.f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + frmlogin.global.o_bran_cd + "')";
                             }
                             else
                             {
-                                sQLString = sQLString + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
+                                sql = sql + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
                             }
                         }
                         if (frmlogin.global.v_bran_gb == "02")
                         {
                             if (this.s_company4.SelectedValue.ToString() == "")
                             {
-                                sQLString = sQLString + " and b.f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + frmlogin.global.o_bran_cd + "')";
+                                sql = sql + " and b.f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + frmlogin.global.o_bran_cd + "')";
                             }
                             else
                             {
-                                sQLString = sQLString + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
+                                sql = sql + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
                             }
                         }
                         if (frmlogin.global.v_bran_gb == "04" || frmlogin.global.v_bran_gb == "05")
                         {
                             if (this.s_company4.SelectedValue.ToString() == "")
                             {
-                                sQLString = sQLString + " and b.F_BRAN_CD = '" + frmlogin.global.o_bran_cd + "'";
+                                sql = sql + " and b.F_BRAN_CD = '" + frmlogin.global.o_bran_cd + "'";
                             }
                             else
                             {
-                                sQLString = sQLString + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
+                                sql = sql + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
                             }
                         }
                     }
                 }
                 else if (this.s_company4.SelectedValue.ToString() != "")
                 {
-                    sQLString = sQLString + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
+                    sql = sql + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
                 }
-                sQLString += "   order by 6 desc ";
+                sql += "   order by 6 desc ";
             }
             if (this.cbgbn.Text == "고객")
             {
-                sQLString = "   select [dbo].[FN_BRANNM](b.F_BRAN_CD) as brannm,'고객' as cnm,b.F_CUST_COMPNM as bnm, a.F_DEPNO,a.F_AMT as F_AMT1,a.f_inputdte as F_REGDTE1";
-                sQLString += "   from N_BANKIPGUM a with(nolock) ";
-                sQLString += "   join N_CUSTOMER b with(nolock) on a.F_DEPNO = b.F_CUST_DEPNO1 ";
-                sQLString = sQLString + "   join N_COMPANY c with(nolock) on b.f_bran_cd = c.f_bran_cd and c.f_comp_gbn = '" + frmlogin.global.v_F_COMP_GBN + "'";
-                sQLString = sQLString + "  where a.f_regdte between '" + this.depdte1.Value.ToString("yyyyMMdd") + "' and '" + this.depdte2.Value.ToString("yyyyMMdd") + "'";
-                sQLString += "  and b.F_CUST_CLASS != '4'";
+                sql = "   select [dbo].[FN_BRANNM](b.F_BRAN_CD) as brannm,'고객' as cnm,b.F_CUST_COMPNM as bnm, a.F_DEPNO,a.F_AMT as F_AMT1,a.f_inputdte as F_REGDTE1";
+                sql += "   from N_BANKIPGUM a with(nolock) ";
+                sql += "   join N_CUSTOMER b with(nolock) on a.F_DEPNO = b.F_CUST_DEPNO1 ";
+                sql = sql + "   join N_COMPANY c with(nolock) on b.f_bran_cd = c.f_bran_cd and c.f_comp_gbn = '" + frmlogin.global.v_F_COMP_GBN + "'";
+                sql = sql + "  where a.f_regdte between '" + this.depdte1.Value.ToString("yyyyMMdd") + "' and '" + this.depdte2.Value.ToString("yyyyMMdd") + "'";
+                sql += "  and b.F_CUST_CLASS != '4'";
                 if (this.txtcompnm.Text != "")
                 {
-                    sQLString = sQLString + " and b.F_CUST_COMPNM like '%" + compnm + "%'";
+                    sql = sql + " and b.F_CUST_COMPNM like '%" + compnm + "%'";
                 }
                 if (this.txtcompnm.Text != "")
                 {
                     if (this.cbgbn.Text == "전체")
                     {
-                        sQLString = sQLString + " and b.F_CUST_COMPNM like '%" + compnm + "%'";
+                        sql = sql + " and b.F_CUST_COMPNM like '%" + compnm + "%'";
                     }
                     if (this.cbgbn.Text == "상점")
                     {
-                        sQLString = sQLString + " and b.F_CUST_COMPNM like '%" + compnm + "%'";
+                        sql = sql + " and b.F_CUST_COMPNM like '%" + compnm + "%'";
                     }
                     if (this.cbgbn.Text == "고객")
                     {
-                        sQLString = sQLString + " and b.F_CUST_COMPNM like '%" + compnm + "%'";
+                        sql = sql + " and b.F_CUST_COMPNM like '%" + compnm + "%'";
                     }
                 }
                 if (frmlogin.global.o_bran_cd != "00001" && frmlogin.global.o_bran_cd != "00002" && frmlogin.global.o_bran_cd != "00003" && frmlogin.global.o_bran_cd != "00004")
@@ -427,11 +427,11 @@ namespace ObnoRia
                     {
                         if (this.s_company4.SelectedValue.ToString() == "")
                         {
-                            sQLString = sQLString + " and b.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "') ";
+                            sql = sql + " and b.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "') ";
                         }
                         else
                         {
-                            sQLString = sQLString + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
+                            sql = sql + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
                         }
                     }
                     else
@@ -440,59 +440,59 @@ namespace ObnoRia
                         {
                             if (this.s_company4.SelectedValue.ToString() == "")
                             {
-                                sQLString = sQLString + " and b.f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + frmlogin.global.o_bran_cd + "')";
+                                sql = sql + " and b.f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + frmlogin.global.o_bran_cd + "')";
                             }
                             else
                             {
-                                sQLString = sQLString + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
+                                sql = sql + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
                             }
                         }
                         if (frmlogin.global.v_bran_gb == "02")
                         {
                             if (this.s_company4.SelectedValue.ToString() == "")
                             {
-                                sQLString = sQLString + " and b.f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + frmlogin.global.o_bran_cd + "')";
+                                sql = sql + " and b.f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + frmlogin.global.o_bran_cd + "')";
                             }
                             else
                             {
-                                sQLString = sQLString + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
+                                sql = sql + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
                             }
                         }
                         if (frmlogin.global.v_bran_gb == "04" || frmlogin.global.v_bran_gb == "05")
                         {
                             if (this.s_company4.SelectedValue.ToString() == "")
                             {
-                                sQLString = sQLString + " and b.F_BRAN_CD = '" + frmlogin.global.o_bran_cd + "'";
+                                sql = sql + " and b.F_BRAN_CD = '" + frmlogin.global.o_bran_cd + "'";
                             }
                             else
                             {
-                                sQLString = sQLString + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
+                                sql = sql + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
                             }
                         }
                     }
                 }
                 else if (this.s_company4.SelectedValue.ToString() != "")
                 {
-                    sQLString = sQLString + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
+                    sql = sql + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
                 }
-                sQLString += "   order by 6 desc ";
+                sql += "   order by 6 desc ";
             }
             if (this.cbgbn.Text == "기사")
             {
-                sQLString = "   select [dbo].[FN_BRANNM](b.F_BRAN_CD) as brannm,'기사' as cnm,b.F_KISA_NM as bnm, a.F_DEPNO,a.F_AMT as F_AMT1,a.f_inputdte as F_REGDTE1";
-                sQLString += "  from N_BANKIPGUM a with(nolock) ";
-                sQLString += "  join N_KISA b with(nolock) on a.F_DEPNO = b.F_KISA_KDEPNO ";
-                sQLString = sQLString + "   join N_COMPANY c with(nolock) on b.f_bran_cd = c.f_bran_cd and c.f_comp_gbn = '" + frmlogin.global.v_F_COMP_GBN + "'";
-                sQLString = sQLString + "  where a.f_regdte between '" + this.depdte1.Value.ToString("yyyyMMdd") + "' and '" + this.depdte2.Value.ToString("yyyyMMdd") + "'";
+                sql = "   select [dbo].[FN_BRANNM](b.F_BRAN_CD) as brannm,'기사' as cnm,b.F_KISA_NM as bnm, a.F_DEPNO,a.F_AMT as F_AMT1,a.f_inputdte as F_REGDTE1";
+                sql += "  from N_BANKIPGUM a with(nolock) ";
+                sql += "  join N_KISA b with(nolock) on a.F_DEPNO = b.F_KISA_KDEPNO ";
+                sql = sql + "   join N_COMPANY c with(nolock) on b.f_bran_cd = c.f_bran_cd and c.f_comp_gbn = '" + frmlogin.global.v_F_COMP_GBN + "'";
+                sql = sql + "  where a.f_regdte between '" + this.depdte1.Value.ToString("yyyyMMdd") + "' and '" + this.depdte2.Value.ToString("yyyyMMdd") + "'";
                 if (this.txtcompnm.Text != "")
                 {
                     if (this.cbgbn.Text == "전체")
                     {
-                        sQLString = sQLString + " and (b.F_KISA_NM like '%" + compnm + "%' or b.F_KISA_BUN = '" + compnm + "')";
+                        sql = sql + " and (b.F_KISA_NM like '%" + compnm + "%' or b.F_KISA_BUN = '" + compnm + "')";
                     }
                     if (this.cbgbn.Text == "기사")
                     {
-                        sQLString = sQLString + " and (b.F_KISA_NM like '%" + compnm + "%' or b.F_KISA_BUN = '" + compnm + "')";
+                        sql = sql + " and (b.F_KISA_NM like '%" + compnm + "%' or b.F_KISA_BUN = '" + compnm + "')";
                     }
                 }
                 if (frmlogin.global.o_bran_cd != "00001" && frmlogin.global.o_bran_cd != "00002" && frmlogin.global.o_bran_cd != "00003" && frmlogin.global.o_bran_cd != "00004")
@@ -501,11 +501,11 @@ namespace ObnoRia
                     {
                         if (this.s_company4.SelectedValue.ToString() == "")
                         {
-                            sQLString = sQLString + " and b.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "') ";
+                            sql = sql + " and b.F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "') ";
                         }
                         else
                         {
-                            sQLString = sQLString + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
+                            sql = sql + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
                         }
                     }
                     else
@@ -514,44 +514,44 @@ namespace ObnoRia
                         {
                             if (this.s_company4.SelectedValue.ToString() == "")
                             {
-                                sQLString = sQLString + " and b.f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + frmlogin.global.o_bran_cd + "')";
+                                sql = sql + " and b.f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + frmlogin.global.o_bran_cd + "')";
                             }
                             else
                             {
-                                sQLString = sQLString + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
+                                sql = sql + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
                             }
                         }
                         if (frmlogin.global.v_bran_gb == "02")
                         {
                             if (this.s_company4.SelectedValue.ToString() == "")
                             {
-                                sQLString = sQLString + " and b.f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + frmlogin.global.o_bran_cd + "')";
+                                sql = sql + " and b.f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + frmlogin.global.o_bran_cd + "')";
                             }
                             else
                             {
-                                sQLString = sQLString + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
+                                sql = sql + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
                             }
                         }
                         if (frmlogin.global.v_bran_gb == "04" || frmlogin.global.v_bran_gb == "05")
                         {
                             if (this.s_company4.SelectedValue.ToString() == "")
                             {
-                                sQLString = sQLString + " and b.F_BRAN_CD = '" + frmlogin.global.o_bran_cd + "'";
+                                sql = sql + " and b.F_BRAN_CD = '" + frmlogin.global.o_bran_cd + "'";
                             }
                             else
                             {
-                                sQLString = sQLString + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
+                                sql = sql + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
                             }
                         }
                     }
                 }
                 else if (this.s_company4.SelectedValue.ToString() != "")
                 {
-                    sQLString = sQLString + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
+                    sql = sql + " and b.F_BRAN_CD = '" + this.s_company4.SelectedValue.ToString() + "'";
                 }
-                sQLString += "   order by 6 desc ";
+                sql += "   order by 6 desc ";
             }
-            DataSet dataSet = dBCONN.GetDataSet(sQLString);
+            DataSet dataSet = db.GetDataSet(sql);
             int index = 0;
             double depositCount = 0.0;
             double depositSum = 0.0;
@@ -573,7 +573,7 @@ namespace ObnoRia
                 this.textBox4.Text = string.Format("{0:#,###}", depositSum);
                 this.dataGridView7.Focus();
             }
-            dBCONN.Close();
+            db.Close();
         }
 
         private void txtcompnm_KeyPress(object sender, KeyPressEventArgs e)
