@@ -11,105 +11,105 @@ namespace ObnoRia
         {
             DBCONN dbconn = new DBCONN();
             dbconn.Open();
-            string text = " Select F_BRAN_GB ";
-            text += "  ,[dbo].[FN_CODENM]('002',F_BRAN_GB) as F_BRAN_GBNM    ";
-            text += " ,F_BRAN_CD ";
-            text += " ,F_BRAN_COMPGB ";
-            text += " ,F_BRAN_COMPNM ";
-            text += " ,F_BRAN_DEPNM ";
-            text += " ,F_BRAN_ID ";
+            string queryString = " Select F_BRAN_GB ";
+            queryString += "  ,[dbo].[FN_CODENM]('002',F_BRAN_GB) as F_BRAN_GBNM    ";
+            queryString += " ,F_BRAN_CD ";
+            queryString += " ,F_BRAN_COMPGB ";
+            queryString += " ,F_BRAN_COMPNM ";
+            queryString += " ,F_BRAN_DEPNM ";
+            queryString += " ,F_BRAN_ID ";
             if ((frmlogin.global.o_bran_cd == "00001") || ((frmlogin.global.v_bran_gb == "02") && (frmlogin.global.v_F_B_CHK == "1")) || (((frmlogin.global.v_BRAN_CALLGB == "1") || (frmlogin.global.o_bran_cd == "00002")) || ((frmlogin.global.o_bran_cd == "00003") || (frmlogin.global.o_bran_cd == "00004"))))
             {
-                text = text + " ,F_BRAN_PWD ";
+                queryString = queryString + " ,F_BRAN_PWD ";
             }
             else
             {
-                text = text + " ,'****'  as F_BRAN_PWD  ";
+                queryString = queryString + " ,'****'  as F_BRAN_PWD  ";
             }
-            text = ((((((((((((text + " ,[dbo].[FN_HANDPH](F_BRAN_HPNO) as  F_BRAN_HPNONEW" +
+            queryString = ((((((((((((queryString + " ,[dbo].[FN_HANDPH](F_BRAN_HPNO) as  F_BRAN_HPNONEW" +
                 " ,F_BRAN_TELNO as F_BRAN_TELNONEW") + " ,F_BRAN_ADDRDONGNM ") + " ,F_BRAN_FAXNO " +
                 " ,F_BRAN_EMAIL ") + " ,F_BRAN_HOMEPAGE ") + " ,F_BRAN_ADDRDONG ") + " ,CASE WHEN F_BRAN_POSTNO = '' THEN '' ELSE  SUBSTRING(F_BRAN_POSTNO,1,3) + '-' + SUBSTRING(F_BRAN_POSTNO,4,6) END AS F_BRAN_POSTNO") +
                 " ,F_BRAN_ADDR " + " ,F_BRAN_ADDR_DETAIL ") + " ,F_BRAN_YAKDO ") + " ,F_BRAN_BIGO ") + " ,F_BRAN_MEMO ") + " ,F_BRAN_DEPNO ") + " ,F_BRAN_BANKCD ") + " ,F_BRAN_DEPNO_NAME ";
-            text += " ,F_BRAN_OUTMONEYGB ";
-            text += " ,F_BRAN_MANAGEGB ";
-            text += " ,F_BRAN_FEE ";
-            text += " ,F_BRAN_CALLGB ";
-            text += " ,F_BRAN_CALL_CD ";
-            text += " ,F_BRAN_CALL_FEE ";
-            text += " ,F_BRAN_DELYN ";
-            text += " ,F_REGDTE ";
-            text += " ,[dbo].[FN_BANKNM](F_BRAN_BANKCD) AS F_BRAN_BANKNM";
-            text += " ,F_TAXBRAN_DEPNM ";
-            text += " ,F_TAXBRAN_COMPNM ";
-            text += " ,F_TAXBRAN_ADDR";
-            text += " ,F_TAXBRAN_BANKCD ";
-            text += " ,[dbo].[FN_BANKNM](F_TAXBRAN_BANKCD) AS F_TAXBRAN_BANKNM";
-            text += " ,F_TAXBRAN_DEPNO ";
-            text += " ,F_TAXBRAN_DEPNO_NAME ";
-            text += " ,F_TAXBRAN_COMPNO ";
-            text += " ,F_TAXBRAN_COMPNO1 ";
-            text += " ,F_TAXBRAN_COMPNO2 ";
-            text += " ,F_TAXBRAN_CORPNO ";
-            text += " ,F_TAXBRAN_CORPNO1 ";
-            text += " ,F_TAXBRAN_CORPNO2";
-            text += " ,F_TAXBRAN_UPT";
-            text += " ,F_TAXBRAN_MOK";
-            text += " ,isnull(F_BRAN_AMT,0) as F_BRAN_AMT";
-            text += " ,F_BRAN_ADDRDONGNM1 ";
-            text += " ,F_BRAN_STATUS ";
-            text += " ,F_DOMAIN_CD ";
-            text += " ,isnull(F_BRAN_AMT1,0) as F_BRAN_AMT1 ";
-            text += " ,F_BRAN_DEPNO1 ";
-            text += " ,[dbo].[FN_BANKNM](F_BRAN_BANKCD1) AS F_BRAN_BANKCD1";
-            text += " ,F_BRAN_DEPNO_NAME1 ";
-            text += " ,[dbo].[FN_BRANNM](F_BRAN_CALL_CD) as  F_BRAN_CALL_CDNM ";
-            text += " ,case when F_BRAN_FEEOPT = '2' then '자사' else '공유' end as F_BRAN_FEEOPT";
-            text += " ,[dbo].[FN_CONDTE](F_PRGDTE)  as F_PRGDTE\t";
-            text += " ,F_BRAN_KONGYN ";
-            text += " ,[dbo].[FN_CODENM]('024',F_CARGB) as F_CARGB    ";
-            text += " ,F_BRAN_MORDER1 ";
-            text += " ,F_BRAN_MORDER2 ";
-            text += " ,F_BRAN_MORDER3 ";
-            text += " ,F_BRAN_MORDER4 ";
-            text += " ,F_BRAN_MORDER5 ";
-            text += " ,F_BRAN_MORDER6 ";
-            text += " ,F_BRAN_MORDER7 ";
-            text += " ,F_BRAN_MORDER8 ";
-            text += " ,F_BRAN_MORDER9 ";
-            text += " ,F_BRAN_MORDER10 ";
-            text += " ,F_BRAN_CARDGB ";
-            text += " ,isnull(F_DELV_FEE,0) as F_DELV_FEE ";
-            text += " ,isnull(F_KISA_CANCELYN,'') as F_KISA_CANCELYN ";
-            text += " ,isnull(F_KISA_CANCELYN1,'') as F_KISA_CANCELYN1 ";
-            text += " ,isnull(F_KISA_CARDYN,'') as F_KISA_CARDYN ";
-            text += " ,isnull(F_AMT_MODYN,'') as F_AMT_MODYN ";
-            text += " ,isnull(F_TOTAL_FEE,'0') as F_TOTAL_FEE  ";
-            text += " ,isnull(F_TOTAL_FEEW,'0') as F_TOTAL_FEEW ";
-            text += " ,isnull(F_STORE_FEE,'0') as F_STORE_FEE  ";
-            text += " ,isnull(F_STORE_FEEW,'0') as F_STORE_FEEW ";
-            text += " ,isnull(F_CALLCENTERCD,'') as F_CALLCENTERCD";
-            text += " ,isnull(F_KISACENTERCD,'') as F_KISACENTERCD";
-            text += " ,isnull(F_STORE_MAMTYN,'0') as F_STORE_MAMTYN";
-            text += " ,isnull(F_DEPNO_YN,'N') as F_DEPNO_YN";
-            text += " , F_CUSTOMER_LIMITAMT ";
-            text += " ,isnull(F_STORE_AREA,'') as F_STORE_AREA";
-            text += " ,isnull(F_LOGIN_YN,'Y') as F_LOGIN_YN";
-            text += " ,isnull(F_ORDERYN,'N') as F_ORDERYN";
-            text += " ,isnull(F_IDLOGIN,'N') as F_IDLOGIN";
-            text += " ,isnull(F_STORE_VIEW,'N') as F_STORE_VIEW";
-            text += " ,isnull(F_B_CHK,'0') as F_B_CHK";
-            text += " ,isnull(F_STOREAMTYN,'N') as F_STOREAMTYN";
-            text = text + " from N_COMPANY with(nolock) " + " where F_COMP_GBN  = '" +
+            queryString += " ,F_BRAN_OUTMONEYGB ";
+            queryString += " ,F_BRAN_MANAGEGB ";
+            queryString += " ,F_BRAN_FEE ";
+            queryString += " ,F_BRAN_CALLGB ";
+            queryString += " ,F_BRAN_CALL_CD ";
+            queryString += " ,F_BRAN_CALL_FEE ";
+            queryString += " ,F_BRAN_DELYN ";
+            queryString += " ,F_REGDTE ";
+            queryString += " ,[dbo].[FN_BANKNM](F_BRAN_BANKCD) AS F_BRAN_BANKNM";
+            queryString += " ,F_TAXBRAN_DEPNM ";
+            queryString += " ,F_TAXBRAN_COMPNM ";
+            queryString += " ,F_TAXBRAN_ADDR";
+            queryString += " ,F_TAXBRAN_BANKCD ";
+            queryString += " ,[dbo].[FN_BANKNM](F_TAXBRAN_BANKCD) AS F_TAXBRAN_BANKNM";
+            queryString += " ,F_TAXBRAN_DEPNO ";
+            queryString += " ,F_TAXBRAN_DEPNO_NAME ";
+            queryString += " ,F_TAXBRAN_COMPNO ";
+            queryString += " ,F_TAXBRAN_COMPNO1 ";
+            queryString += " ,F_TAXBRAN_COMPNO2 ";
+            queryString += " ,F_TAXBRAN_CORPNO ";
+            queryString += " ,F_TAXBRAN_CORPNO1 ";
+            queryString += " ,F_TAXBRAN_CORPNO2";
+            queryString += " ,F_TAXBRAN_UPT";
+            queryString += " ,F_TAXBRAN_MOK";
+            queryString += " ,isnull(F_BRAN_AMT,0) as F_BRAN_AMT";
+            queryString += " ,F_BRAN_ADDRDONGNM1 ";
+            queryString += " ,F_BRAN_STATUS ";
+            queryString += " ,F_DOMAIN_CD ";
+            queryString += " ,isnull(F_BRAN_AMT1,0) as F_BRAN_AMT1 ";
+            queryString += " ,F_BRAN_DEPNO1 ";
+            queryString += " ,[dbo].[FN_BANKNM](F_BRAN_BANKCD1) AS F_BRAN_BANKCD1";
+            queryString += " ,F_BRAN_DEPNO_NAME1 ";
+            queryString += " ,[dbo].[FN_BRANNM](F_BRAN_CALL_CD) as  F_BRAN_CALL_CDNM ";
+            queryString += " ,case when F_BRAN_FEEOPT = '2' then '자사' else '공유' end as F_BRAN_FEEOPT";
+            queryString += " ,[dbo].[FN_CONDTE](F_PRGDTE)  as F_PRGDTE\t";
+            queryString += " ,F_BRAN_KONGYN ";
+            queryString += " ,[dbo].[FN_CODENM]('024',F_CARGB) as F_CARGB    ";
+            queryString += " ,F_BRAN_MORDER1 ";
+            queryString += " ,F_BRAN_MORDER2 ";
+            queryString += " ,F_BRAN_MORDER3 ";
+            queryString += " ,F_BRAN_MORDER4 ";
+            queryString += " ,F_BRAN_MORDER5 ";
+            queryString += " ,F_BRAN_MORDER6 ";
+            queryString += " ,F_BRAN_MORDER7 ";
+            queryString += " ,F_BRAN_MORDER8 ";
+            queryString += " ,F_BRAN_MORDER9 ";
+            queryString += " ,F_BRAN_MORDER10 ";
+            queryString += " ,F_BRAN_CARDGB ";
+            queryString += " ,isnull(F_DELV_FEE,0) as F_DELV_FEE ";
+            queryString += " ,isnull(F_KISA_CANCELYN,'') as F_KISA_CANCELYN ";
+            queryString += " ,isnull(F_KISA_CANCELYN1,'') as F_KISA_CANCELYN1 ";
+            queryString += " ,isnull(F_KISA_CARDYN,'') as F_KISA_CARDYN ";
+            queryString += " ,isnull(F_AMT_MODYN,'') as F_AMT_MODYN ";
+            queryString += " ,isnull(F_TOTAL_FEE,'0') as F_TOTAL_FEE  ";
+            queryString += " ,isnull(F_TOTAL_FEEW,'0') as F_TOTAL_FEEW ";
+            queryString += " ,isnull(F_STORE_FEE,'0') as F_STORE_FEE  ";
+            queryString += " ,isnull(F_STORE_FEEW,'0') as F_STORE_FEEW ";
+            queryString += " ,isnull(F_CALLCENTERCD,'') as F_CALLCENTERCD";
+            queryString += " ,isnull(F_KISACENTERCD,'') as F_KISACENTERCD";
+            queryString += " ,isnull(F_STORE_MAMTYN,'0') as F_STORE_MAMTYN";
+            queryString += " ,isnull(F_DEPNO_YN,'N') as F_DEPNO_YN";
+            queryString += " , F_CUSTOMER_LIMITAMT ";
+            queryString += " ,isnull(F_STORE_AREA,'') as F_STORE_AREA";
+            queryString += " ,isnull(F_LOGIN_YN,'Y') as F_LOGIN_YN";
+            queryString += " ,isnull(F_ORDERYN,'N') as F_ORDERYN";
+            queryString += " ,isnull(F_IDLOGIN,'N') as F_IDLOGIN";
+            queryString += " ,isnull(F_STORE_VIEW,'N') as F_STORE_VIEW";
+            queryString += " ,isnull(F_B_CHK,'0') as F_B_CHK";
+            queryString += " ,isnull(F_STOREAMTYN,'N') as F_STOREAMTYN";
+            queryString = queryString + " from N_COMPANY with(nolock) " + " where F_COMP_GBN  = '" +
                 frmlogin.global.v_F_COMP_GBN + "' and F_BRAN_COMPNM like '%" + this.s_comp_nm.Text.Replace("'", "''") + "' + '%'";
             if (frmlogin.global.v_bran_gb == "02")
             {
                 if (this.s_company.SelectedValue.ToString() != "")
                 {
-                    text = text + " and F_BRAN_CD = '" + this.s_company.SelectedValue.ToString() + "' ";
+                    queryString = queryString + " and F_BRAN_CD = '" + this.s_company.SelectedValue.ToString() + "' ";
                 }
                 else
                 {
-                    text = text + " and F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_dpcd union all select f_bran_dpcd from N_COMPANY_GP with(nolock) where f_bran_gpcd = '" +
+                    queryString = queryString + " and F_BRAN_CD in (select '" + frmlogin.global.o_bran_cd + "' as f_bran_dpcd union all select f_bran_dpcd from N_COMPANY_GP with(nolock) where f_bran_gpcd = '" +
                         frmlogin.global.o_bran_cd + "') ";
                 }
             }
@@ -119,52 +119,52 @@ namespace ObnoRia
                 {
                     if (this.s_company.SelectedValue.ToString() == "")
                     {
-                        text = text + " and (F_BRAN_CD = '" + frmlogin.global.o_bran_cd + "' or " +
+                        queryString = queryString + " and (F_BRAN_CD = '" + frmlogin.global.o_bran_cd + "' or " +
                             "    F_BRAN_CD in (select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" +
                             frmlogin.global.o_bran_cd + "'))";
                     }
                     else
                     {
-                        text = text + " and F_BRAN_CD = '" + this.s_company.SelectedValue.ToString() + "'";
+                        queryString = queryString + " and F_BRAN_CD = '" + this.s_company.SelectedValue.ToString() + "'";
                     }
                 }
                 if (frmlogin.global.v_BRAN_CALLGB == "2")
                 {
                     if (this.s_company.SelectedValue.ToString() != "")
                     {
-                        text = text + " and F_BRAN_CD = '" + this.s_company.SelectedValue.ToString() + "' ";
+                        queryString = queryString + " and F_BRAN_CD = '" + this.s_company.SelectedValue.ToString() + "' ";
                     }
                     else
                     {
                         if (frmlogin.global.v_bran_gb == "03")
                         {
-                            text = text + " and (F_BRAN_CD = '" + frmlogin.global.o_bran_cd + "' or " +
+                            queryString = queryString + " and (F_BRAN_CD = '" + frmlogin.global.o_bran_cd + "' or " +
                                 "f_bran_cd in (select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" +
                                 frmlogin.global.o_bran_cd + "'))";
                         }
                         if (frmlogin.global.v_bran_gb == "02")
                         {
-                            text = text + " and f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" +
+                            queryString = queryString + " and f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" +
                                 frmlogin.global.o_bran_cd + "')";
                         }
                         if ((frmlogin.global.v_bran_gb == "04") || (frmlogin.global.v_bran_gb == "05"))
                         {
-                            text = text + " and F_BRAN_CD = '" + frmlogin.global.o_bran_cd + "'";
+                            queryString = queryString + " and F_BRAN_CD = '" + frmlogin.global.o_bran_cd + "'";
                         }
                     }
                 }
             }
-            text += " order by F_BRAN_DELYN,F_REGDTE asc ";
-            DataSet dataSet = dbconn.GetDataSet(text);
+            queryString += " order by F_BRAN_DELYN,F_REGDTE asc ";
+            DataSet dataSet = dbconn.GetDataSet(queryString);
             this.dataGridView1.DataSource = dataSet.Tables[0];
             for (int i = 0; i < this.dataGridView1.Rows.Count; i++)
             {
-                string str = this.dataGridView1.Rows[i].Cells["F_BRAN_DELYN"].Value.ToString();
+                string branDelyn = this.dataGridView1.Rows[i].Cells["F_BRAN_DELYN"].Value.ToString();
                 if ((this.dataGridView1.Rows[i].Cells["F_B_CHK"].Value.ToString() == "1") && (this.dataGridView1.Rows[i].Cells["F_BRAN_GB"].Value.ToString() == "02"))
                 {
                     this.dataGridView1.Rows[i].Cells["F_BRAN_COMPNM"].Style.ForeColor = Color.Red;
                 }
-                if (str == "2")
+                if (branDelyn == "2")
                 {
                     for (int j = 0; j < this.dataGridView1.ColumnCount; j++)
                     {
