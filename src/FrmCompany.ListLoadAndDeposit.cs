@@ -359,7 +359,7 @@ namespace ObnoRia
 
         private void T_BRAN_FEE_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!(char.IsDigit(e.KeyChar) || (e.KeyChar == Convert.ToChar(Keys.Back)) || (e.KeyChar == Convert.ToChar("."))))
+            if (!(char.IsDigit(e.KeyChar) || (e.KeyChar == (char)Keys.Back) || (e.KeyChar == '.')))
             {
                 e.Handled = true;
             }
@@ -367,7 +367,7 @@ namespace ObnoRia
 
         private void T_BRAN_CALL_FEE_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!(char.IsDigit(e.KeyChar) || (e.KeyChar == Convert.ToChar(Keys.Back)) || (e.KeyChar == Convert.ToChar("."))))
+            if (!(char.IsDigit(e.KeyChar) || (e.KeyChar == (char)Keys.Back) || (e.KeyChar == '.')))
             {
                 e.Handled = true;
             }
@@ -669,7 +669,7 @@ namespace ObnoRia
 
         private void T_AMT_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!char.IsDigit(e.KeyChar) && e.KeyChar != Convert.ToChar(Keys.Back) && e.KeyChar != Convert.ToChar("-"))
+            if (!char.IsDigit(e.KeyChar) && e.KeyChar != (char)Keys.Back && e.KeyChar != '-')
             {
                 e.Handled = true;
             }
