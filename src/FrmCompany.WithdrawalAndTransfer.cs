@@ -7,16 +7,16 @@ namespace ObnoRia
 	{
 		private void button13_Click(object sender, EventArgs e)
 		{
-			DBCONN dBCONN = new DBCONN();
-			dBCONN.Open();
-			string cmdText = " select substring(replace(convert(varchar,getdate(),114),':',''),1,2) as outdte";
+			DBCONN hourDbconn = new DBCONN();
+			hourDbconn.Open();
+			string hourSql = " select substring(replace(convert(varchar,getdate(),114),':',''),1,2) as outdte";
 			string hour = "";
-			DataSet dataSet = dBCONN.GetDataSet(cmdText);
-			if (dataSet.Tables[0].Rows.Count > 0)
+			DataSet hourSet = hourDbconn.GetDataSet(hourSql);
+			if (hourSet.Tables[0].Rows.Count > 0)
 			{
-				hour = dataSet.Tables[0].Rows[0]["outdte"].ToString();
+				hour = hourSet.Tables[0].Rows[0]["outdte"].ToString();
 			}
-			dBCONN.Close();
+			hourDbconn.Close();
 			if (hour == "01" || hour == "02" || hour == "03" || hour == "04" || hour == "05")
 			{
 				MessageBox.Show("01시부터 06시까지는 출금요청할수없습니다.");
@@ -47,32 +47,32 @@ namespace ObnoRia
 				MessageBox.Show("적립금한도액을 초과하였습니다 적립금한도액:" + frmlogin.global.v_SAVE_COMPAMT);
 				return;
 			}
-			DBCONN dBCONN2 = new DBCONN();
-			dBCONN2.Open();
-			string cmdText2 = " insert into N_COMPANYAMT_OUT (F_BRAN_CD,F_REG_DTE,F_AMT,F_BIGO,F_YN) values";
-			cmdText2 = cmdText2 + " ('" + SqlText(branCd) + "',getdate(),'" + SqlText(amount) + "','" + memo + "','N')";
-			cmdText2 = cmdText2 + " update N_COMPANY set F_BRAN_AMT = isnull(F_BRAN_AMT,0) - '" + SqlText(amount) + "'";
-			cmdText2 = cmdText2 + " where F_BRAN_CD = '" + SqlText(branCd) + "'";
-			dBCONN2.ExecuteSQL(cmdText2);
-			cmdText2 = " insert into N_KISAAMT_OUT_W (F_SEQ,F_AMT,F_GBN) values ";
-			cmdText2 = cmdText2 + " ('" + SqlText(branCd) + "','" + SqlText(amount) + "','C')  ";
-			dBCONN2.ExecuteSQL(cmdText2);
+			DBCONN dbconn = new DBCONN();
+			dbconn.Open();
+			string cmdText = " insert into N_COMPANYAMT_OUT (F_BRAN_CD,F_REG_DTE,F_AMT,F_BIGO,F_YN) values";
+			cmdText = cmdText + " ('" + SqlText(branCd) + "',getdate(),'" + SqlText(amount) + "','" + memo + "','N')";
+			cmdText = cmdText + " update N_COMPANY set F_BRAN_AMT = isnull(F_BRAN_AMT,0) - '" + SqlText(amount) + "'";
+			cmdText = cmdText + " where F_BRAN_CD = '" + SqlText(branCd) + "'";
+			dbconn.ExecuteSQL(cmdText);
+			cmdText = " insert into N_KISAAMT_OUT_W (F_SEQ,F_AMT,F_GBN) values ";
+			cmdText = cmdText + " ('" + SqlText(branCd) + "','" + SqlText(amount) + "','C')  ";
+			dbconn.ExecuteSQL(cmdText);
 			amount = "500";
 			memo = "출금수수료";
-			cmdText2 = " insert into N_COMPANYAMT_OUT (F_BRAN_CD,F_REG_DTE,F_AMT,F_BIGO,F_YN) values";
-			cmdText2 = cmdText2 + " ('" + SqlText(branCd) + "',getdate(),'" + amount + "','" + memo + "','N')";
-			cmdText2 = cmdText2 + " update N_COMPANY set F_BRAN_AMT = isnull(F_BRAN_AMT,0) - '" + amount + "'";
-			cmdText2 = cmdText2 + " where F_BRAN_CD = '" + SqlText(branCd) + "'";
-			dBCONN2.ExecuteSQL(cmdText2);
-			cmdText2 = " select F_BRAN_AMT from N_COMPANY with(nolock)";
-			cmdText2 = cmdText2 + " where F_BRAN_CD = '" + SqlText(branCd) + "' ";
-			DataSet dataSet2 = dBCONN2.GetDataSet(cmdText2);
-			if (dataSet2.Tables[0].Rows.Count > 0)
+			cmdText = " insert into N_COMPANYAMT_OUT (F_BRAN_CD,F_REG_DTE,F_AMT,F_BIGO,F_YN) values";
+			cmdText = cmdText + " ('" + SqlText(branCd) + "',getdate(),'" + amount + "','" + memo + "','N')";
+			cmdText = cmdText + " update N_COMPANY set F_BRAN_AMT = isnull(F_BRAN_AMT,0) - '" + amount + "'";
+			cmdText = cmdText + " where F_BRAN_CD = '" + SqlText(branCd) + "'";
+			dbconn.ExecuteSQL(cmdText);
+			cmdText = " select F_BRAN_AMT from N_COMPANY with(nolock)";
+			cmdText = cmdText + " where F_BRAN_CD = '" + SqlText(branCd) + "' ";
+			DataSet dataSet = dbconn.GetDataSet(cmdText);
+			if (dataSet.Tables[0].Rows.Count > 0)
 			{
 				int index = dataGridView1.CurrentRow.Index;
-				dataGridView1.Rows[index].Cells["F_BRAN_AMT"].Value = dataSet2.Tables[0].Rows[0]["F_BRAN_AMT"].ToString();
+				dataGridView1.Rows[index].Cells["F_BRAN_AMT"].Value = dataSet.Tables[0].Rows[0]["F_BRAN_AMT"].ToString();
 			}
-			dBCONN2.Close();
+			dbconn.Close();
 			MessageBox.Show("출금요청 되었습니다");
 			dataGridView1_Click(null, null);
 		}
@@ -168,12 +168,12 @@ namespace ObnoRia
 			}
 			string branCd = T_BRAN_CD.Text;
 			string centerCd = T_CALLCENTERCD.Text;
-			DBCONN dBCONN = new DBCONN();
-			dBCONN.Open();
+			DBCONN dbconn = new DBCONN();
+			dbconn.Open();
 			string cmdText = " update N_COMPANY set F_CALLCENTERCD = '" + SqlText(centerCd) + "'";
 			cmdText = cmdText + " where F_BRAN_CD = '" + SqlText(branCd) + "'";
-			dBCONN.ExecuteSQL(cmdText);
-			dBCONN.Close();
+			dbconn.ExecuteSQL(cmdText);
+			dbconn.Close();
 			MessageBox.Show("저장되었습니다");
 			dataview1_one(branCd);
 		}
@@ -193,12 +193,12 @@ namespace ObnoRia
 			}
 			string branCd = T_BRAN_CD.Text;
 			string centerCd = T_KISACENTERCD.Text;
-			DBCONN dBCONN = new DBCONN();
-			dBCONN.Open();
+			DBCONN dbconn = new DBCONN();
+			dbconn.Open();
 			string cmdText = " update N_COMPANY set F_KISACENTERCD = '" + SqlText(centerCd) + "'";
 			cmdText = cmdText + " where F_BRAN_CD = '" + SqlText(branCd) + "'";
-			dBCONN.ExecuteSQL(cmdText);
-			dBCONN.Close();
+			dbconn.ExecuteSQL(cmdText);
+			dbconn.Close();
 			MessageBox.Show("저장되었습니다");
 			dataview1_one(branCd);
 		}
@@ -250,8 +250,8 @@ namespace ObnoRia
 				MessageBox.Show("적립금한도액을 초과하였습니다 적립금한도액:" + frmlogin.global.v_SAVE_COMPAMT);
 				return;
 			}
-			DBCONN dBCONN = new DBCONN();
-			dBCONN.Open();
+			DBCONN dbconn = new DBCONN();
+			dbconn.Open();
 			memo = T_BRAN_COMPNM.Text + "(" + T_BRAN_CD.Text + ")->" + s_companye.Text + "(" + s_companye.SelectedValue.ToString() + ")" + memo;
 			string cmdText = " insert into N_ALLOWANCE (F_GBN,F_SEQ,F_AMT,F_BIGO,F_REGDTE) values";
 			cmdText = cmdText + " ('3','" + SqlText(branCd) + "','" + SqlText(amount) + "'*-1,'" + SqlText(memo) + "',convert(varchar,getdate(),112))";
@@ -261,8 +261,8 @@ namespace ObnoRia
 			cmdText = cmdText + " ('3','" + SqlText(s_companye.SelectedValue.ToString()) + "','" + SqlText(amount) + "','" + SqlText(memo) + "',convert(varchar,getdate(),112))";
 			cmdText = cmdText + " update N_COMPANY set F_BRAN_AMT = isnull(F_BRAN_AMT,0) + '" + SqlText(amount) + "'";
 			cmdText = cmdText + " where F_BRAN_CD = '" + SqlText(s_companye.SelectedValue.ToString()) + "'";
-			dBCONN.ExecuteSQL(cmdText);
-			dBCONN.Close();
+			dbconn.ExecuteSQL(cmdText);
+			dbconn.Close();
 			dataview1();
 			MessageBox.Show("송금되었습니다");
 			T_AMT2.Text = "0";
@@ -296,11 +296,11 @@ namespace ObnoRia
 
 		private void button22_Click(object sender, EventArgs e)
 		{
-			DBCONN dBCONN = new DBCONN();
-			dBCONN.Open();
+			DBCONN dbconn = new DBCONN();
+			dbconn.Open();
 			string cmdText = " exec [dbo].[pr_kisalimit_equal] ";
-			dBCONN.ExecuteSQL(cmdText);
-			dBCONN.Close();
+			dbconn.ExecuteSQL(cmdText);
+			dbconn.Close();
 			MessageBox.Show("동기화되었습니다");
 		}
 
