@@ -180,8 +180,7 @@ namespace ObnoRia
 
 		private void button15_Click_1(object sender, EventArgs e)
 		{
-			FrmAreaCenter frmAreaCenter = new FrmAreaCenter();
-			frmAreaCenter.ShowDialog();
+			new FrmAreaCenter().ShowDialog();
 		}
 
 		private void button17_Click(object sender, EventArgs e)
@@ -298,8 +297,7 @@ namespace ObnoRia
 		{
 			DBCONN dbconn = new DBCONN();
 			dbconn.Open();
-			string cmdText = " exec [dbo].[pr_kisalimit_equal] ";
-			dbconn.ExecuteSQL(cmdText);
+			dbconn.ExecuteSQL(" exec [dbo].[pr_kisalimit_equal] ");
 			dbconn.Close();
 			MessageBox.Show("동기화되었습니다");
 		}
