@@ -15,8 +15,8 @@ namespace ObnoRia
 			{
 				return;
 			}
-			string text = "";
-			string text2 = "";
+			string sql = "";
+			string v_seq = "";
 			// Builds a batch of delete statements, one per ticked row, all keyed on the value in
 			// column 9. They are run as one command text.
 			foreach (object obj in this.dataGridView6.Rows)
@@ -26,16 +26,16 @@ namespace ObnoRia
 				// holds a value whose text is "1", which is what cmdall1_Click sets.
 				if (this.dataGridView6.Rows[dataGridViewRow.Index].Cells["chk2"].Value.ToString() == "1")
 				{
-					text2 = this.dataGridView6.Rows[dataGridViewRow.Index].Cells[9].Value.ToString();
-					text = text + " delete N_CUSTOMER_CUST where SEQ = '" + EscapeSql(text2) + "' ";
+					v_seq = this.dataGridView6.Rows[dataGridViewRow.Index].Cells[9].Value.ToString();
+					sql = sql + " delete N_CUSTOMER_CUST where SEQ = '" + EscapeSql(v_seq) + "' ";
 				}
 			}
 			// When nothing is ticked, the database is never opened and no message is shown.
-			if (text != "")
+			if (sql != "")
 			{
 				DBCONN dbconn = new DBCONN();
 				dbconn.Open();
-				dbconn.ExecuteSQL(text);
+				dbconn.ExecuteSQL(sql);
 				dbconn.Close();
 				MessageBox.Show("삭제되었습니다");
 				// The grid is refreshed through the other grid's click handler, with null
@@ -266,12 +266,10 @@ namespace ObnoRia
 			{
 				for (int i = 0; i < this.s_company.Items.Count; i++)
 				{
-					string text = this.s_company.Items[i].ToString();
-					string text2 = this.s_company.Text;
 					// This is a case-sensitive substring match, and the first item containing the
 					// typed text wins. Empty text matches item 0. When nothing matches, the combo
 					// stays in Simple mode with its selection unchanged.
-					if (text.IndexOf(text2) != -1)
+					if (this.s_company.Items[i].ToString().IndexOf(this.s_company.Text) != -1)
 					{
 						// The style is reset before SelectedIndex is set, so the chosen item shows
 						// in list mode.
@@ -300,9 +298,7 @@ namespace ObnoRia
 			{
 				for (int i = 0; i < this.s_company5.Items.Count; i++)
 				{
-					string text = this.s_company5.Items[i].ToString();
-					string text2 = this.s_company5.Text;
-					if (text.IndexOf(text2) != -1)
+					if (this.s_company5.Items[i].ToString().IndexOf(this.s_company5.Text) != -1)
 					{
 						this.s_company5.DropDownStyle = ComboBoxStyle.DropDownList;
 						this.s_company5.SelectedIndex = i;
@@ -329,9 +325,7 @@ namespace ObnoRia
 			{
 				for (int i = 0; i < this.s_company4.Items.Count; i++)
 				{
-					string text = this.s_company4.Items[i].ToString();
-					string text2 = this.s_company4.Text;
-					if (text.IndexOf(text2) != -1)
+					if (this.s_company4.Items[i].ToString().IndexOf(this.s_company4.Text) != -1)
 					{
 						this.s_company4.DropDownStyle = ComboBoxStyle.DropDownList;
 						this.s_company4.SelectedIndex = i;
@@ -358,9 +352,7 @@ namespace ObnoRia
 			{
 				for (int i = 0; i < this.s_company3.Items.Count; i++)
 				{
-					string text = this.s_company3.Items[i].ToString();
-					string text2 = this.s_company3.Text;
-					if (text.IndexOf(text2) != -1)
+					if (this.s_company3.Items[i].ToString().IndexOf(this.s_company3.Text) != -1)
 					{
 						this.s_company3.DropDownStyle = ComboBoxStyle.DropDownList;
 						this.s_company3.SelectedIndex = i;
@@ -387,9 +379,7 @@ namespace ObnoRia
 			{
 				for (int i = 0; i < this.s_company2.Items.Count; i++)
 				{
-					string text = this.s_company2.Items[i].ToString();
-					string text2 = this.s_company2.Text;
-					if (text.IndexOf(text2) != -1)
+					if (this.s_company2.Items[i].ToString().IndexOf(this.s_company2.Text) != -1)
 					{
 						this.s_company2.DropDownStyle = ComboBoxStyle.DropDownList;
 						this.s_company2.SelectedIndex = i;
@@ -416,9 +406,7 @@ namespace ObnoRia
 			{
 				for (int i = 0; i < this.s_company1.Items.Count; i++)
 				{
-					string text = this.s_company1.Items[i].ToString();
-					string text2 = this.s_company1.Text;
-					if (text.IndexOf(text2) != -1)
+					if (this.s_company1.Items[i].ToString().IndexOf(this.s_company1.Text) != -1)
 					{
 						this.s_company1.DropDownStyle = ComboBoxStyle.DropDownList;
 						this.s_company1.SelectedIndex = i;
@@ -445,9 +433,7 @@ namespace ObnoRia
 			{
 				for (int i = 0; i < this.s_company6.Items.Count; i++)
 				{
-					string text = this.s_company6.Items[i].ToString();
-					string text2 = this.s_company6.Text;
-					if (text.IndexOf(text2) != -1)
+					if (this.s_company6.Items[i].ToString().IndexOf(this.s_company6.Text) != -1)
 					{
 						this.s_company6.DropDownStyle = ComboBoxStyle.DropDownList;
 						this.s_company6.SelectedIndex = i;
@@ -534,13 +520,13 @@ namespace ObnoRia
 			// Called with the type of the new window before it is shown. This assumes a row is
 			// current in dataGridView1 and that F_LAT, F_LNG and F_CUST_COMPNM are non-null.
 			this.FormIsExist_Order(frmCustPos.GetType());
-			string text = this.dataGridView1.CurrentRow.Cells["F_LAT"].Value.ToString();
-			string text2 = this.dataGridView1.CurrentRow.Cells["F_LNG"].Value.ToString();
-			string text3 = this.dataGridView1.CurrentRow.Cells["F_CUST_COMPNM"].Value.ToString();
-			frmCustPos.p_lat = text;
-			frmCustPos.p_lng = text2;
+			string v_lat = this.dataGridView1.CurrentRow.Cells["F_LAT"].Value.ToString();
+			string v_lng = this.dataGridView1.CurrentRow.Cells["F_LNG"].Value.ToString();
+			string v_cust_compnm = this.dataGridView1.CurrentRow.Cells["F_CUST_COMPNM"].Value.ToString();
+			frmCustPos.p_lat = v_lat;
+			frmCustPos.p_lng = v_lng;
 			frmCustPos.p_seq = this.T_SEQ.Text;
-			frmCustPos.p_comp = text3;
+			frmCustPos.p_comp = v_cust_compnm;
 			frmCustPos.Show(this);
 		}
 
@@ -568,22 +554,22 @@ namespace ObnoRia
 		{
 			DBCONN dbconn = new DBCONN();
 			dbconn.Open();
-			string text = " select   ";
-			text += " a.f_addr_code as c_addr_code";
-			text += " ,a.f_addr_code_1 as c_addr_code_1";
-			text += " ,a.f_addr_code_2 as c_addr_code_2";
-			text += " ,a.f_dong_name as c_dong_name";
-			text += " ,a.f_lat as c_lat,a.f_lng as c_lng ,a.f_bun as c_bun ,a.f_bunho as c_bunho,a.f_buildingbun as c_buildingbun";
-			text += " ,a.f_gbn as c_gbn";
-			text += " ,a.f_addr as c_addr";
-			text += " ,a.f_bungi as c_bungi";
-			text += " ,a.f_extra as c_extra";
-			text += " ,isnull(a.f_amt,0) as f_amt";
-			text += "  from dbo.N_DELV_DONGDETAILCUST a with(nolock) ";
-			text = text + "  where a.f_bran_cd = '" + EscapeSql(this.s_company.SelectedValue.ToString()) + "' and a.f_custseq = '" + EscapeSql(this.T_SEQ.Text) + "'";
-			text += "  order by a.f_reg_dte desc ";
-			DataSet dataSet = dbconn.GetDataSet(text);
-			this.dataGridView12.DataSource = dataSet.Tables[0];
+			string sql = " select   ";
+			sql += " a.f_addr_code as c_addr_code";
+			sql += " ,a.f_addr_code_1 as c_addr_code_1";
+			sql += " ,a.f_addr_code_2 as c_addr_code_2";
+			sql += " ,a.f_dong_name as c_dong_name";
+			sql += " ,a.f_lat as c_lat,a.f_lng as c_lng ,a.f_bun as c_bun ,a.f_bunho as c_bunho,a.f_buildingbun as c_buildingbun";
+			sql += " ,a.f_gbn as c_gbn";
+			sql += " ,a.f_addr as c_addr";
+			sql += " ,a.f_bungi as c_bungi";
+			sql += " ,a.f_extra as c_extra";
+			sql += " ,isnull(a.f_amt,0) as f_amt";
+			sql += "  from dbo.N_DELV_DONGDETAILCUST a with(nolock) ";
+			sql = sql + "  where a.f_bran_cd = '" + EscapeSql(this.s_company.SelectedValue.ToString()) + "' and a.f_custseq = '" + EscapeSql(this.T_SEQ.Text) + "'";
+			sql += "  order by a.f_reg_dte desc ";
+			DataSet ds = dbconn.GetDataSet(sql);
+			this.dataGridView12.DataSource = ds.Tables[0];
 			// Any existing row means the list was already seeded, so no copy is made. A customer
 			// keeps their own edited list, and repeat visits never add duplicate rows.
 			if (this.dataGridView12.RowCount > 0)
@@ -597,51 +583,51 @@ namespace ObnoRia
 				dbconn.Close();
 				return;
 			}
-			text = " insert into n_delv_dongdetailcust ";
-			text += " (f_bunho ";
-			text += " ,f_bun ";
-			text += " ,f_bran_cd ";
-			text += " ,f_addr_code_1 ";
-			text += " ,f_addr_code_2 ";
-			text += " ,f_dong_name ";
-			text += " ,f_addr_code ";
-			text += " ,F_LAT ";
-			text += " ,F_LNG ";
-			text += " ,f_buildingbun ";
-			text += " ,f_gbn ";
-			text += " ,f_addr ";
-			text += " ,f_bungi ";
-			text += " ,f_extra ";
-			text += " ,f_reg_dte ";
-			text += " ,f_amt ";
-			text += " ,f_custseq) ";
-			text += "  select    ";
-			text += " b.f_bunho ";
-			text += " ,b.f_bun ";
-			text += " ,b.f_bran_cd ";
-			text += " ,b.f_addr_code_1 ";
-			text += " ,b.f_addr_code_2 ";
-			text += " ,b.f_dong_name ";
-			text += " ,b.f_addr_code ";
-			text += " ,b.F_LAT ";
-			text += " ,b.F_LNG ";
-			text += " ,b.f_buildingbun ";
-			text += " ,b.f_gbn ";
-			text += " ,b.f_addr ";
-			text += " ,b.f_bungi ";
-			text += " ,b.f_extra ";
-			text += " ,b.f_reg_dte ";
-			text += " ,b.f_amt ";
-			text += " ,a.f_custseq ";
-			text += "   from dbo.n_delv_dong a with(nolock)  ";
+			sql = " insert into n_delv_dongdetailcust ";
+			sql += " (f_bunho ";
+			sql += " ,f_bun ";
+			sql += " ,f_bran_cd ";
+			sql += " ,f_addr_code_1 ";
+			sql += " ,f_addr_code_2 ";
+			sql += " ,f_dong_name ";
+			sql += " ,f_addr_code ";
+			sql += " ,F_LAT ";
+			sql += " ,F_LNG ";
+			sql += " ,f_buildingbun ";
+			sql += " ,f_gbn ";
+			sql += " ,f_addr ";
+			sql += " ,f_bungi ";
+			sql += " ,f_extra ";
+			sql += " ,f_reg_dte ";
+			sql += " ,f_amt ";
+			sql += " ,f_custseq) ";
+			sql += "  select    ";
+			sql += " b.f_bunho ";
+			sql += " ,b.f_bun ";
+			sql += " ,b.f_bran_cd ";
+			sql += " ,b.f_addr_code_1 ";
+			sql += " ,b.f_addr_code_2 ";
+			sql += " ,b.f_dong_name ";
+			sql += " ,b.f_addr_code ";
+			sql += " ,b.F_LAT ";
+			sql += " ,b.F_LNG ";
+			sql += " ,b.f_buildingbun ";
+			sql += " ,b.f_gbn ";
+			sql += " ,b.f_addr ";
+			sql += " ,b.f_bungi ";
+			sql += " ,b.f_extra ";
+			sql += " ,b.f_reg_dte ";
+			sql += " ,b.f_amt ";
+			sql += " ,a.f_custseq ";
+			sql += "   from dbo.n_delv_dong a with(nolock)  ";
 			// The join matches on f_bun, f_bran_cd and f_buildingbun together. Each detail row
 			// matching a store-level row for this customer is copied once per match, with its fee
 			// (f_amt) and reg date carried over.
-			text += "  join dbo.n_delv_dongdetail b with(nolock) on a.f_bun = b.f_bun and a.f_bran_cd = b.f_bran_cd and a.f_buildingbun = b.f_buildingbun ";
-			text = text + "   where a.f_bran_cd ='" + EscapeSql(this.s_company.SelectedValue.ToString()) + "' and a.f_custseq ='" + EscapeSql(this.T_SEQ.Text) + "'";
+			sql += "  join dbo.n_delv_dongdetail b with(nolock) on a.f_bun = b.f_bun and a.f_bran_cd = b.f_bran_cd and a.f_buildingbun = b.f_buildingbun ";
+			sql = sql + "   where a.f_bran_cd ='" + EscapeSql(this.s_company.SelectedValue.ToString()) + "' and a.f_custseq ='" + EscapeSql(this.T_SEQ.Text) + "'";
 			// If the store-wide tables hold nothing for this customer, the insert adds no rows,
 			// and dataview55 then shows an empty grid.
-			dbconn.ExecuteSQL(text);
+			dbconn.ExecuteSQL(sql);
 			dbconn.Close();
 			this.dataview55();
 		}
@@ -654,22 +640,22 @@ namespace ObnoRia
 		{
 			DBCONN dbconn = new DBCONN();
 			dbconn.Open();
-			string text = " select   ";
-			text += " a.f_addr_code as c_addr_code";
-			text += " ,a.f_addr_code_1 as c_addr_code_1";
-			text += " ,a.f_addr_code_2 as c_addr_code_2";
-			text += " ,a.f_dong_name as c_dong_name";
-			text += " ,a.f_lat as c_lat,a.f_lng as c_lng ,a.f_bun as c_bun ,a.f_bunho as c_bunho,a.f_buildingbun as c_buildingbun";
-			text += " ,a.f_gbn as c_gbn";
-			text += " ,a.f_addr as c_addr";
-			text += " ,a.f_bungi as c_bungi";
-			text += " ,a.f_extra as c_extra";
-			text += " ,isnull(a.f_amt,0) as f_amt";
-			text += "  from dbo.N_DELV_DONGDETAILCUST a with(nolock) ";
-			text = text + "  where a.f_bran_cd = '" + EscapeSql(this.s_company.SelectedValue.ToString()) + "' and a.f_custseq = '" + EscapeSql(this.T_SEQ.Text) + "'";
-			text += "  order by a.f_reg_dte desc ";
-			DataSet dataSet = dbconn.GetDataSet(text);
-			this.dataGridView12.DataSource = dataSet.Tables[0];
+			string sql = " select   ";
+			sql += " a.f_addr_code as c_addr_code";
+			sql += " ,a.f_addr_code_1 as c_addr_code_1";
+			sql += " ,a.f_addr_code_2 as c_addr_code_2";
+			sql += " ,a.f_dong_name as c_dong_name";
+			sql += " ,a.f_lat as c_lat,a.f_lng as c_lng ,a.f_bun as c_bun ,a.f_bunho as c_bunho,a.f_buildingbun as c_buildingbun";
+			sql += " ,a.f_gbn as c_gbn";
+			sql += " ,a.f_addr as c_addr";
+			sql += " ,a.f_bungi as c_bungi";
+			sql += " ,a.f_extra as c_extra";
+			sql += " ,isnull(a.f_amt,0) as f_amt";
+			sql += "  from dbo.N_DELV_DONGDETAILCUST a with(nolock) ";
+			sql = sql + "  where a.f_bran_cd = '" + EscapeSql(this.s_company.SelectedValue.ToString()) + "' and a.f_custseq = '" + EscapeSql(this.T_SEQ.Text) + "'";
+			sql += "  order by a.f_reg_dte desc ";
+			DataSet ds = dbconn.GetDataSet(sql);
+			this.dataGridView12.DataSource = ds.Tables[0];
 			dbconn.Close();
 			// Runs after the connection closes and even when the grid is empty; with zero rows the
 			// loop still locks the columns.
@@ -708,24 +694,24 @@ namespace ObnoRia
 				this.T_DELVAMT.Focus();
 				return;
 			}
-			string text = "";
+			string sql = "";
 			// The distance table uses DBCONN19, while the weight table uses DBCONN.
 			DBCONN19 dbconn = new DBCONN19();
 			dbconn.Open();
-			text = " insert into N_CUSTOMER_dts (F_SEQ,F_S_KM,F_E_KM,F_AMT )  VALUES ";
+			sql = " insert into N_CUSTOMER_dts (F_SEQ,F_S_KM,F_E_KM,F_AMT )  VALUES ";
 			// Thousands separators are stripped so that "1,500" is stored as 1500. The fields are
 			// checked only for being non-empty, so the range from T_S_KM to T_E_KM is never
 			// checked for order or overlap.
-			text = text + " ( '" + EscapeSql(this.T_SEQ.Text) + "','" + EscapeSql(this.T_S_KM.Text.Replace(",", "")) + "','" + EscapeSql(this.T_E_KM.Text.Replace(",", "")) + "','" + EscapeSql(this.T_DELVAMT.Text.Replace(",", "")) + "')";
-			bool flag;
+			sql = sql + " ( '" + EscapeSql(this.T_SEQ.Text) + "','" + EscapeSql(this.T_S_KM.Text.Replace(",", "")) + "','" + EscapeSql(this.T_E_KM.Text.Replace(",", "")) + "','" + EscapeSql(this.T_DELVAMT.Text.Replace(",", "")) + "')";
+			bool hasSql;
 			// The statement text is always non-empty here, so the insert and the grid refresh
 			// always run.
-			if ((flag = (text != "")))
+			if ((hasSql = (sql != "")))
 			{
-				dbconn.ExecuteSQL(text);
+				dbconn.ExecuteSQL(sql);
 			}
 			dbconn.Close();
-			if (flag)
+			if (hasSql)
 			{
 				this.dataview1_DTS();
 			}
@@ -735,12 +721,12 @@ namespace ObnoRia
 		{
 			// This throws if the cell is null or no row is current, for example when the handler
 			// fires on the header row of an empty grid.
-			string text = this.dataGridView9.CurrentRow.Cells["F_S_KM"].Value.ToString();
-			string text2 = this.dataGridView9.CurrentRow.Cells["F_E_KM"].Value.ToString();
-			string text3 = this.dataGridView9.CurrentRow.Cells["F_DELVAMT"].Value.ToString();
-			this.T_S_KM.Text = text;
-			this.T_E_KM.Text = text2;
-			this.T_DELVAMT.Text = text3;
+			string v_s_km = this.dataGridView9.CurrentRow.Cells["F_S_KM"].Value.ToString();
+			string v_e_km = this.dataGridView9.CurrentRow.Cells["F_E_KM"].Value.ToString();
+			string v_delvamt = this.dataGridView9.CurrentRow.Cells["F_DELVAMT"].Value.ToString();
+			this.T_S_KM.Text = v_s_km;
+			this.T_E_KM.Text = v_e_km;
+			this.T_DELVAMT.Text = v_delvamt;
 		}
 
 		private void button27_Click(object sender, EventArgs e)
@@ -754,19 +740,19 @@ namespace ObnoRia
 				MessageBox.Show("상점을 선택하세요");
 				return;
 			}
-			string text = "";
+			string sql = "";
 			// The row is removed by its sunbun value matched against the SEQ column, not by the
 			// text boxes, so whatever row is current is deleted. The user is not asked to confirm.
-			string text2 = this.dataGridView9.CurrentRow.Cells["sunbun"].Value.ToString().Trim();
+			string v_sunbun = this.dataGridView9.CurrentRow.Cells["sunbun"].Value.ToString().Trim();
 			DBCONN19 dbconn = new DBCONN19();
 			dbconn.Open();
-			text = " DELETE N_CUSTOMER_dts WHERE SEQ = '" + EscapeSql(text2) + "'";
-			if (text != "")
+			sql = " DELETE N_CUSTOMER_dts WHERE SEQ = '" + EscapeSql(v_sunbun) + "'";
+			if (sql != "")
 			{
-				dbconn.ExecuteSQL(text);
+				dbconn.ExecuteSQL(sql);
 			}
 			dbconn.Close();
-			if (text != "")
+			if (sql != "")
 			{
 				this.dataview1_DTS();
 			}
@@ -791,18 +777,18 @@ namespace ObnoRia
 				this.T_DELVAMT2.Focus();
 				return;
 			}
-			string text = "";
+			string sql = "";
 			DBCONN dbconn = new DBCONN();
 			dbconn.Open();
-			text = " insert into N_CUSTOMER_WHT (F_SEQ,F_WHT,F_AMT )  VALUES ";
-			text = text + " ( '" + EscapeSql(this.T_SEQ.Text) + "','" + EscapeSql(this.T_WHT.Text.Replace(",", "")) + "','" + EscapeSql(this.T_DELVAMT2.Text.Replace(",", "")) + "')";
-			bool flag;
-			if ((flag = (text != "")))
+			sql = " insert into N_CUSTOMER_WHT (F_SEQ,F_WHT,F_AMT )  VALUES ";
+			sql = sql + " ( '" + EscapeSql(this.T_SEQ.Text) + "','" + EscapeSql(this.T_WHT.Text.Replace(",", "")) + "','" + EscapeSql(this.T_DELVAMT2.Text.Replace(",", "")) + "')";
+			bool hasSql;
+			if ((hasSql = (sql != "")))
 			{
-				dbconn.ExecuteSQL(text);
+				dbconn.ExecuteSQL(sql);
 			}
 			dbconn.Close();
-			if (flag)
+			if (hasSql)
 			{
 				this.dataview1_wht();
 			}
@@ -827,13 +813,13 @@ namespace ObnoRia
 				this.T_DELVAMT2.Focus();
 				return;
 			}
-			string text = "";
+			string sql = "";
 			DBCONN dbconn = new DBCONN();
 			dbconn.Open();
 			// The weight row is found by its values, with no key: store, weight text and fee
 			// without commas. Commas are not removed from the weight, so a value typed as "1,000"
 			// will not match a stored 1000. Every row that matches is deleted.
-			text = string.Concat(new string[]
+			sql = string.Concat(new string[]
 			{
 				" DELETE N_CUSTOMER_WHT WHERE F_SEQ = '",
 				EscapeSql(this.T_SEQ.Text),
@@ -843,12 +829,12 @@ namespace ObnoRia
 				EscapeSql(this.T_DELVAMT2.Text.Replace(",", "")),
 				"' "
 			});
-			if (text != "")
+			if (sql != "")
 			{
-				dbconn.ExecuteSQL(text);
+				dbconn.ExecuteSQL(sql);
 			}
 			dbconn.Close();
-			if (text != "")
+			if (sql != "")
 			{
 				this.dataview1_wht();
 			}
@@ -856,10 +842,10 @@ namespace ObnoRia
 
 		private void dataGridView10_CellClick(object sender, DataGridViewCellEventArgs e)
 		{
-			string text = this.dataGridView10.CurrentRow.Cells["F_WHT"].Value.ToString();
-			string text2 = this.dataGridView10.CurrentRow.Cells["F_DELVAMT1"].Value.ToString();
-			this.T_WHT.Text = text;
-			this.T_DELVAMT2.Text = text2;
+			string v_wht = this.dataGridView10.CurrentRow.Cells["F_WHT"].Value.ToString();
+			string v_delvamt1 = this.dataGridView10.CurrentRow.Cells["F_DELVAMT1"].Value.ToString();
+			this.T_WHT.Text = v_wht;
+			this.T_DELVAMT2.Text = v_delvamt1;
 		}
 
 		private void TR_CONTRACT_CALLCNT_KeyPress(object sender, KeyPressEventArgs e)
