@@ -19,9 +19,8 @@ namespace ObnoRia
 			string v_seq = "";
 			// Builds a batch of delete statements, one per ticked row, all keyed on the value in
 			// column 9. They are run as one command text.
-			foreach (object obj in this.dataGridView6.Rows)
+			foreach (DataGridViewRow dataGridViewRow in this.dataGridView6.Rows)
 			{
-				DataGridViewRow dataGridViewRow = (DataGridViewRow)obj;
 				// A checkbox cell whose Value is null would throw here. The check assumes the cell
 				// holds a value whose text is "1", which is what cmdall1_Click sets.
 				if (this.dataGridView6.Rows[dataGridViewRow.Index].Cells["chk2"].Value.ToString() == "1")
@@ -105,9 +104,8 @@ namespace ObnoRia
 
 		private void cmdall_Click(object sender, EventArgs e)
 		{
-			foreach (object obj in this.dataGridView7.Rows)
+			foreach (DataGridViewRow dataGridViewRow in this.dataGridView7.Rows)
 			{
-				DataGridViewRow dataGridViewRow = (DataGridViewRow)obj;
 				((DataGridViewCheckBoxCell)dataGridViewRow.Cells[0]).Value = 1;
 			}
 			// EndEdit commits the cell currently being edited so it does not keep its old value
@@ -117,9 +115,8 @@ namespace ObnoRia
 
 		private void cmddel_Click(object sender, EventArgs e)
 		{
-			foreach (object obj in this.dataGridView7.Rows)
+			foreach (DataGridViewRow dataGridViewRow in this.dataGridView7.Rows)
 			{
-				DataGridViewRow dataGridViewRow = (DataGridViewRow)obj;
 				((DataGridViewCheckBoxCell)dataGridViewRow.Cells[0]).Value = 0;
 			}
 			this.dataGridView7.EndEdit();
@@ -127,9 +124,8 @@ namespace ObnoRia
 
 		private void cmdall1_Click(object sender, EventArgs e)
 		{
-			foreach (object obj in this.dataGridView6.Rows)
+			foreach (DataGridViewRow dataGridViewRow in this.dataGridView6.Rows)
 			{
-				DataGridViewRow dataGridViewRow = (DataGridViewRow)obj;
 				((DataGridViewCheckBoxCell)dataGridViewRow.Cells[0]).Value = 1;
 			}
 			this.dataGridView6.EndEdit();
@@ -137,9 +133,8 @@ namespace ObnoRia
 
 		private void cmddel1_Click(object sender, EventArgs e)
 		{
-			foreach (object obj in this.dataGridView6.Rows)
+			foreach (DataGridViewRow dataGridViewRow in this.dataGridView6.Rows)
 			{
-				DataGridViewRow dataGridViewRow = (DataGridViewRow)obj;
 				((DataGridViewCheckBoxCell)dataGridViewRow.Cells[0]).Value = 0;
 			}
 			this.dataGridView6.EndEdit();
@@ -191,9 +186,8 @@ namespace ObnoRia
 
 		private void cmdallb_Click(object sender, EventArgs e)
 		{
-			foreach (object obj in this.dataGridsawon.Rows)
+			foreach (DataGridViewRow dataGridViewRow in this.dataGridsawon.Rows)
 			{
-				DataGridViewRow dataGridViewRow = (DataGridViewRow)obj;
 				((DataGridViewCheckBoxCell)dataGridViewRow.Cells[0]).Value = 1;
 			}
 			this.dataGridsawon.EndEdit();
@@ -201,9 +195,8 @@ namespace ObnoRia
 
 		private void cmddelb_Click(object sender, EventArgs e)
 		{
-			foreach (object obj in this.dataGridsawon.Rows)
+			foreach (DataGridViewRow dataGridViewRow in this.dataGridsawon.Rows)
 			{
-				DataGridViewRow dataGridViewRow = (DataGridViewRow)obj;
 				((DataGridViewCheckBoxCell)dataGridViewRow.Cells[0]).Value = 0;
 			}
 			this.dataGridsawon.EndEdit();
@@ -227,9 +220,8 @@ namespace ObnoRia
 
 		private void cmdallb1_Click(object sender, EventArgs e)
 		{
-			foreach (object obj in this.dataGridsawon1.Rows)
+			foreach (DataGridViewRow dataGridViewRow in this.dataGridsawon1.Rows)
 			{
-				DataGridViewRow dataGridViewRow = (DataGridViewRow)obj;
 				((DataGridViewCheckBoxCell)dataGridViewRow.Cells[0]).Value = 1;
 			}
 			this.dataGridsawon1.EndEdit();
@@ -237,9 +229,8 @@ namespace ObnoRia
 
 		private void cmddelb1_Click(object sender, EventArgs e)
 		{
-			foreach (object obj in this.dataGridsawon1.Rows)
+			foreach (DataGridViewRow dataGridViewRow in this.dataGridsawon1.Rows)
 			{
-				DataGridViewRow dataGridViewRow = (DataGridViewRow)obj;
 				((DataGridViewCheckBoxCell)dataGridViewRow.Cells[0]).Value = 0;
 			}
 			this.dataGridsawon1.EndEdit();
