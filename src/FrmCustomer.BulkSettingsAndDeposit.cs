@@ -280,9 +280,9 @@ namespace ObnoRia
                 string sqlstr = "";
                 DBCONN dbconn = new DBCONN();
                 dbconn.Open();
-                string str2 = Convert.ToString(this.TR_FEE_YN.SelectedIndex + 1);
+                string v_fee_yn = Convert.ToString(this.TR_FEE_YN.SelectedIndex + 1);
                 sqlstr = " update N_CUSTOMER set  ";
-                sqlstr += "    R_FEE_YN = '" + str2 + "'";
+                sqlstr += "    R_FEE_YN = '" + v_fee_yn + "'";
                 sqlstr += "    ,R_BASIC_AMT = '" + SqlText(this.TR_BASIC_AMT.Text.Replace(",", "")) + "'";
                 sqlstr += "    ,R_BASIC_DISTANCE = '" + SqlText(this.TR_BASIC_DISTANCE.Text.Replace(",", "")) + "'";
                 sqlstr += "    ,R_ADD_METER = '" + SqlText(this.TR_ADD_METER.Text.Replace(",", "")) + "'";
@@ -322,11 +322,10 @@ namespace ObnoRia
                 }
                 else if (DialogResult.OK == MessageBox.Show("고객을 삭제하시겠습니까?", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
                 {
-                    string str = this.T_SEQ.Text;
                     DBCONN dbconn = new DBCONN();
                     dbconn.Open();
                     string sqlstr = " delete N_CUSTOMER ";
-                    sqlstr += " where F_SEQ = '" + SqlText(str) + "'";
+                    sqlstr += " where F_SEQ = '" + SqlText(this.T_SEQ.Text) + "'";
                     dbconn.ExecuteSQL(sqlstr);
                     dbconn.Close();
                     MessageBox.Show("삭제되었습니다");
@@ -339,61 +338,61 @@ namespace ObnoRia
         {
             if (DialogResult.OK == MessageBox.Show("전체 상점에 할증적용하시겠습니까", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
             {
-                string str = "";
-                string str5 = "";
-                string str2 = "";
-                string str4 = "";
+                string sqlstr = "";
+                string v_hal_rsgbn = "";
+                string v_hal_snow = "";
+                string sqlstr2 = "";
                 if (this.C_HAL_SNOW.Checked)
                 {
-                    str = "";
-                    str5 = "";
-                    str2 = "1";
+                    sqlstr = "";
+                    v_hal_rsgbn = "";
+                    v_hal_snow = "1";
                     if (this.R_DELV1.Checked)
                     {
-                        str5 = "1";
+                        v_hal_rsgbn = "1";
                     }
                     else
                     {
-                        str5 = "2";
+                        v_hal_rsgbn = "2";
                     }
                     DBCONN dbconn = new DBCONN();
                     dbconn.Open();
-                    str = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
-                    str = str + "    ,R_HAL_RAIN = '" + SqlText(this.TR_HAL_RAIN.Text.Replace(",", "")) + "'";
-                    str = str + "    ,R_HAL_SNOW = '" + str2 + "'";
-                    str = str + "    ,R_HAL_RSGBN = '" + str5 + "'";
-                    str = str + "    ,F_INPUTDTE = getdate() ";
-                    str = str + " where F_BRAN_CD in (select '" + frmlogin.@global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.@global.o_bran_cd + "')";
-                    if (str != "")
+                    sqlstr = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
+                    sqlstr = sqlstr + "    ,R_HAL_RAIN = '" + SqlText(this.TR_HAL_RAIN.Text.Replace(",", "")) + "'";
+                    sqlstr = sqlstr + "    ,R_HAL_SNOW = '" + v_hal_snow + "'";
+                    sqlstr = sqlstr + "    ,R_HAL_RSGBN = '" + v_hal_rsgbn + "'";
+                    sqlstr = sqlstr + "    ,F_INPUTDTE = getdate() ";
+                    sqlstr = sqlstr + " where F_BRAN_CD in (select '" + frmlogin.@global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.@global.o_bran_cd + "')";
+                    if (sqlstr != "")
                     {
-                        dbconn.ExecuteSQL(str);
+                        dbconn.ExecuteSQL(sqlstr);
                     }
                     dbconn.Close();
                 }
                 else
                 {
-                    str4 = "";
-                    string str6 = "";
-                    string str3 = "";
+                    sqlstr2 = "";
+                    string v_hal_rsgbn2 = "";
+                    string v_hal_snow2 = "";
                     if (this.R_DELV1.Checked)
                     {
-                        str6 = "1";
+                        v_hal_rsgbn2 = "1";
                     }
                     else
                     {
-                        str6 = "2";
+                        v_hal_rsgbn2 = "2";
                     }
                     DBCONN dbconn2 = new DBCONN();
                     dbconn2.Open();
-                    str4 = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
-                    str4 = str4 + "    ,R_HAL_RAIN = '" + SqlText(this.TR_HAL_RAIN.Text.Replace(",", "")) + "'";
-                    str4 = str4 + "    ,R_HAL_SNOW = '" + str3 + "'";
-                    str4 = str4 + "    ,R_HAL_RSGBN = '" + str6 + "'";
-                    str4 = str4 + "    ,F_INPUTDTE = getdate() ";
-                    str4 = str4 + " where F_BRAN_CD in (select '" + frmlogin.@global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.@global.o_bran_cd + "')";
-                    if (str4 != "")
+                    sqlstr2 = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
+                    sqlstr2 = sqlstr2 + "    ,R_HAL_RAIN = '" + SqlText(this.TR_HAL_RAIN.Text.Replace(",", "")) + "'";
+                    sqlstr2 = sqlstr2 + "    ,R_HAL_SNOW = '" + v_hal_snow2 + "'";
+                    sqlstr2 = sqlstr2 + "    ,R_HAL_RSGBN = '" + v_hal_rsgbn2 + "'";
+                    sqlstr2 = sqlstr2 + "    ,F_INPUTDTE = getdate() ";
+                    sqlstr2 = sqlstr2 + " where F_BRAN_CD in (select '" + frmlogin.@global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.@global.o_bran_cd + "')";
+                    if (sqlstr2 != "")
                     {
-                        dbconn2.ExecuteSQL(str4);
+                        dbconn2.ExecuteSQL(sqlstr2);
                     }
                     dbconn2.Close();
                 }
@@ -404,61 +403,61 @@ namespace ObnoRia
         {
             if (DialogResult.OK == MessageBox.Show("전체 상점에 할증적용하시겠습니까", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
             {
-                string str = "";
-                string str5 = "";
-                string str2 = "";
-                string str4 = "";
+                string sqlstr = "";
+                string v_hal_khgbn = "";
+                string v_hal_h = "";
+                string sqlstr2 = "";
                 if (this.C_HAL_H.Checked)
                 {
-                    str = "";
-                    str5 = "";
-                    str2 = "1";
+                    sqlstr = "";
+                    v_hal_khgbn = "";
+                    v_hal_h = "1";
                     if (this.radioButton2.Checked)
                     {
-                        str5 = "1";
+                        v_hal_khgbn = "1";
                     }
                     else
                     {
-                        str5 = "2";
+                        v_hal_khgbn = "2";
                     }
                     DBCONN dbconn = new DBCONN();
                     dbconn.Open();
-                    str = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
-                    str = str + "    ,R_HAL_K = '" + SqlText(this.TR_HAL_K.Text.Replace(",", "")) + "'";
-                    str = str + "    ,R_HAL_H = '" + str2 + "'";
-                    str = str + "    ,R_HAL_KHGBN = '" + str5 + "'";
-                    str = str + "    ,F_INPUTDTE = getdate() ";
-                    str = str + " where F_BRAN_CD in (select '" + frmlogin.@global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.@global.o_bran_cd + "')";
-                    if (str != "")
+                    sqlstr = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
+                    sqlstr = sqlstr + "    ,R_HAL_K = '" + SqlText(this.TR_HAL_K.Text.Replace(",", "")) + "'";
+                    sqlstr = sqlstr + "    ,R_HAL_H = '" + v_hal_h + "'";
+                    sqlstr = sqlstr + "    ,R_HAL_KHGBN = '" + v_hal_khgbn + "'";
+                    sqlstr = sqlstr + "    ,F_INPUTDTE = getdate() ";
+                    sqlstr = sqlstr + " where F_BRAN_CD in (select '" + frmlogin.@global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.@global.o_bran_cd + "')";
+                    if (sqlstr != "")
                     {
-                        dbconn.ExecuteSQL(str);
+                        dbconn.ExecuteSQL(sqlstr);
                     }
                     dbconn.Close();
                 }
                 else
                 {
-                    str4 = "";
-                    string str6 = "";
-                    string str3 = "";
+                    sqlstr2 = "";
+                    string v_hal_khgbn2 = "";
+                    string v_hal_h2 = "";
                     if (this.radioButton2.Checked)
                     {
-                        str6 = "1";
+                        v_hal_khgbn2 = "1";
                     }
                     else
                     {
-                        str6 = "2";
+                        v_hal_khgbn2 = "2";
                     }
                     DBCONN dbconn2 = new DBCONN();
                     dbconn2.Open();
-                    str4 = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
-                    str4 = str4 + "    ,R_HAL_K = '" + SqlText(this.TR_HAL_K.Text.Replace(",", "")) + "'";
-                    str4 = str4 + "    ,R_HAL_H = '" + str3 + "'";
-                    str4 = str4 + "    ,R_HAL_KHGBN = '" + str6 + "'";
-                    str4 = str4 + "    ,F_INPUTDTE = getdate() ";
-                    str4 = str4 + " where F_BRAN_CD in (select '" + frmlogin.@global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.@global.o_bran_cd + "')";
-                    if (str4 != "")
+                    sqlstr2 = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
+                    sqlstr2 = sqlstr2 + "    ,R_HAL_K = '" + SqlText(this.TR_HAL_K.Text.Replace(",", "")) + "'";
+                    sqlstr2 = sqlstr2 + "    ,R_HAL_H = '" + v_hal_h2 + "'";
+                    sqlstr2 = sqlstr2 + "    ,R_HAL_KHGBN = '" + v_hal_khgbn2 + "'";
+                    sqlstr2 = sqlstr2 + "    ,F_INPUTDTE = getdate() ";
+                    sqlstr2 = sqlstr2 + " where F_BRAN_CD in (select '" + frmlogin.@global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.@global.o_bran_cd + "')";
+                    if (sqlstr2 != "")
                     {
-                        dbconn2.ExecuteSQL(str4);
+                        dbconn2.ExecuteSQL(sqlstr2);
                     }
                     dbconn2.Close();
                 }
@@ -469,60 +468,60 @@ namespace ObnoRia
         {
             if (DialogResult.OK == MessageBox.Show("전체 상점에 할증적용하시겠습니까", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
             {
-                string str = "";
-                string str5 = "";
-                string str2 = "";
-                string str4 = "";
+                string sqlstr = "";
+                string v_hal_kngbn = "";
+                string v_hal_nht = "";
+                string sqlstr2 = "";
                 if (this.C_HAL_NHT.Checked)
                 {
-                    str = "";
-                    str5 = "";
-                    str2 = "1";
+                    sqlstr = "";
+                    v_hal_kngbn = "";
+                    v_hal_nht = "1";
                     if (this.radioButton6.Checked)
                     {
-                        str5 = "1";
+                        v_hal_kngbn = "1";
                     }
                     else
                     {
-                        str5 = "2";
+                        v_hal_kngbn = "2";
                     }
                     DBCONN dbconn = new DBCONN();
                     dbconn.Open();
-                    str = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
-                    str = str + "    ,R_HAL_KONG = '" + SqlText(this.TR_HAL_KONG.Text.Replace(",", "")) + "'";
-                    str = str + "    ,R_HAL_NHT = '" + str2 + "'";
-                    str = str + "    ,R_HAL_KNGBN = '" + str5 + "'";
-                    str = str + "    ,F_INPUTDTE = getdate() ";
-                    str = str + " where F_BRAN_CD in (select '" + frmlogin.@global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.@global.o_bran_cd + "')";
-                    if (str != "")
+                    sqlstr = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
+                    sqlstr = sqlstr + "    ,R_HAL_KONG = '" + SqlText(this.TR_HAL_KONG.Text.Replace(",", "")) + "'";
+                    sqlstr = sqlstr + "    ,R_HAL_NHT = '" + v_hal_nht + "'";
+                    sqlstr = sqlstr + "    ,R_HAL_KNGBN = '" + v_hal_kngbn + "'";
+                    sqlstr = sqlstr + "    ,F_INPUTDTE = getdate() ";
+                    sqlstr = sqlstr + " where F_BRAN_CD in (select '" + frmlogin.@global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.@global.o_bran_cd + "')";
+                    if (sqlstr != "")
                     {
-                        dbconn.ExecuteSQL(str);
+                        dbconn.ExecuteSQL(sqlstr);
                     }
                     dbconn.Close();
                 }
                 else
                 {
-                    str4 = "";
-                    string str6 = "";
-                    string str3 = "";
+                    sqlstr2 = "";
+                    string v_hal_kngbn2 = "";
+                    string v_hal_nht2 = "";
                     if (this.radioButton6.Checked)
                     {
-                        str6 = "1";
+                        v_hal_kngbn2 = "1";
                     }
                     else
                     {
-                        str6 = "2";
+                        v_hal_kngbn2 = "2";
                     }
                     DBCONN dbconn2 = new DBCONN();
                     dbconn2.Open();
-                    str4 = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
-                    str4 = str4 + "    ,R_HAL_KONG = '" + SqlText(this.TR_HAL_KONG.Text.Replace(",", "")) + "'";
-                    str4 = str4 + "    ,R_HAL_NHT = '" + str3 + "'";
-                    str4 = str4 + "    ,R_HAL_KNGBN = '" + str6 + "'";
-                    str4 = str4 + " where F_BRAN_CD in (select '" + frmlogin.@global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.@global.o_bran_cd + "')";
-                    if (str4 != "")
+                    sqlstr2 = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
+                    sqlstr2 = sqlstr2 + "    ,R_HAL_KONG = '" + SqlText(this.TR_HAL_KONG.Text.Replace(",", "")) + "'";
+                    sqlstr2 = sqlstr2 + "    ,R_HAL_NHT = '" + v_hal_nht2 + "'";
+                    sqlstr2 = sqlstr2 + "    ,R_HAL_KNGBN = '" + v_hal_kngbn2 + "'";
+                    sqlstr2 = sqlstr2 + " where F_BRAN_CD in (select '" + frmlogin.@global.o_bran_cd + "' as f_bran_bdcd union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.@global.o_bran_cd + "')";
+                    if (sqlstr2 != "")
                     {
-                        dbconn2.ExecuteSQL(str4);
+                        dbconn2.ExecuteSQL(sqlstr2);
                     }
                     dbconn2.Close();
                 }
@@ -636,12 +635,12 @@ namespace ObnoRia
 
         private void dataGridView11_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            string str = this.dataGridView11.CurrentRow.Cells["f_contract_cnt"].Value.ToString();
-            string str2 = this.dataGridView11.CurrentRow.Cells["f_mon_amt"].Value.ToString();
-            this.t_contract_cnt.Text = str;
-            this.t_mon_amt.Text = str2;
-            this.TR_CONTRACT_CALLCNT.Text = str;
-            this.TR_MON_FEE.Text = str2;
+            string v_contract_cnt = this.dataGridView11.CurrentRow.Cells["f_contract_cnt"].Value.ToString();
+            string v_mon_amt = this.dataGridView11.CurrentRow.Cells["f_mon_amt"].Value.ToString();
+            this.t_contract_cnt.Text = v_contract_cnt;
+            this.t_mon_amt.Text = v_mon_amt;
+            this.TR_CONTRACT_CALLCNT.Text = v_contract_cnt;
+            this.TR_MON_FEE.Text = v_mon_amt;
         }
 
         private void button42_Click(object sender, EventArgs e)
@@ -652,13 +651,12 @@ namespace ObnoRia
                 {
                     this.webBrowser1.Visible = true;
                     this.webBrowser1.BringToFront();
-                    string str2 = "37.555244";
-                    string str = "126.970882";
-                    string str3 = "";
-                    string str4 = "3";
-                    string s = "";
-                    s = this.T_CUST_ADDR1.Text;
-                    this.webBrowser1.Navigate("http://meltavex.example/gmap/gmapdelv.php", "", System.Text.Encoding.UTF8.GetBytes("address=" + s + "&strperson=" + str3 + "&position=" + str4 + "&s_lat=" + str2 + "&s_lng=" + str), "Content-Type: application/x-www-form-urlencoded");
+                    string s_lat = "37.555244";
+                    string s_lng = "126.970882";
+                    string strperson = "";
+                    string s_pos = "3";
+                    string address = this.T_CUST_ADDR1.Text;
+                    this.webBrowser1.Navigate("http://meltavex.example/gmap/gmapdelv.php", "", System.Text.Encoding.UTF8.GetBytes("address=" + address + "&strperson=" + strperson + "&position=" + s_pos + "&s_lat=" + s_lat + "&s_lng=" + s_lng), "Content-Type: application/x-www-form-urlencoded");
                     this.button42.Text = "지도닫기";
                 }
             }
@@ -674,12 +672,12 @@ namespace ObnoRia
         {
             if (this.dataGridView12.RowCount >= 1)
             {
-                string str = this.dataGridView12.CurrentRow.Cells["c_dong_name"].Value.ToString();
-                string str2 = this.dataGridView12.CurrentRow.Cells["c_addr"].Value.ToString();
-                string str3 = this.dataGridView12.CurrentRow.Cells["f_amt"].Value.ToString();
-                this.t_dong.Text = str;
-                this.t_build.Text = str2;
-                this.t_amt3.Text = str3;
+                string v_dong_name = this.dataGridView12.CurrentRow.Cells["c_dong_name"].Value.ToString();
+                string v_addr = this.dataGridView12.CurrentRow.Cells["c_addr"].Value.ToString();
+                string v_amt = this.dataGridView12.CurrentRow.Cells["f_amt"].Value.ToString();
+                this.t_dong.Text = v_dong_name;
+                this.t_build.Text = v_addr;
+                this.t_amt3.Text = v_amt;
             }
         }
 
@@ -689,13 +687,13 @@ namespace ObnoRia
             {
                 if (this.t_amt3.Text.Replace(",", "") != "")
                 {
-                    string str = this.dataGridView12.CurrentRow.Cells["c_bunho"].Value.ToString();
-                    string str2 = this.dataGridView12.CurrentRow.Cells["c_bun"].Value.ToString();
+                    string v_bunho = this.dataGridView12.CurrentRow.Cells["c_bunho"].Value.ToString();
+                    string v_bun = this.dataGridView12.CurrentRow.Cells["c_bun"].Value.ToString();
                     string sqlstr = "";
                     DBCONN19 dbconn = new DBCONN19();
                     dbconn.Open();
                     sqlstr = " update N_DELV_DONGDETAILCUST set   f_amt = '" + SqlText(this.t_amt3.Text.Replace(",", "")) + "', f_addr = '" + SqlText(this.t_build.Text) + "',f_reg_dte = getdate()";
-                    sqlstr = sqlstr + "  where f_bunho = '" + str + "' and f_bun = '" + str2 + "' and f_custseq = '" + SqlText(this.T_SEQ.Text) + "'";
+                    sqlstr = sqlstr + "  where f_bunho = '" + v_bunho + "' and f_bun = '" + v_bun + "' and f_custseq = '" + SqlText(this.T_SEQ.Text) + "'";
                     if (sqlstr != "")
                     {
                         dbconn.ExecuteSQL(sqlstr);
