@@ -35,41 +35,41 @@ namespace ObnoRia
             {
                 return;
             }
-            string str2 = "";
-            string str3 = "";
-            string str4 = "";
+            string sql = "";
+            string v_adminseq = "";
+            string v_sawon_seq = "";
             DBCONN dbconn = new DBCONN();
             dbconn.Open();
             // The manager key is read once, and every ticked employee is linked to this same
             // manager.
-            str3 = this.dataGridadmin.CurrentRow.Cells["f_adminseq"].Value.ToString();
+            v_adminseq = this.dataGridadmin.CurrentRow.Cells["f_adminseq"].Value.ToString();
             foreach (DataGridViewRow row in (IEnumerable)this.dataGridsawon.Rows)
             {
                 // Cell 0 is the tick box and cell 1 holds the employee key.
                 if (Convert.ToBoolean(this.dataGridsawon.Rows[row.Index].Cells[0].Value))
                 {
-                   str4 = this.dataGridsawon.Rows[row.Index].Cells[1].Value.ToString();
+                   v_sawon_seq = this.dataGridsawon.Rows[row.Index].Cells[1].Value.ToString();
                     // A delete comes before each insert so that linking an employee who is already
                     // linked leaves exactly one row, with today's date, instead of a duplicate.
-                    str2 = str2 + " delete N_CUSTOMER_DEPT where  F_ADMIN_SEQ = '" + EscapeSql(str3) + "' AND F_SAWON_SEQ = '" + EscapeSql(str4) + "' ";
+                    sql = sql + " delete N_CUSTOMER_DEPT where  F_ADMIN_SEQ = '" + EscapeSql(v_adminseq) + "' AND F_SAWON_SEQ = '" + EscapeSql(v_sawon_seq) + "' ";
 
 
-                    str2 = str2 + " insert into N_CUSTOMER_DEPT (F_ADMIN_SEQ,F_SAWON_SEQ,F_REGDTE) values ";
+                    sql = sql + " insert into N_CUSTOMER_DEPT (F_ADMIN_SEQ,F_SAWON_SEQ,F_REGDTE) values ";
                     // Style 112 of CONVERT writes the date as yyyymmdd. For example, the 5th of
                     // March 2024 is stored as 20240305.
-                    str2 = str2 + " ('" + EscapeSql(str3) + "','" + EscapeSql(str4) + "',convert(varchar,getdate(),112))";
+                    sql = sql + " ('" + EscapeSql(v_adminseq) + "','" + EscapeSql(v_sawon_seq) + "',convert(varchar,getdate(),112))";
                 }
             }
-            if (str2 != "")
+            if (sql != "")
             {
                 // All the selected pairs go to the server as one batch in a single call. If
                 // nothing is ticked, the batch is empty and no call is made.
-                dbconn.ExecuteSQL(str2);
+                dbconn.ExecuteSQL(sql);
             }
             dbconn.Close();
             // The saved message appears only when something was ticked. The grids are refreshed in
             // both cases.
-            if (str2 != "")
+            if (sql != "")
             {
                 MessageBox.Show("저장되었습니다");
             }
@@ -98,51 +98,51 @@ namespace ObnoRia
             {
                 return;
             }
-            string str2 = "";
-            string str3 = "";
-            string str4 = "";
-            string str5 = "";
+            string sql = "";
+            string v_adminseq = "";
+            string v_sawon_seq = "";
+            string v_dept = "";
 
-            string str6 = "";
+            string v_dept_list = "";
 
-            str3 = this.dataGridadmin.CurrentRow.Cells["f_adminseq"].Value.ToString();
+            v_adminseq = this.dataGridadmin.CurrentRow.Cells["f_adminseq"].Value.ToString();
             foreach (DataGridViewRow row in (IEnumerable)this.dataGridsawon1.Rows)
             {
                 if (Convert.ToBoolean(this.dataGridsawon1.Rows[row.Index].Cells[0].Value))
                 {
-                    str4 = this.dataGridsawon1.Rows[row.Index].Cells[1].Value.ToString();
-                    str5 = this.dataGridsawon1.Rows[row.Index].Cells[4].Value.ToString();
+                    v_sawon_seq = this.dataGridsawon1.Rows[row.Index].Cells[1].Value.ToString();
+                    v_dept = this.dataGridsawon1.Rows[row.Index].Cells[4].Value.ToString();
                     // Column 7 holds the reward balance. A link is removed only when the balance
                     // text is exactly "0". Any other value, including "0.00" or an empty cell,
                     // blocks the removal, and the employee's column 4 value is added to the
                     // warning list instead.
                     if (this.dataGridsawon1.Rows[row.Index].Cells[7].Value.ToString() == "0")
                     {
-                        str2 = str2 + " delete N_CUSTOMER_DEPT where F_ADMIN_SEQ = '" + EscapeSql(str3) + "' and  F_SAWON_SEQ = '" + EscapeSql(str4) + "' ";
+                        sql = sql + " delete N_CUSTOMER_DEPT where F_ADMIN_SEQ = '" + EscapeSql(v_adminseq) + "' and  F_SAWON_SEQ = '" + EscapeSql(v_sawon_seq) + "' ";
                     }
                     else
                     {
-                        str6 = str6 + str5 + " ";
+                        v_dept_list = v_dept_list + v_dept + " ";
                     }
 
                 }
             }
-            if (str6 != "")
+            if (v_dept_list != "")
             {
                 // Rows with a balance are reported together in one message. Any rows with a zero
                 // balance are still removed after this.
-                MessageBox.Show(str6 + "적립금이 0원 이상이어서 삭제가 불가능합니다.");
+                MessageBox.Show(v_dept_list + "적립금이 0원 이상이어서 삭제가 불가능합니다.");
             }
             // The database is opened only when at least one removal was collected. If every
             // selected row was blocked, the grids are not refreshed.
-            if (str2 != "")
+            if (sql != "")
             {
                 DBCONN dbconn = new DBCONN();
 
 
 
                 dbconn.Open();
-                dbconn.ExecuteSQL(str2);
+                dbconn.ExecuteSQL(sql);
                 dbconn.Close();
                 MessageBox.Show("삭제되었습니다");
                 // Passing nulls is fine because the handler ignores its arguments. It reloads the
@@ -1478,13 +1478,13 @@ namespace ObnoRia
             {
                 return;
             }
-            string str2 = "";
-            string str3 = "";
-            string str4 = "";
+            string sql = "";
+            string v_adminseq = "";
+            string v_sawon_seq = "";
             DBCONN dbconn = new DBCONN();
             dbconn.Open();
 
-            str3 = this.dataGridView8.CurrentRow.Cells["f_adminseqc"].Value.ToString();
+            v_adminseq = this.dataGridView8.CurrentRow.Cells["f_adminseqc"].Value.ToString();
 
             foreach (DataGridViewRow row in (IEnumerable)this.dataGridView7.Rows)
             {
@@ -1494,27 +1494,27 @@ namespace ObnoRia
                 {
                      
                      
-                    str4 = this.dataGridView7.Rows[row.Index].Cells["f_sawonc"].Value.ToString();
+                    v_sawon_seq = this.dataGridView7.Rows[row.Index].Cells["f_sawonc"].Value.ToString();
 
 
                     // Copies the shop's address fields into the manager's address book as new rows
-                    // owned by the manager key in str3. Nothing is deleted first, so saving the
+                    // owned by the manager key in v_adminseq. Nothing is deleted first, so saving the
                     // same shop twice adds the entry twice.
-                    str2 = str2 + " insert into N_CUSTOMER_CUST (F_SEQ,F_CUST_COMPNM,F_CUST_PRS,F_CUST_HPNO,F_CUST_ADDRDONG,F_CUST_ADDRDONGNM,F_CUST_ADDR,F_CUST_TELNO,F_CUST_DEPT,F_CUST_ADDR_DETAIL,F_CUST_EMAIL,F_CUST_POSTNO )  ";
-                    str2 = str2 + " select '" + EscapeSql(str3) + "',F_CUST_COMPNM,F_CUST_PRS,F_CUST_HPNO,F_CUST_ADDRDONG,F_CUST_ADDRDONGNM,F_CUST_ADDR,F_CUST_TELNO,F_CUST_DEPT,F_CUST_ADDR_DETAIL,F_CUST_EMAIL,F_CUST_POSTNO ";
-                    str2 = str2 + " from n_customer with(nolock) where f_seq  = '" + EscapeSql(str4) + "' ";
+                    sql = sql + " insert into N_CUSTOMER_CUST (F_SEQ,F_CUST_COMPNM,F_CUST_PRS,F_CUST_HPNO,F_CUST_ADDRDONG,F_CUST_ADDRDONGNM,F_CUST_ADDR,F_CUST_TELNO,F_CUST_DEPT,F_CUST_ADDR_DETAIL,F_CUST_EMAIL,F_CUST_POSTNO )  ";
+                    sql = sql + " select '" + EscapeSql(v_adminseq) + "',F_CUST_COMPNM,F_CUST_PRS,F_CUST_HPNO,F_CUST_ADDRDONG,F_CUST_ADDRDONGNM,F_CUST_ADDR,F_CUST_TELNO,F_CUST_DEPT,F_CUST_ADDR_DETAIL,F_CUST_EMAIL,F_CUST_POSTNO ";
+                    sql = sql + " from n_customer with(nolock) where f_seq  = '" + EscapeSql(v_sawon_seq) + "' ";
 
 
                 }
             }
             // One combined INSERT ... SELECT batch is sent for all the ticked shops. Nothing is
             // sent when none are ticked.
-            if (str2 != "")
+            if (sql != "")
             {
-                dbconn.ExecuteSQL(str2);
+                dbconn.ExecuteSQL(sql);
             }
             dbconn.Close();
-            if (str2 != "")
+            if (sql != "")
             {
                 MessageBox.Show("저장되었습니다");
             }
