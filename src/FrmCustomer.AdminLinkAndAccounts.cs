@@ -43,7 +43,7 @@ namespace ObnoRia
             // The manager key is read once, and every ticked employee is linked to this same
             // manager.
             v_adminseq = this.dataGridadmin.CurrentRow.Cells["f_adminseq"].Value.ToString();
-            foreach (DataGridViewRow row in (IEnumerable)this.dataGridsawon.Rows)
+            foreach (DataGridViewRow row in this.dataGridsawon.Rows)
             {
                 // Cell 0 is the tick box and cell 1 holds the employee key.
                 if (Convert.ToBoolean(this.dataGridsawon.Rows[row.Index].Cells[0].Value))
@@ -106,7 +106,7 @@ namespace ObnoRia
             string v_dept_list = "";
 
             v_adminseq = this.dataGridadmin.CurrentRow.Cells["f_adminseq"].Value.ToString();
-            foreach (DataGridViewRow row in (IEnumerable)this.dataGridsawon1.Rows)
+            foreach (DataGridViewRow row in this.dataGridsawon1.Rows)
             {
                 if (Convert.ToBoolean(this.dataGridsawon1.Rows[row.Index].Cells[0].Value))
                 {
@@ -1486,7 +1486,7 @@ namespace ObnoRia
 
             v_adminseq = this.dataGridView8.CurrentRow.Cells["f_adminseqc"].Value.ToString();
 
-            foreach (DataGridViewRow row in (IEnumerable)this.dataGridView7.Rows)
+            foreach (DataGridViewRow row in this.dataGridView7.Rows)
             {
                 // The checkbox value is compared as the text "1". This works with the '0' default
                 // that the query puts in chk1.
