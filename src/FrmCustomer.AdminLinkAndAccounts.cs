@@ -1378,7 +1378,7 @@ namespace ObnoRia
         {
             DBCONN dbconn = new DBCONN();
             dbconn.Open();
-            string st = EscapeSql(this.dataGridView8.CurrentRow.Cells["f_adminseqc"].Value.ToString());
+            string v_adminseq = EscapeSql(this.dataGridView8.CurrentRow.Cells["f_adminseqc"].Value.ToString());
             // Each row starts with chk2 set to '0' so the grid has an unticked checkbox column.
             // The aliases ending in c must match the column names set in the grid designer.
             string cmdText = " select '0' as chk2,";
@@ -1391,7 +1391,7 @@ namespace ObnoRia
             // The manager key taken from the grid goes through FN_ADMINSEQ before it is compared
             // with f_seq. Both branches must use the same conversion or their rows will not line
             // up.
-            cmdText = cmdText + " where a.f_seq = [dbo].[FN_ADMINSEQ]('" + st + "')";
+            cmdText = cmdText + " where a.f_seq = [dbo].[FN_ADMINSEQ]('" + v_adminseq + "')";
             if (this.s_text.Text != "")
             {
                 // The wildcards are joined to the search text on the server with +. The result is
@@ -1410,7 +1410,7 @@ namespace ObnoRia
             // This second branch of the union lists address entries owned by every employee linked
             // to this manager in N_CUSTOMER_DEPT. The manager therefore sees the employees'
             // entries as well as their own.
-            cmdText = cmdText + " where a.f_seq in (select f_sawon_seq from N_CUSTOMER_DEPT with(nolock) where f_admin_seq = [dbo].[FN_ADMINSEQ]('" + st + "'))";
+            cmdText = cmdText + " where a.f_seq in (select f_sawon_seq from N_CUSTOMER_DEPT with(nolock) where f_admin_seq = [dbo].[FN_ADMINSEQ]('" + v_adminseq + "'))";
             if (this.s_text.Text != "")
             {
                 cmdText = cmdText + " and (a.F_CUST_PRS like '%'+'" + EscapeSql(this.s_text.Text) + "' + '%' or a.F_CUST_COMPNM like '%'+'" + EscapeSql(this.s_text.Text) + "' + '%') ";
