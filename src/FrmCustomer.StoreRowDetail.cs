@@ -596,9 +596,9 @@ namespace ObnoRia
 
 		private void dataGridView1_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			// Key values 40 and 38 are Down and Up. On KeyUp the current row has already moved, so
-			// the detail panel is refilled for the new row.
-			if (e.KeyValue.ToString() == "40" || e.KeyValue.ToString() == "38")
+			// On KeyUp of Down or Up the current row has already moved, so the detail panel is
+			// refilled for the new row.
+			if (e.KeyValue == (int)Keys.Down || e.KeyValue == (int)Keys.Up)
 			{
 				dataGridView1_CellClick(null, null);
 			}
@@ -639,13 +639,12 @@ namespace ObnoRia
 		{
 			if (T_CUST_COUPON_STD.Text != "")
 			{
-				string a1 = T_CUST_COUPON_STD.Text.Replace(",", "");
 				// Commas are removed before parsing so that a value formatted earlier can be
 				// parsed again. For example, "1234567" becomes "1,234,567". The "#,###" format
 				// renders 0 as "".
-				int n1;
-				if (int.TryParse(a1, out n1))
-					T_CUST_COUPON_STD.Text = string.Format("{0:#,###}", n1);
+				int n;
+				if (int.TryParse(T_CUST_COUPON_STD.Text.Replace(",", ""), out n))
+					T_CUST_COUPON_STD.Text = string.Format("{0:#,###}", n);
 				T_CUST_COUPON_STD.SelectionLength = 0;
 				T_CUST_COUPON_STD.Text = T_CUST_COUPON_STD.Text;
 			}
@@ -678,12 +677,11 @@ namespace ObnoRia
 		{
 			if (T_CUST_COUPON.Text != "")
 			{
-				string a1 = T_CUST_COUPON.Text.Replace(",", "");
 				// Same formatting as the coupon standard: commas are removed, the value is parsed
 				// as an integer, and the "#,###" format is applied, so 0 shows as "".
-				int n1;
-				if (int.TryParse(a1, out n1))
-					T_CUST_COUPON.Text = string.Format("{0:#,###}", n1);
+				int n;
+				if (int.TryParse(T_CUST_COUPON.Text.Replace(",", ""), out n))
+					T_CUST_COUPON.Text = string.Format("{0:#,###}", n);
 				T_CUST_COUPON.SelectionLength = 0;
 				T_CUST_COUPON.Text = T_CUST_COUPON.Text;
 			}
@@ -726,8 +724,7 @@ namespace ObnoRia
 		/// </summary>
 		private void button9_Click(object sender, System.EventArgs e)
 		{
-			FrmCustExl ctrl = new FrmCustExl();
-			ctrl.Show(this);
+			new FrmCustExl().Show(this);
 		}
 
 		/// <summary>
