@@ -876,7 +876,7 @@ namespace ObnoRia
         /// </summary>
         private void T_ORDER_DELV_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string str1;
+            string addrDongNm;
             if (count > 0)
             {
                 // "00" means no surcharge. Any other choice strips old tags and puts the selected
@@ -885,131 +885,131 @@ namespace ObnoRia
                 {                    
                     // Spaces are removed here but not in the "00" branch. So picking a tag and
                     // then "00" leaves the name without spaces.
-                    str1 = T_CUST_ADDRDONGNM2.Text.Trim().Replace(" ", "");
+                    addrDongNm = T_CUST_ADDRDONGNM2.Text.Trim().Replace(" ", "");
 
-                    if (str1 != "")
+                    if (addrDongNm != "")
                     {
                         // Each tag is three characters (two letters plus ')'). The length check
                         // keeps Substring(0, 3) in range and keeps a bare tag from being stripped
                         // to nothing.
-                        if (Convert.ToInt32(str1.Length) > 3)
+                        if (addrDongNm.Length > 3)
                         {
                             // Checks run in this fixed order, so stacked tags are removed only
                             // when they appear in this sequence. Replace removes every occurrence
                             // of the tag, not just the leading one.
-                            if (Convert.ToInt32(str1.Length) > 3 && str1.Substring(0, 3) == "급송)")
+                            if (addrDongNm.Length > 3 && addrDongNm.Substring(0, 3) == "급송)")
                             {
-                                str1 = str1.Replace("급송)", "");
+                                addrDongNm = addrDongNm.Replace("급송)", "");
                             }
-                            if (Convert.ToInt32(str1.Length) > 3 && str1.Substring(0, 3) == "할증)")
+                            if (addrDongNm.Length > 3 && addrDongNm.Substring(0, 3) == "할증)")
                             {
-                                str1 = str1.Replace("할증)", "");
+                                addrDongNm = addrDongNm.Replace("할증)", "");
                             }
-                            if (Convert.ToInt32(str1.Length) > 3 && str1.Substring(0, 3) == "과적)")
+                            if (addrDongNm.Length > 3 && addrDongNm.Substring(0, 3) == "과적)")
                             {
-                                str1 = str1.Replace("과적)", "");
+                                addrDongNm = addrDongNm.Replace("과적)", "");
                             }
-                            if (Convert.ToInt32(str1.Length) > 3 && str1.Substring(0, 3) == "야간)")
+                            if (addrDongNm.Length > 3 && addrDongNm.Substring(0, 3) == "야간)")
                             {
-                                str1 = str1.Replace("야간)", "");
+                                addrDongNm = addrDongNm.Replace("야간)", "");
                             }
-                            if (Convert.ToInt32(str1.Length) > 3 && str1.Substring(0, 3) == "조조)")
+                            if (addrDongNm.Length > 3 && addrDongNm.Substring(0, 3) == "조조)")
                             {
-                                str1 = str1.Replace("조조)", "");
+                                addrDongNm = addrDongNm.Replace("조조)", "");
                             }
-                            if (Convert.ToInt32(str1.Length) > 3 && str1.Substring(0, 3) == "심야)")
+                            if (addrDongNm.Length > 3 && addrDongNm.Substring(0, 3) == "심야)")
                             {
-                                str1 = str1.Replace("심야)", "");
+                                addrDongNm = addrDongNm.Replace("심야)", "");
                             }
-                            if (Convert.ToInt32(str1.Length) > 3 && str1.Substring(0, 3) == "휴일)")
+                            if (addrDongNm.Length > 3 && addrDongNm.Substring(0, 3) == "휴일)")
                             {
-                                str1 = str1.Replace("휴일)", "");
+                                addrDongNm = addrDongNm.Replace("휴일)", "");
                             }
-                            if (Convert.ToInt32(str1.Length) > 3 && str1.Substring(0, 3) == "택배)")
+                            if (addrDongNm.Length > 3 && addrDongNm.Substring(0, 3) == "택배)")
                             {
-                                str1 = str1.Replace("택배)", "");
+                                addrDongNm = addrDongNm.Replace("택배)", "");
                             }
-                            if (Convert.ToInt32(str1.Length) > 3 && str1.Substring(0, 3) == "왕복)")
+                            if (addrDongNm.Length > 3 && addrDongNm.Substring(0, 3) == "왕복)")
                             {
-                                str1 = str1.Replace("왕복)", "");
+                                addrDongNm = addrDongNm.Replace("왕복)", "");
                             }
-                            if (Convert.ToInt32(str1.Length) > 3 && str1.Substring(0, 3) == "경유)")
+                            if (addrDongNm.Length > 3 && addrDongNm.Substring(0, 3) == "경유)")
                             {
-                                str1 = str1.Replace("경유)", "");
+                                addrDongNm = addrDongNm.Replace("경유)", "");
                             }
-                            if (Convert.ToInt32(str1.Length) > 3 && str1.Substring(0, 3) == "당배)")
+                            if (addrDongNm.Length > 3 && addrDongNm.Substring(0, 3) == "당배)")
                             {
-                                str1 = str1.Replace("당배)", "");
+                                addrDongNm = addrDongNm.Replace("당배)", "");
                             }
-                            if (Convert.ToInt32(str1.Length) > 3 && str1.Substring(0, 3) == "펑크)")
+                            if (addrDongNm.Length > 3 && addrDongNm.Substring(0, 3) == "펑크)")
                             {
-                                str1 = str1.Replace("펑크)", "");
+                                addrDongNm = addrDongNm.Replace("펑크)", "");
                             }
                             
                         }
                         // Example: "할증)중구" with "급송" selected becomes "급송)중구".
-                        T_CUST_ADDRDONGNM2.Text = T_ORDER_DELV.Text + ")" + str1;
+                        T_CUST_ADDRDONGNM2.Text = T_ORDER_DELV.Text + ")" + addrDongNm;
                     }
                 }
                 else
                 {
                     // Clearing the tag strips the known prefixes the same way and writes back the
                     // bare name.
-                    str1 = T_CUST_ADDRDONGNM2.Text;
-                    if (str1 != "")
+                    addrDongNm = T_CUST_ADDRDONGNM2.Text;
+                    if (addrDongNm != "")
                     {
-                        if (str1.Length > 3)
+                        if (addrDongNm.Length > 3)
                         {
-                            if (Convert.ToInt32(str1.Length) > 3 && str1.Substring(0, 3) == "급송)")
+                            if (addrDongNm.Length > 3 && addrDongNm.Substring(0, 3) == "급송)")
                             {
-                                str1 = str1.Replace("급송)", "");                                
+                                addrDongNm = addrDongNm.Replace("급송)", "");                                
                             }
-                            if (Convert.ToInt32(str1.Length) > 3 && str1.Substring(0, 3) == "할증)")
+                            if (addrDongNm.Length > 3 && addrDongNm.Substring(0, 3) == "할증)")
                             {
-                                str1 = str1.Replace("할증)", "");
+                                addrDongNm = addrDongNm.Replace("할증)", "");
                             }
-                            if (Convert.ToInt32(str1.Length) > 3 && str1.Substring(0, 3) == "과적)")
+                            if (addrDongNm.Length > 3 && addrDongNm.Substring(0, 3) == "과적)")
                             {
-                                str1 = str1.Replace("과적)", "");
+                                addrDongNm = addrDongNm.Replace("과적)", "");
                             }
-                            if (Convert.ToInt32(str1.Length) > 3 && str1.Substring(0, 3) == "야간)")
+                            if (addrDongNm.Length > 3 && addrDongNm.Substring(0, 3) == "야간)")
                             {
-                                str1 = str1.Replace("야간)", "");
+                                addrDongNm = addrDongNm.Replace("야간)", "");
                             }
-                            if (Convert.ToInt32(str1.Length) > 3 && str1.Substring(0, 3) == "조조)")
+                            if (addrDongNm.Length > 3 && addrDongNm.Substring(0, 3) == "조조)")
                             {
-                                str1 = str1.Replace("조조)", "");
+                                addrDongNm = addrDongNm.Replace("조조)", "");
                             }
-                            if (Convert.ToInt32(str1.Length) > 3 && str1.Substring(0, 3) == "심야)")
+                            if (addrDongNm.Length > 3 && addrDongNm.Substring(0, 3) == "심야)")
                             {
-                                str1 = str1.Replace("심야)", "");
+                                addrDongNm = addrDongNm.Replace("심야)", "");
                             }
-                            if (Convert.ToInt32(str1.Length) > 3 && str1.Substring(0, 3) == "휴일)")
+                            if (addrDongNm.Length > 3 && addrDongNm.Substring(0, 3) == "휴일)")
                             {
-                                str1 = str1.Replace("휴일)", "");
+                                addrDongNm = addrDongNm.Replace("휴일)", "");
                             }
-                            if (Convert.ToInt32(str1.Length) > 3 && str1.Substring(0, 3) == "택배)")
+                            if (addrDongNm.Length > 3 && addrDongNm.Substring(0, 3) == "택배)")
                             {
-                                str1 = str1.Replace("택배)", "");
+                                addrDongNm = addrDongNm.Replace("택배)", "");
                             }
-                            if (Convert.ToInt32(str1.Length) > 3 && str1.Substring(0, 3) == "왕복)")
+                            if (addrDongNm.Length > 3 && addrDongNm.Substring(0, 3) == "왕복)")
                             {
-                                str1 = str1.Replace("왕복)", "");
+                                addrDongNm = addrDongNm.Replace("왕복)", "");
                             }
-                            if (Convert.ToInt32(str1.Length) > 3 && str1.Substring(0, 3) == "경유)")
+                            if (addrDongNm.Length > 3 && addrDongNm.Substring(0, 3) == "경유)")
                             {
-                                str1 = str1.Replace("경유)", "");
+                                addrDongNm = addrDongNm.Replace("경유)", "");
                             }
-                            if (Convert.ToInt32(str1.Length) > 3 && str1.Substring(0, 3) == "당배)")
+                            if (addrDongNm.Length > 3 && addrDongNm.Substring(0, 3) == "당배)")
                             {
-                                str1 = str1.Replace("당배)", "");
+                                addrDongNm = addrDongNm.Replace("당배)", "");
                             }
-                            if (Convert.ToInt32(str1.Length) > 3 && str1.Substring(0, 3) == "펑크)")
+                            if (addrDongNm.Length > 3 && addrDongNm.Substring(0, 3) == "펑크)")
                             {
-                                str1 = str1.Replace("펑크)", "");
+                                addrDongNm = addrDongNm.Replace("펑크)", "");
                             }
                         }
-                        T_CUST_ADDRDONGNM2.Text = str1;
+                        T_CUST_ADDRDONGNM2.Text = addrDongNm;
                     }
                 }
 
