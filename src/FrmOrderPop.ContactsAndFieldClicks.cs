@@ -17,7 +17,7 @@ namespace ObnoRia
          /// </summary>
          private void T_S_DONG_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == Convert.ToChar(13))
+            if (e.KeyChar == (char)Keys.Return)
             {if (T_S_DONG.Text != "")
                 {
                     databottom("1", T_CUSTOMER_SEQ.Text);
@@ -31,7 +31,7 @@ namespace ObnoRia
          /// </summary>
          private void T_E_DONG_KeyPress(object sender, KeyPressEventArgs e)
          {
-             if (e.KeyChar == Convert.ToChar(13))
+             if (e.KeyChar == (char)Keys.Return)
              {if (T_E_DONG.Text != "")
                  {
                      databottom("1", T_CUSTOMER_SEQ.Text);
@@ -262,7 +262,7 @@ namespace ObnoRia
         {
             if (!Char.IsDigit(e.KeyChar) && e.KeyChar != Convert.ToChar(Keys.Back) && e.KeyChar != Convert.ToChar("."))
                 e.Handled = true;
-            if (e.KeyChar == Convert.ToChar(13))
+            if (e.KeyChar == (char)Keys.Return)
             {
                 T_ORDER_DISFEE.Focus();
             }
@@ -732,7 +732,7 @@ namespace ObnoRia
             if (!Char.IsDigit(e.KeyChar) && e.KeyChar != Convert.ToChar(Keys.Back) && e.KeyChar != Convert.ToChar("."))
                 e.Handled = true;
 
-            if (e.KeyChar == Convert.ToChar(13))
+            if (e.KeyChar == (char)Keys.Return)
             {
                 T_ORDER_DISFEE.Focus();
             }
