@@ -21,8 +21,8 @@ namespace ObnoRia
         /// </summary>
         private void dataview()
         {
-            DBCONN dbconn3 = new DBCONN();
-            dbconn3.Open();
+            DBCONN dbconn = new DBCONN();
+            dbconn.Open();
 
             // DisplayMember holds the name and ValueMember the code. Later code selects items by
             // setting Text to the name column, so the names in these tables must match what
@@ -63,7 +63,7 @@ namespace ObnoRia
             T_ETC4.ValueMember = "f_code";
             T_ETC4.SelectedIndex = 0;
 
-            dbconn3.Close();
+            dbconn.Close();
         }
 
         /// <summary>
@@ -73,8 +73,8 @@ namespace ObnoRia
         /// </summary>
         private void dataview1()
         {
-            DBCONN dbconn2 = new DBCONN();
-            dbconn2.Open();
+            DBCONN dbconn = new DBCONN();
+            dbconn.Open();
 
             string mysql = " Select  ";
             mysql = mysql + "  F_SEQ    ";
@@ -169,7 +169,7 @@ namespace ObnoRia
             // F_REGDTE is shown.
             mysql = mysql + " order by F_REGDTE desc";
 
-            DataSet ds = dbconn2.GetDataSet(mysql);
+            DataSet ds = dbconn.GetDataSet(mysql);
 
             // When no row matches, nothing on the form is changed and the previous values stay on
             // screen.
@@ -225,33 +225,33 @@ namespace ObnoRia
                 // If no item matches, the selection is not moved to the stored code.
                 T_ORDER_DELV.Text = ds.Tables[0].Rows[0]["F_ORDER_DELVNM"].ToString();
                 T_ORDER_FEETYPE.Text = ds.Tables[0].Rows[0]["F_ORDER_FEETYPENM"].ToString();
-                string str2 = ds.Tables[0].Rows[0]["F_ORDER_FEE"].ToString();
+                string fee = ds.Tables[0].Rows[0]["F_ORDER_FEE"].ToString();
                 // "#,###" adds group separators from the current culture, so 15000 shows as
                 // "15,000". A fee of 0 shows as an empty box, because # placeholders print no
                 // digit for zero.
-                T_ORDER_FEE.Text = string.Format("{0:#,###}", Convert.ToInt32(str2));
+                T_ORDER_FEE.Text = string.Format("{0:#,###}", Convert.ToInt32(fee));
                 // Keeps the newly written amount from showing any selected text.
                 T_ORDER_FEE.SelectionLength = 0;
-                str2 = ds.Tables[0].Rows[0]["F_KISA_FEE"].ToString();
-                T_KISA_FEE.Text = string.Format("{0:#,###}", Convert.ToInt32(str2));
+                fee = ds.Tables[0].Rows[0]["F_KISA_FEE"].ToString();
+                T_KISA_FEE.Text = string.Format("{0:#,###}", Convert.ToInt32(fee));
                 T_KISA_FEE.SelectionLength = 0;
-                str2 = ds.Tables[0].Rows[0]["F_ORDER_RATE"].ToString();
-                T_ORDER_RATE.Text = string.Format("{0:#,###}", Convert.ToInt32(str2));
+                fee = ds.Tables[0].Rows[0]["F_ORDER_RATE"].ToString();
+                T_ORDER_RATE.Text = string.Format("{0:#,###}", Convert.ToInt32(fee));
                 T_ORDER_RATE.SelectionLength = 0;
-                str2 = ds.Tables[0].Rows[0]["F_ORDER_ADDFEE"].ToString();
-                T_ORDER_ADDFEE.Text = string.Format("{0:#,###}", Convert.ToInt32(str2));
+                fee = ds.Tables[0].Rows[0]["F_ORDER_ADDFEE"].ToString();
+                T_ORDER_ADDFEE.Text = string.Format("{0:#,###}", Convert.ToInt32(fee));
                 T_ORDER_ADDFEE.SelectionLength = 0;
-                str2 = ds.Tables[0].Rows[0]["F_ORDER_TFEE"].ToString();
-                T_ORDER_TFEE.Text = string.Format("{0:#,###}", Convert.ToInt32(str2));
+                fee = ds.Tables[0].Rows[0]["F_ORDER_TFEE"].ToString();
+                T_ORDER_TFEE.Text = string.Format("{0:#,###}", Convert.ToInt32(fee));
                 T_ORDER_TFEE.SelectionLength = 0;
-                str2 = ds.Tables[0].Rows[0]["F_ORDER_DISFEE"].ToString();
-                T_ORDER_DISFEE.Text = string.Format("{0:#,###}", Convert.ToInt32(str2));
+                fee = ds.Tables[0].Rows[0]["F_ORDER_DISFEE"].ToString();
+                T_ORDER_DISFEE.Text = string.Format("{0:#,###}", Convert.ToInt32(fee));
                 T_ORDER_DISFEE.SelectionLength = 0;
-                str2 = ds.Tables[0].Rows[0]["F_ORDER_CARDFEE"].ToString();
-                T_ORDER_CARDFEE.Text = string.Format("{0:#,###}", Convert.ToInt32(str2));
+                fee = ds.Tables[0].Rows[0]["F_ORDER_CARDFEE"].ToString();
+                T_ORDER_CARDFEE.Text = string.Format("{0:#,###}", Convert.ToInt32(fee));
                 T_ORDER_CARDFEE.SelectionLength = 0;
-                str2 = ds.Tables[0].Rows[0]["F_ORDER_TOTFEE"].ToString();
-                T_ORDER_TOTFEE.Text = string.Format("{0:#,###}", Convert.ToInt32(str2));
+                fee = ds.Tables[0].Rows[0]["F_ORDER_TOTFEE"].ToString();
+                T_ORDER_TOTFEE.Text = string.Format("{0:#,###}", Convert.ToInt32(fee));
                 T_ORDER_TOTFEE.SelectionLength = 0;
 
                 // The total is always drawn in red after a load. clear() empties the text but does
@@ -499,7 +499,7 @@ namespace ObnoRia
 
             }
 
-            dbconn2.Close();
+            dbconn.Close();
         }
 
         /// <summary>
