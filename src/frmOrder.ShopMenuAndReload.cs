@@ -89,8 +89,8 @@ namespace ObnoRia
                             string p_kisanm = dataGridView2.CurrentRow.Cells["F_CUSTCOMPNM"].Value.ToString();
                             string kisaHpno = "";
                             string telno = "";
-                            DBCONN dBCONN = new DBCONN();
-                            dBCONN.Open();
+                            DBCONN db = new DBCONN();
+                            db.Open();
                             string cmdText = "";
                             string comp = "";
                             string BranCD = "";
@@ -98,7 +98,7 @@ namespace ObnoRia
                             cmdText = " Select b.f_bran_cd,b.f_bran_compnm,[dbo].[FN_HANDPH](a.f_kisa_hpno) as f_kisa_hpno,[dbo].[FN_HANDPH](b.f_bran_telno) as f_bran_telno from n_kisa a with(nolock) ";
                             cmdText = cmdText + " join n_company b with(nolock) on a.f_bran_cd = b.f_bran_cd ";
                             cmdText = cmdText + " where a.f_seq = '" + SqlText(kisaseq) + "'";
-                            System.Data.DataSet dataSet = dBCONN.GetDataSet(cmdText);
+                            System.Data.DataSet dataSet = db.GetDataSet(cmdText);
                             // If the courier is not found, the phone numbers, branch and company
                             // stay empty strings and the form still opens.
                             if (dataSet.Tables[0].Rows.Count > 0)
@@ -107,11 +107,11 @@ namespace ObnoRia
                                 BranCD = dataSet.Tables[0].Rows[0]["f_bran_cd"].ToString();
                                 kisaHpno = dataSet.Tables[0].Rows[0]["f_kisa_hpno"].ToString();
                                 telno = dataSet.Tables[0].Rows[0]["f_bran_telno"].ToString();
-                                dBCONN.Close();
+                                db.Close();
                             }
                             else
                             {
-                                dBCONN.Close();
+                                db.Close();
                             }
                             myFormSmsKisa.p_kisaseq = kisaseq;
                             myFormSmsKisa.p_kisanm = p_kisanm;
@@ -141,8 +141,8 @@ namespace ObnoRia
 
         private void Callpass_return(string Seq, string Status)
         {
-            DBCONN dBCONN = new DBCONN();
-            dBCONN.Open();
+            DBCONN db = new DBCONN();
+            db.Open();
             string cmdText;
             int currentRow = dataGridView1.CurrentCellAddress.Y;
             string rowStatus = dataGridView1.Rows[currentRow].Cells["F_STATUS"].Value.ToString();
@@ -156,8 +156,8 @@ namespace ObnoRia
             cmdText = " UPDATE N_ORDER set f_status = '" + SqlText(Status) + "', f_regdte = getdate(),O_BRAN_CD=''";
             cmdText = cmdText + " ,F_RECV_SEQ = '" + SqlText(frmlogin.@global.v_recv_seq) + "'";
             cmdText = cmdText + " where f_seq = '" + SqlText(Seq) + "'";
-            dBCONN.ExecuteSQL(cmdText);
-            dBCONN.Close();
+            db.ExecuteSQL(cmdText);
+            db.Close();
             this.cmdInq_Click(null, null);
         }
         private void Status_chg(string Seq, string Status)
@@ -165,8 +165,8 @@ namespace ObnoRia
             int currentRow = this.dataGridView1.CurrentCellAddress.Y;
             string rowStatus = this.dataGridView1.Rows[currentRow].Cells["F_STATUS"].Value.ToString();
             string orderDte = this.dataGridView1.Rows[currentRow].Cells["F_ORDER_DTE"].Value.ToString().Replace("-", "");
-            DBCONN dBCONN = new DBCONN();
-            dBCONN.Open();
+            DBCONN db = new DBCONN();
+            db.Open();
             string customer_gb;
             string F_CUST_AMT = "0";
             string customerSeq = dataGridView1.Rows[currentRow].Cells["F_CUSTOMER_SEQ"].Value.ToString();
@@ -175,7 +175,7 @@ namespace ObnoRia
             // 0 and the check below is skipped anyway.
             string cmdText = "Select case when R_SALE_METHOD = '1' then isnull(F_CUST_AMT1,0) else 0 end as F_CUST_AMT1,R_SALE_METHOD,M_AMT_YN\t";
             cmdText = cmdText + " from n_customer with(nolock) where f_bran_cd = '" + SqlText(dataGridView1.Rows[currentRow].Cells["F_BRAN_CD"].Value.ToString()) + "'  and F_SEQ = '" + SqlText(customerSeq) + "'";
-            System.Data.DataSet dataSet = dBCONN.GetDataSet(cmdText);
+            System.Data.DataSet dataSet = db.GetDataSet(cmdText);
             if (dataSet.Tables[0].Rows.Count > 0)
             {
                 customer_gb = dataSet.Tables[0].Rows[0]["M_AMT_YN"].ToString();
@@ -200,7 +200,7 @@ namespace ObnoRia
                         if (Convert.ToDouble(F_CUST_AMT) < Convert.ToDouble(kisaFee))
                         {
                             MessageBox.Show("상점적립금이 부족합니다");
-                            dBCONN.Close();
+                            db.Close();
                             return;
                         }
                     }
@@ -210,9 +210,9 @@ namespace ObnoRia
             {
                 F_CUST_AMT = "0";
             }
-            dBCONN.Close();
-            DBCONN dBCONN2 = new DBCONN();
-            dBCONN2.Open();
+            db.Close();
+            DBCONN db2 = new DBCONN();
+            db2.Open();
 
             string recvSeqNm = dataGridView1.Rows[currentRow].Cells["F_RECV_SEQNM"].Value.ToString();
             string cmdText2 = " UPDATE N_ORDER set f_status = '" + SqlText(Status) + "',F_MYSQL_DELV='2' , f_regdte = getdate()";
@@ -260,19 +260,19 @@ namespace ObnoRia
             cmdText2 = cmdText2 + " where f_seq = '" + SqlText(Seq) + "'";
             // The status update runs only after the balance check has passed, on a second
             // connection. The grid is then reloaded so it shows the new status.
-            dBCONN2.ExecuteSQL(cmdText2);
-            dBCONN2.Close();
+            db2.ExecuteSQL(cmdText2);
+            db2.Close();
             this.cmdInq_Click(null, null);
         }
         private void Order_copy(string Seq)
         {
-            DBCONN dBCONN2 = new DBCONN();
-            dBCONN2.Open();
+            DBCONN db = new DBCONN();
+            db.Open();
             // The copy is done by the stored procedure, which is given the source order and the
             // current user's receiver seq. The grid is reloaded so the copy appears.
-            string cmdText2 = " exec [dbo].[pr_ordercopy_proc] '" + SqlText(Seq) + "','" + SqlText(frmlogin.@global.v_recv_seq) + "'";
-            dBCONN2.ExecuteSQL(cmdText2);
-            dBCONN2.Close();
+            string cmdText = " exec [dbo].[pr_ordercopy_proc] '" + SqlText(Seq) + "','" + SqlText(frmlogin.@global.v_recv_seq) + "'";
+            db.ExecuteSQL(cmdText);
+            db.Close();
             cmdInq_Click(null, null);
         }
         /// <summary>
@@ -290,9 +290,9 @@ namespace ObnoRia
             s_gbn1.SelectedIndex = 5;
             s_gbn2.SelectedIndex = 6;
 
-            DBCONN dBCONN = new DBCONN();
+            DBCONN db = new DBCONN();
 
-        dBCONN.Open();
+        db.Open();
 	        string cmdText;
 	       
                 cmdText = "Select f_code\t,f_codenm";
@@ -391,7 +391,7 @@ namespace ObnoRia
             // 5 = 008 with its own '전체' row, 6 = 004, 7 = branches for s_company1, 8 = head-office
             // code. Exactly one branch query must be appended for index 3, or every later index
             // shifts.
-            System.Data.DataSet dataSet = dBCONN.GetDataSet(cmdText);
+            System.Data.DataSet dataSet = db.GetDataSet(cmdText);
 
             System.Collections.Generic.Dictionary<string, string> dictionary = new System.Collections.Generic.Dictionary<string, string>();
 
@@ -516,7 +516,7 @@ namespace ObnoRia
             s_etc4.DataSource = dataSet.Tables[5];
             s_etc4.DisplayMember = "f_codenm";
             s_etc4.ValueMember = "f_code";
-            dBCONN.Close();
+            db.Close();
             s_company1.SelectedIndex = 0;
 
         }
@@ -582,7 +582,6 @@ namespace ObnoRia
             if (this.s_sgbn.Text != "수동")
             {
                 bool popupOpen = false;
-                popupOpen = false;
                 frmlogin.@global.v_cust_seq = "";
                 isStop = false;
                 foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms)
