@@ -761,8 +761,7 @@ namespace ObnoRia
 					// Unlike the surcharge labels, it does not change the box's visibility.
 					if (sdelayk != "" && sdelayk != "0")
 					{
-						TextBox textBox = textBox1;
-						textBox.Text = textBox.Text + " 현재 [" + sdelayk + "]분 콜처리 지연중입니다";
+						textBox1.Text += " 현재 [" + sdelayk + "]분 콜처리 지연중입니다";
 					}
 					// The loaded DataSet is released once the grid holds its own copies of the
 					// values.
@@ -776,13 +775,13 @@ namespace ObnoRia
 				// The sums are whole numbers because each part was formatted with "#,###"
 				// first. That is what lets ToString then ToInt32 succeed. A total of zero
 				// formats as an empty string, so the label shows "요금: 원".
-				string text = "  요금:" + string.Format("{0:#,###}", Convert.ToInt32(v_amtk.ToString())) + " 원  ";
-				text = text + "  수수료:" + string.Format("{0:#,###}", Convert.ToInt32(v_amtfee.ToString())) + " 원       ";
-				text = text + "  현금:" + string.Format("{0:#,###}", Convert.ToInt32(v_cnt1g.ToString())) + " 건  ";
-				text = text + "  카드:" + string.Format("{0:#,###}", Convert.ToInt32(v_cntcg.ToString())) + " 건  ";
-				text = text + "  선결제:" + string.Format("{0:#,###}", Convert.ToInt32(v_cntsg.ToString())) + " 건  ";
-				text = text + "  총건수:" + string.Format("{0:#,###}", Convert.ToInt32(v_cnt3g.ToString())) + " 건  ";
-				((SUBPRJ)MdiParent).toolStripStatusLabel2.Text = text;
+				string v_totstr = "  요금:" + string.Format("{0:#,###}", Convert.ToInt32(v_amtk.ToString())) + " 원  ";
+				v_totstr = v_totstr + "  수수료:" + string.Format("{0:#,###}", Convert.ToInt32(v_amtfee.ToString())) + " 원       ";
+				v_totstr = v_totstr + "  현금:" + string.Format("{0:#,###}", Convert.ToInt32(v_cnt1g.ToString())) + " 건  ";
+				v_totstr = v_totstr + "  카드:" + string.Format("{0:#,###}", Convert.ToInt32(v_cntcg.ToString())) + " 건  ";
+				v_totstr = v_totstr + "  선결제:" + string.Format("{0:#,###}", Convert.ToInt32(v_cntsg.ToString())) + " 건  ";
+				v_totstr = v_totstr + "  총건수:" + string.Format("{0:#,###}", Convert.ToInt32(v_cnt3g.ToString())) + " 건  ";
+				((SUBPRJ)MdiParent).toolStripStatusLabel2.Text = v_totstr;
 				// Restores the previous selection when it is still within range after the refill.
 				// Row 0 is excluded by the > 0 test. A column that no longer exists throws, and
 				// the inner catch ignores that.
