@@ -454,15 +454,15 @@ namespace ObnoRia
 					// why each use of these colours below first checks that the matching bt
 					// setting is non-empty, and otherwise falls back to a fixed colour or leaves
 					// the row alone.
-					Color color = ColorTranslator.FromHtml(getReg2("bt1"));
-					Color color2 = ColorTranslator.FromHtml(getReg2("bt2"));
-					Color color3 = ColorTranslator.FromHtml(getReg2("bt3"));
-					Color color4 = ColorTranslator.FromHtml(getReg2("bt4"));
-					Color color5 = ColorTranslator.FromHtml(getReg2("bt5"));
-					Color color6 = ColorTranslator.FromHtml(getReg2("bt6"));
-					Color color7 = ColorTranslator.FromHtml(getReg2("bt7"));
-					Color color8 = ColorTranslator.FromHtml(getReg2("bt8"));
-					Color color9 = ColorTranslator.FromHtml(getReg2("bt9"));
+					Color bt1Color = ColorTranslator.FromHtml(getReg2("bt1"));
+					Color bt2Color = ColorTranslator.FromHtml(getReg2("bt2"));
+					Color bt3Color = ColorTranslator.FromHtml(getReg2("bt3"));
+					Color bt4Color = ColorTranslator.FromHtml(getReg2("bt4"));
+					Color bt5Color = ColorTranslator.FromHtml(getReg2("bt5"));
+					Color bt6Color = ColorTranslator.FromHtml(getReg2("bt6"));
+					Color bt7Color = ColorTranslator.FromHtml(getReg2("bt7"));
+					Color bt8Color = ColorTranslator.FromHtml(getReg2("bt8"));
+					Color bt9Color = ColorTranslator.FromHtml(getReg2("bt9"));
 					// Colours are applied in a set order for each row, and later steps overwrite
 					// earlier ones. The order is: the whole-row branch green, then column 12 for
 					// online sources, then the status colour, then the cross-branch, "직권", payment
@@ -525,11 +525,10 @@ namespace ObnoRia
 								dataGridView1[l, k].Style.BackColor = Color.FromArgb(189, 255, 18);
 							}
 						}
-						string v_ORDER_GBN2 = v_ORDER_GBN;
 						// Orders from these four sources grey column 12, which is a fixed position
 						// in the column order. A full-row status colour painted afterwards covers
 						// it.
-						if (v_ORDER_GBN2 == "인터넷" || v_ORDER_GBN2 == "모바일" || v_ORDER_GBN2 == "CS" || v_ORDER_GBN2 == "포스")
+						if (v_ORDER_GBN == "인터넷" || v_ORDER_GBN == "모바일" || v_ORDER_GBN == "CS" || v_ORDER_GBN == "포스")
 						{
 							dataGridView1[(int)dcolumn.CUST_COMPNM, k].Style.BackColor = Color.Silver;
 						}
@@ -545,7 +544,7 @@ namespace ObnoRia
 							{
 								for (int l = 0; l < dataGridView1.ColumnCount; l++)
 								{
-									dataGridView1[l, k].Style.BackColor = color;
+									dataGridView1[l, k].Style.BackColor = bt1Color;
 								}
 							}
 							else
@@ -561,7 +560,7 @@ namespace ObnoRia
 							{
 								for (int l = 0; l < dataGridView1.ColumnCount; l++)
 								{
-									dataGridView1[l, k].Style.BackColor = color2;
+									dataGridView1[l, k].Style.BackColor = bt2Color;
 								}
 							}
 							else
@@ -577,7 +576,7 @@ namespace ObnoRia
 							{
 								for (int l = 0; l < dataGridView1.ColumnCount; l++)
 								{
-									dataGridView1[l, k].Style.BackColor = color3;
+									dataGridView1[l, k].Style.BackColor = bt3Color;
 								}
 							}
 							else
@@ -593,7 +592,7 @@ namespace ObnoRia
 							{
 								for (int l = 0; l < dataGridView1.ColumnCount; l++)
 								{
-									dataGridView1[l, k].Style.BackColor = color4;
+									dataGridView1[l, k].Style.BackColor = bt4Color;
 								}
 							}
 							else
@@ -609,7 +608,7 @@ namespace ObnoRia
 							{
 								for (int l = 0; l < dataGridView1.ColumnCount; l++)
 								{
-									dataGridView1[l, k].Style.BackColor = color5;
+									dataGridView1[l, k].Style.BackColor = bt5Color;
 								}
 							}
 							dataGridView1[(int)dcolumn.STATUSNM, k].Style.BackColor = Color.Orange;
@@ -622,7 +621,7 @@ namespace ObnoRia
 							{
 								for (int l = 0; l < dataGridView1.ColumnCount; l++)
 								{
-									dataGridView1[l, k].Style.BackColor = color6;
+									dataGridView1[l, k].Style.BackColor = bt6Color;
 								}
 							}
 							dataGridView1[(int)dcolumn.STATUSNM, k].Style.ForeColor = Color.LightSeaGreen;
@@ -635,7 +634,7 @@ namespace ObnoRia
 							{
 								for (int l = 0; l < dataGridView1.ColumnCount; l++)
 								{
-									dataGridView1[l, k].Style.BackColor = color8;
+									dataGridView1[l, k].Style.BackColor = bt8Color;
 								}
 							}
 							else
@@ -651,7 +650,7 @@ namespace ObnoRia
 							{
 								for (int l = 0; l < dataGridView1.ColumnCount; l++)
 								{
-									dataGridView1[l, k].Style.BackColor = color7;
+									dataGridView1[l, k].Style.BackColor = bt7Color;
 								}
 							}
 							else
@@ -674,8 +673,7 @@ namespace ObnoRia
 						{
 							dataGridView1[(int)dcolumn.STATUSNM, k].Style.BackColor = Color.LightPink;
 						}
-						string v_ETC4NM2 = V_ETC4NM;
-						if (v_ETC4NM2 == "신용")
+						if (V_ETC4NM == "신용")
 						{
 							dataGridView1[(int)dcolumn.CUST_COMPNM, k].Style.ForeColor = Color.Red;
 							dataGridView1[(int)dcolumn.CUST_DEPT1, k].Style.ForeColor = Color.Red;
@@ -724,7 +722,7 @@ namespace ObnoRia
 						// empty bt9 would give Color.Empty.
 						if (getReg2("bt9") != "" && V_ETC1NM == "급송")
 						{
-							dataGridView1.Rows[k].Cells["F_CUST_ADDRDONGNM1"].Style.BackColor = color9;
+							dataGridView1.Rows[k].Cells["F_CUST_ADDRDONGNM1"].Style.BackColor = bt9Color;
 						}
 						// The delay mark uses the same requested-time comparison as the checkBox3
 						// filter, but leaves out status "16" rows. Non-numeric values other than
