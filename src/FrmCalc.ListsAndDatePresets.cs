@@ -369,9 +369,7 @@ namespace ObnoRia
             DateTime today = DateTime.Now;
             DateTime yesterday = today.AddDays(-1);
 
-            string k = (sender as MenuItem).Text;
-
-            switch (k)
+            switch ((sender as MenuItem).Text)
             {
                 case "오늘":
                     
@@ -442,36 +440,36 @@ namespace ObnoRia
                 case "최근3일":
                     // The range runs from three days ago to yesterday. With today on the 15th, that
                     // is the 12th to the 14th, and today is not included.
-                    DateTime rn3 = today.AddDays(-3);
-                    T_REGDTE.Text = rn3.ToShortDateString();
+                    DateTime threeDaysAgo = today.AddDays(-3);
+                    T_REGDTE.Text = threeDaysAgo.ToShortDateString();
                     T_REGDTE1.Text = yesterday.ToShortDateString();
-                    T_REGDTEK.Text = rn3.ToShortDateString();
+                    T_REGDTEK.Text = threeDaysAgo.ToShortDateString();
                     T_REGDTEK1.Text = yesterday.ToShortDateString();
-                    T_REGDTEKc.Text = rn3.ToShortDateString();
+                    T_REGDTEKc.Text = threeDaysAgo.ToShortDateString();
                     T_REGDTEK1c.Text = yesterday.ToShortDateString();
-                    T_REGDTEKB.Text = rn3.ToShortDateString();
+                    T_REGDTEKB.Text = threeDaysAgo.ToShortDateString();
                     T_REGDTEKB1.Text = yesterday.ToShortDateString();
-                    T_REGDTEQ.Text = rn3.ToShortDateString();
+                    T_REGDTEQ.Text = threeDaysAgo.ToShortDateString();
                     T_REGDTEQ1.Text = yesterday.ToShortDateString();
-                    T_REGDTEQH.Text = rn3.ToShortDateString();
+                    T_REGDTEQH.Text = threeDaysAgo.ToShortDateString();
                     T_REGDTEQH1.Text = yesterday.ToShortDateString();
-                    T_REGDTED.Text = rn3.ToShortDateString();
+                    T_REGDTED.Text = threeDaysAgo.ToShortDateString();
                     T_REGDTED1.Text = yesterday.ToShortDateString();
-                    T_REGDTEKS.Text = rn3.ToShortDateString();
+                    T_REGDTEKS.Text = threeDaysAgo.ToShortDateString();
                     T_REGDTEKS1.Text = yesterday.ToShortDateString();
 
 
 
 
-                    kdte1.Text = rn3.ToShortDateString();
+                    kdte1.Text = threeDaysAgo.ToShortDateString();
                     kdte2.Text = yesterday.ToShortDateString();
 
-                    txtsdte1.Text = rn3.ToShortDateString();
+                    txtsdte1.Text = threeDaysAgo.ToShortDateString();
                     txtsdte2.Text = yesterday.ToShortDateString();
-                    txtkdte1.Text = rn3.ToShortDateString();
+                    txtkdte1.Text = threeDaysAgo.ToShortDateString();
                     txtkdte2.Text = yesterday.ToShortDateString();
 
-                    txthdte1.Text = rn3.ToShortDateString();
+                    txthdte1.Text = threeDaysAgo.ToShortDateString();
                     txthdte2.Text = yesterday.ToShortDateString();
                     break;
                 case "최근1주일":
@@ -509,58 +507,58 @@ namespace ObnoRia
                 case "최근3개월":
                     // AddMonths clamps to the end of a shorter month. With today on 31 May, the
                     // start is 28 or 29 February, and the end is still yesterday.
-                    DateTime rn2 = today.AddMonths(-3);
-                    T_REGDTE.Text = rn2.ToShortDateString();
+                    DateTime threeMonthsAgo = today.AddMonths(-3);
+                    T_REGDTE.Text = threeMonthsAgo.ToShortDateString();
                     T_REGDTE1.Text = yesterday.ToShortDateString();
-                    T_REGDTEK.Text = rn2.ToShortDateString();
+                    T_REGDTEK.Text = threeMonthsAgo.ToShortDateString();
                     T_REGDTEK1.Text = yesterday.ToShortDateString();
-                    T_REGDTEKc.Text = rn2.ToShortDateString();
+                    T_REGDTEKc.Text = threeMonthsAgo.ToShortDateString();
                     T_REGDTEK1c.Text = yesterday.ToShortDateString();
-                    T_REGDTEKB.Text = rn2.ToShortDateString();
+                    T_REGDTEKB.Text = threeMonthsAgo.ToShortDateString();
                     T_REGDTEKB1.Text = yesterday.ToShortDateString();
-                    T_REGDTEQ.Text = rn2.ToShortDateString();
+                    T_REGDTEQ.Text = threeMonthsAgo.ToShortDateString();
                     T_REGDTEQ1.Text = yesterday.ToShortDateString();
-                    T_REGDTEQH.Text = rn2.ToShortDateString();
+                    T_REGDTEQH.Text = threeMonthsAgo.ToShortDateString();
                     T_REGDTEQH1.Text = yesterday.ToShortDateString();
-                    T_REGDTED.Text = rn2.ToShortDateString();
+                    T_REGDTED.Text = threeMonthsAgo.ToShortDateString();
                     T_REGDTED1.Text = yesterday.ToShortDateString();
-                    T_REGDTEKS.Text = rn2.ToShortDateString();
+                    T_REGDTEKS.Text = threeMonthsAgo.ToShortDateString();
                     T_REGDTEKS1.Text = yesterday.ToShortDateString();
 
-                    kdte1.Text = rn2.ToShortDateString();
+                    kdte1.Text = threeMonthsAgo.ToShortDateString();
                     kdte2.Text = yesterday.ToShortDateString();
 
-                    txtsdte1.Text = rn2.ToShortDateString();
+                    txtsdte1.Text = threeMonthsAgo.ToShortDateString();
                     txtsdte2.Text = yesterday.ToShortDateString();
-                    txtkdte1.Text = rn2.ToShortDateString();
+                    txtkdte1.Text = threeMonthsAgo.ToShortDateString();
                     txtkdte2.Text = yesterday.ToShortDateString();
 
-                    txthdte1.Text = rn2.ToShortDateString();
+                    txthdte1.Text = threeMonthsAgo.ToShortDateString();
                     txthdte2.Text = yesterday.ToShortDateString();
                     break;
                 case "지난달":
                     // Step back one month first, then go to its first day. Clamping makes this
                     // safe from the 31st: 31 March becomes 28 February, then 1 February.
-                    DateTime tmlast = today.AddMonths(-1);
-                    DateTime tm1f = tmlast.AddDays(-tmlast.Day + 1);
-                    T_REGDTE.Text = tm1f.ToShortDateString();
-                    T_REGDTEK.Text = tm1f.ToShortDateString();
-                    T_REGDTEKc.Text = tm1f.ToShortDateString();
-                    T_REGDTEKB.Text = tm1f.ToShortDateString();
-                    T_REGDTEQ.Text = tm1f.ToShortDateString();
-                    T_REGDTEQH.Text = tm1f.ToShortDateString();
-                    T_REGDTED.Text = tm1f.ToShortDateString();
-                    T_REGDTEKS.Text = tm1f.ToShortDateString();
+                    DateTime lastMonth = today.AddMonths(-1);
+                    DateTime lastMonthFirst = lastMonth.AddDays(-lastMonth.Day + 1);
+                    T_REGDTE.Text = lastMonthFirst.ToShortDateString();
+                    T_REGDTEK.Text = lastMonthFirst.ToShortDateString();
+                    T_REGDTEKc.Text = lastMonthFirst.ToShortDateString();
+                    T_REGDTEKB.Text = lastMonthFirst.ToShortDateString();
+                    T_REGDTEQ.Text = lastMonthFirst.ToShortDateString();
+                    T_REGDTEQH.Text = lastMonthFirst.ToShortDateString();
+                    T_REGDTED.Text = lastMonthFirst.ToShortDateString();
+                    T_REGDTEKS.Text = lastMonthFirst.ToShortDateString();
 
-                    kdte1.Text = tm1f.ToShortDateString();
-                    txtsdte1.Text = tm1f.ToShortDateString();
-                    txtkdte1.Text = tm1f.ToShortDateString();
-                    txthdte1.Text = tm1f.ToShortDateString();
+                    kdte1.Text = lastMonthFirst.ToShortDateString();
+                    txtsdte1.Text = lastMonthFirst.ToShortDateString();
+                    txtkdte1.Text = lastMonthFirst.ToShortDateString();
+                    txthdte1.Text = lastMonthFirst.ToShortDateString();
 
                     // The last day of last month is the first day of this month minus one. From 1
                     // February that is 1 March minus one, which is 28 or 29 February.
-                    DateTime tm1l = tm1f.AddMonths(1);
-                    DateTime lastMonthEnd = tm1l.AddDays(-1);
+                    DateTime thisMonthFirst = lastMonthFirst.AddMonths(1);
+                    DateTime lastMonthEnd = thisMonthFirst.AddDays(-1);
                     T_REGDTE1.Text = lastMonthEnd.ToShortDateString();
                     T_REGDTEK1.Text = lastMonthEnd.ToShortDateString();
                     T_REGDTEK1c.Text = lastMonthEnd.ToShortDateString();
@@ -579,25 +577,25 @@ namespace ObnoRia
                 case "이번달":
                     // Subtracting Day - 1 gives the first of the month. With today on 15 March,
                     // that is 1 March.
-                    DateTime tm1 = today.AddDays(-today.Day + 1);
-                    T_REGDTE.Text = tm1.ToShortDateString();
-                    T_REGDTEK.Text = tm1.ToShortDateString();
-                    T_REGDTEKc.Text = tm1.ToShortDateString();
-                    T_REGDTEKB.Text = tm1.ToShortDateString();
-                    T_REGDTEQ.Text = tm1.ToShortDateString();
-                    T_REGDTEQH.Text = tm1.ToShortDateString();
-                    T_REGDTED.Text = tm1.ToShortDateString();
-                    T_REGDTEKS.Text = tm1.ToShortDateString();
+                    DateTime monthFirst = today.AddDays(-today.Day + 1);
+                    T_REGDTE.Text = monthFirst.ToShortDateString();
+                    T_REGDTEK.Text = monthFirst.ToShortDateString();
+                    T_REGDTEKc.Text = monthFirst.ToShortDateString();
+                    T_REGDTEKB.Text = monthFirst.ToShortDateString();
+                    T_REGDTEQ.Text = monthFirst.ToShortDateString();
+                    T_REGDTEQH.Text = monthFirst.ToShortDateString();
+                    T_REGDTED.Text = monthFirst.ToShortDateString();
+                    T_REGDTEKS.Text = monthFirst.ToShortDateString();
 
-                    kdte1.Text = tm1.ToShortDateString();
-                    txtsdte1.Text = tm1.ToShortDateString();
-                    txtkdte1.Text = tm1.ToShortDateString();
-                    txthdte1.Text = tm1.ToShortDateString();
+                    kdte1.Text = monthFirst.ToShortDateString();
+                    txtsdte1.Text = monthFirst.ToShortDateString();
+                    txtkdte1.Text = monthFirst.ToShortDateString();
+                    txthdte1.Text = monthFirst.ToShortDateString();
 
                     // The end date is the last day of the current month, which may be in the
                     // future. 1 March gives 1 April minus one, which is 31 March.
-                    DateTime tm2 = tm1.AddMonths(1);
-                    DateTime monthEnd = tm2.AddDays(-1);
+                    DateTime nextMonthFirst = monthFirst.AddMonths(1);
+                    DateTime monthEnd = nextMonthFirst.AddDays(-1);
                     T_REGDTE1.Text = monthEnd.ToShortDateString();
                     T_REGDTEK1.Text = monthEnd.ToShortDateString();
                     T_REGDTEK1c.Text = monthEnd.ToShortDateString();
