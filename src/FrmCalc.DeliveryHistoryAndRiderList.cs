@@ -18,8 +18,8 @@ namespace ObnoRia
             // With no company item selected nothing is loaded, and the grid keeps its earlier
             // rows.
             if (s_company.SelectedValue == null) { return; }
-            DBCONN dBCONN = new DBCONN();
-            dBCONN.Open();
+            DBCONN dbconn = new DBCONN();
+            dbconn.Open();
 
             string sql;
             string gsCC_SEQ = EscapeSqlText(dataGridView1.CurrentRow.Cells["f_custseq"].Value.ToString());
@@ -146,9 +146,9 @@ namespace ObnoRia
             sql = sql + " and a.F_CUSTOMER_SEQ = '" + gsCC_SEQ + "'";
             sql = sql + " order by a.F_ORDER_DTE desc";
 
-            DataSet ds = dBCONN.GetDataSet(sql);
+            DataSet ds = dbconn.GetDataSet(sql);
 
-            int I = 0;
+            int rowIndex = 0;
 
             double sum_dlv = 0;
             double sum_dlv1 = 0;
@@ -159,68 +159,68 @@ namespace ObnoRia
                 for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                 {
                     // Rows.Add() returns the new row's index, which is used for every cell below.
-                    I = dataGridView4.Rows.Add();
+                    rowIndex = dataGridView4.Rows.Add();
 
-                    dataGridView4.Rows[I].Cells["s_seq"].Value = ds.Tables[0].Rows[i]["s_seq"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_seq"].Value = ds.Tables[0].Rows[i]["s_seq"].ToString();
 
-                    dataGridView4.Rows[I].Cells["s_STATUS"].Value = ds.Tables[0].Rows[i]["s_STATUS"].ToString();
-                    dataGridView4.Rows[I].Cells["s_BRAN_CD"].Value = ds.Tables[0].Rows[i]["s_BRAN_CD"].ToString();
-                    dataGridView4.Rows[I].Cells["s_ORDER_DTE"].Value = ds.Tables[0].Rows[i]["s_ORDER_DTE"].ToString();
-                    dataGridView4.Rows[I].Cells["s_ORDER_TIME"].Value = ds.Tables[0].Rows[i]["s_ORDER_TIME"].ToString();
-                    dataGridView4.Rows[I].Cells["s_STATUSNM"].Value = ds.Tables[0].Rows[i]["s_STATUSNM"].ToString();
-                    dataGridView4.Rows[I].Cells["s_ETC2NM"].Value = ds.Tables[0].Rows[i]["s_ETC2NM"].ToString();
-                    dataGridView4.Rows[I].Cells["s_ETC4NM"].Value = ds.Tables[0].Rows[i]["s_ETC4NM"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_STATUS"].Value = ds.Tables[0].Rows[i]["s_STATUS"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_BRAN_CD"].Value = ds.Tables[0].Rows[i]["s_BRAN_CD"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_ORDER_DTE"].Value = ds.Tables[0].Rows[i]["s_ORDER_DTE"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_ORDER_TIME"].Value = ds.Tables[0].Rows[i]["s_ORDER_TIME"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_STATUSNM"].Value = ds.Tables[0].Rows[i]["s_STATUSNM"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_ETC2NM"].Value = ds.Tables[0].Rows[i]["s_ETC2NM"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_ETC4NM"].Value = ds.Tables[0].Rows[i]["s_ETC4NM"].ToString();
 
-                    dataGridView4.Rows[I].Cells["s_DAY_SEQ"].Value = ds.Tables[0].Rows[i]["s_DAY_SEQ"].ToString();
-                    dataGridView4.Rows[I].Cells["s_CUSTOMER_SEQ"].Value = ds.Tables[0].Rows[i]["s_CUSTOMER_SEQ"].ToString();
-                    dataGridView4.Rows[I].Cells["s_CUST_COMPNM"].Value = ds.Tables[0].Rows[i]["s_CUST_COMPNM"].ToString();
-                    dataGridView4.Rows[I].Cells["s_CUST_DEPT"].Value = ds.Tables[0].Rows[i]["s_CUST_DEPT"].ToString();
-                    dataGridView4.Rows[I].Cells["s_CUST_PRS"].Value = ds.Tables[0].Rows[i]["s_CUST_PRS"].ToString();
-                    dataGridView4.Rows[I].Cells["s_CUST_HPNO"].Value = ds.Tables[0].Rows[i]["s_CUST_HPNO"].ToString();
-                    dataGridView4.Rows[I].Cells["s_CUST_ADDRDONGNM1"].Value = ds.Tables[0].Rows[i]["s_CUST_ADDRDONGNM1"].ToString();
-                    dataGridView4.Rows[I].Cells["s_CUST_ADDRDONGNM2"].Value = ds.Tables[0].Rows[i]["s_CUST_ADDRDONGNM2"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_DAY_SEQ"].Value = ds.Tables[0].Rows[i]["s_DAY_SEQ"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_CUSTOMER_SEQ"].Value = ds.Tables[0].Rows[i]["s_CUSTOMER_SEQ"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_CUST_COMPNM"].Value = ds.Tables[0].Rows[i]["s_CUST_COMPNM"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_CUST_DEPT"].Value = ds.Tables[0].Rows[i]["s_CUST_DEPT"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_CUST_PRS"].Value = ds.Tables[0].Rows[i]["s_CUST_PRS"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_CUST_HPNO"].Value = ds.Tables[0].Rows[i]["s_CUST_HPNO"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_CUST_ADDRDONGNM1"].Value = ds.Tables[0].Rows[i]["s_CUST_ADDRDONGNM1"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_CUST_ADDRDONGNM2"].Value = ds.Tables[0].Rows[i]["s_CUST_ADDRDONGNM2"].ToString();
                     // "{0:#,###}" turns 12500 into "12,500" but 0 into an empty string.
                     // Convert.ToInt32 needs an integer string; a NULL column arrives as "" and
                     // throws FormatException.
-                    dataGridView4.Rows[I].Cells["s_ORDER_TOTFEE"].Value = string.Format("{0:#,###}", Convert.ToInt32(ds.Tables[0].Rows[i]["s_ORDER_TOTFEE"].ToString()));
-                    dataGridView4.Rows[I].Cells["s_KISA_NM1"].Value = ds.Tables[0].Rows[i]["s_KISA_NM"].ToString();
-                    dataGridView4.Rows[I].Cells["s_ORDER_BIGO"].Value = ds.Tables[0].Rows[i]["s_ORDER_BIGO"].ToString();
-                    dataGridView4.Rows[I].Cells["s_RECV_SEQNM"].Value = ds.Tables[0].Rows[i]["s_RECV_SEQNM"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_ORDER_TOTFEE"].Value = string.Format("{0:#,###}", Convert.ToInt32(ds.Tables[0].Rows[i]["s_ORDER_TOTFEE"].ToString()));
+                    dataGridView4.Rows[rowIndex].Cells["s_KISA_NM1"].Value = ds.Tables[0].Rows[i]["s_KISA_NM"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_ORDER_BIGO"].Value = ds.Tables[0].Rows[i]["s_ORDER_BIGO"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_RECV_SEQNM"].Value = ds.Tables[0].Rows[i]["s_RECV_SEQNM"].ToString();
 
-                    dataGridView4.Rows[I].Cells["s_CUST_TELNO"].Value = ds.Tables[0].Rows[i]["s_CUST_TELNO"].ToString();
-                    dataGridView4.Rows[I].Cells["s_CUST_ADDRDONG"].Value = ds.Tables[0].Rows[i]["s_CUST_ADDRDONG"].ToString();
-                    dataGridView4.Rows[I].Cells["s_CUST_POSTNO"].Value = ds.Tables[0].Rows[i]["s_CUST_POSTNO"].ToString();
-                    dataGridView4.Rows[I].Cells["s_CUST_ADDR"].Value = ds.Tables[0].Rows[i]["s_CUST_ADDR"].ToString();
-                    dataGridView4.Rows[I].Cells["s_CUST_YAKDO"].Value = ds.Tables[0].Rows[i]["s_CUST_YAKDO"].ToString();
-                    dataGridView4.Rows[I].Cells["s_CUST_COMPNM1"].Value = ds.Tables[0].Rows[i]["s_CUST_COMPNM1"].ToString();
-                    dataGridView4.Rows[I].Cells["s_CUST_PRS1"].Value = ds.Tables[0].Rows[i]["s_CUST_PRS1"].ToString();
-                    dataGridView4.Rows[I].Cells["s_CUST_HPNO1"].Value = ds.Tables[0].Rows[i]["s_CUST_HPNO1"].ToString();
-                    dataGridView4.Rows[I].Cells["s_CUST_DEPT1"].Value = ds.Tables[0].Rows[i]["s_CUST_DEPT1"].ToString();
-                    dataGridView4.Rows[I].Cells["s_CUST_TELNO1"].Value = ds.Tables[0].Rows[i]["s_CUST_TELNO1"].ToString();
-                    dataGridView4.Rows[I].Cells["s_CUST_ADDRDONG1"].Value = ds.Tables[0].Rows[i]["s_CUST_ADDRDONG1"].ToString();
-                    dataGridView4.Rows[I].Cells["s_CUST_POSTNO1"].Value = ds.Tables[0].Rows[i]["s_CUST_POSTNO1"].ToString();
-                    dataGridView4.Rows[I].Cells["s_CUST_ADDR1"].Value = ds.Tables[0].Rows[i]["s_CUST_ADDR1"].ToString();
-                    dataGridView4.Rows[I].Cells["s_CUST_YAKDO1"].Value = ds.Tables[0].Rows[i]["s_CUST_YAKDO1"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_CUST_TELNO"].Value = ds.Tables[0].Rows[i]["s_CUST_TELNO"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_CUST_ADDRDONG"].Value = ds.Tables[0].Rows[i]["s_CUST_ADDRDONG"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_CUST_POSTNO"].Value = ds.Tables[0].Rows[i]["s_CUST_POSTNO"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_CUST_ADDR"].Value = ds.Tables[0].Rows[i]["s_CUST_ADDR"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_CUST_YAKDO"].Value = ds.Tables[0].Rows[i]["s_CUST_YAKDO"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_CUST_COMPNM1"].Value = ds.Tables[0].Rows[i]["s_CUST_COMPNM1"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_CUST_PRS1"].Value = ds.Tables[0].Rows[i]["s_CUST_PRS1"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_CUST_HPNO1"].Value = ds.Tables[0].Rows[i]["s_CUST_HPNO1"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_CUST_DEPT1"].Value = ds.Tables[0].Rows[i]["s_CUST_DEPT1"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_CUST_TELNO1"].Value = ds.Tables[0].Rows[i]["s_CUST_TELNO1"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_CUST_ADDRDONG1"].Value = ds.Tables[0].Rows[i]["s_CUST_ADDRDONG1"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_CUST_POSTNO1"].Value = ds.Tables[0].Rows[i]["s_CUST_POSTNO1"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_CUST_ADDR1"].Value = ds.Tables[0].Rows[i]["s_CUST_ADDR1"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_CUST_YAKDO1"].Value = ds.Tables[0].Rows[i]["s_CUST_YAKDO1"].ToString();
 
-                    dataGridView4.Rows[I].Cells["s_ORDER_TONGB"].Value = ds.Tables[0].Rows[i]["s_ORDER_TONGB"].ToString();
-                    dataGridView4.Rows[I].Cells["s_ORDER_DELV"].Value = ds.Tables[0].Rows[i]["s_ORDER_DELV"].ToString();
-                    dataGridView4.Rows[I].Cells["s_ORDER_FEETYPE"].Value = ds.Tables[0].Rows[i]["s_ORDER_FEETYPE"].ToString();
-                    dataGridView4.Rows[I].Cells["s_ORDER_FEE"].Value = string.Format("{0:#,###}", Convert.ToInt32(ds.Tables[0].Rows[i]["s_ORDER_FEE"].ToString()));
-                    dataGridView4.Rows[I].Cells["s_ORDER_ADDFEE"].Value = string.Format("{0:#,###}", Convert.ToInt32(ds.Tables[0].Rows[i]["s_ORDER_ADDFEE"].ToString()));
-                    dataGridView4.Rows[I].Cells["s_ORDER_TFEE"].Value = string.Format("{0:#,###}", Convert.ToInt32(ds.Tables[0].Rows[i]["s_ORDER_TFEE"].ToString()));
-                    dataGridView4.Rows[I].Cells["s_ORDER_RATE"].Value = string.Format("{0:#,###}", Convert.ToInt32(ds.Tables[0].Rows[i]["s_ORDER_RATE"].ToString()));
-                    dataGridView4.Rows[I].Cells["s_ORDER_DISFEE"].Value = string.Format("{0:#,###}", Convert.ToInt32(ds.Tables[0].Rows[i]["s_ORDER_DISFEE"].ToString()));
-                    dataGridView4.Rows[I].Cells["s_ORDER_CARDFEE"].Value = string.Format("{0:#,###}", Convert.ToInt32(ds.Tables[0].Rows[i]["s_ORDER_CARDFEE"].ToString()));
-                    dataGridView4.Rows[I].Cells["s_KISA_SEQ"].Value = ds.Tables[0].Rows[i]["s_KISA_SEQ"].ToString();
-                    dataGridView4.Rows[I].Cells["s_KISA_GROUPCD"].Value = ds.Tables[0].Rows[i]["s_KISA_GROUPCD"].ToString();
-                    dataGridView4.Rows[I].Cells["s_ORDER_BARCODE"].Value = ds.Tables[0].Rows[i]["s_ORDER_BARCODE"].ToString();
-                    dataGridView4.Rows[I].Cells["s_REGDTE"].Value = ds.Tables[0].Rows[i]["s_REGDTE"].ToString();
-                    dataGridView4.Rows[I].Cells["s_KISA_CARGB"].Value = ds.Tables[0].Rows[i]["s_KISA_CARGB"].ToString();
-                    dataGridView4.Rows[I].Cells["s_PAY_GBN"].Value = ds.Tables[0].Rows[i]["s_PAY_GBN"].ToString();
-                    dataGridView4.Rows[I].Cells["s_BRAN_CDNM"].Value = ds.Tables[0].Rows[i]["s_BRAN_CDNM"].ToString();
-                    dataGridView4.Rows[I].Cells["s_ETC1NM"].Value = ds.Tables[0].Rows[i]["s_ETC1NM"].ToString();
-                    dataGridView4.Rows[I].Cells["s_ETC3NM"].Value = ds.Tables[0].Rows[i]["s_ETC3NM"].ToString();
-                    dataGridView4.Rows[I].Cells["s_ORDER_GBN"].Value = ds.Tables[0].Rows[i]["s_ORDER_GBN"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_ORDER_TONGB"].Value = ds.Tables[0].Rows[i]["s_ORDER_TONGB"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_ORDER_DELV"].Value = ds.Tables[0].Rows[i]["s_ORDER_DELV"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_ORDER_FEETYPE"].Value = ds.Tables[0].Rows[i]["s_ORDER_FEETYPE"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_ORDER_FEE"].Value = string.Format("{0:#,###}", Convert.ToInt32(ds.Tables[0].Rows[i]["s_ORDER_FEE"].ToString()));
+                    dataGridView4.Rows[rowIndex].Cells["s_ORDER_ADDFEE"].Value = string.Format("{0:#,###}", Convert.ToInt32(ds.Tables[0].Rows[i]["s_ORDER_ADDFEE"].ToString()));
+                    dataGridView4.Rows[rowIndex].Cells["s_ORDER_TFEE"].Value = string.Format("{0:#,###}", Convert.ToInt32(ds.Tables[0].Rows[i]["s_ORDER_TFEE"].ToString()));
+                    dataGridView4.Rows[rowIndex].Cells["s_ORDER_RATE"].Value = string.Format("{0:#,###}", Convert.ToInt32(ds.Tables[0].Rows[i]["s_ORDER_RATE"].ToString()));
+                    dataGridView4.Rows[rowIndex].Cells["s_ORDER_DISFEE"].Value = string.Format("{0:#,###}", Convert.ToInt32(ds.Tables[0].Rows[i]["s_ORDER_DISFEE"].ToString()));
+                    dataGridView4.Rows[rowIndex].Cells["s_ORDER_CARDFEE"].Value = string.Format("{0:#,###}", Convert.ToInt32(ds.Tables[0].Rows[i]["s_ORDER_CARDFEE"].ToString()));
+                    dataGridView4.Rows[rowIndex].Cells["s_KISA_SEQ"].Value = ds.Tables[0].Rows[i]["s_KISA_SEQ"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_KISA_GROUPCD"].Value = ds.Tables[0].Rows[i]["s_KISA_GROUPCD"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_ORDER_BARCODE"].Value = ds.Tables[0].Rows[i]["s_ORDER_BARCODE"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_REGDTE"].Value = ds.Tables[0].Rows[i]["s_REGDTE"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_KISA_CARGB"].Value = ds.Tables[0].Rows[i]["s_KISA_CARGB"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_PAY_GBN"].Value = ds.Tables[0].Rows[i]["s_PAY_GBN"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_BRAN_CDNM"].Value = ds.Tables[0].Rows[i]["s_BRAN_CDNM"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_ETC1NM"].Value = ds.Tables[0].Rows[i]["s_ETC1NM"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_ETC3NM"].Value = ds.Tables[0].Rows[i]["s_ETC3NM"].ToString();
+                    dataGridView4.Rows[rowIndex].Cells["s_ORDER_GBN"].Value = ds.Tables[0].Rows[i]["s_ORDER_GBN"].ToString();
 
                     // The totals add F_ORDER_FEE and F_ORDER_RATE, not F_ORDER_TOTFEE. For
                     // example, fees of 5000 and 7000 show "12,000" in txttotamt.
@@ -286,7 +286,7 @@ namespace ObnoRia
                     }
                 }
             }
-            dBCONN.Close();
+            dbconn.Close();
         }
         /// <summary>
         /// Keys.Enter and Keys.Return share a value and its ToString() is "Return", so this fires
@@ -315,8 +315,8 @@ namespace ObnoRia
         /// </summary>
         private void dataview1_cmdInq1()
         {
-            DBCONN dBCONN = new DBCONN();
-            dBCONN.Open();
+            DBCONN dbconn = new DBCONN();
+            dbconn.Open();
 
             string sql = "";
             string gubun1;
@@ -396,7 +396,7 @@ namespace ObnoRia
             // Couriers sort by status, then by courier number as a number, so "10" follows "9". A
             // non-numeric f_kisa_bun makes the conversion fail on the server.
             sql = sql + " order by a.F_KISA_STATUS asc,convert(numeric,a.f_kisa_bun) asc";
-            DataSet ds = dBCONN.GetDataSet(sql);
+            DataSet ds = dbconn.GetDataSet(sql);
             // Grid rows are read below by the same index as table rows, which holds only while the
             // bound view is unsorted.
             dataGridView5.DataSource = ds.Tables[0];
@@ -430,21 +430,21 @@ namespace ObnoRia
             }
             txtamtk.Text = string.Format("{0:#,###}", sum_dlv);
             txtamto.Text = string.Format("{0:#,###}", sum_dlv1);
-            dBCONN.Close();
+            dbconn.Close();
         }
 
         private void cmdkisacac_Click(object sender, EventArgs e)
         {
-            DBCONN dBCONN = new DBCONN();
-            dBCONN.Open();
+            DBCONN dbconn = new DBCONN();
+            dbconn.Open();
 
 
             // The procedure gets no arguments, so the branch, vehicle type and status filters on
             // this form do not limit the run.
             string sql = " exec [dbo].[pr_kisa_cac_j]  ";
-            dBCONN.ExecuteSQL(sql);
+            dbconn.ExecuteSQL(sql);
             MessageBox.Show("기사정산 완료");
-            dBCONN.Close();
+            dbconn.Close();
         }
 
         private void dataGridView5_Click(object sender, EventArgs e)
