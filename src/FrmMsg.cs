@@ -482,32 +482,32 @@ namespace ObnoRia
         /// </summary>
         private void dataview()
         {
-            DBCONN dB = new DBCONN();
-            dB.Open();
+            DBCONN dbconn = new DBCONN();
+            dbconn.Open();
             // First result set: the message texts and switches of the signed-in branch
             // (v_bran_cd). The branch lists below are filtered by o_bran_cd instead.
-            string Query = " Select a.F_B_MSG,a.F_E_MSG,a.F_CUSTOMER_B_GBN,a.F_CUSTOMER_E_GBN ,a.F_P_MSG";
-            Query = Query + " from N_COMPANY_SMS a with(nolock) ";
-            Query = Query + " where a.F_BRAN_CD = '" + SqlText(frmlogin.global.v_bran_cd) + "'";
+            string sql = " Select a.F_B_MSG,a.F_E_MSG,a.F_CUSTOMER_B_GBN,a.F_CUSTOMER_E_GBN ,a.F_P_MSG";
+            sql = sql + " from N_COMPANY_SMS a with(nolock) ";
+            sql = sql + " where a.F_BRAN_CD = '" + SqlText(frmlogin.global.v_bran_cd) + "'";
             if (frmlogin.global.v_BRAN_CALLGB == "1")
             {
                 // Call type "1" puts a leading row with an empty code and the label 전체. Its fixed
                 // registration date of 19000101 sorts it ahead of any later date under the ORDER
                 // BY below.
-                Query += " Select '' as F_BRAN_CD	,'전체' as F_BRAN_COMPNM,'19000101' as F_REGDTE";
-                Query += " union all";
-                Query += " Select F_BRAN_CD	,F_BRAN_COMPNM,F_REGDTE";
-                Query += " from N_COMPANY with(nolock) ";
-                Query = Query + " where F_BRAN_CD = '" + SqlText(frmlogin.global.o_bran_cd) + "'";
-                Query += " union all";
+                sql += " Select '' as F_BRAN_CD	,'전체' as F_BRAN_COMPNM,'19000101' as F_REGDTE";
+                sql += " union all";
+                sql += " Select F_BRAN_CD	,F_BRAN_COMPNM,F_REGDTE";
+                sql += " from N_COMPANY with(nolock) ";
+                sql = sql + " where F_BRAN_CD = '" + SqlText(frmlogin.global.o_bran_cd) + "'";
+                sql += " union all";
                 // Adds the branches linked in N_COMPANY_CALL where this branch is F_BRAN_DPCD.
                 // Their names and dates come from N_COMPANY.
-                Query += " Select a.F_BRAN_BDCD as F_BRAN_CD	,b.f_bran_compnm,b.F_REGDTE";
-                Query += " from N_COMPANY_CALL a with(nolock) ";
-                Query += " join  N_COMPANY b with(nolock) on a.F_BRAN_BDCD = b.f_bran_cd ";
-                Query = Query + " where a.F_BRAN_DPCD = '" + SqlText(frmlogin.global.o_bran_cd) + "' ";
+                sql += " Select a.F_BRAN_BDCD as F_BRAN_CD	,b.f_bran_compnm,b.F_REGDTE";
+                sql += " from N_COMPANY_CALL a with(nolock) ";
+                sql += " join  N_COMPANY b with(nolock) on a.F_BRAN_BDCD = b.f_bran_cd ";
+                sql = sql + " where a.F_BRAN_DPCD = '" + SqlText(frmlogin.global.o_bran_cd) + "' ";
                 // Column 3 is F_REGDTE, so branches are listed from oldest registration to newest.
-                Query += " order by 3 asc";
+                sql += " order by 3 asc";
             }
             // For call type "2", the rank in v_bran_gb decides which branches are listed. A rank
             // other than 01 to 05 adds no second SELECT.
@@ -516,40 +516,40 @@ namespace ObnoRia
                 // Rank 01 lists every branch that shares the user's F_COMP_GBN.
                 if (frmlogin.global.v_bran_gb == "01")
                 {
-                    Query += " Select F_BRAN_CD	,F_BRAN_COMPNM,F_REGDTE";
-                    Query = Query + " from N_COMPANY with(nolock) where F_COMP_GBN  = '" + SqlText(frmlogin.global.v_F_COMP_GBN) + "' ";
-                    Query += " order by 3 asc";
+                    sql += " Select F_BRAN_CD	,F_BRAN_COMPNM,F_REGDTE";
+                    sql = sql + " from N_COMPANY with(nolock) where F_COMP_GBN  = '" + SqlText(frmlogin.global.v_F_COMP_GBN) + "' ";
+                    sql += " order by 3 asc";
                 }
                 // Rank 03 lists its own branch plus the branches that N_COMPANY_DP records under
                 // it.
                 if (frmlogin.global.v_bran_gb == "03")
                 {
-                    Query += " Select F_BRAN_CD	,F_BRAN_COMPNM,F_REGDTE";
-                    Query += " from N_COMPANY with(nolock) ";
-                    Query = Query + " where F_BRAN_CD = '" + SqlText(frmlogin.global.o_bran_cd) + "' or f_bran_cd in (select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + SqlText(frmlogin.global.o_bran_cd) + "')";
-                    Query += " order by 3 asc";
+                    sql += " Select F_BRAN_CD	,F_BRAN_COMPNM,F_REGDTE";
+                    sql += " from N_COMPANY with(nolock) ";
+                    sql = sql + " where F_BRAN_CD = '" + SqlText(frmlogin.global.o_bran_cd) + "' or f_bran_cd in (select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + SqlText(frmlogin.global.o_bran_cd) + "')";
+                    sql += " order by 3 asc";
                 }
                 // Rank 02 lists its own branch plus the branches that N_COMPANY_GP records under
                 // it as F_BRAN_GPCD.
                 if (frmlogin.global.v_bran_gb == "02")
                 {
-                    Query += " Select F_BRAN_CD	,F_BRAN_COMPNM,F_REGDTE";
-                    Query += " from N_COMPANY with(nolock) ";
+                    sql += " Select F_BRAN_CD	,F_BRAN_COMPNM,F_REGDTE";
+                    sql += " from N_COMPANY with(nolock) ";
                     // The own code is selected as a literal inside the IN list. This way the own
                     // branch is included even when N_COMPANY_GP has no row for it.
-                    Query = Query + " Where f_bran_cd in (select '" + SqlText(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + SqlText(frmlogin.global.o_bran_cd) + "')";
-                    Query += " order by 3 asc";
+                    sql = sql + " Where f_bran_cd in (select '" + SqlText(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + SqlText(frmlogin.global.o_bran_cd) + "')";
+                    sql += " order by 3 asc";
                 }
                 // Ranks 04 and 05 see only their own branch.
                 if (frmlogin.global.v_bran_gb == "04" || frmlogin.global.v_bran_gb == "05")
                 {
-                    Query += " Select F_BRAN_CD	,F_BRAN_COMPNM,F_REGDTE";
-                    Query += " from N_COMPANY with(nolock) ";
-                    Query = Query + " where F_BRAN_CD = '" + SqlText(frmlogin.global.o_bran_cd) + "'";
-                    Query += " order by 3 asc";
+                    sql += " Select F_BRAN_CD	,F_BRAN_COMPNM,F_REGDTE";
+                    sql += " from N_COMPANY with(nolock) ";
+                    sql = sql + " where F_BRAN_CD = '" + SqlText(frmlogin.global.o_bran_cd) + "'";
+                    sql += " order by 3 asc";
                 }
             }
-            DataSet dataSet = dB.GetDataSet(Query);
+            DataSet dataSet = dbconn.GetDataSet(sql);
             // With no message row, the text boxes and check boxes keep whatever values they
             // already held.
             if (dataSet.Tables[0].Rows.Count > 0)
