@@ -14,9 +14,9 @@ namespace ObnoRia
     {
         private void dataview5()
         {
-            DBCONN obj = new DBCONN();
+            DBCONN dbconn = new DBCONN();
 
-            obj.Open();
+            dbconn.Open();
 
             // Hyphens and surrounding spaces are removed, so "010-1234-5678" is compared as
             // "01012345678". The comparison with F_CUST_HPNO is an exact match on the raw column,
@@ -169,7 +169,7 @@ namespace ObnoRia
             // Newest records come first, ordered by F_SEQ descending.
             query += " order by F_SEQ desc";
 
-            DataSet ds = obj.GetDataSet(query);
+            DataSet ds = dbconn.GetDataSet(query);
             // Rows are appended to dataGridView5 and never cleared here, so the caller must clear
             // the grid first or results will pile up.
             if (ds.Tables[0].Rows.Count > 0)
@@ -251,7 +251,7 @@ namespace ObnoRia
             }
 
 
-            obj.Close();
+            dbconn.Close();
         }
 
 
@@ -412,8 +412,8 @@ namespace ObnoRia
                 string t_ni = treeView1.SelectedNode.Text;
 
 
-                DBCONN obj = new DBCONN();
-                obj.Open();
+                DBCONN dbconn = new DBCONN();
+                dbconn.Open();
 
                 string query;
 
@@ -422,7 +422,7 @@ namespace ObnoRia
                 query = query + " from n_newaddr a with(nolock) where a.f_addr_code_1 = '" + t_addr_code.Replace("'", "''") + "'";
                 query += " order by a.f_bupjungupdong desc";
 
-                DataSet ds = obj.GetDataSet(query);
+                DataSet ds = dbconn.GetDataSet(query);
 
                 if (ds.Tables[0].Rows.Count > 0)
                 {
@@ -456,7 +456,7 @@ namespace ObnoRia
                     }
                 }            
 
-                obj.Close();
+                dbconn.Close();
             }
             else
             {
