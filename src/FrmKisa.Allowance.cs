@@ -326,9 +326,9 @@ namespace ObnoRia
                 for (int index = 0; index < s_company.Items.Count; ++index)
                 {
                     string item = s_company.Items[index].ToString();
-                    string text = s_company.Text;
+                    string searchText = s_company.Text;
 
-                    if (item.IndexOf(text) != -1)
+                    if (item.IndexOf(searchText) != -1)
                     {
                         s_company.DropDownStyle = ComboBoxStyle.DropDownList;
                         s_company.SelectedIndex = index;
@@ -441,9 +441,9 @@ namespace ObnoRia
                 for (int index = 0; index < s_company2.Items.Count; ++index)
                 {
                     string item = s_company2.Items[index].ToString();
-                    string text = s_company2.Text;
+                    string searchText = s_company2.Text;
 
-                    if (item.IndexOf(text) != -1)
+                    if (item.IndexOf(searchText) != -1)
                     {
                         s_company2.DropDownStyle = ComboBoxStyle.DropDownList;
                         s_company2.SelectedIndex = index;
@@ -460,9 +460,9 @@ namespace ObnoRia
                 for (int index = 0; index < s_company1.Items.Count; ++index)
                 {
                     string item = s_company1.Items[index].ToString();
-                    string text = s_company1.Text;
+                    string searchText = s_company1.Text;
 
-                    if (item.IndexOf(text) != -1)
+                    if (item.IndexOf(searchText) != -1)
                     {
                         s_company1.DropDownStyle = ComboBoxStyle.DropDownList;
                         s_company1.SelectedIndex = index;
@@ -479,9 +479,9 @@ namespace ObnoRia
                 for (int index = 0; index < s_company3.Items.Count; ++index)
                 {
                     string item = s_company3.Items[index].ToString();
-                    string text = s_company3.Text;
+                    string searchText = s_company3.Text;
 
-                    if (item.IndexOf(text) != -1)
+                    if (item.IndexOf(searchText) != -1)
                     {
                         s_company3.DropDownStyle = ComboBoxStyle.DropDownList;
                         s_company3.SelectedIndex = index;
@@ -498,9 +498,9 @@ namespace ObnoRia
                 for (int index = 0; index < s_company4.Items.Count; ++index)
                 {
                     string item = s_company4.Items[index].ToString();
-                    string text = s_company4.Text;
+                    string searchText = s_company4.Text;
 
-                    if (item.IndexOf(text) != -1)
+                    if (item.IndexOf(searchText) != -1)
                     {
                         s_company4.DropDownStyle = ComboBoxStyle.DropDownList;
                         s_company4.SelectedIndex = index;
