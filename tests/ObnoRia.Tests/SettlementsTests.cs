@@ -38,9 +38,7 @@ namespace ObnoRia.Tests
             string c = Db.Query("select f_seq from n_customer where f_cust_compnm='정산상점'").Rows[0][0].ToString();
             Db.Execute("insert into n_order (f_bran_cd, f_customer_seq, f_order_dte, f_status, f_kisa_seq, f_kisa_nm, f_order_totfee, f_order_rate, f_kisa_fee, f_order_fee, f_order_tfee, f_order_addfee, f_cust_compnm, f_etc1, f_etc2, f_etc4)"
                 + " values ('00001','" + c + "','" + T + "','16','" + k + "','정산기사',10000,2000,8000,10000,0,0,'정산상점','01','01','1')");
-            string o = Db.Query("select max(f_seq) from n_order where f_cust_compnm='정산상점'").Rows[0][0].ToString();
-            Db.Execute("insert into n_order1 (f_seq, f_gbn, f_etc1, f_etc2, f_etc4, f_credit, r_sale_method, f_kisa_fee, f_order_rate, f_cust_mileage, f_order_addfee, f_order_tfee, f_kisa_seq, f_bran_cd, f_cust_compnm, f_order_dte)"
-                + " values ('" + o + "','Y','01','01','1','N','1',8000,2000,0,0,0,'" + k + "','00001','정산상점','" + T + "')");
+            string o = Order1("Y", T);
             Db.Execute("insert into n_bran_amthis (f_bran_cd, o_seq, f_order_rate, f_etc4, f_bigo, f_order_dte) values ('00001','" + o + "',2000,'1','오더정산 입금','" + T + "')");
             Db.Execute("insert into n_allowance (f_gbn, f_seq, f_bran_cd, f_amt, f_bigo, f_regdte) values ('3','00001','00001',1000,'월회비입금','" + T + "')");
             Db.Execute("insert into n_comp_cac (f_seq, f_bran_cd, f_cac_dte, f_order_amt, f_amt, f_bigo, f_order_dte) values ('" + o + "','00001','" + T + "',-300,0,'콜건당수수료출금','" + T + "')");
