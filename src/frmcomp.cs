@@ -394,6 +394,7 @@ namespace ObnoRia
             // 
             // T_BRAN_OUTMONEYGB
             // 
+            this.T_BRAN_OUTMONEYGB.Enabled = false;
             this.T_BRAN_OUTMONEYGB.FormattingEnabled = true;
             this.T_BRAN_OUTMONEYGB.Items.AddRange(new object[] {
             "YES",
@@ -2447,7 +2448,7 @@ namespace ObnoRia
             }
             if (frmlogin.@global.v_F_COMP_GBN == "4")
             {
-                webBrowser1.Navigate("http://metro-portal.example/admin/metro/cactransmitschnewcomp.asp", "", postData, postHeader);
+                webBrowser1.Navigate("https://metro-portal.example/admin/metro/cactransmitschnewcomp.asp", "", postData, postHeader);
             }
 
             string branKey = SqlText(branCd);
