@@ -3,7 +3,8 @@
 -- (@F_BRAN_OBRANCD) and links it to the login company: a 지점 login (@v_bran_gb 03) gets it in N_COMPANY_DP, a
 -- 총판 login (02) in N_COMPANY_GP, so it shows in that login's company list. A known code updates the row.
 -- The two callers each leave the other's fields blank: 저장 sends all 14 F_TAXBRAN_* blank, 세금계산서 저장 sends
--- @F_REGDTE blank; blanks there keep what is stored. Nothing is returned.
+-- @F_REGDTE blank; blanks there keep what is stored. So does the '****' that the list shows a login without
+-- password rights in place of @F_BRAN_PWD. Nothing is returned.
 CREATE OR REPLACE FUNCTION pr_company_proc(
     f_bran_gb text DEFAULT NULL, f_bran_cd text DEFAULT NULL, f_bran_compgb text DEFAULT NULL, f_bran_id text DEFAULT NULL,
     f_bran_pwd text DEFAULT NULL, f_bran_compnm text DEFAULT NULL, f_bran_depnm text DEFAULT NULL, f_bran_hpno text DEFAULT NULL,
@@ -94,7 +95,7 @@ BEGIN
             f_bran_gb = pr_company_proc.f_bran_gb,
             f_bran_compgb = pr_company_proc.f_bran_compgb,
             f_bran_id = pr_company_proc.f_bran_id,
-            f_bran_pwd = pr_company_proc.f_bran_pwd,
+            f_bran_pwd = CASE WHEN pr_company_proc.f_bran_pwd = '****' THEN n.f_bran_pwd ELSE pr_company_proc.f_bran_pwd END,
             f_bran_compnm = pr_company_proc.f_bran_compnm,
             f_bran_depnm = pr_company_proc.f_bran_depnm,
             f_bran_hpno = pr_company_proc.f_bran_hpno,

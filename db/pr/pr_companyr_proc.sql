@@ -1,6 +1,7 @@
 -- pr_companyr_proc: saves one operator account in n_recv (DBCONN.RegisterCompanyR, FrmCompanyR 저장).
 -- @F_SEQ '' adds the operator (n_recv numbers it); otherwise the row with that F_SEQ is updated. frmlogin
--- checks F_RECV_ID / F_RECV_PWD as stored here. Nothing is returned.
+-- checks F_RECV_ID / F_RECV_PWD as stored here. The list shows a login without password rights '****', and a
+-- row saved from there sends it back: '****' keeps the stored password. Nothing is returned.
 CREATE OR REPLACE FUNCTION pr_companyr_proc(
     f_seq text DEFAULT NULL, f_bran_cd text DEFAULT NULL, f_recv_id text DEFAULT NULL, f_recv_pwd text DEFAULT NULL,
     f_recv_jobtype text DEFAULT NULL, f_recv_nm text DEFAULT NULL, f_recv_jumin text DEFAULT NULL, f_recv_jumin1 text DEFAULT NULL,
@@ -39,7 +40,7 @@ BEGIN
         UPDATE n_recv r SET
             f_bran_cd = pr_companyr_proc.f_bran_cd,
             f_recv_id = pr_companyr_proc.f_recv_id,
-            f_recv_pwd = pr_companyr_proc.f_recv_pwd,
+            f_recv_pwd = CASE WHEN pr_companyr_proc.f_recv_pwd = '****' THEN r.f_recv_pwd ELSE pr_companyr_proc.f_recv_pwd END,
             f_recv_jobtype = pr_companyr_proc.f_recv_jobtype,
             f_recv_nm = pr_companyr_proc.f_recv_nm,
             f_recv_jumin = pr_companyr_proc.f_recv_jumin,

@@ -296,6 +296,39 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
+        public void ALoginWithoutPasswordRights_SavesAnOperatorAndACompany_AndKeepsTheirPasswords()
+        {
+            Db.Execute("delete from n_recv where f_recv_id = 'oper9'; delete from n_company where f_bran_cd = '00951'; delete from n_company_manage where f_bran_cd = '00951';"
+                + " insert into n_company (f_bran_cd, f_bran_gb, f_comp_gbn, f_bran_compnm, f_bran_id, f_bran_pwd, f_bran_delyn, f_bran_amt, f_delv_fee, f_bran_status, f_bran_callgb, f_prgdte, f_regdte)"
+                + " values ('00951', '04', '1', '권한없는지사', 'bran951', 'bpw9', '1', 0, 0, '1', '2', '20240101', '20240102');"
+                + " insert into n_company_manage (f_bran_cd) values ('00951');"
+                + " insert into n_recv (f_bran_cd, f_recv_id, f_recv_pwd, f_recv_nm, f_recv_jobtype) values ('00951', 'oper9', 'pw9', '접수자9', '1')");
+            Assert.True(new frmlogin().Login("oper9", "pw9"));
+            try
+            {
+                FrmCompanyR r = Db.Open<FrmCompanyR>();
+                Click(r, "cmdInq_Click");
+                DataGridView g = Get<DataGridView>(r, "dataGridView1");
+                g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(x => x.Cells["F_RECV_ID"].Value.ToString() == "oper9").Cells["F_RECV_NM"];
+                Click(r, "dataGridView1_Click");
+                Assert.Equal("****", Get<TextBox>(r, "T_RECV_PWD").Text);
+                using (Db.Answer(DialogResult.OK)) Click(r, "cmdSave_Click");
+                r.MdiParent.Close();
+                FrmCompany f = Db.Open<FrmCompany>();
+                Click(f, "cmdInq_Click");
+                Pick(f, "00951");
+                Get<TextBox>(f, "T_BRAN_DEPNM").Text = "대표자9";
+                using (Db.Answer(DialogResult.OK)) Click(f, "cmdSave_Click");
+                f.MdiParent.Close();
+                Assert.Equal("pw9|대표자9|bpw9", One("select r.f_recv_pwd||'|'||c.f_bran_depnm||'|'||c.f_bran_pwd from n_recv r join n_company c on c.f_bran_cd = r.f_bran_cd where r.f_recv_id = 'oper9'"));
+            }
+            finally
+            {
+                new frmlogin().Login(Db.SeedId, Db.SeedPwd);
+            }
+        }
+
+        [Fact]
         public void frmcomp_ShowsTheOwnCompanyAndTransfersReserveToALinkedCompany()
         {
             OpenCompanies().MdiParent.Close();
