@@ -28,14 +28,20 @@ namespace ObnoRia
         /// </summary>
         private void dataview()
         {
+            if (t_dong.Text.Trim() == "")
+            {
+                MessageBox.Show("동 이름을 입력하세요");
+                t_dong.Focus();
+                return;
+            }
             DBCONN dbconn = new DBCONN();
             dbconn.Open();
 
             string sql;
 
             string lastChar = t_dong.Text.Trim();
-            // Keeps only the last character of the trimmed search text. The text must have at
-            // least one non-space character. A final 로 or 길 sends the search to the road-name
+            // Keeps only the last character of the trimmed search text, which holds at least one
+            // non-space character. A final 로 or 길 sends the search to the road-name
             // table.
             lastChar = lastChar.Substring(lastChar.Length - 1, 1);
 

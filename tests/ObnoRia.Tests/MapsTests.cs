@@ -289,8 +289,13 @@ namespace ObnoRia.Tests
             Db.Execute("insert into n_addr_code_2 (f_addr_code,f_addr_code_1,f_dong_name,f_addr_name_2,f_zip_code,f_buildingbun,f_area_cd,f_lat,f_lng,f_test) values ('1114010100','11140','지도동','서울 중구 지도동','04500','B71','M1','37.5','127.1','1')");
             var f = new FrmPost();
             f.Show();
-            using (Db.Answer(DialogResult.OK)) Call(f, "cmdInq_Click");
-            Assert.Contains("동 이름을 입력하세요", Db.Messages);
+            using (Db.Answer(DialogResult.OK))
+            {
+                Call(f, "cmdInq_Click");
+                Ctl<TextBox>(f, "t_dong").Text = "  ";
+                Call(f, "cmdInq_Click");
+            }
+            Assert.Equal(2, Db.Messages.Count(m => m == "동 이름을 입력하세요"));
             Ctl<TextBox>(f, "t_dong").Text = "지도동";
             Call(f, "cmdInq_Click");
             var g = Ctl<DataGridView>(f, "dataGridView1");
