@@ -154,7 +154,8 @@ namespace ObnoRia
             dataGridView23.DataSource = ds.Tables[0];
             double kisa = 0; double orderamt = 0; double inamt = 0; double outamt = 0; double tireamt = 0;
             double damt = 0; double samt = 0;
-            // On an empty result the total boxes keep whatever they showed before.
+            // An empty result shows zero totals, not the previous branch's.
+            t_c1.Text = t_c2.Text = t_c3.Text = t_c4.Text = t_c5.Text = "0";
             if (ds.Tables[0].Rows.Count > 0)
             {
                 // The sums are read back from the bound grid cells, so they follow the grid's rows

@@ -236,12 +236,11 @@ namespace ObnoRia
                 sql += "  ,0 as req_amt ";
                 sql += "  ,sum(a.F_ORDER_ADDFEE*-1) as dc_camt ";
                 sql += "  from n_order a with(nolock) ";
-                sql += "    join N_CUSTOMER_DEPT c with(nolock) on a.F_CUSTOMER_SEQ = c.F_SAWON_SEQ ";
+                sql += "    join N_CUSTOMER_DEPT c with(nolock) on a.F_CUSTOMER_SEQ = c.F_SAWON_SEQ and c.F_ADMIN_SEQ = '" + SqlEscape(v_custseq) + "' ";
                 sql += "    join n_customer b with(nolock) on b.F_SEQ = c.F_SAWON_SEQ ";
                 // This second half repeats the same branch and date filter for the linked people's
-                // orders. The IN list and the join on N_CUSTOMER_DEPT choose the same people, but
-                // the join has no F_ADMIN_SEQ condition, so a person linked to several admins
-                // repeats each order once per link.
+                // orders. The IN list and the join on N_CUSTOMER_DEPT choose the same people, and
+                // the join's F_ADMIN_SEQ condition keeps one link per person.
                 sql += "  where a.f_status = '16' and a.f_customer_seq in (select F_SAWON_SEQ from N_CUSTOMER_DEPT with(nolock) where F_ADMIN_SEQ=  '" + SqlEscape(v_custseq) + "') ";
                 sql += "    and a.F_ORDER_DTE between '" + T_REGDTED.Value.ToString("yyyyMMdd") + "' and '" + T_REGDTED1.Value.ToString("yyyyMMdd") + "'";
                 

@@ -225,7 +225,7 @@ namespace ObnoRia.Tests
 
         // Branch order detail: a cancelled order of the branch is listed, and the out total shows it.
         [Fact]
-        public void BranchOrderDetail_ListsCancellationsAndTheOutTotal()
+        public void BranchOrderDetail_ListsCancellationsAndTheOutTotal_AndAnEmptyDayShowsZero()
         {
             Order1("C", "20200101");
             FrmCalc f = Db.Open<FrmCalc>();
@@ -237,6 +237,31 @@ namespace ObnoRia.Tests
             Call(f, "dataGridView20_CellClick", null, new DataGridViewCellEventArgs(0, g.CurrentCell.RowIndex));
             Assert.Equal(1, Get<DataGridView>(f, "dataGridView23").Rows.Count);
             Assert.Equal("-2,000", Get<TextBox>(f, "t_c4").Text);
+            Get<DateTimePicker>(f, "txtsdte1").Value = new DateTime(2019, 1, 1);
+            Get<DateTimePicker>(f, "txtsdte2").Value = new DateTime(2019, 1, 1);
+            Call(f, "dataGridView20_CellClick", null, new DataGridViewCellEventArgs(0, g.CurrentCell.RowIndex));
+            Assert.Equal("0", Get<TextBox>(f, "t_c4").Text);
+            f.MdiParent.Close();
+        }
+
+        // Department detail: a person linked under two admins has each order counted once for the admin clicked.
+        [Fact]
+        public void DeptDetail_APersonLinkedToTwoAdminsCountsEachOrderOnce()
+        {
+            Db.Execute("insert into n_customer (f_bran_cd, f_cust_compnm, f_cust_class, f_cust_hpno) values ('00001','부서관리자','4','01055550001'), ('00001','부서관리자2','4','01055550002'), ('00001','부서직원','4','01055550003')");
+            Func<string, string> seq = n => Db.Query("select f_seq from n_customer where f_cust_compnm = '" + n + "'").Rows[0][0].ToString();
+            string admin = seq("부서관리자"), person = seq("부서직원");
+            Db.Execute("insert into n_customer_dept (f_admin_seq, f_sawon_seq) values ('" + admin + "','" + person + "'), ('" + seq("부서관리자2") + "','" + person + "')");
+            Db.Execute("insert into n_order (f_bran_cd, f_customer_seq, f_order_dte, f_status, f_order_totfee, f_order_addfee, f_etc4) values ('00001','" + person + "','20200301','16',5000,0,'1')");
+            FrmCalc f = Db.Open<FrmCalc>();
+            DataGridView g = Get<DataGridView>(f, "dataGridView8");
+            int r = g.Rows.Add();
+            g.Rows[r].Cells["f_custseq1"].Value = admin;
+            g.CurrentCell = g.Rows[r].Cells["f_custseq1"];
+            Get<DateTimePicker>(f, "T_REGDTED").Value = new DateTime(2020, 3, 1);
+            Get<DateTimePicker>(f, "T_REGDTED1").Value = new DateTime(2020, 3, 1);
+            Call(f, "dataGridView8_CellClick", null, new DataGridViewCellEventArgs(0, r));
+            Assert.Equal("5,000|1", Get<TextBox>(f, "tamt1").Text + "|" + Get<TextBox>(f, "tcnt1").Text);
             f.MdiParent.Close();
         }
 
