@@ -466,15 +466,15 @@ namespace ObnoRia
 						writer.WriteEndWorksheet();
 						writer.WriteEndDocument();
 						writer.Close();
-						// openAfter only controls the confirmation message. The file is opened
-						// with its associated program in every case.
+						// openAfter shows the confirmation message and opens the file with its
+						// associated program.
 						if (openAfter)
 						{
 							MessageBox.Show(fileName + " 파일이 생성되었습니다");
+							System.Diagnostics.Process process = new Process();
+							process.StartInfo.FileName = fileName;
+							process.Start();
 						}
-						System.Diagnostics.Process process = new Process();
-						process.StartInfo.FileName = fileName;
-						process.Start();
 						// Setting a value other than Retry ends the loop after a successful write.
 						res = DialogResult.Cancel; // Exit the outer loop
 					}

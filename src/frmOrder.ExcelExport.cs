@@ -45,10 +45,10 @@ namespace ObnoRia
                         if (openAfter)
                         {
                             MessageBox.Show(fileName + " 파일이 생성되었습니다");
+                            var proc = new System.Diagnostics.Process();
+                            proc.StartInfo.FileName = fileName;
+                            proc.Start();
                         }
-                        var proc = new System.Diagnostics.Process();
-                        proc.StartInfo.FileName = fileName;
-                        proc.Start();
                         // This ends the retry loop after success.
                         result = DialogResult.Cancel;
                     }
