@@ -1555,10 +1555,12 @@ namespace ObnoRia
                 //선택된 그리드 색 끄기
                 dataGridsawon.ClearSelection();
                 DataGridViewRow dgvcr;
-                // Selects the eighth row of dataGridsawon; a grid with fewer rows throws here,
-                // before any field is loaded.
-                dgvcr = dataGridsawon.Rows[7];
-                dgvcr.Selected = true;
+                // Selects the eighth row of dataGridsawon when it has one.
+                if (dataGridsawon.Rows.Count > 7)
+                {
+                    dgvcr = dataGridsawon.Rows[7];
+                    dgvcr.Selected = true;
+                }
 
                 T_SEQ.Text = dataGridadmin.CurrentRow.Cells[0].Value.ToString(); //일련번호
                 T_BRAN_CD1.Text = dataGridadmin.CurrentRow.Cells[54].Value.ToString();
