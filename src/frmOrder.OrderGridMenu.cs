@@ -40,6 +40,7 @@ namespace ObnoRia
             // the action applies to whichever row has focus when the menu opens.
             Point p = dataGridView1.CurrentCellAddress;
             rowindex = p.Y;
+            if (rowindex < 0) return;
             f_seq = dataGridView1.Rows[rowindex].Cells["f_seq"].Value.ToString();
             f_status = dataGridView1.Rows[rowindex].Cells["F_STATUS"].Value.ToString();
             F_BRAN_CD = dataGridView1.Rows[rowindex].Cells["F_BRAN_CD"].Value.ToString();

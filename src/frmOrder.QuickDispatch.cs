@@ -54,7 +54,7 @@ namespace ObnoRia
             System.Windows.Forms.Keys Key = keyData & ~(System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.Control);
 
             FrmKisapop fPopup;
-            if (Key.ToString() == "F5")
+            if (Key.ToString() == "F5" && dataGridView1.CurrentCellAddress.Y >= 0)
             {
                 int i = dataGridView1.CurrentCellAddress.Y;
                 // Only F5 is acted on, and only when the selected row has no driver name shown.
@@ -64,8 +64,8 @@ namespace ObnoRia
                 {
 
                     // The timer stays off while the popup is open and the row is written, so a
-                    // refresh cannot rebuild the grid under row index i. Every exit below that
-                    // assigns or restores a driver turns it back on.
+                    // refresh cannot rebuild the grid under row index i. Every exit below turns it
+                    // back on.
                     timer1.Enabled = false;
 
                     fPopup = new FrmKisapop();
@@ -74,7 +74,11 @@ namespace ObnoRia
 
 
                     //입력 없이 팝업종료시 -> 중단
-                    if (fPopup.p_KISA_NM == "") return base.ProcessCmdKey(ref msg, keyData);
+                    if (fPopup.p_KISA_NM == "")
+                    {
+                        timer1.Enabled = true;
+                        return base.ProcessCmdKey(ref msg, keyData);
+                    }
 
 
                     string s_orderno = dataGridView1.Rows[i].Cells["f_seq"].Value.ToString();

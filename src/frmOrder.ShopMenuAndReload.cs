@@ -14,8 +14,9 @@ namespace ObnoRia
         {
             string caption = (sender as MenuItem).Text;
             string o_bran_cd = frmlogin.@global.o_bran_cd;
-            // CurrentRow must be non-null here. Every menu action reads the selected side-grid row
-            // first.
+            // Every menu action reads the selected side-grid row first; with none there is nothing
+            // to act on.
+            if (dataGridView2.CurrentRow == null) return;
             string custSeq = dataGridView2.CurrentRow.Cells["F_SEQ1"].Value.ToString();
             string custNM = dataGridView2.CurrentRow.Cells["F_CUSTCOMPNM"].Value.ToString();
 

@@ -291,6 +291,41 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
+        public void F5PickerClosedWithoutARiderKeepsTheListRefreshing()
+        {
+            using (Db.Answer(DialogResult.OK))
+            {
+                string seq = NewOrder("F5취소상점");
+                frmOrder f = OpenAndList();
+                f.dataGridView1.CurrentCell = f.dataGridView1.Rows[RowOf(f, seq)].Cells[1];
+                using (Pick<FrmKisapop>(p => { Call(p, "Application_Idle", null, EventArgs.Empty); p.p_KISA_NM = ""; }))
+                    Call(f, "ProcessCmdKey", new object[] { new Message(), Keys.F5 });
+                Assert.True(Ctl<Timer>(f, "timer1").Enabled);
+                Assert.Equal("00", Db.Query("select F_STATUS from N_ORDER where F_SEQ = " + seq).Rows[0][0]);
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void MenusAndF5OnEmptyListsDoNothing()
+        {
+            using (Db.Answer(DialogResult.OK))
+            {
+                frmOrder f = OpenAndList();
+                f.dataGridView2.Rows.Clear();
+                Call(f, "GridClickEventHandler1", new MenuItem("상점접수하기"), EventArgs.Empty);
+                Ctl<TextBox>(f, "s_comp_nm").Text = "없는상점";
+                f.cmdInq_Click(null, null);
+                Wait(f);
+                Assert.Equal(0, f.dataGridView1.Rows.Count);
+                Call(f, "GridClickEventHandler", new MenuItem("대기"), EventArgs.Empty);
+                Call(f, "ProcessCmdKey", new object[] { new Message(), Keys.F5 });
+                Assert.Empty(Db.Messages);
+                f.Close();
+            }
+        }
+
+        [Fact]
         public void CallPassSendsCheckedWaitingOrdersAndReturnTakesThemBack()
         {
             using (Db.Answer(DialogResult.OK))
