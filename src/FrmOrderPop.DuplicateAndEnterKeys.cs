@@ -570,52 +570,53 @@ namespace ObnoRia
                     // 3) compares exactly one tag. The checks run in this order on the
                     // already-shortened text, so a run of stacked tags is peeled off when each
                     // comes later in the list than the one before it. Replace drops every
-                    // occurrence of the matched tag, not only the leading one.
-                    if (v_rsv_dte.Substring(0, 3) == "급송)")
+                    // occurrence of the matched tag, not only the leading one. The length check
+                    // on each keeps Substring(0, 3) in range once a tag has been removed.
+                    if (v_rsv_dte.Length > 3 && v_rsv_dte.Substring(0, 3) == "급송)")
                     {
                         v_rsv_dte = v_rsv_dte.Replace("급송)", "");
                     }
-                    if (v_rsv_dte.Substring(0, 3) == "할증)")
+                    if (v_rsv_dte.Length > 3 && v_rsv_dte.Substring(0, 3) == "할증)")
                     {
                         v_rsv_dte = v_rsv_dte.Replace("할증)", "");
                     }
-                    if (v_rsv_dte.Substring(0, 3) == "과적)")
+                    if (v_rsv_dte.Length > 3 && v_rsv_dte.Substring(0, 3) == "과적)")
                     {
                         v_rsv_dte = v_rsv_dte.Replace("과적)", "");
                     }
-                    if (v_rsv_dte.Substring(0, 3) == "야간)")
+                    if (v_rsv_dte.Length > 3 && v_rsv_dte.Substring(0, 3) == "야간)")
                     {
                         v_rsv_dte = v_rsv_dte.Replace("야간)", "");
                     }
-                    if (v_rsv_dte.Substring(0, 3) == "조조)")
+                    if (v_rsv_dte.Length > 3 && v_rsv_dte.Substring(0, 3) == "조조)")
                     {
                         v_rsv_dte = v_rsv_dte.Replace("조조)", "");
                     }
-                    if (v_rsv_dte.Substring(0, 3) == "심야)")
+                    if (v_rsv_dte.Length > 3 && v_rsv_dte.Substring(0, 3) == "심야)")
                     {
                         v_rsv_dte = v_rsv_dte.Replace("심야)", "");
                     }
-                    if (v_rsv_dte.Substring(0, 3) == "휴일)")
+                    if (v_rsv_dte.Length > 3 && v_rsv_dte.Substring(0, 3) == "휴일)")
                     {
                         v_rsv_dte = v_rsv_dte.Replace("휴일)", "");
                     }
-                    if (v_rsv_dte.Substring(0, 3) == "택배)")
+                    if (v_rsv_dte.Length > 3 && v_rsv_dte.Substring(0, 3) == "택배)")
                     {
                         v_rsv_dte = v_rsv_dte.Replace("택배)", "");
                     }
-                    if (v_rsv_dte.Substring(0, 3) == "왕복)")
+                    if (v_rsv_dte.Length > 3 && v_rsv_dte.Substring(0, 3) == "왕복)")
                     {
                         v_rsv_dte = v_rsv_dte.Replace("왕복)", "");
                     }
-                    if (v_rsv_dte.Substring(0, 3) == "경유)")
+                    if (v_rsv_dte.Length > 3 && v_rsv_dte.Substring(0, 3) == "경유)")
                     {
                         v_rsv_dte = v_rsv_dte.Replace("경유)", "");
                     }
-                    if (v_rsv_dte.Substring(0, 3) == "당배)")
+                    if (v_rsv_dte.Length > 3 && v_rsv_dte.Substring(0, 3) == "당배)")
                     {
                         v_rsv_dte = v_rsv_dte.Replace("당배)", "");
                     }
-                    if (v_rsv_dte.Substring(0, 3) == "펑크)")
+                    if (v_rsv_dte.Length > 3 && v_rsv_dte.Substring(0, 3) == "펑크)")
                     {
                         v_rsv_dte = v_rsv_dte.Replace("펑크)", "");
                     }

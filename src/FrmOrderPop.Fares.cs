@@ -186,6 +186,7 @@ namespace ObnoRia
                 // and the total as they were.
                 if (this.T_CUSTOMER_SEQ.Text == "" || this.T_CUSTOMER_SEQ.Text == "0")
                 {
+                    dbconn.Close();
                     return;
                 }
             }

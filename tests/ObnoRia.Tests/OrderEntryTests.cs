@@ -392,6 +392,18 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
+        public void RoundTripAndViaButtonsReplaceTheTagOnAShortDongName()
+        {
+            FrmOrderPop f = OpenPop();
+            Set(f, "T_CUST_ADDRDONGNM2", "급송)중동");
+            Call(f, "cmddelv1c_Click", null, EventArgs.Empty);
+            Assert.Equal("왕복)중동", Ctl<TextBox>(f, "T_CUST_ADDRDONGNM2").Text);
+            Call(f, "cmddelv1d_Click", null, EventArgs.Empty);
+            Assert.Equal("경유)중동", Ctl<TextBox>(f, "T_CUST_ADDRDONGNM2").Text);
+            f.Close();
+        }
+
+        [Fact]
         public void DuplicateOpensANewPopupFilledFromThisOne()
         {
             FrmOrderPop f = FilledPop(NewCustomer("복제상사"), "복제상사");
