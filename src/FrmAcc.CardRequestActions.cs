@@ -12,9 +12,9 @@ namespace ObnoRia
         /// </summary>
         private void dataviewtot()
         {
+            DBCONN dbconn = new DBCONN();
             try
             {
-                DBCONN dbconn = new DBCONN();
                 dbconn.Open();
                 // Dates go in as eight-digit year-month-day text, with dateTimePicker2 first and
                 // dateTimePicker1 second. Doubling single quotes keeps the company value inside
@@ -36,10 +36,13 @@ namespace ObnoRia
                         button6.Text += "        총요청건수: " + ds.Tables[0].Rows[i]["cnt"].ToString();
                     }
                 }
-                dbconn.Close();
             }
             catch (NullReferenceException)
             {
+            }
+            finally
+            {
+                dbconn.Close();
             }
         }
 

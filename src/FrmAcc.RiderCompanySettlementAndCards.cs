@@ -376,8 +376,8 @@ namespace ObnoRia
 
         private void dataviewcard()
         {
-            try{
             DBCONN db = new DBCONN();
+            try{
             db.Open();
 
             string strSql = " select a.f_seq,case when isnull(a.F_REQYN,'') = '0'  then '요청' else '완료' end AS F_CUST_GBNMc ";
@@ -452,8 +452,6 @@ namespace ObnoRia
                 }
             }
 
-            db.Close();
-
             if (cnt != 0 && cnt != s_cnt)
             {
                  orderbell();
@@ -463,6 +461,10 @@ namespace ObnoRia
             }
             catch (System.NullReferenceException)
             {
+            }
+            finally
+            {
+                db.Close();
             }
             timer1.Enabled = true;
         }

@@ -30,6 +30,42 @@ namespace ObnoRia
                 txtdsamt2.Text = "0";
                 DBCONN DB = new DBCONN();
                 DB.Open();
+                // Both halves take the branch filter of the summary and the detail; here b is the
+                // order and a the customer.
+                string branwhere = "";
+                if (frmlogin.global.v_BRAN_CALLGB == "1")
+                {
+                    if (s_company5.SelectedValue.ToString() == "")
+                    {
+                        branwhere += " and b.F_BRAN_CD in (select '" + SqlEscape(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + SqlEscape(frmlogin.global.o_bran_cd) + "')";
+                    }
+                    else
+                    {
+                        branwhere += " and b.F_BRAN_CD = '" + SqlEscape(s_company5.SelectedValue.ToString()) + "'";
+                    }
+                }
+                if (frmlogin.global.v_BRAN_CALLGB == "2")
+                {
+                    if (s_company5.SelectedValue.ToString() != "")
+                    {
+                        branwhere += "    and b.f_bran_cd = '" + SqlEscape(s_company5.SelectedValue.ToString()) + "'  ";
+                    }
+                    else
+                    {
+                        if (frmlogin.global.v_bran_gb == "03")
+                        {
+                            branwhere += " and b.f_bran_cd in (select '" + SqlEscape(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + SqlEscape(frmlogin.global.o_bran_cd) + "')";
+                        }
+                        if (frmlogin.global.v_bran_gb == "02")
+                        {
+                            branwhere += " and a.f_bran_cd in (select '" + SqlEscape(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select b.F_BRAN_BDCD from N_COMPANY_GP a join N_COMPANY_DP b on a.F_BRAN_DPCD = b.F_BRAN_DPCD where a.F_BRAN_GPCD = '" + SqlEscape(frmlogin.global.o_bran_cd) + "')";
+                        }
+                        if (frmlogin.global.v_bran_gb == "04" || frmlogin.global.v_bran_gb == "05")
+                        {
+                            branwhere += " and b.F_BRAN_CD = '" + SqlEscape(frmlogin.global.o_bran_cd) + "'";
+                        }
+                    }
+                }
                 string sql;
                 sql = "";
                 sql += " Select ";
@@ -51,7 +87,7 @@ namespace ObnoRia
                 sql += " where B.F_ORDER_DTE between '" + T_REGDTED.Value.ToString("yyyyMMdd") + "' and '" + T_REGDTED1.Value.ToString("yyyyMMdd") + "'";
                 // The first half of the union takes the selected client's own orders, matched
                 // directly on its own sequence number.
-                sql += "    and b.f_status = '16' and a.F_SEQ = '" + SqlEscape(dataGridView8.CurrentRow.Cells["f_custseq1"].Value.ToString()) + "'";
+                sql += "    and b.f_status = '16' and a.F_SEQ = '" + SqlEscape(dataGridView8.CurrentRow.Cells["f_custseq1"].Value.ToString()) + "'" + branwhere;
                 sql += " group by a.f_seq,a.f_cust_prs,a.f_cust_compnm,a.F_CUST_DEPT,a.F_CUST_HPNO ";
                 sql += " union all ";
                 sql += " Select ";
@@ -66,7 +102,7 @@ namespace ObnoRia
                 // qualifies under both is counted twice.
                 sql += "    join N_CUSTOMER_DEPT c with(nolock) on c.F_SAWON_SEQ = a.F_SEQ and c.F_ADMIN_SEQ = '" + SqlEscape(dataGridView8.CurrentRow.Cells["f_custseq1"].Value.ToString()) + "' ";
                 sql += " where B.F_ORDER_DTE between '" + T_REGDTED.Value.ToString("yyyyMMdd") + "' and '" + T_REGDTED1.Value.ToString("yyyyMMdd") + "'";
-                sql += "    and b.f_status = '16' ";
+                sql += "    and b.f_status = '16' " + branwhere;
                 sql += " group by a.f_seq,a.f_cust_prs,a.f_cust_compnm,a.F_CUST_DEPT,a.F_CUST_HPNO ";
                 sql += "  ) a ";
                 sql += " order by a.f_custseq2 desc";

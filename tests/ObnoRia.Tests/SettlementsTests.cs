@@ -244,7 +244,8 @@ namespace ObnoRia.Tests
             f.MdiParent.Close();
         }
 
-        // Department detail: a person linked under two admins has each order counted once for the admin clicked.
+        // Department detail: a person linked under two admins has each order counted once for the admin clicked;
+        // the person's order of another branch stays out of the summary and the sub-accounts alike.
         [Fact]
         public void DeptDetail_APersonLinkedToTwoAdminsCountsEachOrderOnce()
         {
@@ -252,7 +253,7 @@ namespace ObnoRia.Tests
             Func<string, string> seq = n => Db.Query("select f_seq from n_customer where f_cust_compnm = '" + n + "'").Rows[0][0].ToString();
             string admin = seq("부서관리자"), person = seq("부서직원");
             Db.Execute("insert into n_customer_dept (f_admin_seq, f_sawon_seq) values ('" + admin + "','" + person + "'), ('" + seq("부서관리자2") + "','" + person + "')");
-            Db.Execute("insert into n_order (f_bran_cd, f_customer_seq, f_order_dte, f_status, f_order_totfee, f_order_addfee, f_etc4) values ('00001','" + person + "','20200301','16',5000,0,'1')");
+            Db.Execute("insert into n_order (f_bran_cd, f_customer_seq, f_order_dte, f_status, f_order_totfee, f_order_addfee, f_etc4) values ('00001','" + person + "','20200301','16',5000,0,'1'), ('09999','" + person + "','20200301','16',7000,0,'1')");
             FrmCalc f = Db.Open<FrmCalc>();
             DataGridView g = Get<DataGridView>(f, "dataGridView8");
             int r = g.Rows.Add();
@@ -262,6 +263,7 @@ namespace ObnoRia.Tests
             Get<DateTimePicker>(f, "T_REGDTED1").Value = new DateTime(2020, 3, 1);
             Call(f, "dataGridView8_CellClick", null, new DataGridViewCellEventArgs(0, r));
             Assert.Equal("5,000|1", Get<TextBox>(f, "tamt1").Text + "|" + Get<TextBox>(f, "tcnt1").Text);
+            Assert.Equal("5,000|1", Get<TextBox>(f, "txtdsamt2").Text + "|" + Get<TextBox>(f, "txtdcnt2").Text);
             f.MdiParent.Close();
         }
 
