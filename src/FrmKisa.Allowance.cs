@@ -596,6 +596,11 @@ namespace ObnoRia
                 F_tax1 = System.Convert.ToString(System.Convert.ToDouble(F_tax) * 0.1);
                 F_samt = System.Convert.ToString(System.Convert.ToDouble(F_AMT) + System.Convert.ToDouble(F_tax) + System.Convert.ToDouble(F_tax1));
             }
+            if (System.Convert.ToDouble(v_F_CURAMT) + System.Convert.ToDouble(F_samt) < 0)
+            {
+                DialogResult result = MessageBox.Show("기사 적립금잔액이 부족합니다 0원 이상 가능합니다");
+                return;
+            }
 
             DBCONN db = new DBCONN();
             db.Open();
@@ -625,10 +630,10 @@ namespace ObnoRia
                 }
             }
 
-            v_F_CURAMT = System.Convert.ToString(System.Convert.ToDouble(v_F_CURAMT) + System.Convert.ToDouble(F_AMT));
+            v_F_CURAMT = System.Convert.ToString(System.Convert.ToDouble(v_F_CURAMT) + System.Convert.ToDouble(F_samt));
             SQL = " insert into N_ALLOWANCE (F_GBN,F_SEQ,F_AMT,F_BIGO,F_REGDTE,F_RECVSEQ,F_RECVNM,f_delvgbn,F_VAT,F_FEE,F_SAMT,F_TAX,F_TAX1,F_CURAMT) values";
-            SQL = SQL + " ('1','" + v_F_SEQ + "','" + F_AMT + "','" + F_BIGO.Replace("'", "''") + "',convert(varchar,getdate(),112),'" + frmlogin.@global.v_recv_seq + "','" + frmlogin.@global.v_recv_nm + "','','0','0','" + F_samt + "','" + F_tax + "','" + F_tax1 + "','" + v_F_CURAMT + "')";
-            SQL = SQL + " update N_KISA set F_KISA_AMT = isnull(F_KISA_AMT,0) + '" + F_AMT + "'";
+            SQL = SQL + " ('1','" + v_F_SEQ + "','" + F_samt + "','" + F_BIGO.Replace("'", "''") + "',convert(varchar,getdate(),112),'" + frmlogin.@global.v_recv_seq + "','" + frmlogin.@global.v_recv_nm + "','','0','0','" + F_samt + "','" + F_tax + "','" + F_tax1 + "','" + v_F_CURAMT + "')";
+            SQL = SQL + " update N_KISA set F_KISA_AMT = isnull(F_KISA_AMT,0) + '" + F_samt + "'";
             SQL = SQL + " where F_SEQ = '" + v_F_SEQ + "'";
             db.ExecuteSQL(SQL);
 

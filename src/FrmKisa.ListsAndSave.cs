@@ -574,6 +574,8 @@ namespace ObnoRia
                 return;
             }
 
+            dbconn.Close();
+
             // Checked after the duplicate test, so a duplicate mobile number is reported even if
             // no branch is chosen.
             if (s_company.SelectedValue.ToString() == "")

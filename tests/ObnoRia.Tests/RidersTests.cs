@@ -98,6 +98,21 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
+        public void Kisa_SavingARiderLeavesNoConnectionToTheDatabaseOpen()
+        {
+            // Client sockets to the stand-in (port 14330 = 37FA) that the kernel lists as established (01).
+            Func<int> open = () => System.IO.File.ReadAllLines("/proc/net/tcp").Count(l => l.Contains(":37FA 01 "));
+            Rider("연결기사", "01080000033", "833");
+            var f = OpenOn("연결기사");
+            using (Db.Answer(DialogResult.OK)) Call(f, "cmdSave_Click");
+            GC.Collect(); GC.WaitForPendingFinalizers(); // earlier tests' dropped connections close first
+            int before = open();
+            using (Db.Answer(DialogResult.OK)) { Call(f, "cmdSave_Click"); Call(f, "cmdSave_Click"); }
+            Assert.Equal(before, open());
+            f.MdiParent.Close();
+        }
+
+        [Fact]
         public void Kisa_EditKeepsTheRowSelected_SexCode_AndDatesAsYyyymmdd()
         {
             string seq = Rider("수정기사", "01080000003", "803");
@@ -209,6 +224,26 @@ namespace ObnoRia.Tests
             using (Db.Answer(DialogResult.OK)) Call(f, "button23_Click");
             Assert.Equal(new[] { "금액을 입력하세요" }, Db.Messages.ToArray());
             Assert.Equal("0|0", One("select count(*)||'|'||(select count(*) from n_kongi where f_kisahpno = '01080000019') from n_allowance where f_seq = '" + seq + "'"));
+            f.MdiParent.Close();
+        }
+
+        [Fact]
+        public void Kisa_SavingsTab_TaxableWithdrawalTakesTheAmountWithTax_AndRefusesAnOverdraw()
+        {
+            string seq = Rider("세금출금기사", "01080000032", "832");
+            Db.Execute("update n_kisa set f_kisa_amt = 2000, f_kisa_taxyn = 'Y' where f_seq = " + seq);
+            var f = Db.Open<FrmKisa>();
+            Ctl<TextBox>(f, "S_KISA_NM1").Text = "세금출금기사";
+            Call(f, "button14_Click");
+            var g6 = Ctl<DataGridView>(f, "dataGridView6");
+            g6.CurrentCell = Row(g6, "s1_kisa_nm", "세금출금기사").Cells["s1_kisa_nm"];
+            Ctl<TextBox>(f, "textBox4").Text = "-1,000";
+            using (Db.Answer(DialogResult.OK)) Call(f, "button23_Click");
+            Assert.Equal("-1033|967", One("select f_amt||'|'||f_curamt from n_allowance where f_gbn = '1' and f_seq = '" + seq + "'"));
+            Ctl<TextBox>(f, "textBox4").Text = "-967";
+            using (Db.Answer(DialogResult.OK)) Call(f, "button23_Click");
+            Assert.Equal("기사 적립금잔액이 부족합니다 0원 이상 가능합니다", Db.Messages.Last());
+            Assert.Equal("967", One("select f_kisa_amt from n_kisa where f_seq = " + seq));
             f.MdiParent.Close();
         }
 
