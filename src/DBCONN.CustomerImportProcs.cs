@@ -406,9 +406,9 @@ namespace ObnoRia
             param.Value = v_addrdetail;
             cmd.Parameters.Add(param);
 
-            // The 20 here is the most that is sent for @v_email. Longer addresses reach the
-            // procedure cut to 20 characters.
-            param = new SqlParameter("@v_email", SqlDbType.VarChar, 20);
+            // The 50 here is the most that is sent for @v_email, as RegisterCustomerexl sends
+            // @F_CUST_EMAIL. Longer addresses reach the procedure cut to 50 characters.
+            param = new SqlParameter("@v_email", SqlDbType.VarChar, 50);
             param.Value = v_email;
             cmd.Parameters.Add(param);
 

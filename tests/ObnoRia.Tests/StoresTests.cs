@@ -68,6 +68,16 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
+        public void ImportedAddressBookEntryKeepsAnEmailLongerThanTwentyCharacters()
+        {
+            DBCONN db = new DBCONN();
+            db.Open();
+            try { db.RegisterCustomerexl1("ST-EXL1", "엑셀고객", "홍길동", "01077000034", "", "", "", "", "", "long.address.name@example.co.kr", "", "", "", ""); }
+            finally { db.Close(); }
+            Assert.Equal("long.address.name@example.co.kr", One("select f_cust_email from n_customer_cust where f_seq = 'ST-EXL1'"));
+        }
+
+        [Fact]
         public void SearchListsTheInsertedStore()
         {
             // An empty R_DELV_YN (not NULL) reaches the row click as "": it opens as the first kind.
