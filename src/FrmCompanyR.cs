@@ -2283,10 +2283,13 @@ namespace ObnoRia
             FrmPost fp = new FrmPost();
             fp.p_Text = T_RECV_ADDRDONGNM.Text;
             fp.ShowDialog();
-            T_RECV_POSTNO.Text = fp.p_Post;
-            T_RECV_ADDR.Text = fp.p_Addr;
-            T_RECV_ADDRDONG.Text = fp.p_Dong;
-            T_RECV_ADDRDONGNM.Text = fp.p_Dongnm;
+            if (fp.p_Post != "" && fp.p_Post != null)
+            {
+                T_RECV_POSTNO.Text = fp.p_Post;
+                T_RECV_ADDR.Text = fp.p_Addr;
+                T_RECV_ADDRDONG.Text = fp.p_Dong;
+                T_RECV_ADDRDONGNM.Text = fp.p_Dongnm;
+            }
         }
         #endregion
         #region 중복검사

@@ -710,11 +710,14 @@ namespace ObnoRia
             frmPost.ShowDialog();
 
 
-            T_CUST_POSTNO.Text = frmPost.p_Post;
-            T_CUST_ADDR.Text = frmPost.p_Addr;
-            T_CUST_ADDRDONG.Text = frmPost.p_Dong;
-            T_CUST_ADDRDONGNM.Text = frmPost.p_Dongnm;
-            T_CUST_ADDRDONGNM1.Text = frmPost.p_dongnm1;
+            if ((frmPost.p_Post != "") && (frmPost.p_Post != null))
+            {
+                T_CUST_POSTNO.Text = frmPost.p_Post;
+                T_CUST_ADDR.Text = frmPost.p_Addr;
+                T_CUST_ADDRDONG.Text = frmPost.p_Dong;
+                T_CUST_ADDRDONGNM.Text = frmPost.p_Dongnm;
+                T_CUST_ADDRDONGNM1.Text = frmPost.p_dongnm1;
+            }
             T_CUST_ADDR_DETAIL.Focus();
 
         }

@@ -576,13 +576,16 @@ namespace ObnoRia
 
             frm.ShowDialog();
 
-            T_KISA_POSTNO.Text = frm.p_Post;
-            T_KISA_ADDR.Text = frm.p_Addr;
-            T_KISA_ADDRDONG.Text = frm.p_Dong;
+            if (frm.p_Post != "" && frm.p_Post != null)
+            {
+                T_KISA_POSTNO.Text = frm.p_Post;
+                T_KISA_ADDR.Text = frm.p_Addr;
+                T_KISA_ADDRDONG.Text = frm.p_Dong;
 
-            T_KISA_ADDRDONGNM.Text = frm.p_Dongnm;
+                T_KISA_ADDRDONGNM.Text = frm.p_Dongnm;
 
-			T_KISA_ADDRDONGNM1.Text = frm.p_dongnm1;
+                T_KISA_ADDRDONGNM1.Text = frm.p_dongnm1;
+            }
 
             T_KISA_ADDR.Focus();
         }

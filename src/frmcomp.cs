@@ -2310,8 +2310,11 @@ namespace ObnoRia
         {
             FrmPost post = new FrmPost();
             post.ShowDialog();
-            T_BRAN_ADDRDONGNM.Text = post.p_Post;
-            T_BRAN_ADDR.Text = post.p_Addr;
+            if (!string.IsNullOrEmpty(post.p_Post))
+            {
+                T_BRAN_ADDRDONGNM.Text = post.p_Post;
+                T_BRAN_ADDR.Text = post.p_Addr;
+            }
         }
 
         private void cmdDup_Click(object sender, System.EventArgs e)
@@ -2375,11 +2378,14 @@ namespace ObnoRia
             FrmPost post = new FrmPost();
             post.p_Text = T_BRAN_ADDRDONGNM.Text;
             post.ShowDialog();
-            T_BRAN_POSTNO.Text = post.p_Post.Trim();
-            T_BRAN_ADDR.Text = post.p_Addr.Trim();
-            T_BRAN_ADDRDONG.Text = post.p_Dong.Trim();
-            T_BRAN_ADDRDONGNM.Text = post.p_Dongnm.Trim();
-            T_BRAN_ADDRDONGNM1.Text = post.p_dongnm1.Trim();
+            if (!string.IsNullOrEmpty(post.p_Post))
+            {
+                T_BRAN_POSTNO.Text = post.p_Post.Trim();
+                T_BRAN_ADDR.Text = post.p_Addr.Trim();
+                T_BRAN_ADDRDONG.Text = post.p_Dong.Trim();
+                T_BRAN_ADDRDONGNM.Text = post.p_Dongnm.Trim();
+                T_BRAN_ADDRDONGNM1.Text = post.p_dongnm1.Trim();
+            }
             T_BRAN_ADDR_DETAIL.Focus();
         }
 

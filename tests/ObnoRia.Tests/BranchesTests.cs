@@ -352,5 +352,24 @@ namespace ObnoRia.Tests
                 Db.Execute("update n_company set f_bran_amt = 0 where f_bran_cd = '00001'; delete from n_allowance where f_seq = '00001'");
             }
         }
+
+        // Closing the postal search without a pick keeps the address on frmcomp, FrmCompanyR and FrmKisa.
+        [Fact]
+        public void PostalSearchClosedWithoutPickKeepsTheCompanyOperatorAndRiderAddress()
+        {
+            frmcomp c = Db.Open<frmcomp>();
+            Get<TextBox>(c, "T_BRAN_ADDR").Text = "역삼로 1";
+            using (Db.CancelPost()) Click(c, "cmdPost_Click_1");
+            FrmCompanyR r = Db.Open<FrmCompanyR>();
+            Get<TextBox>(r, "T_RECV_ADDR").Text = "역삼로 2";
+            using (Db.CancelPost()) Click(r, "cmdPost_Click");
+            FrmKisa k = Db.Open<FrmKisa>();
+            Get<TextBox>(k, "T_KISA_ADDR").Text = "역삼로 3";
+            using (Db.CancelPost()) Click(k, "cmdPost_Click");
+            Assert.Equal("역삼로 1|역삼로 2|역삼로 3", Get<TextBox>(c, "T_BRAN_ADDR").Text + "|" + Get<TextBox>(r, "T_RECV_ADDR").Text + "|" + Get<TextBox>(k, "T_KISA_ADDR").Text);
+            c.MdiParent.Close();
+            r.MdiParent.Close();
+            k.MdiParent.Close();
+        }
     }
 }

@@ -164,6 +164,18 @@ namespace ObnoRia.Tests
             Assert.Equal("1|1111010100", One("select f_cust_e_gbn||'|'||f_cust_addrdong from n_customer where f_cust_compnm = '조회무주문'"));
         }
 
+        // Closing the postal search without picking an address keeps the address already entered.
+        [Fact]
+        public void FrmCustInfo_PostalSearchClosedWithoutPickKeepsTheAddress()
+        {
+            FrmCustInfo f = Db.Open<FrmCustInfo>();
+            Get<TextBox>(f, "T_CUST_POSTNO").Text = "06234";
+            Get<TextBox>(f, "T_CUST_ADDR").Text = "역삼로 1";
+            using (Db.Answer(DialogResult.OK))
+            using (Db.CancelPost()) Call(f, "button4_Click", null, EventArgs.Empty);
+            Assert.Equal("06234|역삼로 1", Get<TextBox>(f, "T_CUST_POSTNO").Text + "|" + Get<TextBox>(f, "T_CUST_ADDR").Text);
+        }
+
         [Fact]
         public void FrmCustInfo_AllowanceRaisesTheShownBalance_RefusedWithoutCustomer()
         {

@@ -98,6 +98,15 @@ namespace ObnoRia.Tests
             picker.Disposed += (s, e) => dialog.Dispose();
         }
 
+        /// <summary>While the returned object lives, the postal search (FrmPost) is closed without a pick.</summary>
+        public static IDisposable CancelPost()
+        {
+            Timer close = new Timer { Interval = 30 };
+            close.Tick += (s, e) => { foreach (Form x in Application.OpenForms) if (x is FrmPost && x.Modal) { close.Stop(); DisposeWith(close, x); x.DialogResult = DialogResult.Cancel; return; } };
+            close.Start();
+            return close;
+        }
+
         /// <summary>
         /// While the returned object lives, every message box that the code under test shows on
         /// this thread is answered with the given button; its text is kept in Messages.

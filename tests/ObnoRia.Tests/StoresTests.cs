@@ -301,5 +301,19 @@ namespace ObnoRia.Tests
                 Assert.Null(Ctl<DataGridView>(f, "dataGridView17").DataSource);
             }
         }
+
+        // Closing the postal search without picking an address keeps the address already entered.
+        [Fact]
+        public void PostalSearchClosedWithoutPickKeepsTheAddress()
+        {
+            using (Db.Answer(DialogResult.OK))
+            {
+                FrmCustomer f = Db.Open<FrmCustomer>();
+                Ctl<TextBox>(f, "T_CUST_POSTNO").Text = "06234";
+                Ctl<TextBox>(f, "T_CUST_ADDR").Text = "역삼로 1";
+                using (Db.CancelPost()) Call(f, "button1_Click");
+                Assert.Equal("06234|역삼로 1", Ctl<TextBox>(f, "T_CUST_POSTNO").Text + "|" + Ctl<TextBox>(f, "T_CUST_ADDR").Text);
+            }
+        }
     }
 }
