@@ -98,6 +98,18 @@ namespace ObnoRia.Tests
             picker.Disposed += (s, e) => dialog.Dispose();
         }
 
+        /// <summary>
+        /// The program's open connections to the stand-in: client sockets to port 14330 (37FA) that
+        /// the kernel lists as established (01). A closed connection goes back to the pool and is
+        /// reused, so a count that grows over repeated runs is a connection left open.
+        /// </summary>
+        public static int OpenSockets()
+        {
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            return File.ReadAllLines("/proc/net/tcp").Count(l => l.Contains(":37FA 01 "));
+        }
+
         /// <summary>While the returned object lives, the postal search (FrmPost) is closed without a pick.</summary>
         public static IDisposable CancelPost()
         {

@@ -98,17 +98,15 @@ namespace ObnoRia.Tests
             f.MdiParent.Close();
         }
 
-        // A refresh with no branch chosen stops on the empty choice but closes its connections: the
-        // program's sockets to the stand-in (port 14330, 37FA) stay as many as before.
+        // A refresh with no branch chosen stops on the empty choice but closes its connections.
         [Fact]
         public void FrmAcc_ARefreshWithNoBranchChosenLeavesNoConnectionOpen()
         {
             FrmAcc f = Db.Open<FrmAcc>();
             Get<ComboBox>(f, "s_company3").SelectedIndex = -1;
-            Func<int> open = () => System.IO.File.ReadAllLines("/proc/net/tcp").Count(l => l.Contains(":37FA 01 "));
-            int before = open();
+            int before = Db.OpenSockets();
             for (int i = 0; i < 3; i++) Call(f, "button4_Click", null, EventArgs.Empty);
-            Assert.Equal(before, open());
+            Assert.Equal(before, Db.OpenSockets());
             f.MdiParent.Close();
         }
 

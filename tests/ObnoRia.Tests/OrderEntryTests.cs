@@ -403,6 +403,18 @@ namespace ObnoRia.Tests
             f.Close();
         }
 
+        // A food fare (class 19) with no customer chosen stops early and closes its connection.
+        [Fact]
+        public void FoodFareWithoutACustomerLeavesNoConnectionOpen()
+        {
+            FrmOrderPop f = OpenPop();
+            Set(f, "T_CUSTOMER_SEQ", "");
+            int before = Db.OpenSockets();
+            for (int i = 0; i < 3; i++) Call(f, "datafare", "19");
+            Assert.Equal(before, Db.OpenSockets());
+            f.Close();
+        }
+
         [Fact]
         public void DuplicateOpensANewPopupFilledFromThisOne()
         {

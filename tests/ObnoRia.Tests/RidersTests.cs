@@ -100,15 +100,12 @@ namespace ObnoRia.Tests
         [Fact]
         public void Kisa_SavingARiderLeavesNoConnectionToTheDatabaseOpen()
         {
-            // Client sockets to the stand-in (port 14330 = 37FA) that the kernel lists as established (01).
-            Func<int> open = () => System.IO.File.ReadAllLines("/proc/net/tcp").Count(l => l.Contains(":37FA 01 "));
             Rider("연결기사", "01080000033", "833");
             var f = OpenOn("연결기사");
             using (Db.Answer(DialogResult.OK)) Call(f, "cmdSave_Click");
-            GC.Collect(); GC.WaitForPendingFinalizers(); // earlier tests' dropped connections close first
-            int before = open();
+            int before = Db.OpenSockets();
             using (Db.Answer(DialogResult.OK)) { Call(f, "cmdSave_Click"); Call(f, "cmdSave_Click"); }
-            Assert.Equal(before, open());
+            Assert.Equal(before, Db.OpenSockets());
             f.MdiParent.Close();
         }
 
