@@ -398,9 +398,10 @@ namespace ObnoRia
 
                 strSQL += " INSERT INTO n_msg_his (F_REG_DTE,F_BRAN_CD,F_CUSTOMER_SEQ,F_KISA_SEQ,F_MSG,F_STATUS)  ";
                 // Style 112 yields an eight-digit yyyymmdd string.
-                strSQL = strSQL + " values (convert(varchar,getdate(),112),'" + SqlText(T_COMP.SelectedValue) + "','','" + SqlText(p_kisaseq) + "','" + SqlText(this.T_msg.Text) + "','')  ";
+                strSQL = strSQL + " values (convert(varchar,getdate(),112),'" + SqlText(this.T_COMP.SelectedValue.ToString() == "" ? frmlogin.global.o_bran_cd : this.T_COMP.SelectedValue) + "','','" + SqlText(p_kisaseq) + "','" + SqlText(this.T_msg.Text) + "','')  ";
 
-                // The unit is charged to the branch whose balance was checked above.
+                // The history row and the unit charge go to the branch whose balance was checked
+                // above.
                 strSQL += " update n_company set f_sms_jan = f_sms_jan - 1 ";
                 strSQL = strSQL + " where f_bran_cd = '" + SqlText(this.T_COMP.SelectedValue.ToString() == "" ? frmlogin.global.o_bran_cd : this.T_COMP.SelectedValue) + "'";
 

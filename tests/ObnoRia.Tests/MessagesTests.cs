@@ -210,10 +210,17 @@ namespace ObnoRia.Tests
             Assert.Equal("00001|7|오더 안내", One("select f_bran_cd || '|' || f_kisa_seq || '|' || f_msg from n_msg_his"));
             Assert.Equal("2", One("select f_sms_jan from n_company where f_bran_cd = '00001'"));
 
+            // 전체 stands for the login branch: it is charged and named in the history row.
+            Db.Execute("delete from n_msg_his");
+            Get<ComboBox>(f, "T_COMP").SelectedValue = "";
+            using (Db.Answer(DialogResult.OK)) Call(f, "button1_Click", null, EventArgs.Empty);
+            Assert.Equal("00001", One("select f_bran_cd from n_msg_his"));
+            Assert.Equal("1", One("select f_sms_jan from n_company where f_bran_cd = '00001'"));
+
             Db.Execute("update n_company set f_sms_jan = 0 where f_bran_cd = '00001'");
             using (Db.Answer(DialogResult.OK)) Call(f, "button1_Click", null, EventArgs.Empty);
             Assert.Contains("SMS잔액이 부족합니다", Db.Messages.Single());
-            Assert.Equal("1", One("select count(*) from msg_queue"));
+            Assert.Equal("2", One("select count(*) from msg_queue"));
             f.Close();
         }
 
