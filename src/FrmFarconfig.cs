@@ -127,20 +127,20 @@ namespace ObnoRia
                             f_bran_cd = ds.Tables[0].Rows[0]["f_bran_cd"].ToString();
                         }
 
-                        // The target's branch code scopes both the delete and the source select
-                        // for N_DELV_GU and N_DELV_DONG, so only source rows under that branch are
-                        // copied.
+                        // The target's branch code scopes the delete and the copied rows of
+                        // N_DELV_GU and N_DELV_DONG; the source rows are picked under the source
+                        // store's own branch code.
                         strQuery = " delete N_DELV_GU where f_bran_cd = '" + EscapeLiteral(f_bran_cd) + "' and f_seq = '" + EscapeLiteral(s_company1.SelectedValue.ToString()) + "' ";
 
                 strQuery += " insert into N_DELV_GU (f_bran_cd,f_seq,f_sigu,f_addr_code_1,f_addr_gu_gun)  ";
-                strQuery += " select '" + EscapeLiteral(f_bran_cd) + "','" + EscapeLiteral(s_company1.SelectedValue.ToString()) + "',f_sigu,f_addr_code_1,f_addr_gu_gun from N_DELV_GU with(nolock) where  f_bran_cd = '" + EscapeLiteral(f_bran_cd) + "' and f_seq = '" + EscapeLiteral(s_company.SelectedValue.ToString()) + "'";
+                strQuery += " select '" + EscapeLiteral(f_bran_cd) + "','" + EscapeLiteral(s_company1.SelectedValue.ToString()) + "',f_sigu,f_addr_code_1,f_addr_gu_gun from N_DELV_GU with(nolock) where  f_bran_cd = (select f_bran_cd from N_CUSTOMER with(nolock) where f_seq = '" + EscapeLiteral(s_company.SelectedValue.ToString()) + "') and f_seq = '" + EscapeLiteral(s_company.SelectedValue.ToString()) + "'";
 
                 // Each table is cleared for the target before its insert, so rerunning the copy
                 // gives the same result instead of duplicate rows.
                 strQuery += " delete N_DELV_DONG where f_bran_cd = '" + EscapeLiteral(f_bran_cd) + "' and f_custseq = '" + EscapeLiteral(s_company1.SelectedValue.ToString()) + "'  ";
 
                 strQuery += " insert into N_DELV_DONG (f_bran_cd,f_custseq,f_bun,f_addr_code_1,f_addr_code_2,f_dong_name,f_addr_code,f_lat,f_lng,f_buildingbun)  ";
-                strQuery += " select '" + EscapeLiteral(f_bran_cd) + "','" + EscapeLiteral(s_company1.SelectedValue.ToString()) + "',f_bun,f_addr_code_1,f_addr_code_2,f_dong_name,f_addr_code,f_lat,f_lng,f_buildingbun from N_DELV_DONG with(nolock) where f_bran_cd = '" + EscapeLiteral(f_bran_cd) + "' and f_custseq = '" + EscapeLiteral(s_company.SelectedValue.ToString()) + "'";
+                strQuery += " select '" + EscapeLiteral(f_bran_cd) + "','" + EscapeLiteral(s_company1.SelectedValue.ToString()) + "',f_bun,f_addr_code_1,f_addr_code_2,f_dong_name,f_addr_code,f_lat,f_lng,f_buildingbun from N_DELV_DONG with(nolock) where f_bran_cd = (select f_bran_cd from N_CUSTOMER with(nolock) where f_seq = '" + EscapeLiteral(s_company.SelectedValue.ToString()) + "') and f_custseq = '" + EscapeLiteral(s_company.SelectedValue.ToString()) + "'";
 
         
                 // Detail rows are picked by customer alone, but each copied row is given the

@@ -45,8 +45,8 @@ namespace ObnoRia
 
 
                 DataSet ds = DBcon.GetDataSet(select);
-                // When the target store is not found, the branch code stays empty and the deletes
-                // and copies match only rows with an empty branch code.
+                // When the target store is not found, the branch code stays empty: the deletes
+                // match only rows with an empty branch code, and the copies are given it.
                 if (ds.Tables[0].Rows.Count > 0)
                 {
                     v_bran_cd = ds.Tables[0].Rows[0]["f_bran_cd"].ToString();
@@ -58,16 +58,16 @@ namespace ObnoRia
                 string source = SqlValue(comboBox2.SelectedValue);
 
                 // The target store's rows in each table are deleted before the copy, so applying
-                // twice replaces rather than duplicates; the branch code from the target store
-                // filters both sides, so source rows under another branch code are not copied.
+                // twice replaces rather than duplicates; the copies take the target store's branch
+                // code, while the source rows are picked under the source store's own branch code.
                 select = " delete N_DELV_GU where f_bran_cd = '" + branCd + "' and f_seq = '" + target + "' ";
                 select += " insert into N_DELV_GU (f_bran_cd,f_seq,f_sigu,f_addr_code_1,f_addr_gu_gun)  ";
-                select += " select '" + branCd + "','" + target + "',f_sigu,f_addr_code_1,f_addr_gu_gun from N_DELV_GU with(nolock) where  f_bran_cd = '" + branCd + "' and f_seq = '" + source + "'";
+                select += " select '" + branCd + "','" + target + "',f_sigu,f_addr_code_1,f_addr_gu_gun from N_DELV_GU with(nolock) where  f_bran_cd = (select f_bran_cd from N_CUSTOMER with(nolock) where f_seq = '" + source + "') and f_seq = '" + source + "'";
 
 
                 select += " delete N_DELV_DONG where f_bran_cd = '" + branCd + "' and f_custseq = '" + target + "'  ";
                 select += " insert into N_DELV_DONG (f_bran_cd,f_custseq,f_bun,f_addr_code_1,f_addr_code_2,f_dong_name,f_addr_code,f_lat,f_lng,f_buildingbun)  ";
-                select += " select '" + branCd + "','" + target + "',f_bun,f_addr_code_1,f_addr_code_2,f_dong_name,f_addr_code,f_lat,f_lng,f_buildingbun from N_DELV_DONG with(nolock) where f_bran_cd = '" + branCd + "' and f_custseq = '" + source + "'";
+                select += " select '" + branCd + "','" + target + "',f_bun,f_addr_code_1,f_addr_code_2,f_dong_name,f_addr_code,f_lat,f_lng,f_buildingbun from N_DELV_DONG with(nolock) where f_bran_cd = (select f_bran_cd from N_CUSTOMER with(nolock) where f_seq = '" + source + "') and f_custseq = '" + source + "'";
 
 
                 // This table is cleared and copied by store sequence alone, with no branch code

@@ -263,7 +263,10 @@ namespace ObnoRia.Tests
         public void Storeset_BandsAndDongFeesAreCopiedFromStoreToStore()
         {
             FrmStoreset f = OpenStores("insert into n_delv_gu (f_bran_cd, f_seq, f_sigu, f_addr_code_1) values ('00613', '9101', '강남구', '11680');"
-                + " insert into n_delv_dongdetailcust (f_bran_cd, f_custseq, f_dong_name, f_amt) values ('00613', '9101', '역삼동', 900)");
+                + " insert into n_delv_dongdetailcust (f_bran_cd, f_custseq, f_dong_name, f_amt) values ('00613', '9101', '역삼동', 900);"
+                + " update n_customer set f_bran_cd = '00001' where f_seq = 9103");
+            // The login branch lists its own store 9103 next to 9101 of the linked branch 00613.
+            Get<ComboBox>(f, "s_company").SelectedValue = "00001";
             Get<TextBox>(f, "T_TAX_DEPNM").Text = "가나";
             Click(f, "button43_Click");
             Get<TextBox>(f, "textBox7").Text = "나비";
@@ -533,9 +536,10 @@ namespace ObnoRia.Tests
         [Fact]
         public void Farconfig_SearchesBothListsAndCopiesDistanceAndDongFees()
         {
-            OpenStores().MdiParent.Close();
+            // The target 9102 is under the login branch, the source 9101 under the linked 00613.
+            OpenStores("update n_customer set f_bran_cd = '00001' where f_seq = 9102").MdiParent.Close();
             FrmFarconfig f = new FrmFarconfig();
-            f.p_brancd = "00613";
+            f.p_brancd = "00001";
             f.Show();
             Get<TextBox>(f, "T_TAX_DEPNM").Text = "가나";
             Click(f, "button25_Click");
