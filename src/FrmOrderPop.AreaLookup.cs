@@ -166,7 +166,7 @@ namespace ObnoRia
                         T_ORDER_RATE.Text = System.Convert.ToString(System.Convert.ToDouble(T_ORDER_FEE.Text.Replace(",", "")) * (System.Convert.ToDouble(frmlogin.global.v_order_fee) * 0.01));
                         // Under the "#,###" format a zero commission renders as an empty string,
                         // not "0".
-                        T_ORDER_RATE.Text = string.Format("{0:#,###}", System.Convert.ToInt32(T_ORDER_RATE.Text));
+                        T_ORDER_RATE.Text = string.Format("{0:#,###}", System.Convert.ToInt32(System.Convert.ToDouble(T_ORDER_RATE.Text)));
 
                         // Each yellow button picks a fare code. The checks are independent, so if
                         // several are yellow, datafare runs for each in turn.
@@ -268,7 +268,7 @@ namespace ObnoRia
                                 // Puts the picked dong name in front of the '/...' suffix the user
                                 // typed. For example, "Main/301" with "Main St" picked becomes
                                 // "Main St/301".
-                                T_CUST_ADDRDONGNM2.Text = f.p_Dongnm.Trim() + T_CUST_ADDRDONGNM2.Text.Substring(T_CUST_ADDRDONGNM2.Text.IndexOf("/"), T_CUST_ADDRDONGNM2.Text.Replace(" ", "").Length - T_CUST_ADDRDONGNM2.Text.IndexOf("/"));
+                                T_CUST_ADDRDONGNM2.Text = f.p_Dongnm.Trim() + T_CUST_ADDRDONGNM2.Text.Substring(T_CUST_ADDRDONGNM2.Text.IndexOf("/"), T_CUST_ADDRDONGNM2.Text.Length - T_CUST_ADDRDONGNM2.Text.IndexOf("/"));
                             }
                             else
                             {
@@ -296,7 +296,7 @@ namespace ObnoRia
                                 T_ORDER_FEE.Text = "0";
                             }
                             T_ORDER_RATE.Text = System.Convert.ToString(System.Convert.ToDouble(T_ORDER_FEE.Text.Replace(",", "")) * (System.Convert.ToDouble(frmlogin.global.v_order_fee) * 0.01));
-                            T_ORDER_RATE.Text = string.Format("{0:#,###}", System.Convert.ToInt32(T_ORDER_RATE.Text));
+                            T_ORDER_RATE.Text = string.Format("{0:#,###}", System.Convert.ToInt32(System.Convert.ToDouble(T_ORDER_RATE.Text)));
 
                             if ((cmddelv2.BackColor == Color.Yellow))
                         {
@@ -479,7 +479,7 @@ namespace ObnoRia
                         // does so before the commission is computed.
                         T_KISA_FEE.Text = T_ORDER_FEE.Text;
                         T_ORDER_RATE.Text = System.Convert.ToString(System.Convert.ToDouble(T_ORDER_FEE.Text.Replace(",", "")) * (System.Convert.ToDouble(frmlogin.global.v_order_fee) * 0.01));
-                        T_ORDER_RATE.Text = string.Format("{0:#,###}", System.Convert.ToInt32(T_ORDER_RATE.Text));
+                        T_ORDER_RATE.Text = string.Format("{0:#,###}", System.Convert.ToInt32(System.Convert.ToDouble(T_ORDER_RATE.Text)));
 
                         if ((cmddelv2.BackColor == Color.Yellow))
                         {
@@ -560,7 +560,7 @@ namespace ObnoRia
 
                             if ((T_CUST_ADDRDONGNM1.Text.Replace(" ", "").IndexOf("/") > 0))
                             {
-                                T_CUST_ADDRDONGNM1.Text = f.p_Dongnm.Trim() + T_CUST_ADDRDONGNM1.Text.Substring(T_CUST_ADDRDONGNM1.Text.IndexOf("/"), T_CUST_ADDRDONGNM1.Text.Replace(" ", "").Length - T_CUST_ADDRDONGNM1.Text.IndexOf("/"));
+                                T_CUST_ADDRDONGNM1.Text = f.p_Dongnm.Trim() + T_CUST_ADDRDONGNM1.Text.Substring(T_CUST_ADDRDONGNM1.Text.IndexOf("/"), T_CUST_ADDRDONGNM1.Text.Length - T_CUST_ADDRDONGNM1.Text.IndexOf("/"));
                             }
                             else
                             {
@@ -585,7 +585,7 @@ namespace ObnoRia
                             }
                             T_KISA_FEE.Text = T_ORDER_FEE.Text;
                             T_ORDER_RATE.Text = System.Convert.ToString(System.Convert.ToDouble(T_ORDER_FEE.Text.Replace(",", "")) * (System.Convert.ToDouble(frmlogin.global.v_order_fee) * 0.01));
-                            T_ORDER_RATE.Text = string.Format("{0:#,###}", System.Convert.ToInt32(T_ORDER_RATE.Text));
+                            T_ORDER_RATE.Text = string.Format("{0:#,###}", System.Convert.ToInt32(System.Convert.ToDouble(T_ORDER_RATE.Text)));
 
                             if ((cmddelv2.BackColor == Color.Yellow))
                             {

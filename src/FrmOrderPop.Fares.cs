@@ -643,8 +643,9 @@ namespace ObnoRia
                             }
                         }
                         // Once the fare reaches the F_ADDAMT1 threshold, F_ADDFEE1 is added a
-                        // single time. Convert.ToInt32 throws if a percent surcharge left a
-                        // fractional string.
+                        // single time. A percent surcharge can leave a fraction, so the fare is
+                        // rounded to a whole number first.
+                        fare = Convert.ToString(Math.Round(Convert.ToDouble(fare)));
                         if (Convert.ToInt32(fare) >= Convert.ToInt32(addAmtLimit))
                         {
                             fare = (Convert.ToInt32(fare) + Convert.ToInt32(addFee)).ToString();
@@ -738,6 +739,7 @@ namespace ObnoRia
                         {
                             fare = "0";
                         }
+                        fare = Convert.ToString(Math.Round(Convert.ToDouble(fare)));
                         if (Convert.ToInt32(fare) >= Convert.ToInt32(addAmtLimit))
                         {
                             fare = (Convert.ToInt32(fare) + Convert.ToInt32(addFee)).ToString();
@@ -813,6 +815,7 @@ namespace ObnoRia
                         {
                             fare = "0";
                         }
+                        fare = Convert.ToString(Math.Round(Convert.ToDouble(fare)));
                         if (Convert.ToInt32(fare) >= Convert.ToInt32(addAmtLimit))
                         {
                             fare = (Convert.ToInt32(fare) + Convert.ToInt32(addFee)).ToString();
@@ -899,6 +902,7 @@ namespace ObnoRia
                     {
                         fare = "0";
                     }
+                    fare = Convert.ToString(Math.Round(Convert.ToDouble(fare)));
                     if (Convert.ToInt32(fare) >= Convert.ToInt32(addAmtLimit))
                     {
                         fare = (Convert.ToInt32(fare) + Convert.ToInt32(addFee)).ToString();

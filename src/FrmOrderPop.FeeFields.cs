@@ -316,7 +316,7 @@ namespace ObnoRia
             {
                 string s1;
                 s1 = T_ORDER_RATE.Text.Replace(",", "");
-                T_ORDER_RATE.Text = string.Format("{0:#,###}", Convert.ToInt32(s1));
+                T_ORDER_RATE.Text = string.Format("{0:#,###}", Convert.ToInt32(Convert.ToDouble(s1)));
                 this.T_ORDER_RATE.SelectionLength = 0;
 
             }

@@ -165,7 +165,7 @@ namespace ObnoRia
                             // This rebuilds the box as the picked name plus the user's suffix from
                             // the slash onward. For example, a picked name plus "/3층" gives that
                             // name followed by "/3층".
-                            T_CUST_ADDRDONGNM.Text = (popup.p_Dongnm.Trim()) + (T_CUST_ADDRDONGNM.Text.Substring(T_CUST_ADDRDONGNM.Text.IndexOf("/"), T_CUST_ADDRDONGNM.Text.Replace(" ", "").Length - T_CUST_ADDRDONGNM.Text.IndexOf("/")));
+                            T_CUST_ADDRDONGNM.Text = (popup.p_Dongnm.Trim()) + (T_CUST_ADDRDONGNM.Text.Substring(T_CUST_ADDRDONGNM.Text.IndexOf("/"), T_CUST_ADDRDONGNM.Text.Length - T_CUST_ADDRDONGNM.Text.IndexOf("/")));
                         }
                         else
                         {

@@ -273,6 +273,10 @@ namespace ObnoRia.Tests
                 // The page calls window.external.Setlat with the drop-off point (about 5.4 km away).
                 Call(f, "Setlat", "37.5446", "127.0557", "", "");
                 Assert.Equal("8,000", Ctl<TextBox>(f, "T_ORDER_FEE").Text);
+                // A 10% rain surcharge on 3,333 + 3,000 gives 6,966.3, shown rounded.
+                Db.Execute("update n_customer set r_basic_amt = '3333', r_hal_snow = '1', r_hal_rsgbn = '2', r_hal_rain = '10' where f_seq = " + cust);
+                Call(f, "Setlat", "37.5446", "127.0557", "", "");
+                Assert.Equal("6,966", Ctl<TextBox>(f, "T_ORDER_FEE").Text);
                 f.Close();
             }
             finally { frmlogin.global.v_F_LATYN = latyn; }
@@ -403,6 +407,36 @@ namespace ObnoRia.Tests
             f.Close();
         }
 
+        // Fee 15,001 at a 20% commission gives 3000.2: the drop-off lookup shows it rounded, and so
+        // does leaving the commission box after 고객정보 wrote the unrounded value there.
+        [Fact]
+        public void AFractionalCommissionIsShownRounded()
+        {
+            Db.Execute("insert into n_area_code (f_bran_cd,f_area_cd,f_seq) values ('00001','R5',1)");
+            Db.Execute("insert into n_addr_code_2 (f_addr_code,f_addr_code_1,f_dong_name,f_addr_name_2,f_zip_code,f_buildingbun,f_area_cd,f_lat,f_lng,f_test) values ('1115010100','11150','수수료동','서울 중구 수수료동','04510','B75','R5','37.5','127.1','1')");
+            frmlogin.global.v_order_fee = "20";
+            // No default car class, so no fare lookup replaces the fee after the dong is found.
+            frmlogin.global.v_cargb = "";
+            FrmOrderPop f = OpenPop();
+            Set(f, "T_CUST_ADDRDONGNM2", "수수료동");
+            Set(f, "T_ORDER_FEE", "15,001");
+            Call(f, "T_CUST_ADDRDONGNM2_KeyPress", null, new KeyPressEventArgs('\r'));
+            Assert.Equal("3,000", Ctl<TextBox>(f, "T_ORDER_RATE").Text);
+            using (Db.Answer(DialogResult.OK))
+            using (OnDialog<FrmCustInfo>(d =>
+            {
+                Set(d, "T_CUST_COMPNM", "수수료상사");
+                Set(d, "T_CUST_PRS", "박담당");
+                Set(d, "T_CUST_HPNO", "01052520052");
+                Set(d, "T_CUST_ADDRDONG", "1111010100");
+                Call(d, "cmdCopy_Click", null, EventArgs.Empty);
+            }))
+                Call(f, "button7_Click", null, EventArgs.Empty);
+            Call(f, "T_ORDER_RATE_Leave", Ctl<TextBox>(f, "T_ORDER_RATE"), EventArgs.Empty);
+            Assert.Equal("수수료상사|3,000", Ctl<TextBox>(f, "T_CUST_COMPNM").Text + "|" + Ctl<TextBox>(f, "T_ORDER_RATE").Text);
+            f.Close();
+        }
+
         // A food fare (class 19) with no customer chosen stops early and closes its connection.
         [Fact]
         public void FoodFareWithoutACustomerLeavesNoConnectionOpen()
@@ -412,6 +446,30 @@ namespace ObnoRia.Tests
             int before = Db.OpenSockets();
             for (int i = 0; i < 3; i++) Call(f, "datafare", "19");
             Assert.Equal(before, Db.OpenSockets());
+            f.Close();
+        }
+
+        // A pick in the postal search keeps the whole typed "/..." suffix, also after a name with spaces.
+        [Fact]
+        public void PostPickKeepsTheWholeSuffixAfterASpacedName()
+        {
+            Db.Execute("insert into n_area_code (f_bran_cd,f_area_cd,f_seq) values ('00001','S53',1)");
+            Db.Execute("insert into n_addr_code_2 (f_addr_code,f_dong_name,f_addr_name_2,f_zip_code,f_buildingbun,f_area_cd,f_lat,f_lng,f_test) values ('1168010100','접미동','서울 강남구 접미동','06000','B53','S53','37.5','127.0','1')");
+            FrmOrderPop f = OpenPop();
+            foreach (string box in new[] { "T_CUST_ADDRDONGNM", "T_CUST_ADDRDONGNM1", "T_CUST_ADDRDONGNM2" })
+            {
+                Set(f, box, "역 삼/3층");
+                using (OnDialog<FrmPost>(d =>
+                {
+                    Ctl<TextBox>(d, "t_dong").Text = "접미동";
+                    Call(d, "cmdInq_Click", null, EventArgs.Empty);
+                    var g = Ctl<DataGridView>(d, "dataGridView1");
+                    g.CurrentCell = g.Rows[0].Cells["f_addr_name_2"];
+                    Call(d, "dataGridView1_DoubleClick", null, EventArgs.Empty);
+                }))
+                    Call(f, box + "_KeyPress", null, new KeyPressEventArgs('\r'));
+                Assert.Equal(box + ":접미동/3층", box + ":" + Ctl<TextBox>(f, box).Text);
+            }
             f.Close();
         }
 
